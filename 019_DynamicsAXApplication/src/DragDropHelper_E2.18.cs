@@ -1,0 +1,128 @@
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.AX.Xpp.Support;
+using Microsoft.Dynamics.AX.Metadata.Core;
+using Microsoft.Dynamics.AX.Metadata;
+using Microsoft.Dynamics.AX.Metadata.Core.Types;
+using Microsoft.Dynamics.AX.Metadata.Types;
+using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+using Microsoft.Dynamics.AX.Metadata.MetaModel;
+using Microsoft.Dynamics.Ax.Xpp;
+using System.Runtime.InteropServices;
+
+namespace Dynamics.AX.Application
+{
+    public sealed partial class DragDropHelper_E2 : XppObjectBase
+    {
+        public delegate void bk(XppPrePostArgs p0);
+
+        public delegate bool bi(DragDropHelper_E2 p0);
+
+        public delegate void bt();
+
+        public delegate DragDropHelper_E2 bp(FormRun p0, FormDataSourceSelector_E2 p1, Map p2, Map p3);
+
+        public delegate void bz(FormRun p0);
+
+        public delegate string ba();
+
+        public delegate bool cc(int p0);
+
+        public delegate FormBuildControl bw(Form p0, string p1);
+
+        public delegate FormBuildControl bx(FormBuildControl p0, string p1);
+
+        public delegate string bo(DocuRef p0);
+
+        public delegate string bb(string p0);
+
+        public delegate Common bs(FormRun p0, FormDataSource p1, bool p2, Map p3);
+
+        public delegate bool bl(string p0, bool p1);
+
+        public delegate object[] bm(DocuRef p0);
+
+        public delegate System.Drawing.Image bj(System.Drawing.Image p0);
+
+        public delegate FormRun bg(DragDropHelper_E2 p0);
+
+        public delegate Map bd(DragDropHelper_E2 p0);
+
+        public delegate FormDataSourceSelector_E2 bc(DragDropHelper_E2 p0);
+
+        public delegate Map be(DragDropHelper_E2 p0);
+
+        public delegate bool cb(Form p0);
+
+        public delegate bool ca(AxForm p0);
+
+        public delegate bool bn(string p0);
+
+        public delegate Common bf(DragDropHelper_E2 p0, Common p1);
+
+        public delegate void br(FormDataSource p0, FormDataRecordSelectorStore_E2 p1, bool p2, Map p3);
+
+        public delegate void bq(FormDataSource p0, FormDataRecordSelectorStore_E2 p1, bool p2, Map p3);
+
+        public delegate void bu(XppPrePostArgs p0);
+
+        public delegate bool bv();
+
+        public delegate bool bh();
+        /// <summary>
+        /// Per-call state for the feature-enabled lookup: the cache handle, the cached container
+        /// and the flag for one table key.
+        /// </summary>
+        private sealed class pm
+        {
+            public string _table;
+            public string _prefix;
+            public bool _company;
+            public SysGlobalObjectCache sgoc;
+            public object[] cacheResult;
+            public string sCacheGroup;
+            public string tablekey;
+            public bool enabled;
+            public DragDropTagSetupTable_E2 featureTable;
+            public bool cxu;
+            public bool cxv;
+
+            public pm()
+            {
+            }
+
+            /// <summary>
+            /// Records the given flag in the shared "ddTable" cache for this table key, so later
+            /// lookups from any session can skip reading the setup table.
+            /// </summary>
+            public void cxw([In] bool _value)
+            {
+                // When a cached entry was already found, it is removed first so the insert below
+                // replaces it instead of leaving the earlier flag in place.
+                if (TrueFalseHelper.TrueFalse(cacheResult))
+                {
+                    sgoc.remove("ddTable", this.buildCacheKey());
+                }
+
+                // The flag is stored as a one-element container, so readers take element 0 as the
+                // enabled value.
+                object[] cachedValue = new object[1];
+                PredefinedFunctions.AddToContainer(_value, 0, cachedValue);
+                sgoc.insert("ddTable", this.buildCacheKey(), cachedValue);
+            }
+
+            /// <summary>
+            /// Builds the two-part cache key in the order group, table key; inserts and removes
+            /// rely on this order to address the same entry.
+            /// </summary>
+            private object[] buildCacheKey()
+            {
+                object[] key = new object[2];
+                // Each part is packed into its own container before being placed, so the key
+                // compares by the packed values of group and table key.
+                PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(tablekey), 1, key);
+                PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(sCacheGroup), 0, key);
+                return key;
+            }
+        }
+    }
+}

@@ -1,0 +1,1315 @@
+namespace Dynamics.AX.Application
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Runtime;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.AX.DataAccess.Kernel;
+    using Microsoft.Dynamics.AX.Metadata;
+    using Microsoft.Dynamics.AX.XppExecutionTraces;
+    using Dynamics.AX.Application.Attributes;
+
+    [DebuggerTypeProxy(typeof(DragDropTagSetupTable_E2.DragDropTagSetupTable_E2DebuggerProxy))]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
+    [Serializable]
+    public class DragDropTagSetupTable_E2 : Common
+        {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_DragDropTagSetupTable_E2Id;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_TableName_ID;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_UseTags_ID;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_CopyFrom_ID;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_CopyTo_ID;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_Manual_ID;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_FeatureIdx_Idx_ID;
+
+        public static XppPrePostDelegate pp;
+
+        public static XppPrePostDelegate pq;
+
+        public static XppPrePostDelegate pr;
+
+        public static XppPrePostDelegate ps;
+
+        public static XppPrePostDelegate pt;
+
+        public static XppPrePostDelegate pu;
+
+        public static XppPrePostDelegate pv;
+
+        public static XppPrePostDelegate pw;
+
+        public static XppPrePostDelegate px;
+
+        public static XppPrePostDelegate py;
+
+        public static XppPrePostDelegate pz;
+
+        public static XppPrePostDelegate qa;
+
+        public static XppPrePostDelegate qb;
+
+        public static XppPrePostDelegate qc;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Dictionary<string, Stack<int>> cocStacks;
+
+        public DragDropTagSetupTable_E2() : 
+                base(DragDropTagSetupTable_E2.__k_DragDropTagSetupTable_E2Id)
+        {
+        }
+
+        [GeneratedCodeAttribute("xppc", "7.0.0.0")]
+        static DragDropTagSetupTable_E2()
+        {
+            try
+            {
+                DragDropTagSetupTable_E2.__k_DragDropTagSetupTable_E2Id = PredefinedFunctions.Tablename2id("DragDropTagSetupTable_E2");
+                ReflectionCallHelper.InitializeXppType("DragDropTagSetupTable_E2");
+                DragDropTagSetupTable_E2.__k_TableName_ID = PredefinedFunctions.Fieldname2id(DragDropTagSetupTable_E2.__k_DragDropTagSetupTable_E2Id, "TableName");
+                DragDropTagSetupTable_E2.__k_UseTags_ID = PredefinedFunctions.Fieldname2id(DragDropTagSetupTable_E2.__k_DragDropTagSetupTable_E2Id, "UseTags");
+                DragDropTagSetupTable_E2.__k_CopyFrom_ID = PredefinedFunctions.Fieldname2id(DragDropTagSetupTable_E2.__k_DragDropTagSetupTable_E2Id, "CopyFrom");
+                DragDropTagSetupTable_E2.__k_CopyTo_ID = PredefinedFunctions.Fieldname2id(DragDropTagSetupTable_E2.__k_DragDropTagSetupTable_E2Id, "CopyTo");
+                DragDropTagSetupTable_E2.__k_Manual_ID = PredefinedFunctions.Fieldname2id(DragDropTagSetupTable_E2.__k_DragDropTagSetupTable_E2Id, "Manual");
+                DragDropTagSetupTable_E2.__k_FeatureIdx_Idx_ID = PredefinedFunctions.Indexname2id(DragDropTagSetupTable_E2.__k_DragDropTagSetupTable_E2Id, "FeatureIdx");
+            }
+            catch (Exception e)
+            {
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
+            }
+        }
+
+        public DragDropTagSetupTable_E2(int _derivedTableId) : 
+                base(_derivedTableId)
+        {
+        }
+
+        public DragDropTagSetupTable_E2(ICursor _cursor) : 
+                base(_cursor)
+        {
+        }
+
+        public override Common makeRecord()
+        {
+            return new DragDropTagSetupTable_E2();
+        }
+
+        public override bool HasOverridenDeleteMethod()
+        {
+            return true;
+        }
+
+        public override bool HasOverridenInsertMethod()
+        {
+            return true;
+        }
+
+        public override bool HasOverridenUpdateMethod()
+        {
+            return true;
+        }
+
+        public string TableName
+        {
+            get
+            {
+                return (string)base.Field(DragDropTagSetupTable_E2.__k_TableName_ID);
+            }
+            set
+            {
+                base.FieldSet(value, DragDropTagSetupTable_E2.__k_TableName_ID);
+            }
+        }
+
+        public NoYes UseTags
+        {
+            get
+            {
+                return (NoYes)base.Field(DragDropTagSetupTable_E2.__k_UseTags_ID);
+            }
+            set
+            {
+                base.FieldSet(value, DragDropTagSetupTable_E2.__k_UseTags_ID);
+            }
+        }
+
+        public NoYes CopyFrom
+        {
+            get
+            {
+                return (NoYes)base.Field(DragDropTagSetupTable_E2.__k_CopyFrom_ID);
+            }
+            set
+            {
+                base.FieldSet(value, DragDropTagSetupTable_E2.__k_CopyFrom_ID);
+            }
+        }
+
+        public NoYes CopyTo
+        {
+            get
+            {
+                return (NoYes)base.Field(DragDropTagSetupTable_E2.__k_CopyTo_ID);
+            }
+            set
+            {
+                base.FieldSet(value, DragDropTagSetupTable_E2.__k_CopyTo_ID);
+            }
+        }
+
+        public NoYes Manual
+        {
+            get
+            {
+                return (NoYes)base.Field(DragDropTagSetupTable_E2.__k_Manual_ID);
+            }
+            set
+            {
+                base.FieldSet(value, DragDropTagSetupTable_E2.__k_Manual_ID);
+            }
+        }
+
+        public override int __tablehandle()
+        {
+            return DragDropTagSetupTable_E2.__k_DragDropTagSetupTable_E2Id;
+        }
+
+        public DragDropTagSetupTable_E2 orig()
+        {
+            Common common = base.orig();
+            DragDropTagSetupTable_E2 record;
+            if (common.GetType() != typeof(Common))
+            {
+                record = (DragDropTagSetupTable_E2)common.GetMapTable();
+            }
+            else
+            {
+                record = new DragDropTagSetupTable_E2();
+                record.SetNullCursor();
+            }
+            return record;
+        }
+
+        public DragDropTagSetupTable_E2 data()
+        {
+            Common common = base.data();
+            DragDropTagSetupTable_E2 record;
+            if (common.GetType() != typeof(Common))
+            {
+                record = (DragDropTagSetupTable_E2)common.GetMapTable();
+            }
+            else
+            {
+                record = new DragDropTagSetupTable_E2();
+                record.SetNullCursor();
+            }
+            return record;
+        }
+
+        public DragDropTagSetupTable_E2 data(Common _source)
+        {
+            Common common = base.data(_source);
+            DragDropTagSetupTable_E2 record;
+            if (common.GetType() != typeof(Common))
+            {
+                record = (DragDropTagSetupTable_E2)common.GetMapTable();
+            }
+            else
+            {
+                record = new DragDropTagSetupTable_E2();
+                record.SetNullCursor();
+            }
+            return record;
+        }
+
+        [OptionalParameterGeneratedMethod]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [DebuggerHidden]
+        public static DragDropTagSetupTable_E2 find(
+                [In()] string _table, 
+                [In()] bool _forupdate, 
+                [In()] [DefaultParameterValue(true)] bool _static)
+        {
+            if (_static)
+            {
+                _forupdate = false;
+            }
+            if (DragDropTagSetupTable_E2CoCHelper.findList.Count > 0)
+            {
+                try
+                {
+                    if (DragDropTagSetupTable_E2.qn() == null)
+                    {
+                        DragDropTagSetupTable_E2.qo(new Stack<int>());
+                    }
+                    DragDropTagSetupTable_E2.qn().Push(0);
+                    return DragDropTagSetupTable_E2CoCHelper.cgz(null, _table, _forupdate, _static);
+                }
+                finally
+                {
+                    DragDropTagSetupTable_E2.qn().Pop();
+                    if (DragDropTagSetupTable_E2.qn().Count <= 0)
+                    {
+                        DragDropTagSetupTable_E2.qo(null);
+                    }
+                }
+            }
+            return DragDropTagSetupTable_E2.qe(_table, _forupdate, _static);
+        }
+
+        [DebuggerHidden]
+        public static DragDropTagSetupTable_E2 find([In()] string _table)
+        {
+            bool @static = default(bool);
+            return DragDropTagSetupTable_E2.find(_table, @static, true);
+        }
+
+        [DebuggerHidden]
+        public static DragDropTagSetupTable_E2 find(
+                [In()] string _table, 
+                [In()] bool _forupdate)
+        {
+            return DragDropTagSetupTable_E2.find(_table, _forupdate, false);
+        }
+
+        public static DragDropTagSetupTable_E2 qe(
+                [In()] string _table, 
+                [In()] bool _forupdate, 
+                [In()] [DefaultParameterValue(true)] bool _static)
+        {
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
+            bool flag = false;
+            DragDropTagSetupTable_E2 dragDropTagSetupTable_E;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::find", 17u);
+                flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.find", 2, "Fenvaza");
+                if (DragDropTagSetupTable_E2.pp != null || DragDropTagSetupTable_E2.pq != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(null);
+                    if (DragDropTagSetupTable_E2.pp != null)
+                    {
+                        xppPrePostArgs.addArg("_table", EdtHelper.GetEdtStringTruncated(_table, "TableName"));
+                        xppPrePostArgs.addArg("_forupdate", _forupdate);
+                        DragDropTagSetupTable_E2.pp(xppPrePostArgs);
+                        _table = CastHelper.ObjectToString(xppPrePostArgs.getArg("_table"));
+                        _forupdate = CastHelper.ToBoolean(xppPrePostArgs.getArg("_forupdate"));
+                    }
+                }
+                DragDropTagSetupTable_E2 dragDropTagSetupTable_E2 = new DragDropTagSetupTable_E2();
+                _table = EdtHelper.GetEdtStringTruncated(_table, "TableName");
+                dragDropTagSetupTable_E2.selectForUpdate(_forupdate);
+                dragDropTagSetupTable_E2.Find(dragDropTagSetupTable_E2.__tablehandle());
+                dragDropTagSetupTable_E2.Index(DragDropTagSetupTable_E2.__k_FeatureIdx_Idx_ID);
+                dragDropTagSetupTable_E2.FirstOnly();
+                DragDropTagSetupTable_E2 dragDropTagSetupTable_E3 = dragDropTagSetupTable_E2;
+                PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)dragDropTagSetupTable_E3, DragDropTagSetupTable_E2.__k_TableName_ID), (exprNode)new valueNode(_table), 18), (Common)dragDropTagSetupTable_E2);
+                dragDropTagSetupTable_E2.EndFind();
+                dragDropTagSetupTable_E = dragDropTagSetupTable_E2;
+                if (DragDropTagSetupTable_E2.pq != null)
+                {
+                    xppPrePostArgs.setArg("_table", _table);
+                    xppPrePostArgs.setArg("_forupdate", _forupdate);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(dragDropTagSetupTable_E2);
+                    DragDropTagSetupTable_E2.pq(xppPrePostArgs);
+                    object obj = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
+                    if (obj == null)
+                    {
+                        dragDropTagSetupTable_E = new DragDropTagSetupTable_E2();
+                        dragDropTagSetupTable_E.SetNullCursor();
+                    }
+                    else if (obj.GetType() == typeof(Common))
+                    {
+                        dragDropTagSetupTable_E = new DragDropTagSetupTable_E2();
+                        dragDropTagSetupTable_E.SetNullCursor();
+                    }
+                    else
+                    {
+                        obj = (obj as Common);
+                        dragDropTagSetupTable_E = (DragDropTagSetupTable_E2)((Common)obj).GetMapTable();
+                    }
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::find", 17u);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:DragDropTagSetupTable_E2.find", 2, "Fenvaza");
+                }
+            }
+            return dragDropTagSetupTable_E;
+        }
+
+        [DebuggerHidden]
+        public override void update()
+        {
+            if (DragDropTagSetupTable_E2CoCHelper.updateList.Count > 0)
+            {
+                Stack<int> stack = (Stack<int>)null;
+                try
+                {
+                    stack = this.getCoCStack("update");
+                    stack.Push(0);
+                    DragDropTagSetupTable_E2CoCHelper.cha(this);
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count <= 0)
+                    {
+                        this.removeCoCStack("update");
+                    }
+                }
+                return;
+            }
+            this.qf();
+        }
+
+        public void qf()
+        {
+            bool flag = false;
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::update", 24u);
+                flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.update", 2, "Fenvaza");
+                if (DragDropTagSetupTable_E2.pr != null || DragDropTagSetupTable_E2.ps != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+                    if (DragDropTagSetupTable_E2.pr != null)
+                    {
+                        DragDropTagSetupTable_E2.pr(xppPrePostArgs);
+                    }
+                }
+                this.forceSetupUpdateCache();
+                ((Common)(this)).Update();
+                if (DragDropTagSetupTable_E2.ps != null)
+                {
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    DragDropTagSetupTable_E2.ps(xppPrePostArgs);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::update", 24u);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:DragDropTagSetupTable_E2.update", 2, "Fenvaza");
+                }
+            }
+        }
+
+        [Wrappable(false)]
+        [Hookable(false)]
+        private void forceSetupUpdateCache()
+        {
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::forceSetupUpdateCache", 87u);
+                CacheUpdateScope scope = new CacheUpdateScope(this);
+                scope.sgoc = null;
+                scope.cacheResult = ContainerHelper.connull;
+                scope.sCacheGroup = "_ddTable";
+                scope.featurekey = this.TableName;
+                scope.enabled = false;
+                scope.sgoc = new SysGlobalObjectCache();
+                if (!DragDropHelper_E2.isdisabled())
+                {
+                    scope.featureTable = new DragDropTagSetupTable_E2();
+                    scope.featureTable.data(this);
+                    if (TrueFalseHelper.TrueFalse(scope.featureTable))
+                    {
+                        scope.updateCache(CastHelper.ToBoolean((int)scope.featureTable.UseTags));
+                        scope.updateCache(CastHelper.ToBoolean((int)scope.featureTable.CopyFrom), PredefinedFunctions.strfmt("f%1", new object[] { scope.featurekey }));
+                        scope.updateCache(CastHelper.ToBoolean((int)scope.featureTable.CopyTo), PredefinedFunctions.strfmt("t%1", new object[] { scope.featurekey }));
+                    }
+                    else if (DragDropParameters_E2.find().TagSetupDisable != NoYes.No)
+                    {
+                        scope.updateCache(false);
+                    }
+                    else
+                    {
+                        scope.updateCache(true);
+                    }
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::forceSetupUpdateCache", 87u);
+            }
+        }
+
+        [DebuggerHidden]
+        public override void insert()
+        {
+            if (DragDropTagSetupTable_E2CoCHelper.insertList.Count > 0)
+            {
+                Stack<int> stack = (Stack<int>)null;
+                try
+                {
+                    stack = this.getCoCStack("insert");
+                    stack.Push(0);
+                    DragDropTagSetupTable_E2CoCHelper.chb(this);
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count <= 0)
+                    {
+                        this.removeCoCStack("insert");
+                    }
+                }
+                return;
+            }
+            this.qg();
+        }
+
+        public void qg()
+        {
+            bool flag = false;
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::insert", 96u);
+                flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.insert", 2, "Fenvaza");
+                if (DragDropTagSetupTable_E2.pt != null || DragDropTagSetupTable_E2.pu != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+                    if (DragDropTagSetupTable_E2.pt != null)
+                    {
+                        DragDropTagSetupTable_E2.pt(xppPrePostArgs);
+                    }
+                }
+                ((Common)(this)).Insert();
+                this.forceSetupUpdateCache();
+                if (DragDropTagSetupTable_E2.pu != null)
+                {
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    DragDropTagSetupTable_E2.pu(xppPrePostArgs);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::insert", 96u);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:DragDropTagSetupTable_E2.insert", 2, "Fenvaza");
+                }
+            }
+        }
+
+        [DebuggerHidden]
+        public override void initTables()
+        {
+            if (DragDropTagSetupTable_E2CoCHelper.initTablesList.Count > 0)
+            {
+                Stack<int> stack = (Stack<int>)null;
+                try
+                {
+                    stack = this.getCoCStack("initTables");
+                    stack.Push(0);
+                    DragDropTagSetupTable_E2CoCHelper.chc(this);
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count <= 0)
+                    {
+                        this.removeCoCStack("initTables");
+                    }
+                }
+                return;
+            }
+            this.qh();
+        }
+
+        public void qh()
+        {
+            bool flag = false;
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::initTables", 102u);
+                flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.initTables", 2, "Fenvaza");
+                if (DragDropTagSetupTable_E2.pv != null || DragDropTagSetupTable_E2.pw != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+                    if (DragDropTagSetupTable_E2.pv != null)
+                    {
+                        DragDropTagSetupTable_E2.pv(xppPrePostArgs);
+                    }
+                }
+                TagGenerator_E2.initializeBaseTableSetup();
+                if (DragDropTagSetupTable_E2.pw != null)
+                {
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    DragDropTagSetupTable_E2.pw(xppPrePostArgs);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::initTables", 102u);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:DragDropTagSetupTable_E2.initTables", 2, "Fenvaza");
+                }
+            }
+        }
+
+        [DebuggerHidden]
+        public static DragDropTagSetupTable_E2 findorCreate(
+                [In()] string _table, 
+                [In()] NoYes _usetags, 
+                [In()] NoYes _copyFrom, 
+                [In()] NoYes _copyTo)
+        {
+            if (DragDropTagSetupTable_E2CoCHelper.findorCreateList.Count > 0)
+            {
+                try
+                {
+                    if (DragDropTagSetupTable_E2.qp() == null)
+                    {
+                        DragDropTagSetupTable_E2.qq(new Stack<int>());
+                    }
+                    DragDropTagSetupTable_E2.qp().Push(0);
+                    return DragDropTagSetupTable_E2CoCHelper.chd(null, _table, _usetags, _copyFrom, _copyTo);
+                }
+                finally
+                {
+                    DragDropTagSetupTable_E2.qp().Pop();
+                    if (DragDropTagSetupTable_E2.qp().Count <= 0)
+                    {
+                        DragDropTagSetupTable_E2.qq(null);
+                    }
+                }
+            }
+            return DragDropTagSetupTable_E2.qi(_table, _usetags, _copyFrom, _copyTo);
+        }
+
+        public static DragDropTagSetupTable_E2 qi(
+                [In()] string _table, 
+                [In()] NoYes _usetags, 
+                [In()] NoYes _copyFrom, 
+                [In()] NoYes _copyTo)
+        {
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
+            bool flag = false;
+            DragDropTagSetupTable_E2 dragDropTagSetupTable_E;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::findorCreate", 117u);
+                flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.findorCreate", 2, "Fenvaza");
+                if (DragDropTagSetupTable_E2.px != null || DragDropTagSetupTable_E2.py != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(null);
+                    if (DragDropTagSetupTable_E2.px != null)
+                    {
+                        xppPrePostArgs.addArg("_table", EdtHelper.GetEdtStringTruncated(_table, "TableName"));
+                        xppPrePostArgs.addArg("_usetags", _usetags);
+                        xppPrePostArgs.addArg("_copyFrom", _copyFrom);
+                        xppPrePostArgs.addArg("_copyTo", _copyTo);
+                        DragDropTagSetupTable_E2.px(xppPrePostArgs);
+                        _table = CastHelper.ObjectToString(xppPrePostArgs.getArg("_table"));
+                        _usetags = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_usetags"));
+                        _copyFrom = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_copyFrom"));
+                        _copyTo = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_copyTo"));
+                    }
+                }
+                DragDropTagSetupTable_E2 dragDropTagSetupTable_E2 = DragDropTagSetupTable_E2.find(_table);
+                _table = EdtHelper.GetEdtStringTruncated(_table, "TableName");
+                if (!TrueFalseHelper.TrueFalse(dragDropTagSetupTable_E2))
+                {
+                    dragDropTagSetupTable_E2.TableName = EdtHelper.GetEdtStringTruncated(_table, "TableName");
+                    dragDropTagSetupTable_E2.UseTags = _usetags;
+                    dragDropTagSetupTable_E2.CopyFrom = _copyFrom;
+                    dragDropTagSetupTable_E2.CopyTo = _copyTo;
+                    dragDropTagSetupTable_E2.insert();
+                }
+                dragDropTagSetupTable_E = dragDropTagSetupTable_E2;
+                if (DragDropTagSetupTable_E2.py != null)
+                {
+                    xppPrePostArgs.setArg("_table", _table);
+                    xppPrePostArgs.setArg("_usetags", _usetags);
+                    xppPrePostArgs.setArg("_copyFrom", _copyFrom);
+                    xppPrePostArgs.setArg("_copyTo", _copyTo);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(dragDropTagSetupTable_E2);
+                    DragDropTagSetupTable_E2.py(xppPrePostArgs);
+                    object obj = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
+                    if (obj == null)
+                    {
+                        dragDropTagSetupTable_E = new DragDropTagSetupTable_E2();
+                        dragDropTagSetupTable_E.SetNullCursor();
+                    }
+                    else if (obj.GetType() == typeof(Common))
+                    {
+                        dragDropTagSetupTable_E = new DragDropTagSetupTable_E2();
+                        dragDropTagSetupTable_E.SetNullCursor();
+                    }
+                    else
+                    {
+                        obj = (obj as Common);
+                        dragDropTagSetupTable_E = (DragDropTagSetupTable_E2)((Common)obj).GetMapTable();
+                    }
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::findorCreate", 117u);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:DragDropTagSetupTable_E2.findorCreate", 2, "Fenvaza");
+                }
+            }
+            return dragDropTagSetupTable_E;
+        }
+
+        [DebuggerHidden]
+        public override void delete()
+        {
+            if (DragDropTagSetupTable_E2CoCHelper.deleteList.Count > 0)
+            {
+                Stack<int> stack = (Stack<int>)null;
+                try
+                {
+                    stack = this.getCoCStack("delete");
+                    stack.Push(0);
+                    DragDropTagSetupTable_E2CoCHelper.che(this);
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count <= 0)
+                    {
+                        this.removeCoCStack("delete");
+                    }
+                }
+                return;
+            }
+            this.qj();
+        }
+
+        public void qj()
+        {
+            bool flag = false;
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::delete", 123u);
+                flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.delete", 2, "Fenvaza");
+                if (DragDropTagSetupTable_E2.pz != null || DragDropTagSetupTable_E2.qa != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+                    if (DragDropTagSetupTable_E2.pz != null)
+                    {
+                        DragDropTagSetupTable_E2.pz(xppPrePostArgs);
+                    }
+                }
+                this.forceSetupUpdateCache();
+                ((Common)(this)).Delete();
+                if (DragDropTagSetupTable_E2.qa != null)
+                {
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    DragDropTagSetupTable_E2.qa(xppPrePostArgs);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::delete", 123u);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:DragDropTagSetupTable_E2.delete", 2, "Fenvaza");
+                }
+            }
+        }
+
+        [DebuggerHidden]
+        public override void modifiedField([In()] int _fieldId)
+        {
+            if (DragDropTagSetupTable_E2CoCHelper.modifiedFieldList.Count > 0)
+            {
+                Stack<int> stack = (Stack<int>)null;
+                try
+                {
+                    stack = this.getCoCStack("modifiedField");
+                    stack.Push(0);
+                    DragDropTagSetupTable_E2CoCHelper.chf(this, _fieldId);
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count <= 0)
+                    {
+                        this.removeCoCStack("modifiedField");
+                    }
+                }
+                return;
+            }
+            this.qk(_fieldId);
+        }
+
+        public void qk([In()] int _fieldId)
+        {
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
+            bool flag = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::modifiedField", 143u);
+                flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.modifiedField", 2, "Fenvaza");
+                if (DragDropTagSetupTable_E2.qb != null || DragDropTagSetupTable_E2.qc != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+                    if (DragDropTagSetupTable_E2.qb != null)
+                    {
+                        xppPrePostArgs.addArg("_fieldId", _fieldId);
+                        DragDropTagSetupTable_E2.qb(xppPrePostArgs);
+                        _fieldId = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_fieldId"));
+                    }
+                }
+                ((Common)(this)).Modifiedfield(_fieldId);
+                int num = _fieldId;
+                if (EqualHelper.Equal(num, DragDropTagSetupTable_E2.__k_UseTags_ID))
+                {
+                    if (this.UseTags == NoYes.No)
+                    {
+                        this.CopyFrom = NoYes.No;
+                        this.CopyTo = NoYes.No;
+                    }
+                }
+                if (DragDropTagSetupTable_E2.qc != null)
+                {
+                    xppPrePostArgs.setArg("_fieldId", _fieldId);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    DragDropTagSetupTable_E2.qc(xppPrePostArgs);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::modifiedField", 143u);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:DragDropTagSetupTable_E2.modifiedField", 2, "Fenvaza");
+                }
+            }
+        }
+
+        private Stack<int> getCoCStack(string _key)
+        {
+            if (this.cocStacks == null)
+            {
+                this.cocStacks = new Dictionary<string, Stack<int>>();
+            }
+            Stack<int> stack = null;
+            if (this.cocStacks.TryGetValue(_key, out stack))
+            {
+                return stack;
+            }
+            stack = new Stack<int>();
+            this.cocStacks.Add(_key, stack);
+            return stack;
+        }
+
+        private void removeCoCStack(string _key)
+        {
+            this.cocStacks.Remove(_key);
+        }
+
+        [SpecialName]
+        public static Stack<int> qn()
+        {
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DragDropTagSetupTable_E2).TypeHandle.Value, 1));
+        }
+
+        [SpecialName]
+        public static void qo(Stack<int> value)
+        {
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DragDropTagSetupTable_E2).TypeHandle.Value, 1), value);
+        }
+
+        [SpecialName]
+        public static Stack<int> qp()
+        {
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DragDropTagSetupTable_E2).TypeHandle.Value, 2));
+        }
+
+        [SpecialName]
+        public static void qq(Stack<int> value)
+        {
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DragDropTagSetupTable_E2).TypeHandle.Value, 2), value);
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions
+        {
+            get
+            {
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DragDropTagSetupTable_E2), this);
+            }
+        }
+
+        public class DragDropTagSetupTable_E2CoCHelper
+        {
+            public static List<a> findList = new List<a>(4);
+
+            public static List<b> updateList = new List<b>(4);
+
+            public static List<Type> updateTypeList = new List<Type>(4);
+
+            public static List<c> insertList = new List<c>(4);
+
+            public static List<Type> insertTypeList = new List<Type>(4);
+
+            public static List<d> initTablesList = new List<d>(4);
+
+            public static List<Type> initTablesTypeList = new List<Type>(4);
+
+            public static List<f> findorCreateList = new List<f>(4);
+
+            public static List<g> deleteList = new List<g>(4);
+
+            public static List<Type> deleteTypeList = new List<Type>(4);
+
+            public static List<h> modifiedFieldList = new List<h>(4);
+
+            public static List<Type> modifiedFieldTypeList = new List<Type>(4);
+
+            [DebuggerHidden]
+            public static DragDropTagSetupTable_E2 cgz(DragDropTagSetupTable_E2 instance, string arg0, bool arg1, bool _static)
+            {
+                Stack<int> stack = DragDropTagSetupTable_E2.qn();
+                Stack<int> stack2 = stack;
+                if (stack != null && DragDropTagSetupTable_E2CoCHelper.findList != null && stack2.Count != 0 && stack2.Peek() < DragDropTagSetupTable_E2CoCHelper.findList.Count)
+                {
+                    int num = stack2.Peek();
+                    a next = DragDropTagSetupTable_E2CoCHelper.findList[num];
+                    string text = arg0;
+                    bool flag = arg1;
+                    var stack3 = stack2;
+                    stack3.Pop();
+                    stack3.Push(num + 1);
+                    return next(text, flag);
+                }
+                return DragDropTagSetupTable_E2.qe(arg0, arg1, _static);
+            }
+
+            [DebuggerHidden]
+            public static void cha(DragDropTagSetupTable_E2 instance)
+            {
+                Stack<int> stack = instance.getCoCStack("update");
+                Stack<int> stack2 = stack;
+                if (stack != null && DragDropTagSetupTable_E2CoCHelper.updateList != null && stack2.Count != 0 && stack2.Peek() < DragDropTagSetupTable_E2CoCHelper.updateList.Count)
+                {
+                    int num;
+                    for (num = stack2.Peek(); num < DragDropTagSetupTable_E2CoCHelper.updateTypeList.Count && !instance.GetType().Equals(DragDropTagSetupTable_E2CoCHelper.updateTypeList[num]) && !instance.GetType().IsSubclassOf(DragDropTagSetupTable_E2CoCHelper.updateTypeList[num]); num++)
+                    {
+                    }
+                    if (num >= DragDropTagSetupTable_E2CoCHelper.updateList.Count)
+                    {
+                        stack2.Pop();
+                        stack2.Push(num);
+                        instance.qf();
+                    }
+                    else
+                    {
+                        b next = DragDropTagSetupTable_E2CoCHelper.updateList[num];
+                        DragDropTagSetupTable_E2 p = instance;
+                        var stack3 = stack2;
+                        stack3.Pop();
+                        stack3.Push(num + 1);
+                        next(p);
+                    }
+                }
+                else
+                {
+                    instance.qf();
+                }
+            }
+
+            [DebuggerHidden]
+            public static void chb(DragDropTagSetupTable_E2 instance)
+            {
+                Stack<int> stack = instance.getCoCStack("insert");
+                Stack<int> stack2 = stack;
+                if (stack != null && DragDropTagSetupTable_E2CoCHelper.insertList != null && stack2.Count != 0 && stack2.Peek() < DragDropTagSetupTable_E2CoCHelper.insertList.Count)
+                {
+                    int num;
+                    for (num = stack2.Peek(); num < DragDropTagSetupTable_E2CoCHelper.insertTypeList.Count && !instance.GetType().Equals(DragDropTagSetupTable_E2CoCHelper.insertTypeList[num]) && !instance.GetType().IsSubclassOf(DragDropTagSetupTable_E2CoCHelper.insertTypeList[num]); num++)
+                    {
+                    }
+                    if (num >= DragDropTagSetupTable_E2CoCHelper.insertList.Count)
+                    {
+                        stack2.Pop();
+                        stack2.Push(num);
+                        instance.qg();
+                    }
+                    else
+                    {
+                        c next = DragDropTagSetupTable_E2CoCHelper.insertList[num];
+                        DragDropTagSetupTable_E2 p = instance;
+                        var stack3 = stack2;
+                        stack3.Pop();
+                        stack3.Push(num + 1);
+                        next(p);
+                    }
+                }
+                else
+                {
+                    instance.qg();
+                }
+            }
+
+            [DebuggerHidden]
+            public static void chc(DragDropTagSetupTable_E2 instance)
+            {
+                Stack<int> stack = instance.getCoCStack("initTables");
+                Stack<int> stack2 = stack;
+                if (stack != null && DragDropTagSetupTable_E2CoCHelper.initTablesList != null && stack2.Count != 0 && stack2.Peek() < DragDropTagSetupTable_E2CoCHelper.initTablesList.Count)
+                {
+                    int num;
+                    for (num = stack2.Peek(); num < DragDropTagSetupTable_E2CoCHelper.initTablesTypeList.Count && !instance.GetType().Equals(DragDropTagSetupTable_E2CoCHelper.initTablesTypeList[num]) && !instance.GetType().IsSubclassOf(DragDropTagSetupTable_E2CoCHelper.initTablesTypeList[num]); num++)
+                    {
+                    }
+                    if (num >= DragDropTagSetupTable_E2CoCHelper.initTablesList.Count)
+                    {
+                        stack2.Pop();
+                        stack2.Push(num);
+                        instance.qh();
+                    }
+                    else
+                    {
+                        d next = DragDropTagSetupTable_E2CoCHelper.initTablesList[num];
+                        DragDropTagSetupTable_E2 p = instance;
+                        var stack3 = stack2;
+                        stack3.Pop();
+                        stack3.Push(num + 1);
+                        next(p);
+                    }
+                }
+                else
+                {
+                    instance.qh();
+                }
+            }
+
+            [DebuggerHidden]
+            public static DragDropTagSetupTable_E2 chd(DragDropTagSetupTable_E2 instance, string arg0, NoYes arg1, NoYes arg2, NoYes arg3)
+            {
+                Stack<int> stack = DragDropTagSetupTable_E2.qp();
+                Stack<int> stack2 = stack;
+                if (stack != null && DragDropTagSetupTable_E2CoCHelper.findorCreateList != null && stack2.Count != 0 && stack2.Peek() < DragDropTagSetupTable_E2CoCHelper.findorCreateList.Count)
+                {
+                    int num = stack2.Peek();
+                    f next = DragDropTagSetupTable_E2CoCHelper.findorCreateList[num];
+                    string text = arg0;
+                    NoYes @if = arg1;
+                    NoYes @if2 = arg2;
+                    NoYes @if3 = arg3;
+                    var stack3 = stack2;
+                    stack3.Pop();
+                    stack3.Push(num + 1);
+                    return next(text, @if, @if2, @if3);
+                }
+                return DragDropTagSetupTable_E2.qi(arg0, arg1, arg2, arg3);
+            }
+
+            [DebuggerHidden]
+            public static void che(DragDropTagSetupTable_E2 instance)
+            {
+                Stack<int> stack = instance.getCoCStack("delete");
+                Stack<int> stack2 = stack;
+                if (stack != null && DragDropTagSetupTable_E2CoCHelper.deleteList != null && stack2.Count != 0 && stack2.Peek() < DragDropTagSetupTable_E2CoCHelper.deleteList.Count)
+                {
+                    int num;
+                    for (num = stack2.Peek(); num < DragDropTagSetupTable_E2CoCHelper.deleteTypeList.Count && !instance.GetType().Equals(DragDropTagSetupTable_E2CoCHelper.deleteTypeList[num]) && !instance.GetType().IsSubclassOf(DragDropTagSetupTable_E2CoCHelper.deleteTypeList[num]); num++)
+                    {
+                    }
+                    if (num >= DragDropTagSetupTable_E2CoCHelper.deleteList.Count)
+                    {
+                        stack2.Pop();
+                        stack2.Push(num);
+                        instance.qj();
+                    }
+                    else
+                    {
+                        g next = DragDropTagSetupTable_E2CoCHelper.deleteList[num];
+                        DragDropTagSetupTable_E2 p = instance;
+                        var stack3 = stack2;
+                        stack3.Pop();
+                        stack3.Push(num + 1);
+                        next(p);
+                    }
+                }
+                else
+                {
+                    instance.qj();
+                }
+            }
+
+            [DebuggerHidden]
+            public static void chf(DragDropTagSetupTable_E2 instance, int arg0)
+            {
+                Stack<int> stack = instance.getCoCStack("modifiedField");
+                Stack<int> stack2 = stack;
+                if (stack != null && DragDropTagSetupTable_E2CoCHelper.modifiedFieldList != null && stack2.Count != 0 && stack2.Peek() < DragDropTagSetupTable_E2CoCHelper.modifiedFieldList.Count)
+                {
+                    int num;
+                    for (num = stack2.Peek(); num < DragDropTagSetupTable_E2CoCHelper.modifiedFieldTypeList.Count && !instance.GetType().Equals(DragDropTagSetupTable_E2CoCHelper.modifiedFieldTypeList[num]) && !instance.GetType().IsSubclassOf(DragDropTagSetupTable_E2CoCHelper.modifiedFieldTypeList[num]); num++)
+                    {
+                    }
+                    if (num >= DragDropTagSetupTable_E2CoCHelper.modifiedFieldList.Count)
+                    {
+                        stack2.Pop();
+                        stack2.Push(num);
+                        instance.qk(arg0);
+                    }
+                    else
+                    {
+                        h next = DragDropTagSetupTable_E2CoCHelper.modifiedFieldList[num];
+                        DragDropTagSetupTable_E2 p = instance;
+                        int p2 = arg0;
+                        var stack3 = stack2;
+                        stack3.Pop();
+                        stack3.Push(num + 1);
+                        next(p, p2);
+                    }
+                }
+                else
+                {
+                    instance.qk(arg0);
+                }
+            }
+        }
+
+        private sealed class CacheUpdateScope
+        {
+            public SysGlobalObjectCache sgoc;
+
+            public object[] cacheResult;
+
+            public string sCacheGroup;
+
+            public string featurekey;
+
+            public bool enabled;
+
+            public DragDropTagSetupTable_E2 featureTable;
+
+            public DragDropTagSetupTable_E2 owner;
+
+            public CacheUpdateScope(DragDropTagSetupTable_E2 p)
+            {
+                this.owner = p;
+            }
+
+            public void updateCacheEntry([In()] bool _value, [In()] string _key, [In()] [DefaultParameterValue(true)] bool _static)
+            {
+                if (_static)
+                {
+                    _key = this.featurekey;
+                }
+                SysGlobalObjectCache sgoc = this.sgoc;
+                string sCacheGroup = "ddTable";
+                string sCacheGroup2 = this.sCacheGroup;
+                string text = _key;
+                object[] cacheKey = new object[2];
+                PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(text), 1, cacheKey);
+                PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(sCacheGroup2), 0, cacheKey);
+                this.cacheResult = sgoc.find(sCacheGroup, cacheKey);
+                if (TrueFalseHelper.TrueFalse(this.cacheResult))
+                {
+                    SysGlobalObjectCache sgoc2 = this.sgoc;
+                    string sCacheGroup3 = "ddTable";
+                    string sCacheGroup4 = this.sCacheGroup;
+                    string text2 = _key;
+                    object[] cacheKey2 = new object[2];
+                    PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(text2), 1, cacheKey2);
+                    PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(sCacheGroup4), 0, cacheKey2);
+                    sgoc2.@remove(sCacheGroup3, cacheKey2);
+                }
+                bool value = _value;
+                object[] obj = new object[1];
+                PredefinedFunctions.AddToContainer(value, 0, obj);
+                SysGlobalObjectCache sgoc3 = this.sgoc;
+                string sCacheGroup5 = "ddTable";
+                string sCacheGroup6 = this.sCacheGroup;
+                string text3 = _key;
+                object[] cacheKey3 = new object[2];
+                PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(text3), 1, cacheKey3);
+                PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(sCacheGroup6), 0, cacheKey3);
+                sgoc3.insert(sCacheGroup5, cacheKey3, obj);
+            }
+
+            public void updateCache([In()] bool _value)
+            {
+                string text = default(string);
+                this.updateCacheEntry(_value, text, true);
+            }
+
+            public void updateCache([In()] bool _value, [In()] string _key)
+            {
+                this.updateCacheEntry(_value, _key, false);
+            }
+        }
+
+        public class DragDropTagSetupTable_E2DebuggerProxy
+        {
+            private DragDropTagSetupTable_E2 debuggedObject;
+
+            public DragDropTagSetupTable_E2DebuggerProxy(DragDropTagSetupTable_E2 debuggedObject)
+            {
+                this.debuggedObject = debuggedObject;
+            }
+
+            public string TableName
+            {
+                get
+                {
+                    return (string)this.debuggedObject.GetDebuggerDisplay("TableName");
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("TableName", value);
+                }
+            }
+
+            public NoYes? UseTags
+            {
+                get
+                {
+                    var __tmpVar0 = this.debuggedObject.GetDebuggerDisplay("UseTags");
+                    NoYes? __tmpVar1;
+                    if (__tmpVar0 != null)
+                    {
+                        __tmpVar1 = new NoYes?((NoYes)(int)__tmpVar0);
+                    }
+                    else
+                    {
+                        __tmpVar1 = (default(NoYes?));
+                    }
+                    return __tmpVar1;
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("UseTags", value);
+                }
+            }
+
+            public NoYes? CopyFrom
+            {
+                get
+                {
+                    var __tmpVar0 = this.debuggedObject.GetDebuggerDisplay("CopyFrom");
+                    NoYes? __tmpVar1;
+                    if (__tmpVar0 != null)
+                    {
+                        __tmpVar1 = new NoYes?((NoYes)(int)__tmpVar0);
+                    }
+                    else
+                    {
+                        __tmpVar1 = (default(NoYes?));
+                    }
+                    return __tmpVar1;
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("CopyFrom", value);
+                }
+            }
+
+            public NoYes? CopyTo
+            {
+                get
+                {
+                    var __tmpVar0 = this.debuggedObject.GetDebuggerDisplay("CopyTo");
+                    NoYes? __tmpVar1;
+                    if (__tmpVar0 != null)
+                    {
+                        __tmpVar1 = new NoYes?((NoYes)(int)__tmpVar0);
+                    }
+                    else
+                    {
+                        __tmpVar1 = (default(NoYes?));
+                    }
+                    return __tmpVar1;
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("CopyTo", value);
+                }
+            }
+
+            public NoYes? Manual
+            {
+                get
+                {
+                    var __tmpVar0 = this.debuggedObject.GetDebuggerDisplay("Manual");
+                    NoYes? __tmpVar1;
+                    if (__tmpVar0 != null)
+                    {
+                        __tmpVar1 = new NoYes?((NoYes)(int)__tmpVar0);
+                    }
+                    else
+                    {
+                        __tmpVar1 = (default(NoYes?));
+                    }
+                    return __tmpVar1;
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue("Manual", value);
+                }
+            }
+
+            public object Base_Fields
+            {
+                get
+                {
+                    TableSystemFields tableSystemFields = new TableSystemFields(this.debuggedObject);
+                    return tableSystemFields;
+                }
+            }
+
+            public object Extension_Fields
+            {
+                get
+                {
+                    TableExtensionFields tableExtensionFields = new TableExtensionFields(this.debuggedObject);
+                    return tableExtensionFields;
+                }
+            }
+        }
+
+        public delegate void b(DragDropTagSetupTable_E2 p0);
+
+        public delegate DragDropTagSetupTable_E2 a(string p0, bool p1);
+
+        public delegate DragDropTagSetupTable_E2 f(string p0, NoYes p1, NoYes p2, NoYes p3);
+
+        public delegate void d(DragDropTagSetupTable_E2 p0);
+
+        public delegate void c(DragDropTagSetupTable_E2 p0);
+
+        public delegate void h(DragDropTagSetupTable_E2 p0, int p1);
+
+        public delegate void g(DragDropTagSetupTable_E2 p0);
+    }
+}

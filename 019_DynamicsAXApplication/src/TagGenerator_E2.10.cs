@@ -1,0 +1,532 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.Linq;
+using Microsoft.Dynamics.Ax.Xpp;
+namespace Dynamics.AX.Application
+{
+    public partial class TagGenerator_E2 : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    {
+        /// <summary>
+        /// Each getter/setter pair below keeps one Stack&lt;int&gt; per session, under a key built
+        /// from this class's type handle and a slot number. bde and bdf share slot 2, bdg and bdh
+        /// slot 3, and so on up to bem and ben at slot 19. A getter and its setter must use the
+        /// same number, and no two pairs may share one, or a getter reads a stack its setter never
+        /// wrote.
+        /// </summary>
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bde()
+        {
+            // The stored object is cast straight to Stack<int>, so any other type kept under this
+            // key throws InvalidCastException here.
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 2));
+        }
+
+        /// <summary>
+        /// Writes slot 2, the slot bde reads. Storing null here is passed on as it is.
+        /// </summary>
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bdf(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 2), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bdg()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 3));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bdh(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 3), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bdi()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 4));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bdj(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 4), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bdk()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 5));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bdl(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 5), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bdm()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 6));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bdn(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 6), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bdo()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 7));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bdp(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 7), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bdq()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 8));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bdr(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 8), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bds()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 9));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bdt(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 9), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bdu()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 10));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bdv(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 10), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bdw()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 11));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bdx(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 11), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bdy()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 12));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bdz(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 12), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bea()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 13));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void beb(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 13), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bec()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 14));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bed(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 14), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bee()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 15));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bef(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 15), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> beg()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 16));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void beh(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 16), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bei()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 17));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bej(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 17), e);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bek()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 18));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bel(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 18), e);
+        }
+
+        /// <summary>
+        /// Slot 19 is the highest slot used by these pairs. A new pair needs a number that no
+        /// getter or setter of this class already uses.
+        /// </summary>
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bem()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 19));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void ben(System.Collections.Generic.Stack<int> e)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 19), e);
+        }
+        /// <summary>
+        /// RootHidden makes the debugger list the members of the returned extensions directly under
+        /// this object, with no extra node.
+        /// </summary>
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions
+        {
+            get
+            {
+                return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(TagGenerator_E2), this);
+            }
+        }
+        public partial class TagGenerator_E2CoCHelper
+        {
+            /// <summary>
+            /// Each XxxList holds the delegates registered for one method, in the order they are
+            /// called. Where an XxxTypeList exists, its entry at the same index is the type that
+            /// delegate applies to. The dispatchers read both lists with one index, so they must
+            /// stay the same length and order. The capacity of 4 is only a starting size. These
+            /// fields are static, so one set of registrations serves every instance and session in
+            /// the process. shouldPropagateTagList has no type list, and cqr walks it without any
+            /// type check.
+            /// </summary>
+            public static System.Collections.Generic.List<TagGenerator_E2.jb> shouldPropagateTagList = new System.Collections.Generic.List<TagGenerator_E2.jb>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jc> parmisDocuCopyList = new System.Collections.Generic.List<TagGenerator_E2.jc>(4);
+            /// <summary>
+            /// Pairs index by index with parmisDocuCopyList. For example, entry 1 here is the type
+            /// for delegate 1 there.
+            /// </summary>
+            public static System.Collections.Generic.List<System.Type> parmisDocuCopyTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jd> parmCursorList = new System.Collections.Generic.List<TagGenerator_E2.jd>(4);
+            public static System.Collections.Generic.List<System.Type> parmCursorTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.je> initCursorList = new System.Collections.Generic.List<TagGenerator_E2.je>(4);
+            public static System.Collections.Generic.List<System.Type> initCursorTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jf> isDocumentLinkList = new System.Collections.Generic.List<TagGenerator_E2.jf>(4);
+            public static System.Collections.Generic.List<System.Type> isDocumentLinkTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jg> createRelationsList = new System.Collections.Generic.List<TagGenerator_E2.jg>(4);
+            public static System.Collections.Generic.List<System.Type> createRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jh> copyTagRelationsList = new System.Collections.Generic.List<TagGenerator_E2.jh>(4);
+            public static System.Collections.Generic.List<System.Type> copyTagRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.ji> parmTagDefinitionList = new System.Collections.Generic.List<TagGenerator_E2.ji>(4);
+            public static System.Collections.Generic.List<System.Type> parmTagDefinitionTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jj> constructList = new System.Collections.Generic.List<TagGenerator_E2.jj>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jk> GenerateTagsList = new System.Collections.Generic.List<TagGenerator_E2.jk>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jl> CopyTagsFromChildList = new System.Collections.Generic.List<TagGenerator_E2.jl>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jm> createDocRelationsList = new System.Collections.Generic.List<TagGenerator_E2.jm>(4);
+            public static System.Collections.Generic.List<System.Type> createDocRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jn> createCustTableRelationsList = new System.Collections.Generic.List<TagGenerator_E2.jn>(4);
+            public static System.Collections.Generic.List<System.Type> createCustTableRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jo> createVendTableRelationsList = new System.Collections.Generic.List<TagGenerator_E2.jo>(4);
+            public static System.Collections.Generic.List<System.Type> createVendTableRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jp> createProjTableRelationsList = new System.Collections.Generic.List<TagGenerator_E2.jp>(4);
+            public static System.Collections.Generic.List<System.Type> createProjTableRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jq> initializeBaseDocTagsList = new System.Collections.Generic.List<TagGenerator_E2.jq>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jr> initializeCursorDocTagsList = new System.Collections.Generic.List<TagGenerator_E2.jr>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.js> createDocuRefTagsAsyncList = new System.Collections.Generic.List<TagGenerator_E2.js>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jt> generateDocRefTagsAsyncList = new System.Collections.Generic.List<TagGenerator_E2.jt>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.ju> generateDocuRefTagsAsyncSingleList = new System.Collections.Generic.List<TagGenerator_E2.ju>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jv> processAsyncDataExecutionResultList = new System.Collections.Generic.List<TagGenerator_E2.jv>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jw> createDocTagsAsyncList = new System.Collections.Generic.List<TagGenerator_E2.jw>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jx> createDocTagsAsyncSingleList = new System.Collections.Generic.List<TagGenerator_E2.jx>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jy> createChildDocTagsAsyncSingleList = new System.Collections.Generic.List<TagGenerator_E2.jy>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.jz> removeCopiedDuplicatesList = new System.Collections.Generic.List<TagGenerator_E2.jz>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.ka> createBaseTagsAsyncList = new System.Collections.Generic.List<TagGenerator_E2.ka>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.kb> baseTableListList = new System.Collections.Generic.List<TagGenerator_E2.kb>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.kc> defaultFeaturesList = new System.Collections.Generic.List<TagGenerator_E2.kc>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.kd> initializeFeatureTableList = new System.Collections.Generic.List<TagGenerator_E2.kd>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.ke> initializeBaseTableSetupList = new System.Collections.Generic.List<TagGenerator_E2.ke>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.kf> createInventTableRelationsList = new System.Collections.Generic.List<TagGenerator_E2.kf>(4);
+            public static System.Collections.Generic.List<System.Type> createInventTableRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.kg> createEcoResProductRelationsList = new System.Collections.Generic.List<TagGenerator_E2.kg>(4);
+            public static System.Collections.Generic.List<System.Type> createEcoResProductRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
+
+            /// <summary>
+            /// Dispatches shouldPropagateTag through its registered entries, then the base. The top
+            /// of the stack is the index of the next entry to run. With three entries and a top of
+            /// 0, entry 0 runs with the top set to 1. If it calls on, entry 1 runs with the top at
+            /// 2, then entry 2 with the top at 3. The next call sees 3, which is not below the
+            /// count of 3, so bbu runs.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden()]
+            public static bool cqr(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, bool arg2)
+            {
+                // The stack comes from the static bdc, not from the instance. The instance plays
+                // no part in choosing the entry.
+                System.Collections.Generic.Stack<int> _context = TagGenerator_E2.bdc();
+                // A null stack, a null list or an empty stack all skip the entries, so with
+                // nothing registered bbu runs directly.
+                if (_context != null && shouldPropagateTagList != null && _context.Count > 0)
+                {
+                    int _contextTop = _context.Peek();
+                    if (_contextTop < shouldPropagateTagList.Count)
+                    {
+                        // Stack<T> has no setter for its top, so pop and push replace it. The
+                        // index is raised before Invoke so that a call made from inside the entry
+                        // lands on the next entry. Without this it would land on the same entry
+                        // and recurse without end.
+                        _context.Pop();
+                        _context.Push(_contextTop + 1);
+                        return shouldPropagateTagList[_contextTop].Invoke(arg0, arg1, arg2);
+                    }
+                }
+                // Reached when every entry has run, or when no stack or list is available.
+                return TagGenerator_E2.bbu(arg0, arg1, arg2);
+            }
+
+            /// <summary>
+            /// Same chain walk as cqr, but it only runs entries registered for the instance's own
+            /// type or one of its base types. For example, with type list [A, B], an instance of a
+            /// subclass of B and a top of 0, entry 0 is skipped. Entry 1 runs and the top becomes
+            /// 2.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden()]
+            public static bool cqs(TagGenerator_E2 instance, bool arg0, bool arg1)
+            {
+                // The stack is looked up on the instance by method name. cqs, cqt, cqu and cqv
+                // each use their own name, so their positions are tracked separately.
+                System.Collections.Generic.Stack<int> _context = instance.bda("parmisDocuCopy");
+                if (_context != null && parmisDocuCopyList != null && _context.Count > 0)
+                {
+                    int _contextTop = _context.Peek();
+                    if (_contextTop < parmisDocuCopyList.Count)
+                    {
+                        // Moves past entries whose registered type neither equals the instance's
+                        // type nor is a base of it.
+                        while (_contextTop < parmisDocuCopyTypeList.Count)
+                        {
+                            if (instance.GetType().Equals(parmisDocuCopyTypeList[_contextTop]) || instance.GetType().IsSubclassOf(parmisDocuCopyTypeList[_contextTop]))
+                            {
+                                break;
+                            }
+                            _contextTop = _contextTop + 1;
+                        }
+                        // The loop stops at the type list's count, and that count is not bound to
+                        // the delegate list's. This check keeps the index inside
+                        // parmisDocuCopyList.
+                        if (_contextTop < parmisDocuCopyList.Count)
+                        {
+                            _context.Pop();
+                            _context.Push(_contextTop + 1);
+                            return parmisDocuCopyList[_contextTop].Invoke(instance, arg0);
+                        }
+                        else
+                        {
+                            // No matching entry is left. The advanced index is stored, so a later
+                            // call on this stack starts past the skipped entries and goes straight
+                            // to bbv.
+                            _context.Pop();
+                            _context.Push(_contextTop);
+                        }
+                    }
+                }
+                // The base runs with both arguments once no matching entry remains.
+                return instance.bbv(arg0, arg1);
+            }
+
+            /// <summary>
+            /// Dispatcher for parmCursor. It uses the same type-filtered walk as cqs, with
+            /// parmCursorTypeList as the filter and bbw as the base.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden()]
+            public static Microsoft.Dynamics.Ax.Xpp.Common cqt(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0)
+            {
+                System.Collections.Generic.Stack<int> _context = instance.bda("parmCursor");
+                if (_context != null && parmCursorList != null && _context.Count > 0)
+                {
+                    int _contextTop = _context.Peek();
+                    if (_contextTop < parmCursorList.Count)
+                    {
+                        // Skips entries registered for types that are neither the instance's type
+                        // nor a base of it.
+                        while (_contextTop < parmCursorTypeList.Count)
+                        {
+                            if (instance.GetType().Equals(parmCursorTypeList[_contextTop]) || instance.GetType().IsSubclassOf(parmCursorTypeList[_contextTop]))
+                            {
+                                break;
+                            }
+                            _contextTop = _contextTop + 1;
+                        }
+                        // Keeps the index inside parmCursorList, whatever count the type list has.
+                        if (_contextTop < parmCursorList.Count)
+                        {
+                            // The index is raised before Invoke so that a call from inside the
+                            // entry moves to the next one.
+                            _context.Pop();
+                            _context.Push(_contextTop + 1);
+                            return parmCursorList[_contextTop].Invoke(instance, arg0);
+                        }
+                        else
+                        {
+                            // Stores the index past the skipped entries, so later calls on this
+                            // stack go straight to bbw.
+                            _context.Pop();
+                            _context.Push(_contextTop);
+                        }
+                    }
+                }
+                return instance.bbw(arg0);
+            }
+
+            /// <summary>
+            /// Dispatcher for initCursor. It uses the same type-filtered walk as cqs, with bbx as
+            /// the base.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden()]
+            public static void cqu(TagGenerator_E2 instance)
+            {
+                System.Collections.Generic.Stack<int> _context = instance.bda("initCursor");
+                if (_context != null && initCursorList != null && _context.Count > 0)
+                {
+                    int _contextTop = _context.Peek();
+                    if (_contextTop < initCursorList.Count)
+                    {
+                        // Skips entries whose registered type does not match the instance's type
+                        // or one of its base types.
+                        while (_contextTop < initCursorTypeList.Count)
+                        {
+                            if (instance.GetType().Equals(initCursorTypeList[_contextTop]) || instance.GetType().IsSubclassOf(initCursorTypeList[_contextTop]))
+                            {
+                                break;
+                            }
+                            _contextTop = _contextTop + 1;
+                        }
+                        // Keeps the index inside initCursorList, whatever count the type list has.
+                        if (_contextTop < initCursorList.Count)
+                        {
+                            _context.Pop();
+                            _context.Push(_contextTop + 1);
+                            initCursorList[_contextTop].Invoke(instance);
+                            // Without this return, bbx would also run after the entry, whether or
+                            // not the entry called on down the chain.
+                            return;
+                        }
+                        else
+                        {
+                            // Stores the index past the skipped entries, so later calls on this
+                            // stack go straight to bbx.
+                            _context.Pop();
+                            _context.Push(_contextTop);
+                        }
+                    }
+                }
+                instance.bbx();
+            }
+
+            /// <summary>
+            /// Dispatcher for isDocumentLink. It uses the same type-filtered walk as cqs, with bby
+            /// as the base. The result of whichever entry or base runs is returned unchanged.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden()]
+            public static bool cqv(TagGenerator_E2 instance)
+            {
+                System.Collections.Generic.Stack<int> _context = instance.bda("isDocumentLink");
+                if (_context != null && isDocumentLinkList != null && _context.Count > 0)
+                {
+                    int _contextTop = _context.Peek();
+                    if (_contextTop < isDocumentLinkList.Count)
+                    {
+                        // Skips entries whose registered type does not match the instance's type
+                        // or one of its base types.
+                        while (_contextTop < isDocumentLinkTypeList.Count)
+                        {
+                            if (instance.GetType().Equals(isDocumentLinkTypeList[_contextTop]) || instance.GetType().IsSubclassOf(isDocumentLinkTypeList[_contextTop]))
+                            {
+                                break;
+                            }
+                            _contextTop = _contextTop + 1;
+                        }
+                        // Keeps the index inside isDocumentLinkList, whatever count the type list
+                        // has.
+                        if (_contextTop < isDocumentLinkList.Count)
+                        {
+                            // The index is raised before Invoke so that a call from inside the
+                            // entry moves to the next one, not back to this one.
+                            _context.Pop();
+                            _context.Push(_contextTop + 1);
+                            return isDocumentLinkList[_contextTop].Invoke(instance);
+                        }
+                        else
+                        {
+                            // Stores the index past the skipped entries, so later calls on this
+                            // stack go straight to bby.
+                            _context.Pop();
+                            _context.Push(_contextTop);
+                        }
+                    }
+                }
+                return instance.bby();
+            }
+        }
+    }
+}

@@ -1,0 +1,426 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using System.Threading;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public partial class TagGenerator_E2 : XppObjectBase
+    {
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod()]
+        static void createChildDocuRefTagsAsync(
+            [In] object[] @params,
+            [In] string _cacheKey,
+            [In] bool e                       = true /* optional parameter occurrence */,
+            [In] bool i                       = true /* optional parameter occurrence */)
+        {
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createChildDocuRefTagsAsync", 806);
+                // When e is true, params is reset to the null container.
+                if (e)
+                {
+                    @params = ContainerHelper.connull;
+                }
+
+                // When i is true, the cache key falls back to the tag population constant.
+                if (i)
+                {
+                    _cacheKey = TagConstants_E2.TagDocPopulationKey;
+                }
+
+                CancellationTokenSource cancelationTokenSource = new CancellationTokenSource();
+
+                SysGlobalObjectCache cache = new SysGlobalObjectCache();
+                bool found = false;
+
+                object[] cacheKeyContainer = new object[1];
+                // The cache key is a one-element container holding the packed cache key string.
+                PredefinedFunctions.AddToContainer((object) PredefinedFunctions.ContainerPack((object) _cacheKey), 0, cacheKeyContainer);
+
+                object[] foundContainer = cache.find(
+                    TagConstants_E2.TagDocPopulationGlobalCacheScope,
+                    cacheKeyContainer);
+
+                // The first container element is read as a flag. Work is queued only when no entry
+                // exists under this scope and key.
+                found = CastHelper.ToBoolean((object) PredefinedFunctions.qpeek((object) foundContainer, 1));
+
+                if (!found)
+                {
+                    // The single-record worker runs asynchronously, and its result goes to
+                    // processAsyncDataExecutionResult.
+                    Global.runAsync(
+                        TagGenerator_E2.__k_TagGenerator_E2Id,
+                        "createChildDocTagsAsyncSingle",
+                        @params,
+                        cancelationTokenSource.Token,
+                        TagGenerator_E2.__k_TagGenerator_E2Id,
+                        "processAsyncDataExecutionResult");
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createChildDocuRefTagsAsync", 806);
+            }
+        }
+
+        [DebuggerHidden]
+        static void createChildDocuRefTagsAsync()
+        {
+            // Both defaults are applied: null container and the tag population key.
+            createChildDocuRefTagsAsync((object[]) null, (string) null, true, true);
+        }
+
+        [DebuggerHidden]
+        static void createChildDocuRefTagsAsync(
+            [In] object[] @params)
+        {
+            // The given params are kept, and only the cache key takes its default.
+            createChildDocuRefTagsAsync(@params, (string) null, false, true);
+        }
+
+        [DebuggerHidden]
+        static void createChildDocuRefTagsAsync(
+            [In] object[] @params,
+            [In] string _cacheKey)
+        {
+            // Both values are passed through unchanged.
+            createChildDocuRefTagsAsync(@params, _cacheKey, false, false);
+        }
+
+        [DebuggerHidden]
+        [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnly]
+        public static object[] createChildDocTagsAsyncSingle(
+            [In] object[] @params,
+            [In] CancellationToken cancellationToken)
+        {
+            // With no entries in the list, the body runs directly without the depth stack.
+            if (TagGenerator_E2CoCHelper.createChildDocTagsAsyncSingleList.Count <= 0)
+            {
+                return bcr(
+                  @params,
+                  cancellationToken);
+            }
+
+            try
+            {
+                // The stack is created on first entry. Each call pushes one level, so nested calls
+                // share it.
+                if (bea() == null)
+                {
+                    beb(new System.Collections.Generic.Stack<int>());
+                }
+                bea().Push(0);
+
+                return TagGenerator_E2CoCHelper.cro(
+                  null,
+                  @params,
+                  cancellationToken);
+            }
+            finally
+            {
+                // The pop matches the push above. When the last level leaves, the stack is
+                // released.
+                bea().Pop();
+                if (bea().Count <= 0)
+                {
+                    beb(null);
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is the body of createChildDocTagsAsyncSingle. The trace and publisher scope wrap
+        /// the pre and post handlers as well as the tagging.
+        /// </summary>
+        public static object[] bcr(
+            [In] object[] @params,
+            [In] CancellationToken cancellationToken)
+        {
+            XppPrePostArgs args = default( XppPrePostArgs );
+            int tryBlockLevelCount = default(int);
+
+            bool publisherScopeEntered = false;
+            object[] result;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createChildDocTagsAsyncSingle", 867);
+                // The publisher scope is left in the outer finally only if entering it succeeded.
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createChildDocTagsAsyncSingle", 2,"Fenvaza");
+                if ((object) TagGenerator_E2.bbb != null || (object) TagGenerator_E2.bbc != null)
+                {
+                    args = new XppPrePostArgs(null);
+                    if ((object) TagGenerator_E2.bbb != null)
+                    {
+                        args.addArg("params", @params);
+                        args.addArg("cancellationToken", cancellationToken);
+                        TagGenerator_E2.bbb(args);
+                        // The pre handler may have replaced the arguments, so both are read back
+                        // before use.
+                        @params          = CastHelper.ObjectToContainer((object) args.getArg("params"));
+                        object tokenArg=args.getArg("cancellationToken");
+                        // A null token argument is cast rather than converted.
+                        CancellationToken token=tokenArg!=null?(CancellationToken)Convert.ChangeType(tokenArg,typeof(CancellationToken)):((CancellationToken)(tokenArg));
+
+                        cancellationToken= token;
+                    }
+                }
+
+                Exception exception = (Exception) null;
+                string emptyResult = PredefinedFunctions.GetNullString();
+                IntPtr prefixHandle;
+                int retryCount = PredefinedFunctions.SwapOutRetryCount();
+                int tryStart = PredefinedFunctions.TryStart(out prefixHandle);
+
+                try
+                {
+                    tryBlockLevelCount = PredefinedFunctions.TryBlockLevelCount();
+                    try
+                    {
+                        PredefinedFunctions.EnterTryBlock();
+
+                        bool isProcessed = false;
+                        SysGlobalObjectCache cache = new SysGlobalObjectCache();
+                        bool found = false;
+
+                        if (TrueFalseHelper.TrueFalse(@params))
+                        {
+                            isProcessed = CastHelper.ToBoolean( (object)PredefinedFunctions.qpeek((object)@params, 1));
+
+                            // Only a four-element container (processed flag, recId, tableId, data
+                            // area) is handled. Any other length does no work and still returns
+                            // the empty result.
+                            if (PredefinedFunctions.qlen(@params) == 4)
+                            {
+                                long recId = 0L;
+                                int tableId = 0;
+                                string dataAreaIdCache = PredefinedFunctions.GetNullString();
+
+                                object[] paramContainer = @params;
+                                isProcessed = CastHelper.ToBoolean( (object)PredefinedFunctions.qpeek((object)paramContainer, 1));
+                                recId = CastHelper.ObjectToInt64( (object)PredefinedFunctions.qpeek((object)paramContainer, 2));
+                                tableId = CastHelper.ObjectToInt( (object)PredefinedFunctions.qpeek((object)paramContainer, 3));
+                                // The data area text is cut to the DataAreaId field length before
+                                // it is used.
+                                dataAreaIdCache = EdtHelper.GetEdtStringTruncated( CastHelper.ObjectToString( (object)PredefinedFunctions.qpeek((object)paramContainer, 4)), "DataAreaId");
+
+                                object[] keyArgs = new object[2];
+                                keyArgs[0] = (object) tableId;
+                                keyArgs[1] = (object) recId;
+
+                                // The key joins the table id and record id after a "c" prefix,
+                                // e.g. tableId 10 and recId 5637144576 give "c105637144576".
+                                string key = PredefinedFunctions.strfmt("c%1%2", keyArgs);
+
+                                object[] keyContainer = new object[1];
+                                PredefinedFunctions.AddToContainer((object) PredefinedFunctions.ContainerPack((object) key), 0, keyContainer);
+                                // The key string is used both as the cache scope and, packed in a
+                                // container, as the entry key.
+                                object[] foundContainer = cache.find(key, keyContainer);
+
+                                found = CastHelper.ToBoolean( (object)PredefinedFunctions.qpeek((object)foundContainer, 1));
+                                if (!found)
+                                {
+                                    object[] insertKeyContainer = new object[1];
+                                    PredefinedFunctions.AddToContainer((object) PredefinedFunctions.ContainerPack((object) key), 0, insertKeyContainer);
+                                    object[] insertValueContainer = new object[1];
+                                    PredefinedFunctions.AddToContainer((object) true, 0, insertValueContainer);
+                                    // The entry is written before any tagging starts, so a second
+                                    // call for the same record sees it as found and skips the
+                                    // work.
+                                    cache.insert(key, insertKeyContainer, insertValueContainer);
+
+                                    // If the stored data area does not match a company, the lookup
+                                    // falls back to the current company.
+                                    if (!TrueFalseHelper.TrueFalse((Common) CompanyInfo.findDataArea(dataAreaIdCache)))
+                                    {
+                                        dataAreaIdCache = EdtHelper.GetEdtStringTruncated( PredefinedFunctions.curext(), "DataAreaId");
+                                    }
+
+                                    // If the table id yields no record, a null cursor is used, so
+                                    // the select below has a cursor to run against.
+                                    Common parentCur = ((DictTable) new SysDictTable(tableId).VerifyKernelClass()).Makerecord();
+                                    if (parentCur == null)
+                                    {
+                                        parentCur = new Common();
+                                        parentCur.SetNullCursor();
+                                    }
+
+                                    // The select must run inside this company scope, or it would
+                                    // search the current company. The scope ends when the using
+                                    // block is disposed.
+                                    using (IDisposable d = PredefinedFunctions.changecompany(dataAreaIdCache))
+                                    {
+                                        parentCur.Find(parentCur.__tablehandle());
+
+                                        Common queryCursor = parentCur;
+                                        // This narrows the select to the single record whose RecId
+                                        // equals the queued recId.
+                                        PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(queryCursor, PredefinedFunctions.Fieldname2id( queryCursor.__tablehandle(), "RecId")), (exprNode) new valueNode(recId), 18 /* '==' */), parentCur);
+                                        parentCur.EndFind();
+                                    }
+                                    // Tags are copied after the company scope has ended, using the
+                                    // buffer found inside it.
+                                    TagGenerator_E2.CopyTagsFromChild(parentCur);
+                                }
+
+                                // This runs whether or not the entry was found, so the key is
+                                // released after every four-element call, including skipped ones.
+                                cache.clear(key);
+                            }
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        exception = ex;
+                        PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevelCount);
+                        CLRInterop.setCLRException(exception);
+                        // Any open transaction is aborted before the error is passed on.
+                        PredefinedFunctions.ttsabort();
+                        // If the platform reports a nonzero try start, the original exception is
+                        // rethrown. Otherwise it is replaced by the "Error Initializing Tags"
+                        // error.
+                        if (tryStart != 0)
+                        {
+                            throw;
+                        }
+                        throw XppExceptions.Throw((int) Global.error("Error Initializing Tags"));
+                    }
+                }
+                finally
+                {
+                    // The prefix, try-block level and retry count are restored on every path,
+                    // including when an exception is thrown.
+                    PredefinedFunctions.delprefix(prefixHandle);
+                    PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevelCount);
+                    PredefinedFunctions.ReplaceRetryCount(retryCount);
+                }
+
+                object[] outContainer = new object[1];
+                // The method always returns a one-element container holding the null string,
+                // unless the post handler below replaces it.
+                PredefinedFunctions.AddToContainer((object) PredefinedFunctions.ContainerPack((object) emptyResult), 0, outContainer);
+                result = outContainer;
+
+                // A post handler may change the returned container, and its value is what the
+                // caller receives.
+                if ((object) TagGenerator_E2.bbc != null)
+                {
+                    args.setArg("params", @params);
+                    args.setArg("cancellationToken", cancellationToken);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue((object) result);
+                    TagGenerator_E2.bbc(args);
+                    result = CastHelper.ObjectToContainer((object) args.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createChildDocTagsAsyncSingle", 867);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createChildDocTagsAsyncSingle", 2, "Fenvaza");
+                }
+            }
+            return result;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod()]
+        [DebuggerHidden]
+        public static void removeCopiedDuplicates(
+            [In] Common _cursor,
+            [In] bool _isCopy,
+            [In] bool _skipDupCheck,
+            [In] bool e                      = true /* optional parameter occurrence */,
+            [In] bool i                      = true /* optional parameter occurrence */)
+        {
+            // When e is true, _isCopy defaults to true.
+            if (e)
+            {
+                _isCopy      = CastHelper.ToBoolean(1);
+            }
+
+            // When i is true, _skipDupCheck defaults to false.
+            if (i)
+            {
+                _skipDupCheck = false;
+            }
+
+            // With no entries in the list, bcs runs directly and the method returns.
+            if (TagGenerator_E2CoCHelper.removeCopiedDuplicatesList.Count <= 0)
+            {
+                bcs(
+                  _cursor,
+                  _isCopy,
+                  _skipDupCheck,
+                  e,
+                  i);
+
+                return;
+            }
+
+            try
+            {
+                // Depth tracking here follows the same push and pop pattern as
+                // createChildDocTagsAsyncSingle.
+                if (bec() == null)
+                {
+                    bed(new System.Collections.Generic.Stack<int>());
+                }
+                bec().Push(0);
+
+                TagGenerator_E2CoCHelper.crp(
+                  (TagGenerator_E2)null,
+                  _cursor,
+                  _isCopy,
+                  _skipDupCheck,
+                  e,
+                  i);
+            }
+            finally
+            {
+                // The level is popped even if the call above throws, and the stack is dropped once
+                // it is empty.
+                bec().Pop();
+                if (bec().Count <= 0)
+                {
+                    bed(null);
+                }
+            }
+        }
+
+        [DebuggerHidden]
+        public static void removeCopiedDuplicates(
+            [In] Common _cursor)
+        {
+            // Both flags are passed as placeholders. Because e and i are true, they are
+            // overwritten with _isCopy true and _skipDupCheck false.
+            removeCopiedDuplicates(_cursor, (bool) default(bool) /* optional parameter occurrence */, (bool) default(bool) /* optional parameter occurrence */, true /* optional parameter occurrence */, true /* optional parameter occurrence */);
+        }
+
+        [DebuggerHidden]
+        public static void removeCopiedDuplicates(
+            [In] Common _cursor,
+            [In] bool _isCopy)
+        {
+            // The caller's _isCopy is kept because e is false. _skipDupCheck still defaults to
+            // false.
+            removeCopiedDuplicates(_cursor, _isCopy, (bool) default(bool) /* optional parameter occurrence */, false, true /* optional parameter occurrence */);
+        }
+
+        [DebuggerHidden]
+        public static void removeCopiedDuplicates(
+            [In] Common _cursor,
+            [In] bool _isCopy,
+            [In] bool _skipDupCheck)
+        {
+            // Both flags are passed through unchanged.
+            removeCopiedDuplicates(_cursor, _isCopy, _skipDupCheck, false, false);
+        }
+
+    }
+}

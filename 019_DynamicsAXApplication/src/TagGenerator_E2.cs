@@ -1,0 +1,609 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.AX.XppExecutionTraces;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Runtime.InteropServices;
+
+    [CompilerType(CompilerElementType.Class)]
+    public partial class TagGenerator_E2 : XppObjectBase
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_TagGenerator_E2Id;
+        public bool isDocuCopy;
+        public Common cursor;
+        public TagDefinition_E2 tagDefinition;
+        public static XppPrePostDelegate azh;
+        public static XppPrePostDelegate azi;
+        public static XppPrePostDelegate azj;
+        public static XppPrePostDelegate azk;
+        public static XppPrePostDelegate azl;
+        public static XppPrePostDelegate azm;
+        public static XppPrePostDelegate azn;
+        public static XppPrePostDelegate azo;
+        public static XppPrePostDelegate azp;
+        public static XppPrePostDelegate azq;
+        public static XppPrePostDelegate azr;
+        public static XppPrePostDelegate azs;
+        public static XppPrePostDelegate azt;
+        public static XppPrePostDelegate azu;
+        public static XppPrePostDelegate azv;
+        public static XppPrePostDelegate azw;
+        public static XppPrePostDelegate azx;
+        public static XppPrePostDelegate azy;
+        public static XppPrePostDelegate azz;
+        public static XppPrePostDelegate baa;
+        public static XppPrePostDelegate bab;
+        public static XppPrePostDelegate bac;
+        public static XppPrePostDelegate bad;
+        public static XppPrePostDelegate bae;
+        public static XppPrePostDelegate baf;
+        public static XppPrePostDelegate bag;
+        public static XppPrePostDelegate bah;
+        public static XppPrePostDelegate bai;
+        public static XppPrePostDelegate baj;
+        public static XppPrePostDelegate bak;
+        public static XppPrePostDelegate bal;
+        public static XppPrePostDelegate bam;
+        public static XppPrePostDelegate ban;
+        public static XppPrePostDelegate bao;
+        public static XppPrePostDelegate bap;
+        public static XppPrePostDelegate baq;
+        public static XppPrePostDelegate bar;
+        public static XppPrePostDelegate bas;
+        public static XppPrePostDelegate bat;
+        public static XppPrePostDelegate bau;
+        public static XppPrePostDelegate bav;
+        public static XppPrePostDelegate baw;
+        public static XppPrePostDelegate bax;
+        public static XppPrePostDelegate bay;
+        public static XppPrePostDelegate baz;
+        public static XppPrePostDelegate bba;
+        public static XppPrePostDelegate bbb;
+        public static XppPrePostDelegate bbc;
+        public static XppPrePostDelegate bbd;
+        public static XppPrePostDelegate bbe;
+        public static XppPrePostDelegate bbf;
+        public static XppPrePostDelegate bbg;
+        public static XppPrePostDelegate bbh;
+        public static XppPrePostDelegate bbi;
+        public static XppPrePostDelegate bbj;
+        public static XppPrePostDelegate bbk;
+        public static XppPrePostDelegate bbl;
+        public static XppPrePostDelegate bbm;
+        public static XppPrePostDelegate bbn;
+        public static XppPrePostDelegate bbo;
+        public static XppPrePostDelegate bbp;
+        public static XppPrePostDelegate bbq;
+        public static XppPrePostDelegate bbr;
+        public static XppPrePostDelegate bbs;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Dictionary<string, Stack<int>> bbt;
+
+        [DebuggerHidden]
+        public TagGenerator_E2()
+        {
+            this.__InitFields();
+        }
+
+        [GeneratedCode("xppc", "7.0.0.0")]
+        static TagGenerator_E2()
+        {
+            try
+            {
+                ReflectionCallHelper.InitializeXppType("TagGenerator_E2");
+                __k_TagGenerator_E2Id = PredefinedFunctions.ClassName2Id("TagGenerator_E2");
+            }
+            catch (Exception exception)
+            {
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
+            }
+        }
+
+        private void __InitFields()
+        {
+            this.cursor = new Common();
+            this.tagDefinition = new TagDefinition_E2();
+        }
+
+        public override int handle()
+        {
+            return __k_TagGenerator_E2Id;
+        }
+
+        [DebuggerHidden]
+        public static bool shouldPropagateTag([In] Common _from, [In] Common _to, [In] bool _docuCopy)
+        {
+            if (TagGenerator_E2CoCHelper.shouldPropagateTagList.Count > 0)
+            {
+                try
+                {
+                    if (bdc() == null)
+                    {
+                        bdd(new Stack<int>());
+                    }
+                    bdc().Push(0);
+                    return TagGenerator_E2CoCHelper.cqr(null, _from, _to, _docuCopy);
+                }
+                finally
+                {
+                    bdc().Pop();
+                    if (bdc().Count <= 0)
+                    {
+                        bdd(null);
+                    }
+                }
+            }
+            return bbu(_from, _to, _docuCopy);
+        }
+
+        public static bool bbu([In] Common _from, [In] Common _to, [In] bool _docuCopy)
+        {
+            XppPrePostArgs _parm_args = default(XppPrePostArgs);
+            bool _publisherCallCorrelation = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::shouldPropagateTag", 0x1du);
+                _publisherCallCorrelation = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.shouldPropagateTag", 2, "Fenvaza");
+                if ((azh != null) || (azi != null))
+                {
+                    _parm_args = new XppPrePostArgs(null);
+                    if (azh != null)
+                    {
+                        _parm_args.addArg("_from", _from);
+                        _parm_args.addArg("_to", _to);
+                        _parm_args.addArg("_docuCopy", _docuCopy);
+                        azh(_parm_args);
+                        object fromArg = CastHelper.ObjectToCommon(_parm_args.getArg("_from"));
+                        Common common;
+                        if (fromArg != null)
+                        {
+                            common = (Common)fromArg;
+                        }
+                        else
+                        {
+                            common = new Common();
+                            common.SetNullCursor();
+                        }
+                        _from = common;
+                        object toArg = CastHelper.ObjectToCommon(_parm_args.getArg("_to"));
+                        if (toArg != null)
+                        {
+                            common = (Common)toArg;
+                        }
+                        else
+                        {
+                            common = new Common();
+                            common.SetNullCursor();
+                        }
+                        _to = common;
+                        _docuCopy = CastHelper.ToBoolean(_parm_args.getArg("_docuCopy"));
+                    }
+                }
+                bool __retVal;
+                if (TrueFalseHelper.TrueFalse(_from.TableId) && !DragDropHelper_E2.checkFeatureStr(PredefinedFunctions.Tableid2name(_from.TableId)))
+                {
+                    __retVal = false;
+                }
+                else if (TrueFalseHelper.TrueFalse(_to.TableId) && !DragDropHelper_E2.checkFeatureStr(PredefinedFunctions.Tableid2name(_to.TableId)))
+                {
+                    __retVal = false;
+                }
+                else if (!DragDropHelper_E2.checkTableSetup(PredefinedFunctions.Tableid2name(_from.TableId), "f"))
+                {
+                    __retVal = false;
+                }
+                else if (!DragDropHelper_E2.checkTableSetup(PredefinedFunctions.Tableid2name(_to.TableId), "t"))
+                {
+                    __retVal = false;
+                }
+                else
+                {
+                    __retVal = !_docuCopy;
+                }
+                if (azi != null)
+                {
+                    _parm_args.setArg("_from", _from);
+                    _parm_args.setArg("_to", _to);
+                    _parm_args.setArg("_docuCopy", _docuCopy);
+                    _parm_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    _parm_args.setReturnValue(__retVal);
+                    azi(_parm_args);
+                    __retVal = CastHelper.ToBoolean(_parm_args.getReturnValue());
+                }
+                return __retVal;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::shouldPropagateTag", 0x1du);
+                if (_publisherCallCorrelation)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.shouldPropagateTag", 2, "Fenvaza");
+                }
+            }
+        }
+
+        [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
+        public virtual bool parmisDocuCopy([In] bool _isDocuCopy, [In, DefaultParameterValue(true)] bool _isDocuCopyDefaultParmIndicator)
+        {
+            if (_isDocuCopyDefaultParmIndicator)
+            {
+                _isDocuCopy = _isDocuCopy;
+            }
+            if (TagGenerator_E2CoCHelper.parmisDocuCopyList.Count > 0)
+            {
+                Stack<int> stack = null;
+                try
+                {
+                    stack = bda("parmisDocuCopy");
+                    stack.Push(0);
+                    return TagGenerator_E2CoCHelper.cqs(this, _isDocuCopy, _isDocuCopyDefaultParmIndicator);
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count <= 0)
+                    {
+                        bdb("parmisDocuCopy");
+                    }
+                }
+            }
+            return this.bbv(_isDocuCopy, _isDocuCopyDefaultParmIndicator);
+        }
+
+        [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
+        public bool bbv([In] bool _isDocuCopy, [In, DefaultParameterValue(true)] bool _isDocuCopyDefaultParmIndicator)
+        {
+            XppPrePostArgs _parm_args = default(XppPrePostArgs);
+            bool _publisherCallCorrelation = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::parmisDocuCopy", 0x23u);
+                _publisherCallCorrelation = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.parmisDocuCopy", 2, "Fenvaza");
+                if ((azj != null) || (azk != null))
+                {
+                    _parm_args = new XppPrePostArgs(this);
+                    if (azj != null)
+                    {
+                        _parm_args.addArg("_isDocuCopy", _isDocuCopy);
+                        azj(_parm_args);
+                        _isDocuCopy = CastHelper.ToBoolean(_parm_args.getArg("_isDocuCopy"));
+                    }
+                }
+                this.isDocuCopy = _isDocuCopy;
+                bool __retVal = this.isDocuCopy;
+                if (azk != null)
+                {
+                    _parm_args.setArg("_isDocuCopy", _isDocuCopy);
+                    _parm_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    _parm_args.setReturnValue(__retVal);
+                    azk(_parm_args);
+                    __retVal = CastHelper.ToBoolean(_parm_args.getReturnValue());
+                }
+                return __retVal;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::parmisDocuCopy", 0x23u);
+                if (_publisherCallCorrelation)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.parmisDocuCopy", 2, "Fenvaza");
+                }
+            }
+        }
+
+        [DebuggerHidden]
+        public virtual Common parmCursor([In] Common _cursor)
+        {
+            if (TagGenerator_E2CoCHelper.parmCursorList.Count > 0)
+            {
+                Stack<int> stack = null;
+                try
+                {
+                    stack = bda("parmCursor");
+                    stack.Push(0);
+                    return TagGenerator_E2CoCHelper.cqt(this, _cursor);
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count <= 0)
+                    {
+                        bdb("parmCursor");
+                    }
+                }
+            }
+            return this.bbw(_cursor);
+        }
+
+        public Common bbw([In] Common _cursor)
+        {
+            XppPrePostArgs _parm_args = default(XppPrePostArgs);
+            bool _publisherCallCorrelation = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::parmCursor", 0x29u);
+                _publisherCallCorrelation = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.parmCursor", 2, "Fenvaza");
+                if ((azl != null) || (azm != null))
+                {
+                    _parm_args = new XppPrePostArgs(this);
+                    if (azl != null)
+                    {
+                        _parm_args.addArg("_cursor", _cursor);
+                        azl(_parm_args);
+                        object cursorArg = CastHelper.ObjectToCommon(_parm_args.getArg("_cursor"));
+                        Common common;
+                        if (cursorArg != null)
+                        {
+                            common = (Common)cursorArg;
+                        }
+                        else
+                        {
+                            common = new Common();
+                            common.SetNullCursor();
+                        }
+                        _cursor = common;
+                    }
+                }
+                this.cursor = _cursor;
+                Common __retVal = this.cursor;
+                if (azm != null)
+                {
+                    _parm_args.setArg("_cursor", _cursor);
+                    _parm_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    _parm_args.setReturnValue(__retVal);
+                    azm(_parm_args);
+                    object returnValue = CastHelper.ObjectToCommon(_parm_args.getReturnValue());
+                    Common common2;
+                    if (returnValue != null)
+                    {
+                        common2 = (Common)returnValue;
+                    }
+                    else
+                    {
+                        common2 = new Common();
+                        common2.SetNullCursor();
+                    }
+                    __retVal = common2;
+                }
+                return __retVal;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::parmCursor", 0x29u);
+                if (_publisherCallCorrelation)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.parmCursor", 2, "Fenvaza");
+                }
+            }
+        }
+
+        [DebuggerHidden]
+        public virtual void initCursor()
+        {
+            if (TagGenerator_E2CoCHelper.initCursorList.Count > 0)
+            {
+                Stack<int> stack = null;
+                try
+                {
+                    stack = bda("initCursor");
+                    stack.Push(0);
+                    TagGenerator_E2CoCHelper.cqu(this);
+                    return;
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count <= 0)
+                    {
+                        bdb("initCursor");
+                    }
+                }
+            }
+            this.bbx();
+        }
+
+        public void bbx()
+        {
+            XppPrePostArgs _parm_args = default(XppPrePostArgs);
+            bool _publisherCallCorrelation = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initCursor", 0x44u);
+                _publisherCallCorrelation = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initCursor", 2, "Fenvaza");
+                if ((azn != null) || (azo != null))
+                {
+                    _parm_args = new XppPrePostArgs(this);
+                    if (azn != null)
+                    {
+                        azn(_parm_args);
+                    }
+                }
+                if (!DragDropHelper_E2.checkDocuLink())
+                {
+                    int tableId = this.cursor.TableId;
+                    if (EqualHelper.Equal(tableId, DocuRef.__k_DocuRefId))
+                    {
+                        DocuRef docuRef = null;
+                        if (this.cursor.GetType() != typeof(Common))
+                        {
+                            docuRef = this.cursor.GetMapTable() as DocuRef;
+                        }
+                        if (docuRef == null)
+                        {
+                            docuRef = new DocuRef();
+                            docuRef.SetNullCursor();
+                        }
+                        if (DragDropHelper_E2.checkTableSetup(PredefinedFunctions.Tableid2name(docuRef.RefTableId)))
+                        {
+                            this.tagDefinition.RefRecId = docuRef.RefRecId;
+                            this.tagDefinition.RefTableId = docuRef.RefTableId;
+                            this.tagDefinition.RefCompanyId = EdtHelper.GetEdtStringTruncated(docuRef.RefCompanyId, "SelectableDataArea");
+                        }
+                    }
+                }
+                if (azo != null)
+                {
+                    _parm_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    azo(_parm_args);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initCursor", 0x44u);
+                if (_publisherCallCorrelation)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.initCursor", 2, "Fenvaza");
+                }
+            }
+        }
+
+        [DebuggerHidden]
+        public virtual bool isDocumentLink()
+        {
+            if (TagGenerator_E2CoCHelper.isDocumentLinkList.Count > 0)
+            {
+                Stack<int> stack = null;
+                try
+                {
+                    stack = bda("isDocumentLink");
+                    stack.Push(0);
+                    return TagGenerator_E2CoCHelper.cqv(this);
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count <= 0)
+                    {
+                        bdb("isDocumentLink");
+                    }
+                }
+            }
+            return this.bby();
+        }
+
+        public bool bby()
+        {
+            XppPrePostArgs _parm_args = default(XppPrePostArgs);
+            bool _publisherCallCorrelation = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::isDocumentLink", 0x4au);
+                _publisherCallCorrelation = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.isDocumentLink", 2, "Fenvaza");
+                if ((azp != null) || (azq != null))
+                {
+                    _parm_args = new XppPrePostArgs(this);
+                    if (azp != null)
+                    {
+                        azp(_parm_args);
+                    }
+                }
+                bool __retVal = this.cursor.TableId == DocuRef.__k_DocuRefId;
+                if (azq != null)
+                {
+                    _parm_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    _parm_args.setReturnValue(__retVal);
+                    azq(_parm_args);
+                    __retVal = CastHelper.ToBoolean(_parm_args.getReturnValue());
+                }
+                return __retVal;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::isDocumentLink", 0x4au);
+                if (_publisherCallCorrelation)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.isDocumentLink", 2, "Fenvaza");
+                }
+            }
+        }
+
+        [DebuggerHidden]
+        public virtual void createRelations()
+        {
+            if (TagGenerator_E2CoCHelper.createRelationsList.Count > 0)
+            {
+                Stack<int> stack = null;
+                try
+                {
+                    stack = bda("createRelations");
+                    stack.Push(0);
+                    TagGenerator_E2CoCHelper.cqw(this);
+                    return;
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count <= 0)
+                    {
+                        bdb("createRelations");
+                    }
+                }
+            }
+            this.bbz();
+        }
+
+        public void bbz()
+        {
+            bool _publisherCallCorrelation = false;
+            XppPrePostArgs _parm_args = default(XppPrePostArgs);
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createRelations", 0x51u);
+                _publisherCallCorrelation = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createRelations", 2, "Fenvaza");
+                if ((azr != null) || (azs != null))
+                {
+                    _parm_args = new XppPrePostArgs(this);
+                    if (azr != null)
+                    {
+                        azr(_parm_args);
+                    }
+                }
+                this.createBaseRecordRelation(this.tagDefinition.getCursor());
+                if (azs != null)
+                {
+                    _parm_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    azs(_parm_args);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createRelations", 0x51u);
+                if (_publisherCallCorrelation)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createRelations", 2, "Fenvaza");
+                }
+            }
+        }
+
+        [DebuggerHidden]
+        public virtual void copyTagRelations()
+        {
+            if (TagGenerator_E2CoCHelper.copyTagRelationsList.Count > 0)
+            {
+                Stack<int> stack = null;
+                try
+                {
+                    stack = bda("copyTagRelations");
+                    stack.Push(0);
+                    TagGenerator_E2CoCHelper.cqx(this);
+                    return;
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count <= 0)
+                    {
+                        bdb("copyTagRelations");
+                    }
+                }
+            }
+            this.bca();
+        }
+    }
+}
