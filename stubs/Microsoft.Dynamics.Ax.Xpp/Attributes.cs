@@ -1,0 +1,25 @@
+// Stand-in for the host: the attributes the X++ compiler puts on generated code.
+using System;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public enum CompilerElementType
+    {
+        Class = 0,
+        Table = 1,
+        Form = 2,
+        FORM = 2,
+        AxTable = 1,
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class CompilerTypeAttribute : Attribute
+    {
+        public CompilerTypeAttribute(CompilerElementType _type) { }
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class OptionalParameterGeneratedMethodAttribute : Attribute
+    {
+    }
+}

@@ -1,0 +1,318 @@
+// Stand-in for the host: the table buffer. Fields by id over the one in-memory database (HostDatabase),
+// insert/update/delete, and the select statements as the add-on's files compile them.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public class Common : XppObjectBase, Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor
+    {
+        private int tableId;
+        private Dictionary<int, object> values = new Dictionary<int, object>();
+        private Dictionary<int, object> origValues;
+        private long recId;
+        private string dataArea = "";
+        private bool forUpdate;
+        private bool tmp;
+        private HostSelect select;
+        private HostSelect.Node node;
+
+        public Common()
+        {
+        }
+
+        public Common(int _tableId)
+        {
+            tableId = _tableId;
+            HostMetadata.RegisterTableType(GetType(), tableId);
+        }
+
+        public Common(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor)
+        {
+            if (_cursor is Common other)
+            {
+                tableId = other.tableId;
+                CopyFrom(other);
+            }
+        }
+
+        public virtual Common makeRecord()
+        {
+            Type type = HostMetadata.TableType(TableId);
+            return type != null ? (Common)Activator.CreateInstance(type) : new Common(TableId);
+        }
+
+        public virtual int __tablehandle()
+        {
+            return tableId;
+        }
+
+        public virtual bool HasOverridenInsertMethod() { return false; }
+        public virtual bool HasOverridenUpdateMethod() { return false; }
+        public virtual bool HasOverridenDeleteMethod() { return false; }
+
+        public int TableId
+        {
+            get { return tableId != 0 ? tableId : __tablehandle(); }
+            set { tableId = value; }
+        }
+
+        public long RecId
+        {
+            get { return recId; }
+            set { recId = value; }
+        }
+
+        public string dataAreaId
+        {
+            get { return dataArea; }
+            set { dataArea = value ?? ""; }
+        }
+
+        public string DataAreaId
+        {
+            get { return dataArea; }
+            set { dataArea = value ?? ""; }
+        }
+
+        public object Field(int _fieldId)
+        {
+            switch (_fieldId)
+            {
+                case HostMetadata.RecIdField: return recId;
+                case HostMetadata.TableIdField: return TableId;
+                case HostMetadata.DataAreaIdField: return dataArea;
+            }
+            Type type = HostMetadata.FieldType(TableId, _fieldId);
+            values.TryGetValue(_fieldId, out object value);
+            return HostMetadata.ToType(value, type);
+        }
+
+        public void FieldSet(object _value, int _fieldId)
+        {
+            switch (_fieldId)
+            {
+                case HostMetadata.RecIdField: recId = Convert.ToInt64(_value); return;
+                case HostMetadata.TableIdField: return;
+                case HostMetadata.DataAreaIdField: dataArea = (string)_value; return;
+            }
+            if (ReferenceEquals(values, readOnlyRow))
+            {
+                values = new Dictionary<int, object>(values);
+            }
+            values[_fieldId] = _value;
+        }
+
+        public object getFieldValue(string _fieldName)
+        {
+            return Field(HostMetadata.FieldId(TableId, _fieldName));
+        }
+
+        // Rows being tried by a running select are looked at in place, and copied when written to.
+        private Dictionary<int, object> readOnlyRow;
+
+        internal void LoadRow(HostRow row, bool copy)
+        {
+            recId = row.RecId;
+            dataArea = row.DataAreaId;
+            values = copy ? new Dictionary<int, object>(row.Values) : row.Values;
+            readOnlyRow = copy ? null : row.Values;
+            if (copy)
+            {
+                origValues = new Dictionary<int, object>(values);
+            }
+        }
+
+        internal Dictionary<int, object> Values => values;
+
+        internal void CopyFrom(Common other)
+        {
+            values = new Dictionary<int, object>(other.values);
+            origValues = other.origValues == null ? null : new Dictionary<int, object>(other.origValues);
+            recId = other.recId;
+            dataArea = other.dataArea;
+            readOnlyRow = null;
+        }
+
+        public void SetNullCursor()
+        {
+            clear();
+        }
+
+        public void clear()
+        {
+            values = new Dictionary<int, object>();
+            origValues = null;
+            readOnlyRow = null;
+            recId = 0;
+            dataArea = "";
+        }
+
+        public bool isTmp() { return tmp; }
+        public void setTmp() { tmp = true; }
+        public void setTmpData(Common _other) { tmp = true; }
+        public Common GetMapTable() { return this; }
+        public Common getCursor() { return this; }
+
+        public Common orig()
+        {
+            Common result = makeRecord();
+            if (origValues != null)
+            {
+                result.values = new Dictionary<int, object>(origValues);
+                result.origValues = new Dictionary<int, object>(origValues);
+                result.recId = recId;
+                result.dataArea = dataArea;
+            }
+            return result;
+        }
+
+        public Common data()
+        {
+            Common result = makeRecord();
+            result.CopyFrom(this);
+            return result;
+        }
+
+        public Common data(Common _other)
+        {
+            if (_other != null)
+            {
+                CopyFrom(_other);
+            }
+            return this;
+        }
+
+        // Kernel writes.
+
+        public void Insert()
+        {
+            if (string.IsNullOrEmpty(dataArea))
+            {
+                dataArea = PredefinedFunctions.curext();
+            }
+            recId = HostDatabase.NewRecId();
+            HostRow row = new HostRow { RecId = recId, DataAreaId = dataArea, Values = new Dictionary<int, object>(values) };
+            lock (HostDatabase.Lock)
+            {
+                HostDatabase.Rows(TableId).Add(row);
+            }
+            origValues = new Dictionary<int, object>(values);
+            DataEventManager.Raise(this, DataEventType.Inserted);
+        }
+
+        public void Update()
+        {
+            HostRow row = HostDatabase.FindRow(TableId, recId);
+            if (row == null)
+            {
+                throw new InvalidOperationException("Cannot edit a record in " + HostMetadata.TableName(TableId) + ": the record does not exist.");
+            }
+            row.Values = new Dictionary<int, object>(values);
+            origValues = new Dictionary<int, object>(values);
+            DataEventManager.Raise(this, DataEventType.Updated);
+        }
+
+        public void Delete()
+        {
+            lock (HostDatabase.Lock)
+            {
+                HostDatabase.Rows(TableId).RemoveAll(r => r.RecId == recId);
+            }
+            DataEventManager.Raise(this, DataEventType.Deleted);
+        }
+
+        public virtual void insert() { Insert(); }
+        public virtual void update() { Update(); }
+        public virtual void delete() { Delete(); }
+        public virtual void doInsert() { Insert(); }
+        public virtual void doUpdate() { Update(); }
+        public virtual void doDelete() { Delete(); }
+        public virtual void write() { if (recId == 0) insert(); else update(); }
+        public void Write() { write(); }
+        public virtual void initValue() { }
+        public virtual bool validateWrite() { return true; }
+        public virtual bool validateDelete() { return true; }
+        public virtual bool validateField(int _fieldId) { return true; }
+        public virtual bool Validatefield(int _fieldId) { return true; }
+        public virtual void modifiedField(int _fieldId) { }
+        public void reread()
+        {
+            HostRow row = HostDatabase.FindRow(TableId, recId);
+            if (row != null)
+            {
+                LoadRow(row, true);
+            }
+        }
+
+        // Select statements: Find starts one on the root buffer, Where adds a condition to a buffer,
+        // Join hangs a buffer under another, EndFind runs it and Next moves to the next row.
+
+        public void selectForUpdate(bool _forUpdate) { forUpdate = _forUpdate; }
+        public void ForUpdate() { forUpdate = true; }
+        public bool selectForUpdate() { return forUpdate; }
+        public void skipDataMethods(bool _skip) { }
+        public void skipEvents(bool _skip) { }
+        public void skipDatabaseLog(bool _skip) { }
+        public void CrossCompany() { }
+        public void CrossCompany(object[] _companies) { }
+
+        public void Find(int _tableId)
+        {
+            select = new HostSelect(this);
+            node = select.Root;
+        }
+
+        public void @Index(int _indexId) { }
+        public void FirstOnly() { if (select != null) select.FirstOnly = true; }
+
+        public void Join(int _joinMode, Common _parent, int _tableId)
+        {
+            select = _parent.select;
+            node = select.AddJoin(_parent.node, this, _joinMode);
+        }
+
+        internal void AddCondition(exprNode _expr)
+        {
+            if (node == null)
+            {
+                Find(TableId);
+            }
+            node.Conditions.Add(_expr);
+        }
+
+        public void EndFind()
+        {
+            select?.Execute();
+        }
+
+        public void Next()
+        {
+            select?.MoveNext();
+        }
+
+        public void next()
+        {
+            select?.MoveNext();
+        }
+
+        /// <summary>Deletes every row that the current statement matches (delete_from).</summary>
+        public void DeleteAll()
+        {
+            if (select == null)
+            {
+                Find(TableId);
+            }
+            foreach (long id in select.MatchingRecIds())
+            {
+                lock (HostDatabase.Lock)
+                {
+                    HostDatabase.Rows(TableId).RemoveAll(r => r.RecId == id);
+                }
+            }
+            select = null;
+            node = null;
+        }
+    }
+}

@@ -1,0 +1,90 @@
+// Stand-in for the host: the one in-memory database of the process that every table buffer reads and writes.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    /// <summary>One stored row: its RecId, company and field values by field id.</summary>
+    public sealed class HostRow
+    {
+        public long RecId;
+        public string DataAreaId;
+        public Dictionary<int, object> Values = new Dictionary<int, object>();
+
+        public HostRow Clone()
+        {
+            return new HostRow { RecId = RecId, DataAreaId = DataAreaId, Values = new Dictionary<int, object>(Values) };
+        }
+    }
+
+    /// <summary>The in-memory database shared by all buffers, with the transaction level and its undo copy.</summary>
+    public static class HostDatabase
+    {
+        private static Dictionary<int, List<HostRow>> tables = new Dictionary<int, List<HostRow>>();
+        private static Dictionary<int, List<HostRow>> snapshot;
+        private static long nextRecId = 5637144576;
+        public static int TtsLevel { get; private set; }
+        public static readonly object Lock = new object();
+
+        public static List<HostRow> Rows(int tableId)
+        {
+            if (!tables.TryGetValue(tableId, out List<HostRow> rows))
+            {
+                rows = new List<HostRow>();
+                tables[tableId] = rows;
+            }
+            return rows;
+        }
+
+        public static long NewRecId()
+        {
+            return nextRecId++;
+        }
+
+        public static HostRow FindRow(int tableId, long recId)
+        {
+            return Rows(tableId).FirstOrDefault(r => r.RecId == recId);
+        }
+
+        /// <summary>Empties the database and resets the transaction level (a fresh host session).</summary>
+        public static void Clear()
+        {
+            tables = new Dictionary<int, List<HostRow>>();
+            snapshot = null;
+            TtsLevel = 0;
+        }
+
+        public static void TtsBegin()
+        {
+            if (TtsLevel == 0)
+            {
+                snapshot = tables.ToDictionary(t => t.Key, t => t.Value.Select(r => r.Clone()).ToList());
+            }
+            TtsLevel++;
+        }
+
+        public static void TtsCommit()
+        {
+            if (TtsLevel <= 0)
+            {
+                throw new InvalidOperationException("ttscommit without ttsbegin");
+            }
+            TtsLevel--;
+            if (TtsLevel == 0)
+            {
+                snapshot = null;
+            }
+        }
+
+        public static void TtsAbort()
+        {
+            if (snapshot != null)
+            {
+                tables = snapshot;
+            }
+            snapshot = null;
+            TtsLevel = 0;
+        }
+    }
+}

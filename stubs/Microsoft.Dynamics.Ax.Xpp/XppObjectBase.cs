@@ -1,0 +1,45 @@
+// Stand-in for the host: the base of every X++ class object.
+using System;
+using System.Linq;
+using System.Reflection;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public class XppObjectBase
+    {
+        public virtual int handle()
+        {
+            return HostMetadata.ClassId(GetType().Name);
+        }
+
+        public virtual void @new()
+        {
+        }
+
+        public virtual void finalize()
+        {
+        }
+
+        /// <summary>Calls a method by name on an object, as the host's late-bound call does.</summary>
+        public static object MakeReflectionCallOnObjectType(object _object, string _methodName, object[] _args)
+        {
+            if (_object == null)
+            {
+                throw new ArgumentNullException(nameof(_object));
+            }
+            _args = _args ?? new object[0];
+            MethodInfo method = _object.GetType().GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static)
+                .FirstOrDefault(m => string.Equals(m.Name, _methodName, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == _args.Length);
+            if (method == null)
+            {
+                throw new MissingMethodException(_object.GetType().Name, _methodName);
+            }
+            return method.Invoke(method.IsStatic ? null : _object, _args);
+        }
+
+        public static object MakeReflectionCallOnObjectType(object _object, string _methodName)
+        {
+            return MakeReflectionCallOnObjectType(_object, _methodName, new object[0]);
+        }
+    }
+}
