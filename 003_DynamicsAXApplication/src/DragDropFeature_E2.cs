@@ -19,5 +19,11 @@ namespace Dynamics.AX.Application
         ZipExtraction = 5,
         Thumbnails = 6,
         DropToColumn = 7,
+        BackgroundThumbnail = 8,
+        ColumnRelation = 9,
+        Elysian_license = 10,
+        Help_text = 11,
+        Outlook_dt = 12,
+        Picture = 13,
     }
 }

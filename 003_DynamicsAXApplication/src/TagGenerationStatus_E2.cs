@@ -15,5 +15,14 @@ namespace Dynamics.AX.Application
         Finished = 3,
         Error = 4,
         Canceled = 5,
+        // The names the queue's code uses: the same stored numbers under the later names, and Pending in the gap at 1.
+        None = Ready,
+        Pending = 1,
+        InProgress = Executing,
+        Completed = Finished,
+        Complete = Finished,
+        Failed = Error,
+        Cancelled = Canceled,
+        Failed_SystemError = 6,
     }
 }

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application
 {
     [ExtensionOf("TagGenerator_E2")]
-    public sealed class TagGenerator_Purch_E2_Extension : XppObjectBase
+    public sealed partial class TagGenerator_Purch_E2_Extension : XppObjectBase
     {
         /// <summary>
         /// Operator codes passed to newBinNode to build the query conditions: 13 joins two

@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setdsSelector([In] FormDataSourceSelector_E2 _dsSelector)
+        public virtual void setdsSelector([In] FormDataSourceSelector_E2 _dsSelector)
         {
             if ((DragDropControl_SelectDS_E2CoCHelper.setdsSelectorList.Count <= 0))
             {
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setdsMap([In] Map _dsMap)
+        public virtual void setdsMap([In] Map _dsMap)
         {
             if ((DragDropControl_SelectDS_E2CoCHelper.setdsMapList.Count <= 0))
             {
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setFieldMap([In] Map _fieldMap)
+        public virtual void setFieldMap([In] Map _fieldMap)
         {
             if ((DragDropControl_SelectDS_E2CoCHelper.setFieldMapList.Count <= 0))
             {
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Map getFieldMap()
+        public virtual Map getFieldMap()
         {
             if ((DragDropControl_SelectDS_E2CoCHelper.getFieldMapList.Count <= 0))
             {
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void initDSSelector()
+        public virtual void initDSSelector()
         {
             if ((DragDropControl_SelectDS_E2CoCHelper.initDSSelectorList.Count <= 0))
             {
@@ -643,7 +643,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void showRecords()
+        public virtual void showRecords()
         {
             if ((DragDropControl_SelectDS_E2CoCHelper.showRecordsList.Count <= 0))
             {

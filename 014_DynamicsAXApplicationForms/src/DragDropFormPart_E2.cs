@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application.Forms
     using Microsoft.Dynamics.Ax.Xpp;
 
     [CompilerTypeAttribute(CompilerElementType.Form)]
-    public class DragDropFormPart_E2 : FormRun
+    public partial class DragDropFormPart_E2 : FormRun
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _TagRef_E2_qr;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private TagDefinition_E2 _TagDefinition_E2;
+        private Dynamics.AX.Application.TagDefinition_E2 _TagDefinition_E2;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _TagDefinition_E2_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private TagDefinition_E2 TagDefinition_E2
+        private Dynamics.AX.Application.TagDefinition_E2 TagDefinition_E2
         {
             get
             {
@@ -381,10 +381,10 @@ namespace Dynamics.AX.Application.Forms
 
                     if (formObjectSet == null)
                     {
-                        return new TagDefinition_E2();
+                        return new Dynamics.AX.Application.TagDefinition_E2();
                     }
 
-                    this._TagDefinition_E2 = formObjectSet.cursor() as TagDefinition_E2;
+                    this._TagDefinition_E2 = formObjectSet.cursor() as Dynamics.AX.Application.TagDefinition_E2;
                 }
 
                 return this._TagDefinition_E2;
@@ -639,7 +639,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                DragDropLicenseType_E2 licenseType = DragDropParameters_E2.find().getFunc();
+                DragDropLicenseType_E2 licenseType = Dynamics.AX.Application.DragDropParameters_E2.find().getFunc();
 
                 retVal = !(licenseType == DragDropLicenseType_E2.IsEnabledFree ||
                            licenseType == DragDropLicenseType_E2.IsLicensed ||
@@ -2211,7 +2211,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__ne9ed593313e624c6591ffeba();
             }
 
-            public override void __ne9ed593313e624c6591ffeba()
+            public virtual void __ne9ed593313e624c6591ffeba()
             {
                 bool publisherScopeEntered = false;
 
@@ -2248,7 +2248,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nc17c2e91d92137fa308bd418();
             }
 
-            public override int __nc17c2e91d92137fa308bd418()
+            public virtual int __nc17c2e91d92137fa308bd418()
             {
                 bool publisherScopeEntered = false;
                 int ret;
@@ -2364,7 +2364,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__nedf5550e2b3a412e32b4d4bc();
             }
 
-            public override void __nedf5550e2b3a412e32b4d4bc()
+            public virtual void __nedf5550e2b3a412e32b4d4bc()
             {
                 bool publisherScopeEntered = false;
 
@@ -2400,7 +2400,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__n995b7d92b48676e535db934e();
             }
 
-            public override void __n995b7d92b48676e535db934e()
+            public virtual void __n995b7d92b48676e535db934e()
             {
                 bool publisherScopeEntered = false;
 
@@ -2503,7 +2503,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__n995b7d92b48676e535db934e();
             }
 
-            public override void __n995b7d92b48676e535db934e()
+            public virtual void __n995b7d92b48676e535db934e()
             {
                 bool publisherScopeEntered = false;
 
@@ -2573,7 +2573,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__n995b7d92b48676e535db934e();
             }
 
-            public override void __n995b7d92b48676e535db934e()
+            public virtual void __n995b7d92b48676e535db934e()
             {
                 bool publisherScopeEntered = false;
 
@@ -2832,7 +2832,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public class DragDropFormPart_E2CoCHelper
+        public partial class DragDropFormPart_E2CoCHelper
         {
             public static DragDropFormPart_E2.ShowAlleditDelegate showAlleditOverride;
             public static DragDropFormPart_E2.InitDisplayOptionsDelegate initDisplayOptionsOverride;

@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateEnumValues()
+        public virtual void updateEnumValues()
         {
             if (DragDropParameters_E2CoCHelper.updateEnumValuesList.Count <= 0)
             {

@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
 		{
 			if (_fileUploadStrategyClassName_sentinel)
 			{
-				fileUploadStrategyClassName = "FileUploadStorageResult_E2";
+				fileUploadStrategyClassName = "FileUploadStorageStrategy_E2";
 			}
 
 			if (__downloadOnly_sentinel)
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
 							}
 
 							
-							fileUploadStorageResult = (Dynamics.AX.Application.FileUploadStorageResult_E2)fileUploadStorageStrategy.uploadFile(stream, fileName);
+							fileUploadStorageResult = (Dynamics.AX.Application.FileUploadStorageResult_E2)fileUploadStorageStrategy.uploadFile(stream, fileName, null, null, null);
 							
 							if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(fileUploadStorageResult, null) ? true : !fileUploadStorageResult.getUploadStatus())
 							{

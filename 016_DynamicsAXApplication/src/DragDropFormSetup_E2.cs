@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(2)))]
     [System.Diagnostics.DebuggerTypeProxy(typeof(DragDropFormSetup_E2.DragDropFormSetup_E2DebuggerProxy))]
     [System.Serializable]
-    public class DragDropFormSetup_E2 : Microsoft.Dynamics.Ax.Xpp.Common
+    public partial class DragDropFormSetup_E2 : Microsoft.Dynamics.Ax.Xpp.Common
     {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     /// The <c>TagConstants_E2</c> class holds the constants used for tag documents.
     /// </summary>
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(0)))]
-    public class TagConstants_E2 : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class TagConstants_E2 : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
 
         /// <summary>

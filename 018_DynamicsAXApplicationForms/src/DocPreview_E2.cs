@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.Common getCallerDocu()
+        public virtual Microsoft.Dynamics.Ax.Xpp.Common getCallerDocu()
         {
             if (Dynamics.AX.Application.Forms.DocPreview_E2.DocPreview_E2CoCHelper.getCallerDocuList.Count <= 0)
             {
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application.Forms
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.Common getDocuRef([System.Runtime.InteropServices.In] bool _select, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefaultSelect)
+        public virtual Microsoft.Dynamics.Ax.Xpp.Common getDocuRef([System.Runtime.InteropServices.In] bool _select, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefaultSelect)
         {
             if (useDefaultSelect)
             {
@@ -894,7 +894,7 @@ namespace Dynamics.AX.Application.Forms
             {
             }
             [System.Diagnostics.DebuggerHidden]
-            public override object[] getThumbnail_E2([System.Runtime.InteropServices.In] Dynamics.AX.Application.DocuRef _docuRef)
+            public virtual object[] getThumbnail_E2([System.Runtime.InteropServices.In] Dynamics.AX.Application.DocuRef _docuRef)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod((string)"getThumbnail_E2", (string)"DocuRef", (string)"DocPreview_E2"))
                 {
@@ -906,7 +906,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 return __nce88908aa51f6bf8a308c312(_docuRef);
             }
-            public override object[] __nce88908aa51f6bf8a308c312([System.Runtime.InteropServices.In] Dynamics.AX.Application.DocuRef _docuRef)
+            public virtual object[] __nce88908aa51f6bf8a308c312([System.Runtime.InteropServices.In] Dynamics.AX.Application.DocuRef _docuRef)
             {
                 bool inPublisherScope = false;
                 object[] thumbnail;
@@ -943,7 +943,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 return __na49bab703ea80748792ed031();
             }
-            public override bool __na49bab703ea80748792ed031()
+            public virtual bool __na49bab703ea80748792ed031()
             {
                 bool inPublisherScope = false;
                 bool isValid;

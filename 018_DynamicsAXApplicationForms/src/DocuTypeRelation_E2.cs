@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                     base.init();
-                    this.DocuTypeColumnRelation_E2.visible(DragDropHelper_E2.checkFeature(DragDropFeature_E2.ColumnRelation));
+                    this.DocuTypeColumnRelation_E2.visible(DragDropHelper_E2.checkFeature(Dynamics.AX.Application.DragDropFeature_E2.ColumnRelation));
                     if (db != null)
                     {
                         e.setCalledWhen(XppEventHandlerCalledWhen.Post);

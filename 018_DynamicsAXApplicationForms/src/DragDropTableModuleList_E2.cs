@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application.Forms
                     // instead of starting the load.
                     if (Box.okCancel("Populate Table list? - this WILL take a few minutes", DialogButton.Cancel) == DialogButton.Ok)
                     {
-                        fullList = DocuTypeRelation_E2.getFullTableList();
+                        fullList = Dynamics.AX.Application.DocuTypeRelation_E2.getFullTableList();
                     }
                     else
                     {
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override void __n995b7d92b48676e535db934e()
+            public virtual void __n995b7d92b48676e535db934e()
             {
                 bool flag = false;
                 try

@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application.Forms
             /// overrides them. Every new row starts with Manual set to Yes. updateForm then enables
             /// both copy fields for that row.
             /// </summary>
-            public override void __n94c64f38c8cd41aaf067bcc7()
+            public virtual void __n94c64f38c8cd41aaf067bcc7()
             {
                 bool scopeStarted = false;
                 try
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application.Forms
                 return CastHelper.ObjectToInt(FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("active", objArray1));
             }
 
-            public override int __nc17c2e91d92137fa308bd418()
+            public virtual int __nc17c2e91d92137fa308bd418()
             {
                 bool scopeStarted = false;
                 int RetVal;

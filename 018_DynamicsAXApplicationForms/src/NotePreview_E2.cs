@@ -126,7 +126,7 @@ public partial class NotePreview_E2 : FormRun
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxForm_NotePreview_E2.xpp", "Dynamics.AX.Application.Forms.NotePreview_E2::initDisplayOptions", 21u);
-            DragDropLicenseType_E2 dragDropLicenseType_E = DragDropParameters_E2.find().getFunc();
+            DragDropLicenseType_E2 dragDropLicenseType_E = Dynamics.AX.Application.DragDropParameters_E2.find().getFunc();
             if (!EqualHelper.Equal(dragDropLicenseType_E, DragDropLicenseType_E2.Operational) && !EqualHelper.Equal(dragDropLicenseType_E, DragDropLicenseType_E2.InitialViewer) && !EqualHelper.Equal(dragDropLicenseType_E, DragDropLicenseType_E2.Viewer))
             {
                 return true;
@@ -258,7 +258,7 @@ public partial class NotePreview_E2 : FormRun
     }
 
     [DebuggerHidden]
-    public override Common getCallerDocu()
+    public virtual Common getCallerDocu()
     {
         if (NotePreview_E2CoCHelper.getCallerDocuList.Count <= 0)
         {
@@ -344,7 +344,7 @@ public partial class NotePreview_E2 : FormRun
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
-    public override Common getDocuRef([In] bool _select, [In] Common _docuRef, [In][DefaultParameterValue(true)] bool _useDefaultSelect, [In][DefaultParameterValue(true)] bool _useDefaultDocuRef)
+    public virtual Common getDocuRef([In] bool _select, [In] Common _docuRef, [In][DefaultParameterValue(true)] bool _useDefaultSelect, [In][DefaultParameterValue(true)] bool _useDefaultDocuRef)
     {
         if (_useDefaultSelect)
         {

@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
                                         if (inRetry != 0)
                                             throw;
 
-                                        ((Info) XppObjectBase.GetInfologVar()).add(Exception.Warning, SysLabel.labelId2String("@ApplicationPlatform:ProblemApplyingExtension") + _form.name() + ":" + ex.Message);
+                                        ((Info) XppObjectBase.GetInfologVar()).add(ExceptionKind.Warning, SysLabel.labelId2String("@ApplicationPlatform:ProblemApplyingExtension") + _form.name() + ":" + ex.Message);
                                     }
                                 }
                                 finally

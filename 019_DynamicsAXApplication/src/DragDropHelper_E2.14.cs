@@ -324,6 +324,13 @@ public sealed partial class DragDropHelper_E2 : Microsoft.Dynamics.Ax.Xpp.XppObj
     PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(sCacheGroup), 0, cacheKey);
     PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(featurekey), 1, cacheKey);
     cacheResult = sGoc.find("ddFeature", cacheKey);
+    // Stores the answer under the same key, so the next call is served from the cache.
+    void checkFeatureCache(bool _enabled)
+    {
+        cacheResult = new object[1];
+        PredefinedFunctions.AddToContainer(_enabled, 0, cacheResult);
+        sGoc.insert("ddFeature", cacheKey, cacheResult);
+    }
     // A cached answer wins before the disabled check and the table lookup, so a change to either
     // stays unseen until the entry is removed.
     if (!EqualHelper.Equal(cacheResult, ContainerHelper.connull))

@@ -8,13 +8,13 @@ namespace Dynamics.AX.Application
     /// 43. Slots count from zero, as with any C# array.
     /// </summary>
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
-    public  sealed class DragDropHelper_E2 : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public  sealed partial class DragDropHelper_E2 : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         /// <summary>
         /// 43 slots. A to Z are at 0 to 25, seven symbols are at 26 to 32, and digits 0 to 9 are at
         /// 33 to 42. So digit d sits at slot 33 + d, which puts "7" at 40.
         /// </summary>
-        public static object[] charIndex
+        public static object[] charIndexTable
         {
             get;
             set;
@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
         /// 33 slots with no repeats: 23 letters, the digits other than 5 and 6, and the symbols "!"
         /// and "@". F, J, M, 5, 6, #, $, %, ^ and &amp; have no slot here.
         /// </summary>
-        public static object[] numIndex
+        public static object[] numIndexTable
         {
             get;
             set;
@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
         /// The ten digits, each exactly once, so slot and digit map one to one in both directions.
         /// For example, slot 0 holds "6" and "0" is in slot 9.
         /// </summary>
-        public static object[] listIndex
+        public static object[] listIndexTable
         {
             get;
             set;
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
         /// appear twice, so looking up the slot of one of those gives two candidates. L, O, S, U,
         /// V, W and X never appear. All ten digits and all seven symbols appear once.
         /// </summary>
-        public static object[] tenantIndex
+        public static object[] tenantIndexTable
         {
             get;
             set;
@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
         /// Never set back to false here. After the first build, arrays put in through the public
         /// setters stay in place and are not rebuilt.
         /// </summary>
-        protected static bool __k_staticFieldsInitialized
+        protected static bool __k_staticFieldsInitializedFlag
         {
             get;
             set;

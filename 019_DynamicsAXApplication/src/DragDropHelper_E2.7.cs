@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public static Microsoft.Dynamics.Ax.Xpp.Common getRecordFromForm(
+        public static Microsoft.Dynamics.Ax.Xpp.Common getRecordFromFormStaticImpl(
                 [System.Runtime.InteropServices.InAttribute()] FormRun _formRun, 
                 [System.Runtime.InteropServices.InAttribute()] FormDataSource _fds, 
                 [System.Runtime.InteropServices.InAttribute()] bool _grid, 

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
 {
     public sealed partial class DragDropHelper_E2 : XppObjectBase
     {
-        public static void checkForUpdatedLicense()
+        public static void manageLicenseNotificationDate()
         {
             XppPrePostArgs prePostArgs = null;
             DragDropParameters_E2      dragDropParameters;

@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                                 {
                                     throw;
                                 }
-                                ((Info)XppObjectBase.GetInfologVar()).add(Exception.Warning, PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(SysLabel.labelId2String("@ApplicationPlatform:ProblemApplyingExtension"), form.name()), ":"), exceptionInformation.Message));
+                                ((Info)XppObjectBase.GetInfologVar()).add(ExceptionKind.Warning, PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(SysLabel.labelId2String("@ApplicationPlatform:ProblemApplyingExtension"), form.name()), ":"), exceptionInformation.Message));
                             }
                         }
                         finally

@@ -261,54 +261,54 @@ namespace Dynamics.AX.Application
             /// the process. shouldPropagateTagList has no type list, and cqr walks it without any
             /// type check.
             /// </summary>
-            public static System.Collections.Generic.List<TagGenerator_E2.jb> shouldPropagateTagList = new System.Collections.Generic.List<TagGenerator_E2.jb>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jc> parmisDocuCopyList = new System.Collections.Generic.List<TagGenerator_E2.jc>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.RecordPairCheckHandler> shouldPropagateTagList = new System.Collections.Generic.List<TagGenerator_E2.RecordPairCheckHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.InstanceFlagCheckHandler> parmisDocuCopyList = new System.Collections.Generic.List<TagGenerator_E2.InstanceFlagCheckHandler>(4);
             /// <summary>
             /// Pairs index by index with parmisDocuCopyList. For example, entry 1 here is the type
             /// for delegate 1 there.
             /// </summary>
             public static System.Collections.Generic.List<System.Type> parmisDocuCopyTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jd> parmCursorList = new System.Collections.Generic.List<TagGenerator_E2.jd>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.RecordMapHandler> parmCursorList = new System.Collections.Generic.List<TagGenerator_E2.RecordMapHandler>(4);
             public static System.Collections.Generic.List<System.Type> parmCursorTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.je> initCursorList = new System.Collections.Generic.List<TagGenerator_E2.je>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.InstanceHandler> initCursorList = new System.Collections.Generic.List<TagGenerator_E2.InstanceHandler>(4);
             public static System.Collections.Generic.List<System.Type> initCursorTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jf> isDocumentLinkList = new System.Collections.Generic.List<TagGenerator_E2.jf>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.InstanceCheckHandler> isDocumentLinkList = new System.Collections.Generic.List<TagGenerator_E2.InstanceCheckHandler>(4);
             public static System.Collections.Generic.List<System.Type> isDocumentLinkTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jg> createRelationsList = new System.Collections.Generic.List<TagGenerator_E2.jg>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.CreateRelationsHandler> createRelationsList = new System.Collections.Generic.List<TagGenerator_E2.CreateRelationsHandler>(4);
             public static System.Collections.Generic.List<System.Type> createRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jh> copyTagRelationsList = new System.Collections.Generic.List<TagGenerator_E2.jh>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.CopyTagRelationsHandler> copyTagRelationsList = new System.Collections.Generic.List<TagGenerator_E2.CopyTagRelationsHandler>(4);
             public static System.Collections.Generic.List<System.Type> copyTagRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.ji> parmTagDefinitionList = new System.Collections.Generic.List<TagGenerator_E2.ji>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.ParmTagDefinitionHandler> parmTagDefinitionList = new System.Collections.Generic.List<TagGenerator_E2.ParmTagDefinitionHandler>(4);
             public static System.Collections.Generic.List<System.Type> parmTagDefinitionTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jj> constructList = new System.Collections.Generic.List<TagGenerator_E2.jj>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jk> GenerateTagsList = new System.Collections.Generic.List<TagGenerator_E2.jk>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jl> CopyTagsFromChildList = new System.Collections.Generic.List<TagGenerator_E2.jl>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jm> createDocRelationsList = new System.Collections.Generic.List<TagGenerator_E2.jm>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.ConstructHandler> constructList = new System.Collections.Generic.List<TagGenerator_E2.ConstructHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.GenerateTagsHandler> GenerateTagsList = new System.Collections.Generic.List<TagGenerator_E2.GenerateTagsHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.CopyTagsFromChildHandler> CopyTagsFromChildList = new System.Collections.Generic.List<TagGenerator_E2.CopyTagsFromChildHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.CreateDocRelationsHandler> createDocRelationsList = new System.Collections.Generic.List<TagGenerator_E2.CreateDocRelationsHandler>(4);
             public static System.Collections.Generic.List<System.Type> createDocRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jn> createCustTableRelationsList = new System.Collections.Generic.List<TagGenerator_E2.jn>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.CreateCustTableRelationsHandler> createCustTableRelationsList = new System.Collections.Generic.List<TagGenerator_E2.CreateCustTableRelationsHandler>(4);
             public static System.Collections.Generic.List<System.Type> createCustTableRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jo> createVendTableRelationsList = new System.Collections.Generic.List<TagGenerator_E2.jo>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.CreateVendTableRelationsHandler> createVendTableRelationsList = new System.Collections.Generic.List<TagGenerator_E2.CreateVendTableRelationsHandler>(4);
             public static System.Collections.Generic.List<System.Type> createVendTableRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jp> createProjTableRelationsList = new System.Collections.Generic.List<TagGenerator_E2.jp>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.CreateProjTableRelationsHandler> createProjTableRelationsList = new System.Collections.Generic.List<TagGenerator_E2.CreateProjTableRelationsHandler>(4);
             public static System.Collections.Generic.List<System.Type> createProjTableRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jq> initializeBaseDocTagsList = new System.Collections.Generic.List<TagGenerator_E2.jq>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jr> initializeCursorDocTagsList = new System.Collections.Generic.List<TagGenerator_E2.jr>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.js> createDocuRefTagsAsyncList = new System.Collections.Generic.List<TagGenerator_E2.js>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jt> generateDocRefTagsAsyncList = new System.Collections.Generic.List<TagGenerator_E2.jt>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.ju> generateDocuRefTagsAsyncSingleList = new System.Collections.Generic.List<TagGenerator_E2.ju>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jv> processAsyncDataExecutionResultList = new System.Collections.Generic.List<TagGenerator_E2.jv>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jw> createDocTagsAsyncList = new System.Collections.Generic.List<TagGenerator_E2.jw>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jx> createDocTagsAsyncSingleList = new System.Collections.Generic.List<TagGenerator_E2.jx>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jy> createChildDocTagsAsyncSingleList = new System.Collections.Generic.List<TagGenerator_E2.jy>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.jz> removeCopiedDuplicatesList = new System.Collections.Generic.List<TagGenerator_E2.jz>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.ka> createBaseTagsAsyncList = new System.Collections.Generic.List<TagGenerator_E2.ka>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.kb> baseTableListList = new System.Collections.Generic.List<TagGenerator_E2.kb>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.kc> defaultFeaturesList = new System.Collections.Generic.List<TagGenerator_E2.kc>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.kd> initializeFeatureTableList = new System.Collections.Generic.List<TagGenerator_E2.kd>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.ke> initializeBaseTableSetupList = new System.Collections.Generic.List<TagGenerator_E2.ke>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.kf> createInventTableRelationsList = new System.Collections.Generic.List<TagGenerator_E2.kf>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.InitializeBaseDocTagsHandler> initializeBaseDocTagsList = new System.Collections.Generic.List<TagGenerator_E2.InitializeBaseDocTagsHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.InitializeCursorDocTagsHandler> initializeCursorDocTagsList = new System.Collections.Generic.List<TagGenerator_E2.InitializeCursorDocTagsHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.CreateDocuRefTagsAsyncHandler> createDocuRefTagsAsyncList = new System.Collections.Generic.List<TagGenerator_E2.CreateDocuRefTagsAsyncHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.GenerateDocRefTagsAsyncHandler> generateDocRefTagsAsyncList = new System.Collections.Generic.List<TagGenerator_E2.GenerateDocRefTagsAsyncHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.GenerateDocuRefTagsAsyncSingleHandler> generateDocuRefTagsAsyncSingleList = new System.Collections.Generic.List<TagGenerator_E2.GenerateDocuRefTagsAsyncSingleHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.ProcessAsyncDataExecutionResultHandler> processAsyncDataExecutionResultList = new System.Collections.Generic.List<TagGenerator_E2.ProcessAsyncDataExecutionResultHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.CreateDocTagsAsyncHandler> createDocTagsAsyncList = new System.Collections.Generic.List<TagGenerator_E2.CreateDocTagsAsyncHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.CreateDocTagsAsyncSingleHandler> createDocTagsAsyncSingleList = new System.Collections.Generic.List<TagGenerator_E2.CreateDocTagsAsyncSingleHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.CreateChildDocTagsAsyncSingleHandler> createChildDocTagsAsyncSingleList = new System.Collections.Generic.List<TagGenerator_E2.CreateChildDocTagsAsyncSingleHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.RemoveCopiedDuplicatesHandler> removeCopiedDuplicatesList = new System.Collections.Generic.List<TagGenerator_E2.RemoveCopiedDuplicatesHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.CreateBaseTagsAsyncHandler> createBaseTagsAsyncList = new System.Collections.Generic.List<TagGenerator_E2.CreateBaseTagsAsyncHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.BaseTableListHandler> baseTableListList = new System.Collections.Generic.List<TagGenerator_E2.BaseTableListHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.DefaultFeaturesHandler> defaultFeaturesList = new System.Collections.Generic.List<TagGenerator_E2.DefaultFeaturesHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.InitializeFeatureTableHandler> initializeFeatureTableList = new System.Collections.Generic.List<TagGenerator_E2.InitializeFeatureTableHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.InitializeBaseTableSetupHandler> initializeBaseTableSetupList = new System.Collections.Generic.List<TagGenerator_E2.InitializeBaseTableSetupHandler>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.CreateInventTableRelationsHandler> createInventTableRelationsList = new System.Collections.Generic.List<TagGenerator_E2.CreateInventTableRelationsHandler>(4);
             public static System.Collections.Generic.List<System.Type> createInventTableRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<TagGenerator_E2.kg> createEcoResProductRelationsList = new System.Collections.Generic.List<TagGenerator_E2.kg>(4);
+            public static System.Collections.Generic.List<TagGenerator_E2.CreateEcoResProductRelationsHandler> createEcoResProductRelationsList = new System.Collections.Generic.List<TagGenerator_E2.CreateEcoResProductRelationsHandler>(4);
             public static System.Collections.Generic.List<System.Type> createEcoResProductRelationsTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             /// <summary>

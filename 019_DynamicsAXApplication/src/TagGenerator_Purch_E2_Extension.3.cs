@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
         /// carry tags on to the journal's purchase order. Pre and post handlers, when registered,
         /// wrap the whole step and see the same args object.
         /// </summary>
-        public static void createVendPackSlipJourRelations(
+        public static void createVendPackSlipJourRelations_Wrapped(
                 TagGenerator_E2 _this,
                 VendPackingSlipJour _packslipJour)
         {

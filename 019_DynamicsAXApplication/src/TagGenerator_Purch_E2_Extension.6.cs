@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
         /// Dispatches each tag step to handlers registered for the generator's type in list order.
         /// When none applies, it falls back to the matching Core method of the extension.
         /// </summary>
-        public class TagGenerator_Purch_E2_ExtensionCoCHelper
+        public partial class TagGenerator_Purch_E2_ExtensionCoCHelper
         {
             #region Event Subscriber Type Lists
             /// <summary>

@@ -23,4 +23,52 @@ namespace Dynamics.AX.Application.Attributes
     {
         public HookableAttribute(bool _hookable) { }
     }
+
+    /// <summary>Marks a static method as a handler run after (Post) or before (Pre) a host method.</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public class PostHandlerForAttribute : Attribute
+    {
+        public PostHandlerForAttribute(string _type, string _method) { }
+    }
+
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public class PreHandlerForAttribute : Attribute
+    {
+        public PreHandlerForAttribute(string _type, string _method) { }
+    }
+
+    /// <summary>Marks a static method as a subscriber of a host delegate.</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public class SubscribesToAttribute : Attribute
+    {
+        public SubscribesToAttribute(string _type, string _delegate) { }
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class DataMemberAttribute : Attribute
+    {
+        public DataMemberAttribute() { }
+        public DataMemberAttribute(string _name) { }
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class DataContractAttribute : Attribute
+    {
+        public DataContractAttribute() { }
+        public DataContractAttribute(string _name) { }
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class DataCollectionAttribute : Attribute
+    {
+        public DataCollectionAttribute(object _type) { }
+        public DataCollectionAttribute(object _type, string _name) { }
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class SysClientCacheDataMethodAttribute : Attribute
+    {
+        public SysClientCacheDataMethodAttribute() { }
+        public SysClientCacheDataMethodAttribute(bool _cache) { }
+    }
 }

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         public static onActivateType __n99c473ceeb82cd677fa97e7a;
 
         private static readonly List<(ExceptionKind Kind, string Text)> messages = new List<(ExceptionKind, string)>();
-        private static int level = 0;
+        private static SysInfologLevel level = SysInfologLevel.All;
 
         public static IReadOnlyList<(ExceptionKind Kind, string Text)> Messages { get { lock (messages) return messages.ToList(); } }
 
@@ -51,11 +51,16 @@ namespace Dynamics.AX.Application
         }
 
         public void clear() { ClearAll(); }
+        public ExceptionKind add(ExceptionKind _kind, string _text) { return Add(_kind, _text); }
+
+        /// <summary>The form that was activated last (the host tracks it for the infolog's actions).</summary>
+        public object LastActivatedForm { get; private set; }
+        public void setLastActivatedForm(object _formRun) { LastActivatedForm = _formRun; }
         public void clear(int _from) { lock (messages) { if (_from < messages.Count) messages.RemoveRange(Math.Max(_from, 0), messages.Count - Math.Max(_from, 0)); } }
         public int line() { lock (messages) return messages.Count; }
         public int num() { return line(); }
-        public int infologLevel() { return level; }
-        public void setInfoLogLevel(int _level) { level = _level; }
+        public SysInfologLevel infologLevel() { return level; }
+        public void setInfoLogLevel(SysInfologLevel _level) { level = _level; }
 
         /// <summary>Raised by the host when a record's documents are looked up again (the docu_reSearch delegate).</summary>
         public void docu_reSearch(Common _common)

@@ -151,9 +151,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public bool isTmp() { return tmp; }
         public void setTmp() { tmp = true; }
-        public void setTmpData(Common _other) { tmp = true; }
+
+        // A temporary table's rows live with the buffer (shared by setTmpData), not in the database.
+        private List<HostRow> tmpRows;
+        public void setTmpData(Common _other) { tmp = true; tmpRows = _other != null ? _other.StoreRows() : new List<HostRow>(); }
+        internal List<HostRow> StoreRows() { return tmp ? (tmpRows ?? (tmpRows = new List<HostRow>())) : HostDatabase.Rows(TableId); }
         public Common GetMapTable() { return this; }
-        public Common getCursor() { return this; }
+        public virtual Common getCursor() { return this; }
+
+        // Table methods that add-on tables override (the host's tables have them as no-ops).
+        public virtual void initTables() { }
+        public virtual void updateDocuRefValues(Common _formRecord) { }
+        public virtual global::Dynamics.AX.Application.DocuRef moveDocuType(global::Dynamics.AX.Application.DocuRef _docuRef, Common _formRecord, string _typeId) { return null; }
+        public virtual bool skipTagGeneration() { return false; }
 
         public Common orig()
         {
@@ -193,10 +203,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 dataArea = PredefinedFunctions.curext();
             }
             recId = HostDatabase.NewRecId();
+            StampDateTimes(true);
             HostRow row = new HostRow { RecId = recId, DataAreaId = dataArea, Values = new Dictionary<int, object>(values) };
             lock (HostDatabase.Lock)
             {
-                HostDatabase.Rows(TableId).Add(row);
+                StoreRows().Add(row);
             }
             origValues = new Dictionary<int, object>(values);
             DataEventManager.Raise(this, DataEventType.Inserted);
@@ -204,11 +215,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void Update()
         {
-            HostRow row = HostDatabase.FindRow(TableId, recId);
+            HostRow row = StoreRows().FirstOrDefault(r => r.RecId == recId);
             if (row == null)
             {
                 throw new InvalidOperationException("Cannot edit a record in " + HostMetadata.TableName(TableId) + ": the record does not exist.");
             }
+            StampDateTimes(false);
             row.Values = new Dictionary<int, object>(values);
             origValues = new Dictionary<int, object>(values);
             DataEventManager.Raise(this, DataEventType.Updated);
@@ -218,9 +230,34 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             lock (HostDatabase.Lock)
             {
-                HostDatabase.Rows(TableId).RemoveAll(r => r.RecId == recId);
+                StoreRows().RemoveAll(r => r.RecId == recId);
             }
             DataEventManager.Raise(this, DataEventType.Deleted);
+        }
+
+        // System fields CreatedDateTime and ModifiedDateTime, set by the kernel when a row is written.
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime createdDateTime { get { return SystemDateTime("CreatedDateTime"); } }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime modifiedDateTime { get { return SystemDateTime("ModifiedDateTime"); } }
+
+        private Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime SystemDateTime(string _name)
+        {
+            values.TryGetValue(HostMetadata.FieldId(TableId, _name), out object value);
+            return value is Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime u ? u : PredefinedFunctions.GetNullDateTime();
+        }
+
+        private void StampDateTimes(bool _created)
+        {
+            if (ReferenceEquals(values, readOnlyRow))
+            {
+                values = new Dictionary<int, object>(values);
+                readOnlyRow = null;
+            }
+            Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime now = new Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime(DateTime.UtcNow);
+            if (_created)
+            {
+                values[HostMetadata.FieldId(TableId, "CreatedDateTime")] = now;
+            }
+            values[HostMetadata.FieldId(TableId, "ModifiedDateTime")] = now;
         }
 
         public virtual void insert() { Insert(); }
@@ -239,12 +276,24 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual void modifiedField(int _fieldId) { }
         public void reread()
         {
-            HostRow row = HostDatabase.FindRow(TableId, recId);
+            HostRow row = StoreRows().FirstOrDefault(r => r.RecId == recId);
             if (row != null)
             {
                 LoadRow(row, true);
             }
         }
+
+        // Kernel members as other decompiled forms of the same statements call them.
+        public void Clear() { clear(); }
+        public void Initvalue() { initValue(); }
+        public void Reread() { reread(); }
+        public object LoadField(int _fieldId) { return Field(_fieldId); }
+        public void SetInt64FieldValue(string _fieldName, long _value) { FieldSet(_value, HostMetadata.FieldId(TableId, _fieldName)); }
+        public void FieldSetNum(object _value, int _fieldId) { FieldSet(_value, _fieldId); }
+        public void dispose() { }
+        public void selectLocked(bool _locked) { }
+        public void setConnection(object _connection) { }
+        public long Partition { get { return 5637144576; } }
 
         // Select statements: Find starts one on the root buffer, Where adds a condition to a buffer,
         // Join hangs a buffer under another, EndFind runs it and Next moves to the next row.
@@ -282,6 +331,23 @@ namespace Microsoft.Dynamics.Ax.Xpp
             node.Conditions.Add(_expr);
         }
 
+        /// <summary>Starts a statement (the same as Find); NextRec runs it.</summary>
+        public void Search(int _tableId) { Find(_tableId); }
+
+        /// <summary>The fields a statement selects: aggregates (121: count) make one row, or one per group.</summary>
+        public void AggregationList(FieldList _fields) { if (select != null) select.Aggregates = _fields; }
+
+        /// <summary>The fields a statement groups by.</summary>
+        public void Group(FieldList _fields) { if (select != null) select.GroupBy = _fields; }
+
+        /// <summary>Runs the statement on the first call and moves to the next row on the later ones; true while a row was found.</summary>
+        public bool NextRec()
+        {
+            if (select == null) return false;
+            if (!select.Executed) select.Execute(); else select.MoveNext();
+            return select.HasCurrent;
+        }
+
         public void EndFind()
         {
             select?.Execute();
@@ -308,7 +374,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 lock (HostDatabase.Lock)
                 {
-                    HostDatabase.Rows(TableId).RemoveAll(r => r.RecId == id);
+                    StoreRows().RemoveAll(r => r.RecId == id);
                 }
             }
             select = null;

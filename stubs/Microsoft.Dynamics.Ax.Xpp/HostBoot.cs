@@ -31,7 +31,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 foreach (ExtensionOfAttribute of in extension.GetCustomAttributes<ExtensionOfAttribute>())
                 {
-                    Type host = HostMetadata.FindType(of.Name, t => !t.IsEnum && !t.IsNested);
+                    // A table and a form may share the extended name: the host is the one with a CoC helper.
+                    Type host = HostMetadata.FindType(of.Name, t => !t.IsEnum && !t.IsNested && t.GetNestedType(t.Name + "CoCHelper", BindingFlags.Public | BindingFlags.NonPublic) != null);
                     if (host != null)
                     {
                         RegisterExtension(extension, host);
@@ -58,7 +59,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             foreach (MethodInfo method in _extension.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly))
             {
                 ParameterInfo[] parameters = method.GetParameters();
-                if (parameters.Length == 0 || !parameters[0].ParameterType.IsAssignableFrom(_host) || method.Name.StartsWith("__") || method.Name.EndsWith("_Original"))
+                // Wrappers of static host methods do not take the host first, so the match is the list's
+                // name and the delegate's signature.
+                if (method.Name.StartsWith("__") || method.Name.EndsWith("_Original"))
                 {
                     continue;
                 }

@@ -40,6 +40,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
+        /// <summary>The ids of all tables given out so far.</summary>
+        public static IEnumerable<int> TableIds()
+        {
+            lock (sync)
+            {
+                return tableNames.Keys.ToList();
+            }
+        }
+
         public static string TableName(int tableId)
         {
             lock (sync)

@@ -18,6 +18,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public Node Root { get; }
         public bool FirstOnly;
+        public FieldList Aggregates;
+        public FieldList GroupBy;
+        public bool Executed { get; private set; }
+        public bool HasCurrent => position < results.Count;
         private readonly List<Node> all = new List<Node>();
         private List<Dictionary<Node, HostRow>> results = new List<Dictionary<Node, HostRow>>();
         private int position;
@@ -41,10 +45,64 @@ namespace Microsoft.Dynamics.Ax.Xpp
             results = new List<Dictionary<Node, HostRow>>();
             lock (HostDatabase.Lock)
             {
+                bool firstOnly = FirstOnly;
+                FirstOnly = firstOnly && !IsAggregate;
                 Search(new List<Node> { Root }, 0, new Dictionary<Node, HostRow>());
+                FirstOnly = firstOnly;
             }
+            if (IsAggregate)
+            {
+                Aggregate();
+            }
+            Executed = true;
             position = 0;
             Load();
+        }
+
+        private bool IsAggregate => (GroupBy != null && GroupBy.Fields.Count > 0) || (Aggregates != null && Aggregates.Fields.Any(f => f.Kind != 0));
+
+        // Folds the rows found into one row (or one per group): group fields keep their value, counted fields
+        // hold the number of rows.
+        private void Aggregate()
+        {
+            List<int> groupFields = GroupBy?.Fields.Select(f => f.FieldId).ToList() ?? new List<int>();
+            List<int> counted = Aggregates?.Fields.Where(f => f.Kind == 121).Select(f => f.FieldId).ToList() ?? new List<int>();
+            List<Dictionary<Node, HostRow>> folded = new List<Dictionary<Node, HostRow>>();
+            foreach (IGrouping<string, Dictionary<Node, HostRow>> group in results.GroupBy(r => string.Join("|", groupFields.Select(f => Key(r[Root], f)))))
+            {
+                HostRow first = group.First()[Root];
+                HostRow row = new HostRow { RecId = 0, DataAreaId = first.DataAreaId };
+                foreach (int field in groupFields)
+                {
+                    if (field == HostMetadata.DataAreaIdField) continue;
+                    first.Values.TryGetValue(field, out object value);
+                    row.Values[field] = value;
+                }
+                foreach (int field in counted)
+                {
+                    if (field == HostMetadata.RecIdField) row.RecId = group.Count();
+                    else row.Values[field] = (long)group.Count();
+                }
+                folded.Add(new Dictionary<Node, HostRow> { { Root, row } });
+            }
+            if (folded.Count == 0 && groupFields.Count == 0)
+            {
+                HostRow row = new HostRow { RecId = 0, DataAreaId = "" };
+                foreach (int field in counted.Where(f => f != HostMetadata.RecIdField))
+                {
+                    row.Values[field] = 0L;
+                }
+                folded.Add(new Dictionary<Node, HostRow> { { Root, row } });
+            }
+            results = folded;
+        }
+
+        private static string Key(HostRow row, int field)
+        {
+            if (field == HostMetadata.DataAreaIdField) return row.DataAreaId;
+            if (field == HostMetadata.RecIdField) return row.RecId.ToString();
+            row.Values.TryGetValue(field, out object value);
+            return CastHelper.ObjectToString(value is System.Enum e ? (object)System.Convert.ToInt64(e) : value).ToLowerInvariant();
         }
 
         public IEnumerable<long> MatchingRecIds()
@@ -98,7 +156,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             Node node = pending[index];
             bool any = false;
-            foreach (HostRow row in HostDatabase.Rows(node.Buffer.TableId).ToList())
+            foreach (HostRow row in node.Buffer.StoreRows().ToList())
             {
                 node.Buffer.LoadRow(row, false);
                 if (!node.Conditions.All(c => exprNode.IsTrue(c.Evaluate())))
@@ -150,7 +208,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         private bool Exists(Node node)
         {
-            foreach (HostRow row in HostDatabase.Rows(node.Buffer.TableId).ToList())
+            foreach (HostRow row in node.Buffer.StoreRows().ToList())
             {
                 node.Buffer.LoadRow(row, false);
                 if (node.Conditions.All(c => exprNode.IsTrue(c.Evaluate())) && node.Children.All(Exists))

@@ -57,6 +57,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         // Where clauses.
         public static binNode newBinNode(exprNode _left, exprNode _right, int _op) { return new binNode(_left, _right, _op); }
+        public static binNode newBinNode(exprNode _left, exprNode _right, BinExprOperations _op) { return new binNode(_left, _right, (int)_op); }
         public static fieldExpr newFieldExpr(Common _buffer, int _fieldId) { return new fieldExpr(_buffer, _fieldId); }
         public static notNode newNotNode(exprNode _operand) { return new notNode(_operand); }
         public static void Where(exprNode _expr, Common _buffer) { _buffer.AddCondition(_expr); }
@@ -73,8 +74,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static void EnterTryBlock() { tryLevel++; }
         public static int SwapOutRetryCount() { int r = retryCount; retryCount = 0; return r; }
         public static int ReplaceRetryCount(int _count) { int r = retryCount; retryCount = _count; return r; }
-        public static void TryStart(out int _handle) { _handle = tryLevel; }
-        public static void delprefix(int _handle) { }
+        public static int TryStart(out System.IntPtr _handle) { _handle = new System.IntPtr(tryLevel); return tryLevel; }
+        public static void delprefix(System.IntPtr _handle) { }
         public static bool catchUCDK(int _level) { return false; }
         public static bool IsInFinallyBlock() { return inFinally; }
         public static void SetIsInFinallyBlock(bool _value) { inFinally = _value; }
@@ -82,7 +83,20 @@ namespace Microsoft.Dynamics.Ax.Xpp
         // Session.
         public static string curext() { return company; }
         public static string curusrid() { return userId; }
-        public static string changecompany(string _company) { string old = company; company = string.IsNullOrEmpty(_company) ? company : _company.ToLowerInvariant(); return old; }
+        /// <summary>Switches the current company until the result is disposed.</summary>
+        public static IDisposable changecompany(string _company)
+        {
+            string old = company;
+            company = string.IsNullOrEmpty(_company) ? company : _company.ToLowerInvariant();
+            return new CompanyScope(old);
+        }
+
+        private sealed class CompanyScope : IDisposable
+        {
+            private readonly string previous;
+            public CompanyScope(string _previous) { previous = _previous; }
+            public void Dispose() { company = previous; }
+        }
         public static void Sleep(int _milliseconds) { System.Threading.Thread.Sleep(Math.Min(_milliseconds, 50)); }
 
         // Containers (1-based positions).
@@ -142,7 +156,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         /// <summary>Replaces %1..%9 by the arguments' text.</summary>
-        public static string strfmt(string _format, object[] _args)
+        public static string strfmt(string _format, params object[] _args)
         {
             StringBuilder sb = new StringBuilder();
             _format = _format ?? "";

@@ -12,12 +12,32 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return HostMetadata.ClassId(GetType().Name);
         }
 
+        /// <summary>The kernel's check that a kernel class object was made; gives the object back.</summary>
+        public XppObjectBase VerifyKernelClass()
+        {
+            return this;
+        }
+
         public virtual void @new()
         {
         }
 
         public virtual void finalize()
         {
+        }
+
+        /// <summary>Whether the compiled constructor chain should call @new for this type (always, in the stand-in).</summary>
+        protected virtual bool __shouldCallNew(Type _type)
+        {
+            return true;
+        }
+
+        private static readonly global::Dynamics.AX.Application.Info infolog = new global::Dynamics.AX.Application.Info();
+
+        /// <summary>The session's infolog object.</summary>
+        public static object GetInfologVar()
+        {
+            return infolog;
         }
 
         /// <summary>Calls a method by name on an object, as the host's late-bound call does.</summary>

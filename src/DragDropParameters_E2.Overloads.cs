@@ -1,0 +1,40 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>
+    /// The overloads of <c>DragDropParameters_E2</c> methods with optional parameters that callers
+    /// use, in the pattern of the table's own <c>find()</c> / <c>find(bool)</c>: the parameters
+    /// left out take their defaults in the full method.
+    /// </summary>
+    public partial class DragDropParameters_E2
+    {
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        public DragDropLicenseType_E2 getFunc()
+        {
+            bool _licenseOnly = false;
+            return this.getFunc(_licenseOnly, true);
+        }
+
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        public DragDropLicenseType_E2 getFunc(bool _licenseOnly)
+        {
+            return this.getFunc(_licenseOnly, false);
+        }
+
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        private object[] funcData()
+        {
+            bool _newVal = false;
+            bool _verbose = false;
+            return this.funcData(_newVal, _verbose, true, true);
+        }
+
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        private object[] funcData(bool _newVal)
+        {
+            bool _verbose = false;
+            return this.funcData(_newVal, _verbose, false, true);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class DocPreview_E2
+    {
+        // The form's DocuRef data source: __InitMember sets it, the document methods query through it.
+        public FormDataSource DocuRef_ds;
+    }
+}

@@ -1,0 +1,80 @@
+// Names that the 019 pieces of TagGenerator_E2 and its callers use for members that the pieces hold under other names.
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using System.Collections.Generic;
+    using System.Threading;
+
+    public partial class TagGenerator_E2 : XppObjectBase
+    {
+        // optional-parameter overload (019 .2:320 calls parmisDocuCopy(bool))
+        public virtual bool parmisDocuCopy(bool _isDocuCopy) { return this.parmisDocuCopy(_isDocuCopy, false); }
+        // chain stacks
+        private Stack<int> bda(string m) { return this.GetCounterStack(m); }
+        private void bdb(string m) { this.RemoveCounterStack(m); }
+        private Stack<int> newCocFuncStack(string m) { return this.GetCounterStack(m); }
+        private void deleteCocFuncStack(string m) { this.RemoveCounterStack(m); }
+        public static Stack<int> bdc() { return GetSessionCounterStack(); }
+        public static void bdd(Stack<int> s) { SetSessionCounterStack(s); }
+        public static Stack<int> getConstructFuncStack() { return bde(); }
+        public static void setConstructFuncStack(Stack<int> s) { bdf(s); }
+        public static Stack<int> getGenerateTagsFuncStack() { return bdg(); }
+        public static void setGenerateTagsFuncStack(Stack<int> s) { bdh(s); }
+        public static Stack<int> getCopyTagsFromChildFuncStack() { return bdi(); }
+        public static void setCopyTagsFromChildFuncStack(Stack<int> s) { bdj(s); }
+        // bodies
+        public void bca() { this.copyTagRelations_Parent(); }
+        public TagDefinition_E2 bcb(TagDefinition_E2 t, bool d) { return this.parmTagDefinition_Parent(t, d); }
+        public static TagGenerator_E2 bcc(Common c, bool d, bool i) { return construct_Parent(c, d, i); }
+        public static void bcd(Common c, bool a, bool b, bool d1, bool d2) { GenerateTags_Parent(c, a, b, d1, d2); }
+        public static void bce(Common c) { CopyTagsFromChild_Parent(c); }
+        public void bcf() { this.createDocRelations_Parent(); }
+        public static void bcl(object[] p, string k, bool d1, bool d2) { createDocuRefTagsAsyncCore(p, k, d1, d2); }
+        public static List bcu() { return baseTableListInternal(); }
+        public static Map bcv() { return defaultFeaturesInternal(); }
+        public static void bcw() { initializeFeatureTableInternal(); }
+        public static void bcx() { initializeBaseTableSetupInternal(); }
+        public void bcy(InventTable t) { this.createInventTableRelationsInternal(t); }
+        public void bcz(EcoResProduct t) { this.createEcoResProductRelationsInternal(t); }
+
+        public partial class TagGenerator_E2CoCHelper
+        {
+            public static void cqw(TagGenerator_E2 i) { callCreateRelations(i); }
+            public static void cqx(TagGenerator_E2 i) { callCopyTagRelations(i); }
+            public static TagDefinition_E2 parmTagDefinition(TagGenerator_E2 i, TagDefinition_E2 t, bool d) { return callParmTagDefinition(i, t, d); }
+            public static TagGenerator_E2 construct(TagGenerator_E2 i, Common c, bool a, bool d) { return callConstruct(i, c, a, d); }
+            public static void GenerateTags(TagGenerator_E2 i, Common c, bool a, bool b, bool d1, bool d2) { callGenerateTags(i, c, a, b, d1, d2); }
+            public static void CopyTagsFromChild(TagGenerator_E2 i, Common c) { callCopyTagsFromChild(i, c); }
+            public static void createDocRelations(TagGenerator_E2 i) { callCreateDocRelations(i); }
+            public static void crd(TagGenerator_E2 i, CustTable t) { callCreateCustTableRelations(i, t); }
+            public static void cre(TagGenerator_E2 i, VendTable t) { callCreateVendTableRelations(i, t); }
+            public static void crf(TagGenerator_E2 i, ProjTable t) { callCreateProjTableRelations(i, t); }
+            public static void crg(TagGenerator_E2 i, bool a, bool b, bool d1, bool d2) { callInitializeBaseDocTags(i, a, b, d1, d2); }
+            public static void crh(TagGenerator_E2 i, Common c) { callInitializeCursorDocTags(i, c); }
+            public static void cri(TagGenerator_E2 i, object[] p, string k, bool d1, bool d2) { callCreateDocuRefTagsAsync(i, p, k, d1, d2); }
+            public static void crj(TagGenerator_E2 i, object[] p, string k, bool d1, bool d2) { callGenerateDocRefTagsAsync(i, p, k, d1, d2); }
+            public static object[] crk(TagGenerator_E2 i, object[] p, CancellationToken t) { return callGenerateDocuRefTagsAsyncSingle(i, p, t); }
+            public static void crl(TagGenerator_E2 i, AsyncTaskResult r) { callProcessAsyncDataExecutionResult(i, r); }
+            public static object[] crm(TagGenerator_E2 i, object[] p, CancellationToken t) { return callCreateDocTagsAsync(i, p, t); }
+            public static object[] crn(TagGenerator_E2 i, object[] p, CancellationToken t) { return callCreateDocTagsAsyncSingle(i, p, t); }
+            public static object[] cro(TagGenerator_E2 i, object[] p, CancellationToken t) { return callCreateChildDocTagsAsyncSingle(i, p, t); }
+            public static void crp(TagGenerator_E2 i, Common c, bool a, bool b, bool d1, bool d2) { callRemoveCopiedDuplicates(i, c, a, b, d1, d2); }
+            public static object[] crq(TagGenerator_E2 i, object[] p, CancellationToken t) { return callCreateBaseTagsAsync(i, p, t); }
+            public static List crr(TagGenerator_E2 i) { return callBaseTableList(i); }
+            public static Map crs(TagGenerator_E2 i) { return callDefaultFeatures(i); }
+            public static void crt(TagGenerator_E2 i) { callInitializeFeatureTable(i); }
+            public static void cru(TagGenerator_E2 i) { callInitializeBaseTableSetup(i); }
+            public static void crv(TagGenerator_E2 i, InventTable t) { callCreateInventTableRelations(i, t); }
+            public static void crw(TagGenerator_E2 i, EcoResProduct t) { callCreateEcoResProductRelations(i, t); }
+            // names the built extensions call (019 Sales, 019 Purch .5, 022 Project)
+            public static void createRelationsCoC(TagGenerator_E2 i) { callCreateRelations(i); }
+            public static void copyTagRelationsCoC(TagGenerator_E2 i) { callCopyTagRelations(i); }
+            public static List baseTableListCoC(TagGenerator_E2 i) { return callBaseTableList(i); }
+            public static Map defaultFeaturesCoC(TagGenerator_E2 i) { return callDefaultFeatures(i); }
+            public static List baseTableListCoCHandlerAfter(TagGenerator_E2 i) { return callBaseTableList(i); }
+            public static Map defaultFeaturesCoCHandlerAfter(TagGenerator_E2 i) { return callDefaultFeatures(i); }
+            public static void createRelationsCallDispatcher(TagGenerator_E2 i) { callCreateRelations(i); }
+            public static void copyTagRelationsCallDispatcher(TagGenerator_E2 i) { callCopyTagRelations(i); }
+        }
+    }
+}

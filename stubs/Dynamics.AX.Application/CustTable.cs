@@ -1,0 +1,60 @@
+// Stand-in for the host: the CustTable table (customer): the fields and methods the add-on uses.
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    [CompilerType(CompilerElementType.Table)]
+    public class CustTable : Common
+    {
+        public static readonly int __k_CustTableId;
+        public static readonly int __k_AccountNum_ID;
+        public static readonly int __k_Name_ID;
+
+        static CustTable()
+        {
+            __k_CustTableId = PredefinedFunctions.Tablename2id("CustTable");
+            __k_AccountNum_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "AccountNum");
+            __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "Name");
+        }
+
+        public CustTable() : base(__k_CustTableId)
+        {
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_CustTableId;
+        }
+
+        public string AccountNum
+        {
+            get { return (string)this.Field(__k_AccountNum_ID); }
+            set { this.FieldSet(value, __k_AccountNum_ID); }
+        }
+
+        public string Name
+        {
+            get { return (string)this.Field(__k_Name_ID); }
+            set { this.FieldSet(value, __k_Name_ID); }
+        }
+
+        /// <summary>The customer of the account given.</summary>
+        public static CustTable find(string _accountNum, bool _forUpdate = false)
+        {
+            if (string.IsNullOrEmpty(_accountNum))
+            {
+                CustTable none = new CustTable();
+                none.SetNullCursor();
+                return none;
+            }
+            CustTable record = new CustTable();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, CustTable.__k_AccountNum_ID), new valueNode(_accountNum), 18), record);
+            record.EndFind();
+            return record;
+        }
+    }
+}

@@ -1,0 +1,68 @@
+// Stand-in for the host: the CustTrans table (customer transaction): the fields and methods the add-on uses.
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    [CompilerType(CompilerElementType.Table)]
+    public class CustTrans : Common
+    {
+        public static readonly int __k_CustTransId;
+        public static readonly int __k_AccountNum_ID;
+        public static readonly int __k_Invoice_ID;
+        public static readonly int __k_Voucher_ID;
+
+        static CustTrans()
+        {
+            __k_CustTransId = PredefinedFunctions.Tablename2id("CustTrans");
+            __k_AccountNum_ID = PredefinedFunctions.Fieldname2id(__k_CustTransId, "AccountNum");
+            __k_Invoice_ID = PredefinedFunctions.Fieldname2id(__k_CustTransId, "Invoice");
+            __k_Voucher_ID = PredefinedFunctions.Fieldname2id(__k_CustTransId, "Voucher");
+        }
+
+        public CustTrans() : base(__k_CustTransId)
+        {
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_CustTransId;
+        }
+
+        public string AccountNum
+        {
+            get { return (string)this.Field(__k_AccountNum_ID); }
+            set { this.FieldSet(value, __k_AccountNum_ID); }
+        }
+
+        public string Invoice
+        {
+            get { return (string)this.Field(__k_Invoice_ID); }
+            set { this.FieldSet(value, __k_Invoice_ID); }
+        }
+
+        public string Voucher
+        {
+            get { return (string)this.Field(__k_Voucher_ID); }
+            set { this.FieldSet(value, __k_Voucher_ID); }
+        }
+
+        /// <summary>The posted invoice the transaction comes from.</summary>
+        public CustInvoiceJour custInvoiceJour_RU(bool _forUpdate = false)
+        {
+            if (string.IsNullOrEmpty(this.Invoice) || string.IsNullOrEmpty(this.AccountNum) || string.IsNullOrEmpty(this.Voucher))
+            {
+                CustInvoiceJour none = new CustInvoiceJour();
+                none.SetNullCursor();
+                return none;
+            }
+            CustInvoiceJour record = new CustInvoiceJour();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, CustInvoiceJour.__k_InvoiceId_ID), new valueNode(this.Invoice), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, CustInvoiceJour.__k_InvoiceAccount_ID), new valueNode(this.AccountNum), 18), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, CustInvoiceJour.__k_LedgerVoucher_ID), new valueNode(this.Voucher), 18), 13), record);
+            record.EndFind();
+            return record;
+        }
+    }
+}

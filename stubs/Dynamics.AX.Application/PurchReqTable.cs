@@ -1,0 +1,60 @@
+// Stand-in for the host: the PurchReqTable table (purchase requisition header): the fields and methods the add-on uses.
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    [CompilerType(CompilerElementType.Table)]
+    public class PurchReqTable : Common
+    {
+        public static readonly int __k_PurchReqTableId;
+        public static readonly int __k_PurchReqId_ID;
+        public static readonly int __k_PurchReqName_ID;
+
+        static PurchReqTable()
+        {
+            __k_PurchReqTableId = PredefinedFunctions.Tablename2id("PurchReqTable");
+            __k_PurchReqId_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "PurchReqId");
+            __k_PurchReqName_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "PurchReqName");
+        }
+
+        public PurchReqTable() : base(__k_PurchReqTableId)
+        {
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_PurchReqTableId;
+        }
+
+        public string PurchReqId
+        {
+            get { return (string)this.Field(__k_PurchReqId_ID); }
+            set { this.FieldSet(value, __k_PurchReqId_ID); }
+        }
+
+        public string PurchReqName
+        {
+            get { return (string)this.Field(__k_PurchReqName_ID); }
+            set { this.FieldSet(value, __k_PurchReqName_ID); }
+        }
+
+        /// <summary>The requisition of the number given.</summary>
+        public static PurchReqTable findPurchReqId(string _purchReqId, bool _forUpdate = false)
+        {
+            if (string.IsNullOrEmpty(_purchReqId))
+            {
+                PurchReqTable none = new PurchReqTable();
+                none.SetNullCursor();
+                return none;
+            }
+            PurchReqTable record = new PurchReqTable();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PurchReqTable.__k_PurchReqId_ID), new valueNode(_purchReqId), 18), record);
+            record.EndFind();
+            return record;
+        }
+    }
+}

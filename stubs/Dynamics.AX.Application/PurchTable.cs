@@ -1,0 +1,112 @@
+// Stand-in for the host: the PurchTable table (purchase order header): the fields and methods the add-on uses.
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    [CompilerType(CompilerElementType.Table)]
+    public class PurchTable : Common
+    {
+        public static readonly int __k_PurchTableId;
+        public static readonly int __k_PurchId_ID;
+        public static readonly int __k_OrderAccount_ID;
+        public static readonly int __k_InvoiceAccount_ID;
+        public static readonly int __k_PurchName_ID;
+
+        static PurchTable()
+        {
+            __k_PurchTableId = PredefinedFunctions.Tablename2id("PurchTable");
+            __k_PurchId_ID = PredefinedFunctions.Fieldname2id(__k_PurchTableId, "PurchId");
+            __k_OrderAccount_ID = PredefinedFunctions.Fieldname2id(__k_PurchTableId, "OrderAccount");
+            __k_InvoiceAccount_ID = PredefinedFunctions.Fieldname2id(__k_PurchTableId, "InvoiceAccount");
+            __k_PurchName_ID = PredefinedFunctions.Fieldname2id(__k_PurchTableId, "PurchName");
+        }
+
+        public PurchTable() : base(__k_PurchTableId)
+        {
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_PurchTableId;
+        }
+
+        public string PurchId
+        {
+            get { return (string)this.Field(__k_PurchId_ID); }
+            set { this.FieldSet(value, __k_PurchId_ID); }
+        }
+
+        public string OrderAccount
+        {
+            get { return (string)this.Field(__k_OrderAccount_ID); }
+            set { this.FieldSet(value, __k_OrderAccount_ID); }
+        }
+
+        public string InvoiceAccount
+        {
+            get { return (string)this.Field(__k_InvoiceAccount_ID); }
+            set { this.FieldSet(value, __k_InvoiceAccount_ID); }
+        }
+
+        public string PurchName
+        {
+            get { return (string)this.Field(__k_PurchName_ID); }
+            set { this.FieldSet(value, __k_PurchName_ID); }
+        }
+
+        /// <summary>The purchase order of the number given.</summary>
+        public static PurchTable find(string _purchId, bool _forUpdate = false)
+        {
+            if (string.IsNullOrEmpty(_purchId))
+            {
+                PurchTable none = new PurchTable();
+                none.SetNullCursor();
+                return none;
+            }
+            PurchTable record = new PurchTable();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PurchTable.__k_PurchId_ID), new valueNode(_purchId), 18), record);
+            record.EndFind();
+            return record;
+        }
+
+        /// <summary>The vendor the order is placed with.</summary>
+        public VendTable vendTable_OrderAccount(bool _forUpdate = false)
+        {
+            if (string.IsNullOrEmpty(this.OrderAccount))
+            {
+                VendTable none = new VendTable();
+                none.SetNullCursor();
+                return none;
+            }
+            VendTable record = new VendTable();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, VendTable.__k_AccountNum_ID), new valueNode(this.OrderAccount), 18), record);
+            record.EndFind();
+            return record;
+        }
+
+        /// <summary>The vendor that invoices the order.</summary>
+        public VendTable vendTable_InvoiceAccount(bool _forUpdate = false)
+        {
+            if (string.IsNullOrEmpty(this.InvoiceAccount))
+            {
+                VendTable none = new VendTable();
+                none.SetNullCursor();
+                return none;
+            }
+            VendTable record = new VendTable();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, VendTable.__k_AccountNum_ID), new valueNode(this.InvoiceAccount), 18), record);
+            record.EndFind();
+            return record;
+        }
+    }
+}

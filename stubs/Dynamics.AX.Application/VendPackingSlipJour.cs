@@ -1,0 +1,68 @@
+// Stand-in for the host: the VendPackingSlipJour table (posted product receipt header): the fields and methods the add-on uses.
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    [CompilerType(CompilerElementType.Table)]
+    public class VendPackingSlipJour : Common
+    {
+        public static readonly int __k_VendPackingSlipJourId;
+        public static readonly int __k_PackingSlipId_ID;
+        public static readonly int __k_PurchId_ID;
+        public static readonly int __k_OrderAccount_ID;
+
+        static VendPackingSlipJour()
+        {
+            __k_VendPackingSlipJourId = PredefinedFunctions.Tablename2id("VendPackingSlipJour");
+            __k_PackingSlipId_ID = PredefinedFunctions.Fieldname2id(__k_VendPackingSlipJourId, "PackingSlipId");
+            __k_PurchId_ID = PredefinedFunctions.Fieldname2id(__k_VendPackingSlipJourId, "PurchId");
+            __k_OrderAccount_ID = PredefinedFunctions.Fieldname2id(__k_VendPackingSlipJourId, "OrderAccount");
+        }
+
+        public VendPackingSlipJour() : base(__k_VendPackingSlipJourId)
+        {
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_VendPackingSlipJourId;
+        }
+
+        public string PackingSlipId
+        {
+            get { return (string)this.Field(__k_PackingSlipId_ID); }
+            set { this.FieldSet(value, __k_PackingSlipId_ID); }
+        }
+
+        public string PurchId
+        {
+            get { return (string)this.Field(__k_PurchId_ID); }
+            set { this.FieldSet(value, __k_PurchId_ID); }
+        }
+
+        public string OrderAccount
+        {
+            get { return (string)this.Field(__k_OrderAccount_ID); }
+            set { this.FieldSet(value, __k_OrderAccount_ID); }
+        }
+
+        /// <summary>The purchase order received.</summary>
+        public PurchTable purchTable(bool _forUpdate = false)
+        {
+            if (string.IsNullOrEmpty(this.PurchId))
+            {
+                PurchTable none = new PurchTable();
+                none.SetNullCursor();
+                return none;
+            }
+            PurchTable record = new PurchTable();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PurchTable.__k_PurchId_ID), new valueNode(this.PurchId), 18), record);
+            record.EndFind();
+            return record;
+        }
+    }
+}

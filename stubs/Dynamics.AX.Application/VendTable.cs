@@ -1,0 +1,60 @@
+// Stand-in for the host: the VendTable table (vendor): the fields and methods the add-on uses.
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    [CompilerType(CompilerElementType.Table)]
+    public class VendTable : Common
+    {
+        public static readonly int __k_VendTableId;
+        public static readonly int __k_AccountNum_ID;
+        public static readonly int __k_Name_ID;
+
+        static VendTable()
+        {
+            __k_VendTableId = PredefinedFunctions.Tablename2id("VendTable");
+            __k_AccountNum_ID = PredefinedFunctions.Fieldname2id(__k_VendTableId, "AccountNum");
+            __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_VendTableId, "Name");
+        }
+
+        public VendTable() : base(__k_VendTableId)
+        {
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_VendTableId;
+        }
+
+        public string AccountNum
+        {
+            get { return (string)this.Field(__k_AccountNum_ID); }
+            set { this.FieldSet(value, __k_AccountNum_ID); }
+        }
+
+        public string Name
+        {
+            get { return (string)this.Field(__k_Name_ID); }
+            set { this.FieldSet(value, __k_Name_ID); }
+        }
+
+        /// <summary>The vendor of the account given.</summary>
+        public static VendTable find(string _accountNum, bool _forUpdate = false)
+        {
+            if (string.IsNullOrEmpty(_accountNum))
+            {
+                VendTable none = new VendTable();
+                none.SetNullCursor();
+                return none;
+            }
+            VendTable record = new VendTable();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, VendTable.__k_AccountNum_ID), new valueNode(_accountNum), 18), record);
+            record.EndFind();
+            return record;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the host: X++ throw (the exception carries the infolog's last message).
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public static class XppExceptions
+    {
+        public static System.Exception Throw(int _exception) { return new XppException(_exception, global::Dynamics.AX.Application.Info.LastMessage()); }
+        public static System.Exception Throw(object _exception) { return new XppException(CastHelper.ObjectToInt(_exception), global::Dynamics.AX.Application.Info.LastMessage()); }
+    }
+}
