@@ -5,7 +5,7 @@ using MsgReader.Outlook;
 
 namespace Dynamics.AX.Application
 {
-    public class MsgReaderHelper_E2 : XppObjectBase
+    public partial class MsgReaderHelper_E2 : XppObjectBase
     {
         #region  Decorated elements 
         
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                 if(!_return_isSet)
                 {
                     System.Collections.IEnumerable mails = message.Attachments;
-                    System.Collections.ObjectModel.ReadOnlyCollection<MsgReader.Mime.MessagePart> Attachments = message.Attachments;
+                    System.Collections.Generic.IList<MsgReader.Mime.MessagePart> Attachments = message.Attachments;
                     int ListiCount = Attachments.Count;
                     int ListiPos = 0;
                     System.Collections.IEnumerator iterator = mails.GetEnumerator();

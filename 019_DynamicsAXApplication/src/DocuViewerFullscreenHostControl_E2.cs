@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
                 thumbnail = DocuRef_E2_Extension.getThumbnail_E2(docuRef, docuRef);
 
                 DocuViewerRecord_E2 viewerRecord = new DocuViewerRecord_E2(docuRef.RecId, thumbnail);
-                viewerRecord.parmName(docuRef.Name);
+                viewerRecord.parmName(docuRef.Name, false);
                 records.addEnd(viewerRecord);
                 cachedThumbMap.insert(docuRef.RecId, viewerRecord.base64Thumb);
             }

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 
     public partial class DragDropControl_E2 : FileUpload
     {
-        public void RefreshDocuContext(string _controlName)
+        public void RefreshDocuContextImpl(string _controlName)
         {
             bool publisherScoped = false;
             XppPrePostArgs preParms = null;

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Runs the upload completed handling of the base control together with its pre and post handlers.
         /// </summary>
-        public void OnUploadCompletedE2()
+        public void OnUploadCompletedE2Impl()
         {
             bool inPublisherScope = false;
             XppPrePostArgs xppPrePostArgs = null;

@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
                 // dataAreaId is truncated to the SelectableDataArea length, while the lookup uses
                 // it as given.
                 ret.RefCompanyId            = EdtHelper.GetEdtStringTruncated(_record.dataAreaId, "SelectableDataArea");
-                ret.BaseDocTag              = baseTagDoc;
+                ret.BaseDocTag              = baseTagDoc ? NoYes.Yes : NoYes.No;
                 // Example: identifiers "A, B" from getConcatenatedIdentifiers are formatted to
                 // text and cut to the FileDetails_E2 length.
                 ret.RecordIdentifiers_E2    = EdtHelper.GetEdtStringTruncated(
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                 ret.RefRecId                = _record.RecId;
                 ret.RefTableId              = _record.TableId;
                 ret.RefCompanyId            = EdtHelper.GetEdtStringTruncated(_record.dataAreaId, "SelectableDataArea");
-                ret.BaseDocTag              = baseTagDoc;
+                ret.BaseDocTag              = baseTagDoc ? NoYes.Yes : NoYes.No;
                 ret.RecordIdentifiers_E2    = EdtHelper.GetEdtStringTruncated(
                     PredefinedFunctions.strfmt("%1", new object[] { DragDropRecordID_E2.construct(_record).getConcatenatedIdentifiers(1) }),
                     RecordIdentifiersType);

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
   /// The template id and resource path given here match the ones set again in applyBuildCore.
   /// </summary>
   [FormControlAttribute("Tag_E2", "/resources/html/Tag_E2", "TagItControlBuild_E2")]
-  public class TagItControl_E2 : FormTemplateControl
+  public partial class TagItControl_E2 : FormTemplateControl
   {
     private const int JoinTypeInner = 0;
     private const int JoinTypeExists = 2;

@@ -167,9 +167,9 @@ namespace Dynamics.AX.Application
 
                 if (!useDefault)
                 {
-                    base.imageAnnotatorControllerClassName = _value;
+                    base.imageAnnotatorControllerClassName(_value, false);
                 }
-                result = base.imageAnnotatorControllerClassName;
+                result = base.imageAnnotatorControllerClassName(_value, true);
 
                 if ((null != __k_ettachPost_imageAnnotatorControllerClassName))
                 {
@@ -256,9 +256,9 @@ namespace Dynamics.AX.Application
 
                 if (!useDefault)
                 {
-                    base.dataSource = _value;
+                    base.dataSource(_value, false);
                 }
-                result = base.dataSource;
+                result = base.dataSource(_value, true);
 
                 if ((null != __k_ettachPost_dataSource))
                 {

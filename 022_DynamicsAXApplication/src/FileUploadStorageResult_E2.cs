@@ -795,7 +795,7 @@ namespace Dynamics.AX.Application
                         _downloadOnly = CastHelper.ToBoolean(args.getArg("_downloadOnly"));
                     }
                 }
-                if (this.uploadStatus())
+                if (this.uploadStatus)
                 {
                     SharedServiceUnitNotFoundException exception = null;
                     SharedServiceUnitStorage storage = new SharedServiceUnitStorage(SharedServiceUnitStorage.GetDefaultStorageContext());
@@ -823,7 +823,7 @@ namespace Dynamics.AX.Application
                             }
                             if (TrueFalseHelper.TrueFalse(exception.Id) && TrueFalseHelper.TrueFalse(exception.Name))
                             {
-                                throw XppExceptions.Throw((int) Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "FileUploadFileExpiredMessage"), new object[] { this.fileName(), exception.ExpirationDate.ToLocalTime().ToString() })));
+                                throw XppExceptions.Throw((int) Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "FileUploadFileExpiredMessage"), new object[] { this.fileName, exception.ExpirationDate.ToLocalTime().ToString() })));
                             }
                             throw XppExceptions.Throw((int) Global.error(exception.Message));
                         }
@@ -973,11 +973,11 @@ namespace Dynamics.AX.Application
                         preDeleteResultHandler(args);
                     }
                 }
-                if (this.uploadStatus())
+                if (this.uploadStatus)
                 {
                     new SharedServiceUnitStorage(SharedServiceUnitStorage.GetDefaultStorageContext()).DeleteData(this.fileId(null, true), FileUploadStorageStrategy_E2.AzureStorageCategory);
-                    this.uploadStatus(false);
-                    this.logMessage(LabelHelper.GetLabel("ApplicationPlatform", "FileUpload_FileDeleted"));
+                    this.uploadStatus = false;
+                    this.logMessage = LabelHelper.GetLabel("ApplicationPlatform", "FileUpload_FileDeleted");
                 }
                 if (postDeleteResultHandler != null)
                 {

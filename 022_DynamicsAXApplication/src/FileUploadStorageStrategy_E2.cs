@@ -11,7 +11,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
 	[CompilerTypeAttribute(CompilerElementType.Class)]
-	public class FileUploadStorageStrategy_E2 : FileUploadStrategyBase, FileUploadIStrategy
+	public partial class FileUploadStorageStrategy_E2 : FileUploadStrategyBase, FileUploadIStrategy
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int __k_FileUploadStorageStrategy_E2Id;

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 
     [CompilerTypeAttribute(default(CompilerElementType))]
     [FormDesignControlAttribute("Elysian Tag Control")]
-    public class TagItControlBuild_E2 : FormBuildControl
+    public partial class TagItControlBuild_E2 : FormBuildControl
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public readonly static int __k_TagItControlBuild_E2Id;

@@ -170,30 +170,32 @@ namespace Dynamics.AX.Application
             if (!string.IsNullOrEmpty(_formName))
             {
                 Form form = new Form(_formName);
-                DocuTypeColumnRelation_E2.addControls(tmpTableName, form.design());
+                FormBuildDesign design = form.design();
+                for (int i = 1; i <= design.controlCount(); i++)
+                {
+                    DocuTypeColumnRelation_E2.addControl(tmpTableName, design.controlNum(i));
+                }
             }
 
             DocuTypeColumnRelation_E2.performLookup(_control, tmpTableName);
         }
 
-        private static void addControls(TmpTableName_E2 _tmpTableName, Object _container)
+        private static void addControl(TmpTableName_E2 _tmpTableName, FormBuildControl _control)
         {
-            int controlCount = CastHelper.ObjectToInt(XppObjectBase.MakeReflectionCallOnObjectType(_container, "controlCount"));
-
-            for (int i = 1; i <= controlCount; i++)
+            if (_control == null)
             {
-                Object control = XppObjectBase.MakeReflectionCallOnObjectType(_container, "controlNum", new object[] { i });
-                if (control == null)
-                {
-                    continue;
-                }
-                _tmpTableName.Clear();
-                _tmpTableName.Initvalue();
-                _tmpTableName.TableSysName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(XppObjectBase.MakeReflectionCallOnObjectType(control, "name")), "TableName");
-                _tmpTableName.TableName = _tmpTableName.TableSysName;
-                _tmpTableName.Insert();
+                return;
+            }
 
-                DocuTypeColumnRelation_E2.addControls(_tmpTableName, control);
+            _tmpTableName.Clear();
+            _tmpTableName.Initvalue();
+            _tmpTableName.TableSysName = EdtHelper.GetEdtStringTruncated(_control.name(), "TableName");
+            _tmpTableName.TableName = _tmpTableName.TableSysName;
+            _tmpTableName.Insert();
+
+            for (int i = 1; i <= _control.controlCount(); i++)
+            {
+                DocuTypeColumnRelation_E2.addControl(_tmpTableName, _control.controlNum(i));
             }
         }
 

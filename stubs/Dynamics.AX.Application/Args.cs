@@ -17,5 +17,12 @@ namespace Dynamics.AX.Application
         {
             caller(_caller);
         }
+
+        /// <summary>Args with a caller and an object to hand over (a query, for a query run).</summary>
+        public Args(object _caller, object _parmObject)
+        {
+            caller(_caller);
+            parmObject(_parmObject);
+        }
     }
 }

@@ -47,9 +47,27 @@ namespace Dynamics.AX.Application
                 copy.RefCompanyId = _to.dataAreaId;
                 copy.DocumentId = Guid.NewGuid();
                 copy.insert();
+                DocuHistory.log(copy, DocuHistoryAction.Copied);
                 __n59422de7f60c3d2c50d998cd?.Invoke(orig, copy);
             }
             PredefinedFunctions.ttscommit();
+        }
+
+        /// <summary>Re-searches the form's data sources of documents (DocuRef, DocuValue), so they show the documents now attached.</summary>
+        public static void docu_reSearchSubscriber(FormRun _formRun)
+        {
+            if (_formRun == null)
+            {
+                return;
+            }
+            for (int i = 1; i <= _formRun.dataSourceCount(); i++)
+            {
+                FormDataSource dataSource = _formRun.dataSource(i) as FormDataSource;
+                if (dataSource != null && (dataSource.table() == DocuRef.__k_DocuRefId || dataSource.table() == DocuValue.__k_DocuValueId))
+                {
+                    dataSource.research(true);
+                }
+            }
         }
 
         /// <summary>The extension of a file name, without the dot and in lower case.</summary>

@@ -184,6 +184,25 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        /// <summary>The table metadata of the record the document is attached to (null when there is none).</summary>
+        public DictTable refDictTable()
+        {
+            return RefTableId == 0 ? null : new DictTable(RefTableId);
+        }
+
+        /// <summary>The name of the attached file as it was uploaded (display method).</summary>
+        public string originalFileName()
+        {
+            DocuValue value = docuValue();
+            return !string.IsNullOrEmpty(value.OriginalFileName) ? value.OriginalFileName : value.fileName();
+        }
+
+        /// <summary>Opens the document handling form (DocuView) for the record, from the calling form.</summary>
+        public static FormRun openDocHandling(Common _record, XppObjectBase _caller)
+        {
+            return HostForms.Open("DocuView", _record, _caller);
+        }
+
         public bool isValueAttached()
         {
             return ValueRecId != 0;
@@ -268,14 +287,14 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>The number of documents attached to the active record of the form's caller data source.</summary>
-        public static int getAttachmentCountTop10(object _formRun)
+        public static int getAttachmentCountTop10(FormRun _formRun)
         {
             return DocuRefCoCHelper.__n6321b0935dcb180e276c3b82(null, _formRun);
         }
 
-        internal static int getAttachmentCountTop10Body(object _formRun)
+        internal static int getAttachmentCountTop10Body(FormRun _formRun)
         {
-            Common record = _formRun == null ? null : XppObjectBase.MakeReflectionCallOnObjectType(_formRun, "docCursor") as Common;
+            Common record = _formRun?.docCursor();
             if (record == null || record.RecId == 0)
             {
                 return 0;
@@ -358,7 +377,7 @@ namespace Dynamics.AX.Application
         public delegate void InsertDelegate(DocuRef _this, long _interCompanyFromRecId);
         public delegate void UpdateDelegate(DocuRef _this, long _interCompanyFromRecId);
         public delegate void DeleteDelegate(DocuRef _this, long _interCompanyFromRecId, bool _useCreatedByUser);
-        public delegate int GetAttachmentCountTop10Delegate(object _formRun);
+        public delegate int GetAttachmentCountTop10Delegate(FormRun _formRun);
 
         /// <summary>The chain-of-command lists of DocuRef (filled by the boot from the [ExtensionOf("DocuRef")]
         /// classes) and the next-calls that the wrappers make. A call stack per record keeps the position in
@@ -472,7 +491,7 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>next getAttachmentCountTop10 (a static method: the chain is kept on one key).</summary>
-            public static int __n6321b0935dcb180e276c3b82(DocuRef _this, object _formRun)
+            public static int __n6321b0935dcb180e276c3b82(DocuRef _this, FormRun _formRun)
             {
                 Stack<int> s = stack(null, "getAttachmentCountTop10");
                 if (s.Count == 0)

@@ -145,13 +145,26 @@ namespace Dynamics.AX.Application
             {
                 throw new MissingMethodException(HostMetadata.ClassName(_classId), _method);
             }
-            object result = method.Invoke(null, new object[] { _params, _token });
+            object result = null;
+            System.Exception failure = null;
+            try
+            {
+                result = method.Invoke(null, new object[] { _params, _token });
+            }
+            catch (TargetInvocationException e)
+            {
+                failure = e.InnerException ?? e;
+            }
             if (!string.IsNullOrEmpty(_callbackMethod))
             {
                 Type callbackType = HostMetadata.FindType(HostMetadata.ClassName(_callbackClassId), t => !t.IsEnum);
                 MethodInfo callback = callbackType?.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
-                    .FirstOrDefault(m => string.Equals(m.Name, _callbackMethod, StringComparison.OrdinalIgnoreCase));
-                callback?.Invoke(null, new object[] { new AsyncTaskResult(result), _token });
+                    .FirstOrDefault(m => string.Equals(m.Name, _callbackMethod, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == 1);
+                callback?.Invoke(null, new object[] { new AsyncTaskResult(result, failure) });
+            }
+            else if (failure != null)
+            {
+                throw failure;
             }
             return result;
         }

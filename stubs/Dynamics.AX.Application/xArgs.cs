@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     {
         private string formName = "";
         private Common argsRecord;
-        private object argsCaller;
+        private XppObjectBase argsCaller;
         private object argsObject;
         private object argsParmObject;
         private string argsParm = "";
@@ -38,8 +38,8 @@ namespace Dynamics.AX.Application
         /// <summary>The table id of the record handed over (0 when there is none).</summary>
         public virtual int dataset() { return argsRecord?.TableId ?? 0; }
 
-        public virtual object caller() { return argsCaller; }
-        public virtual object caller(object _caller) { argsCaller = _caller; return argsCaller; }
+        public virtual XppObjectBase caller() { return argsCaller; }
+        public virtual XppObjectBase caller(object _caller) { argsCaller = _caller as XppObjectBase; return argsCaller; }
 
         /// <summary>The object made from these args (the form run, once the form is created).</summary>
         public virtual object @object() { return argsObject; }

@@ -157,6 +157,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void setTmpData(Common _other) { tmp = true; tmpRows = _other != null ? _other.StoreRows() : new List<HostRow>(); }
         internal List<HostRow> StoreRows() { return tmp ? (tmpRows ?? (tmpRows = new List<HostRow>())) : HostDatabase.Rows(TableId); }
         public Common GetMapTable() { return this; }
+
+        /// <summary>The form data source this buffer belongs to (set by the forms engine; null for a plain buffer).</summary>
+        public global::Dynamics.AX.Application.FormDataSource __formDataSource;
+        public global::Dynamics.AX.Application.FormDataSource dataSource() { return __formDataSource; }
+        public bool isFormDataSource() { return __formDataSource != null; }
+        /// <summary>The buffer as its own table (a map or view buffer would give its concrete table).</summary>
+        public Common GetConcreteTable() { return this; }
         public virtual Common getCursor() { return this; }
 
         // Table methods that add-on tables override (the host's tables have them as no-ops).
@@ -285,11 +292,89 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         // Kernel members as other decompiled forms of the same statements call them.
         public void Clear() { clear(); }
-        public void Initvalue() { initValue(); }
+        // The kernel's initValue: what a table's initValue reaches with super() (base.Initvalue()), so it must not call back into initValue().
+        public void Initvalue() { }
         public void Reread() { reread(); }
         public object LoadField(int _fieldId) { return Field(_fieldId); }
         public void SetInt64FieldValue(string _fieldName, long _value) { FieldSet(_value, HostMetadata.FieldId(TableId, _fieldName)); }
-        public void FieldSetNum(object _value, int _fieldId) { FieldSet(_value, _fieldId); }
+
+        // Debugger views of a buffer's fields by name.
+        public void SetInt64FieldValue(string _fieldName, object _value) { FieldSet(Convert.ToInt64(_value), HostMetadata.FieldId(TableId, _fieldName)); }
+        public void SetNullableFieldValue(string _fieldName, object _value) { FieldSet(_value, HostMetadata.FieldId(TableId, _fieldName)); }
+        public object GetDebuggerDisplay(string _fieldName) { return getFieldValue(_fieldName); }
+
+        // The base behaviour of table methods (what super() reaches).
+        public void Modifiedfield(int _fieldId) { }
+        public void skipDeleteMethod(bool _skip) { }
+        public void skipDeleteActions(bool _skip) { }
+        public void skipBusinessEvents(bool _skip) { }
+
+        // update_recordset: UpdateStart begins the statement; each value expression is given with Where
+        // and taken by the UpdateField that follows it; the remaining Where conditions select the rows.
+        private List<(int FieldId, exprNode Value)> updateFields;
+
+        public void UpdateStart()
+        {
+            Find(TableId);
+            updateFields = new List<(int, exprNode)>();
+        }
+
+        public void UpdateField(int _fieldId)
+        {
+            exprNode value = node.Conditions[node.Conditions.Count - 1];
+            node.Conditions.RemoveAt(node.Conditions.Count - 1);
+            updateFields.Add((_fieldId, value));
+        }
+
+        public void UpdateAll()
+        {
+            if (select == null)
+            {
+                Find(TableId);
+            }
+            List<(int FieldId, exprNode Value)> sets = updateFields ?? new List<(int, exprNode)>();
+            foreach (long id in select.MatchingRecIds().ToList())
+            {
+                HostRow row = StoreRows().FirstOrDefault(r => r.RecId == id);
+                if (row == null)
+                {
+                    continue;
+                }
+                LoadRow(row, true);
+                List<object> newValues = sets.Select(s => s.Value.Evaluate()).ToList();
+                for (int i = 0; i < sets.Count; i++)
+                {
+                    FieldSet(newValues[i], sets[i].FieldId);
+                }
+                Update();
+            }
+            select = null;
+            node = null;
+            updateFields = null;
+        }
+
+        // insert_recordset: the rows that the source statement selects are inserted, the source's selected
+        // fields (its AggregationList, in order) going to the target fields given.
+        public void InsertPrepare() { }
+
+        public void InsertInto(FieldList _targetFields, Common _source)
+        {
+            List<int> sourceFields = (_source.select?.Aggregates?.Fields ?? new List<(int FieldId, int Kind)>()).Select(f => f.FieldId).ToList();
+            List<(int FieldId, int Kind)> targetFields = _targetFields.Fields;
+            _source.EndFind();
+            while (_source.RecId != 0)
+            {
+                clear();
+                for (int i = 0; i < targetFields.Count && i < sourceFields.Count; i++)
+                {
+                    FieldSet(_source.Field(sourceFields[i]), targetFields[i].FieldId);
+                }
+                Insert();
+                _source.Next();
+            }
+            clear();
+        }
+        public void FieldSetNum(int _fieldId, object _value) { FieldSet(_value, _fieldId); }
         public void dispose() { }
         public void selectLocked(bool _locked) { }
         public void setConnection(object _connection) { }

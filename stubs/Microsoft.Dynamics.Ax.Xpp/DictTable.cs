@@ -28,9 +28,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public string Label() { return name(); }
         public int Fieldname2id(string _name) { return HostMetadata.FieldId(tableId, _name); }
         public string Fieldname(int _fieldId) { return HostMetadata.FieldName(tableId, _fieldId); }
+        public string Name(global::Dynamics.AX.Application.DbBackend _backend) { return name().ToUpperInvariant(); }
+        public string Fieldname(int _fieldId, global::Dynamics.AX.Application.DbBackend _backend) { return Fieldname(_fieldId).ToUpperInvariant(); }
         public int Titlefield1() { lock (titleFields) return titleFields.TryGetValue(tableId, out (int, int) t) ? t.Item1 : 0; }
         public int Titlefield2() { lock (titleFields) return titleFields.TryGetValue(tableId, out (int, int) t) ? t.Item2 : 0; }
-        public global::Dynamics.AX.Application.TableGroup Tablegroup() { lock (tableGroups) return (global::Dynamics.AX.Application.TableGroup)(tableGroups.TryGetValue(tableId, out int g) ? g : 0); }
+        public TableGroup Tablegroup() { lock (tableGroups) return (TableGroup)(tableGroups.TryGetValue(tableId, out int g) ? g : 0); }
         public bool Isvalidtimestatetable() { return false; }
         public bool Istempdb() { return false; }
         public int Getvalidtimestatevalidfromfieldid() { return 0; }

@@ -29,7 +29,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             foreach (Type extension in _addOn.GetTypes().Where(t => t.GetCustomAttributes<ExtensionOfAttribute>().Any()))
             {
-                foreach (ExtensionOfAttribute of in extension.GetCustomAttributes<ExtensionOfAttribute>())
+                // A class may carry the same [ExtensionOf] more than once: it extends each class once.
+                foreach (ExtensionOfAttribute of in extension.GetCustomAttributes<ExtensionOfAttribute>().GroupBy(a => a.Name.ToLowerInvariant()).Select(g => g.First()))
                 {
                     // A table and a form may share the extended name: the host is the one with a CoC helper.
                     Type host = HostMetadata.FindType(of.Name, t => !t.IsEnum && !t.IsNested && t.GetNestedType(t.Name + "CoCHelper", BindingFlags.Public | BindingFlags.NonPublic) != null);

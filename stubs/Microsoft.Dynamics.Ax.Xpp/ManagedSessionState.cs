@@ -5,5 +5,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static bool EnterPublisherScope(string _scope, int _id, string _publisher) { return false; }
         public static void LeavePublisherScope(string _scope, int _id, string _publisher) { }
+        public static bool EnterPublisherScope(string _scope, XppObjectType _type, string _publisher) { return false; }
+        public static void LeavePublisherScope(string _scope, XppObjectType _type, string _publisher) { }
     }
 }

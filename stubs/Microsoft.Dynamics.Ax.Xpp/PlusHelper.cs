@@ -16,5 +16,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public static string Plus(string _left, object _right) { return (_left ?? "") + CastHelper.ObjectToString(_right); }
+        public static long Plus(long _left, long _right) { return _left + _right; }
     }
 }

@@ -103,6 +103,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static object ContainerPack(object _value) { return _value is object[] c ? c.ToArray() : _value; }
         public static void AddToContainer(object _value, int _index, object[] _container) { _container[_index] = _value; }
         public static object qpeek(object[] _container, int _position) { return _container != null && _position >= 1 && _position <= _container.Length ? _container[_position - 1] : null; }
+        public static object qpeek(object _container, int _position) { return qpeek(_container as object[], _position); }
         public static int qlen(object[] _container) { return _container?.Length ?? 0; }
         public static int qfind(object[] _container, object[] _values)
         {

@@ -13,6 +13,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         /// <summary>The kernel's check that a kernel class object was made; gives the object back.</summary>
+        /// <summary>The session's class factory.</summary>
+        public static object GetClassFactoryVar()
+        {
+            return global::Dynamics.AX.Application.ClassFactory.Instance;
+        }
+
         public XppObjectBase VerifyKernelClass()
         {
             return this;

@@ -1,7 +1,6 @@
 // Stand-in for the host: CLR interop helpers (the last CLR exception of the session, null checks).
-using Microsoft.Dynamics.Ax.Xpp;
 
-namespace Dynamics.AX.Application
+namespace Microsoft.Dynamics.Ax.Xpp
 {
     public class CLRInterop : XppObjectBase
     {

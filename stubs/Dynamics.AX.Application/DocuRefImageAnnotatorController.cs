@@ -1,0 +1,157 @@
+// Stand-in for the host: DocuRefImageAnnotatorController, which gives the image annotator the image attachments of a record.
+using System;
+using System.Collections.Generic;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public class DocuRefImageAnnotatorController : ImageAnnotatorController
+    {
+        /// <summary>Whether the viewer selects a document when none is the default attachment.</summary>
+        public bool selectOneByDefault;
+
+        private static readonly string[] imageFileTypes = { "bmp", "gif", "jpeg", "jpg", "png", "tif", "tiff" };
+
+        /// <summary>The image attachments of the record, as viewer documents; a chain-of-command point.</summary>
+        public override List getImageList()
+        {
+            return DocuRefImageAnnotatorControllerCoCHelper.getImageList(this);
+        }
+
+        internal List getImageListBody()
+        {
+            List documents = new List(Types.Class);
+            if (commonBuffer == null || commonBuffer.RecId == 0)
+            {
+                return documents;
+            }
+            DocuRef defaultDocuRef = findDefaultAttachmentEnabledDocuRef(commonBuffer.dataAreaId, commonBuffer.TableId, commonBuffer.RecId);
+            foreach (DocuRef docuRef in DocuRef.findAllForRecord(commonBuffer))
+            {
+                DocuValue docuValue = docuRef.docuValue();
+                if (docuValue.RecId == 0 || Array.IndexOf(imageFileTypes, (docuValue.FileType ?? "").ToLowerInvariant()) < 0)
+                {
+                    continue;
+                }
+                DocuViewerContainerDocument document = DocuViewerContainerDocument.construct();
+                document.parmCommonBufferTableId(DocuRef.__k_DocuRefId);
+                document.parmCommonBufferRecId(docuRef.RecId);
+                document.parmSelected(docuRef.RecId == defaultDocuRef.RecId ? 1 : 0);
+                document.parmName(docuRef.Name);
+                document.parmFileId(docuValue.FileId.ToString("D"));
+                document.parmFileType(docuValue.FileType);
+                document.parmDocuTypeId(docuRef.TypeId);
+                document.parmDocuNotes(docuRef.Notes);
+                documents.addEnd(document);
+            }
+            return documents;
+        }
+
+        /// <summary>The attachment of the record marked as its default attachment; a chain-of-command point.</summary>
+        public static DocuRef findDefaultAttachmentEnabledDocuRef(string _refDataAreaId, int _refTableId, long _refRecId)
+        {
+            return DocuRefImageAnnotatorControllerCoCHelper.findDefaultAttachmentEnabledDocuRef(_refDataAreaId, _refTableId, _refRecId);
+        }
+
+        internal static DocuRef findDefaultAttachmentEnabledDocuRefBody(string _refDataAreaId, int _refTableId, long _refRecId)
+        {
+            DocuRef docuRef = new DocuRef();
+            docuRef.Find(docuRef.__tablehandle());
+            docuRef.FirstOnly();
+            binNode company = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefCompanyId_ID), new valueNode(_refDataAreaId), 18);
+            binNode table = PredefinedFunctions.newBinNode(company, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefTableId_ID), new valueNode(_refTableId), 18), 13);
+            binNode record = PredefinedFunctions.newBinNode(table, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefRecId_ID), new valueNode(_refRecId), 18), 13);
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(record, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_DefaultAttachment_ID), new valueNode(1), 18), 13), docuRef);
+            docuRef.EndFind();
+            return docuRef;
+        }
+
+        public delegate List GetImageListDelegate(DocuRefImageAnnotatorController _this);
+        public delegate DocuRef FindDefaultAttachmentEnabledDocuRefDelegate(string _refDataAreaId, int _refTableId, long _refRecId);
+
+        /// <summary>The chain-of-command lists (filled by the boot from the [ExtensionOf("DocuRefImageAnnotatorController")]
+        /// classes) and the next-calls that the wrappers make. The entry call pushes 0 on a stack kept per
+        /// instance (one shared stack for the static method); each next-call runs the handler at the top and moves
+        /// it on; past the last handler the standard body runs.</summary>
+        public static class DocuRefImageAnnotatorControllerCoCHelper
+        {
+            public static List<GetImageListDelegate> getImageListList = new List<GetImageListDelegate>();
+            public static List<Type> getImageListTypeList = new List<Type>();
+            public static List<FindDefaultAttachmentEnabledDocuRefDelegate> findDefaultAttachmentEnabledDocuRefList = new List<FindDefaultAttachmentEnabledDocuRefDelegate>();
+
+            private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, Stack<int>>> positions =
+                new System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, Stack<int>>>();
+            private static readonly object staticKey = new object();
+
+            private static Stack<int> stack(object _instance, string _method)
+            {
+                Dictionary<string, Stack<int>> map = positions.GetValue(_instance ?? staticKey, k => new Dictionary<string, Stack<int>>());
+                if (!map.TryGetValue(_method, out Stack<int> s))
+                {
+                    s = new Stack<int>();
+                    map[_method] = s;
+                }
+                return s;
+            }
+
+            private static T run<T>(object _instance, string _method, Func<T> _first)
+            {
+                Stack<int> s = stack(_instance, _method);
+                s.Push(0);
+                try
+                {
+                    return _first();
+                }
+                finally
+                {
+                    s.Pop();
+                }
+            }
+
+            /// <summary>The next handler's index that applies to the instance, or -1 when the standard body is next.</summary>
+            private static int advance(object _instance, string _method, int _count, List<Type> _types)
+            {
+                Stack<int> s = stack(_instance, _method);
+                if (s.Count == 0)
+                {
+                    return -1;
+                }
+                int pos = s.Pop();
+                while (_instance != null && _types != null && pos < _count && pos < _types.Count && !_types[pos].IsInstanceOfType(_instance))
+                {
+                    pos++;
+                }
+                s.Push(pos + 1);
+                return pos < _count ? pos : -1;
+            }
+
+            public static List getImageList(DocuRefImageAnnotatorController _this)
+            {
+                return run(_this, "getImageList", () => __n0311ba98e9b00c912b3e6264(_this));
+            }
+
+            public static DocuRef findDefaultAttachmentEnabledDocuRef(string _refDataAreaId, int _refTableId, long _refRecId)
+            {
+                return run(null, "findDefaultAttachmentEnabledDocuRef", () => __ncc633a165c20c2528aa15201(null, _refDataAreaId, _refTableId, _refRecId));
+            }
+
+            /// <summary>next getImageList.</summary>
+            public static List __n0311ba98e9b00c912b3e6264(DocuRefImageAnnotatorController _this)
+            {
+                int pos = advance(_this, "getImageList", getImageListList.Count, getImageListTypeList);
+                return pos >= 0 ? getImageListList[pos](_this) : _this.getImageListBody();
+            }
+
+            /// <summary>next findDefaultAttachmentEnabledDocuRef (a static method: the chain is kept on one key).</summary>
+            public static DocuRef __ncc633a165c20c2528aa15201(DocuRefImageAnnotatorController _this, string _refDataAreaId, int _refTableId, long _refRecId)
+            {
+                if (stack(null, "findDefaultAttachmentEnabledDocuRef").Count == 0)
+                {
+                    return findDefaultAttachmentEnabledDocuRef(_refDataAreaId, _refTableId, _refRecId);
+                }
+                int pos = advance(null, "findDefaultAttachmentEnabledDocuRef", findDefaultAttachmentEnabledDocuRefList.Count, null);
+                return pos >= 0 ? findDefaultAttachmentEnabledDocuRefList[pos](_refDataAreaId, _refTableId, _refRecId) : findDefaultAttachmentEnabledDocuRefBody(_refDataAreaId, _refTableId, _refRecId);
+            }
+        }
+    }
+}
