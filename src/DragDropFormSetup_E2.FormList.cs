@@ -8,6 +8,15 @@ namespace Dynamics.AX.Application
     public partial class DragDropFormSetup_E2
     {
         /// <summary>
+        /// The form's setup row, as callers that pass an enum for the second argument call it: X++ takes the
+        /// enum's value as the boolean (Enable is true, so the row is selected for update).
+        /// </summary>
+        public static DragDropFormSetup_E2 findByFormName(string _FormName, DragDropDisableEnable_E2 _forUpdate)
+        {
+            return DragDropFormSetup_E2.findByFormName(_FormName, _forUpdate != DragDropDisableEnable_E2.Disable);
+        }
+
+        /// <summary>
         /// Fills the stored list of forms (<c>TmpFormName_E2</c>) when it is empty, or anew when a
         /// rebuild is forced, and returns the list of forms for a lookup.
         /// </summary>

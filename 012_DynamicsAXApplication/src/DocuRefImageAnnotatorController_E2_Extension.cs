@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                         kernelGeneratedObject1.addArg("_refDataAreaId", (EdtHelper.GetEdtStringTruncated(_refDataAreaId, "DataAreaId")));
                         kernelGeneratedObject1.addArg("_refTableId", _refTableId);
                         kernelGeneratedObject1.addArg("_refRecId", _refRecId);
-                        (DocuRefImageAnnotatorController_E2_Extension.s_findDefaultAttachmentEnabledDocuRef__PreHandler)(kernelGeneratedObject1);
+                        DocuRefImageAnnotatorController_E2_Extension.s_findDefaultAttachmentEnabledDocuRef__PreHandler(kernelGeneratedObject1);
                         _refDataAreaId = CastHelper.ObjectToString(kernelGeneratedObject1.getArg("_refDataAreaId"));
                         _refTableId = CastHelper.ObjectToInt(kernelGeneratedObject1.getArg("_refTableId"));
                         _refRecId = CastHelper.ObjectToInt64(kernelGeneratedObject1.getArg("_refRecId"));
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                         kernelGeneratedObject1.setArg("_refRecId", _refRecId);
                         kernelGeneratedObject1.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         kernelGeneratedObject1.setReturnValue(_return);
-                        (DocuRefImageAnnotatorController_E2_Extension.s_findDefaultAttachmentEnabledDocuRef__PostHandler)(kernelGeneratedObject1);
+                        DocuRefImageAnnotatorController_E2_Extension.s_findDefaultAttachmentEnabledDocuRef__PostHandler(kernelGeneratedObject1);
                         Microsoft.Dynamics.Ax.Xpp.Common kernelGeneratedIsOperator1 = CastHelper.ObjectToCommon(kernelGeneratedObject1.getReturnValue()) as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (kernelGeneratedIsOperator1 == null || kernelGeneratedIsOperator1.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
                     kernelGeneratedObject1 = new XppPrePostArgs(_this);
                     if (((DocuRefImageAnnotatorController_E2_Extension.s_getImageList__PreHandler) != null))
                     {
-                        (DocuRefImageAnnotatorController_E2_Extension.s_getImageList__PreHandler)(kernelGeneratedObject1);
+                        DocuRefImageAnnotatorController_E2_Extension.s_getImageList__PreHandler(kernelGeneratedObject1);
                     }
                 }
                 List kernelGeneratedObject3 = DocuRefImageAnnotatorController.DocuRefImageAnnotatorControllerCoCHelper.__n0311ba98e9b00c912b3e6264(_this);
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
                     {
                         kernelGeneratedObject1.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         kernelGeneratedObject1.setReturnValue(_return);
-                        (DocuRefImageAnnotatorController_E2_Extension.s_getImageList__PostHandler)(kernelGeneratedObject1);
+                        DocuRefImageAnnotatorController_E2_Extension.s_getImageList__PostHandler(kernelGeneratedObject1);
                         _return = ((List)(kernelGeneratedObject1.getReturnValue()));
                     }
                 }

@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application.Forms
                     bool flag3 = !(TrueFalseHelper.TrueFalse(this.args().caller()));
                     if ((flag3))
                     {
-                        this.lifecycleHelper().cancelFormInitialization(Exception.Error, Error.wrongUseOfFunction("DragDropControl_SelectDS_E2.init"));
+                        this.lifecycleHelper().cancelFormInitialization(ExceptionKind.Error, Error.wrongUseOfFunction("DragDropControl_SelectDS_E2.init"));
                     }
                     else
                     {

@@ -1067,7 +1067,7 @@ namespace Dynamics.AX.Application.Forms
 
                 if (TrueFalseHelper.TrueFalse(this.callerDocCursor))
                 {
-                    if (DocuParameters.find().ActiveTable != NoYes.No &&
+                    if (Dynamics.AX.Application.DocuParameters.find().ActiveTable != NoYes.No &&
                        !Docu.Instance().isTableEnabled(this.callerDocCursor.TableId)
                     )
                     {

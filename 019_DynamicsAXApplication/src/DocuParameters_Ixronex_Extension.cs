@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
                 if ((atl != null))
                 {
                     instance__.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    (atl)(instance__);
+                    atl(instance__);
                 }
             }
             finally
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
                 if ((atn != null))
                 {
                     instance__.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    (atn)(instance__);
+                    atn(instance__);
                 }
             }
             finally
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                     instance__.setArg(@"sender", sender);
                     instance__.setArg(@"e", e);
                     instance__.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    (atp)(instance__);
+                    atp(instance__);
                 }
             }
             finally
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
                     instance__.setArg(@"sender", sender);
                     instance__.setArg(@"e", e);
                     instance__.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    (atr)(instance__);
+                    atr(instance__);
                 }
             }
             finally

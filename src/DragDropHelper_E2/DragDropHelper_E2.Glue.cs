@@ -8,6 +8,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using Dynamics.AX.Application.Attributes;
     using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.AX.Metadata.MetaModel;
 
     /// <summary>
     /// The members of DragDropHelper_E2 that the class's parts call but that no part holds: the

@@ -17,6 +17,11 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public void navigate(string _url, bool _openInNewTab)
+        {
+            navigate(_url, _openInNewTab, false);
+        }
+
         public void navigate(string _url)
         {
             navigate(_url, false, false);

@@ -15,6 +15,12 @@ namespace Dynamics.AX.Application
             return type == null ? null : System.Activator.CreateInstance(type);
         }
 
+        /// <summary>Makes the form that the args name (not yet initialised; the caller runs init and run).</summary>
+        public FormRun formRunClass(Args _args)
+        {
+            return HostForms.Create(_args.name(), _args);
+        }
+
         public SysGlobalObjectCache globalObjectCache()
         {
             return new SysGlobalObjectCache();

@@ -203,9 +203,15 @@ namespace Dynamics.AX.Application
             return HostForms.Open("DocuView", _record, _caller);
         }
 
-        public bool isValueAttached()
+        public NoYes isValueAttached()
         {
-            return ValueRecId != 0;
+            return ValueRecId != 0 ? NoYes.Yes : NoYes.No;
+        }
+
+        /// <summary>The record as it was read (before the changes not yet written).</summary>
+        public new DocuRef orig()
+        {
+            return (DocuRef)base.orig().GetMapTable();
         }
 
         public static DocuRef findRecId(long _recId)

@@ -16,9 +16,9 @@ namespace Dynamics.AX.Application
 
         private string buttonText = "";
         public virtual void clicked() { }
-        private NoYes bigButton;
-        public virtual NoYes big(NoYes _big) { bigButton = _big; return bigButton; }
-        public virtual NoYes big() { return bigButton; }
+        private bool bigButton;
+        public virtual bool big(bool _big) { bigButton = _big; return bigButton; }
+        public virtual bool big() { return bigButton; }
         public virtual string text() { return buttonText != "" ? buttonText : label(); }
         public virtual string text(string _text) { buttonText = _text ?? ""; return buttonText; }
         public virtual int buttonDisplay(FormButtonDisplay _display) { return (int)_display; }

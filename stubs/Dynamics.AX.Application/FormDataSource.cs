@@ -216,7 +216,6 @@ namespace Dynamics.AX.Application
                 FormDataSource ds = owner.DataSources.FirstOrDefault(d => string.Equals(d.name(), qbds.name(), StringComparison.OrdinalIgnoreCase)) ?? (i == 1 ? this : null);
                 members.Add((qbds, ds));
             }
-            List<exprNode> extra = new List<exprNode>();
             QueryRun run = new QueryRun(q);
             run.ExtraRootCondition = record => MatchesLinks(record);
             lastQueryRun = run;
@@ -226,7 +225,7 @@ namespace Dynamics.AX.Application
                 Common[] row = new Common[members.Count];
                 for (int i = 0; i < members.Count; i++)
                 {
-                    Common got = run.getNo(i + 1);
+                    Common got = run.CurrentRecord(i + 1);
                     row[i] = got?.data();
                     if (row[i] != null && members[i].Ds != null)
                     {

@@ -9,8 +9,8 @@ namespace Dynamics.AX.Application
 {
     public class Info : XppObjectBase
     {
-        public delegate void docu_reSearchType(Common _common);
-        public delegate void onActivateType(Common _common);
+        public delegate void docu_reSearchType(FormRun _callerForm);
+        public delegate void onActivateType(FormRun _formRun, Info _info);
 
         public static docu_reSearchType __nbde54522a5de8a70dab41029;
         public static onActivateType __n99c473ceeb82cd677fa97e7a;
@@ -62,16 +62,16 @@ namespace Dynamics.AX.Application
         public SysInfologLevel infologLevel() { return level; }
         public void setInfoLogLevel(SysInfologLevel _level) { level = _level; }
 
-        /// <summary>Raised by the host when a record's documents are looked up again (the docu_reSearch delegate).</summary>
-        public void docu_reSearch(Common _common)
+        /// <summary>Raised by the host when the documents of a form's record are looked up again (the docu_reSearch delegate).</summary>
+        public void docu_reSearch(FormRun _callerForm)
         {
-            __nbde54522a5de8a70dab41029?.Invoke(_common);
+            __nbde54522a5de8a70dab41029?.Invoke(_callerForm);
         }
 
-        /// <summary>Raised by the host when a record becomes the active one of a form (the onActivate delegate).</summary>
-        public void onActivate(Common _common)
+        /// <summary>Raised by the host when a form becomes the active one (the onActivate delegate).</summary>
+        public void onActivate(FormRun _formRun)
         {
-            __n99c473ceeb82cd677fa97e7a?.Invoke(_common);
+            __n99c473ceeb82cd677fa97e7a?.Invoke(_formRun, this);
         }
     }
 }

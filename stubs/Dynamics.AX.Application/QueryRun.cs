@@ -74,6 +74,13 @@ namespace Dynamics.AX.Application
             return ds == null ? null : Buffer(ds);
         }
 
+        /// <summary>The current row's record of the data source with that number (null when an outer join found none).</summary>
+        internal Common CurrentRecord(int _dataSourceNo)
+        {
+            QueryBuildDataSource ds = runQuery.dataSourceNo(_dataSourceNo);
+            return ds != null && results != null && position >= 0 && position < results.Count && results[position].TryGetValue(ds, out Common found) ? found : null;
+        }
+
         public virtual bool changed(int _tableId) { return true; }
         public virtual void reset() { results = null; position = -1; }
         public virtual int prompt() { return 1; }

@@ -19,5 +19,17 @@ namespace Dynamics.AX.Application
             Type type = HostMetadata.FindType(HostMetadata.ClassName(classId), t => !t.IsEnum && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null);
             return type == null ? null : Activator.CreateInstance(type);
         }
+
+        /// <summary>A new object of the class made with arguments (X++ new(args)): its constructor, then its @new with those arguments.</summary>
+        public object Makeobject(object[] _args)
+        {
+            object instance = Makeobject();
+            if (instance != null && _args != null && _args.Length > 0)
+            {
+                System.Reflection.MethodInfo init = Array.Find(instance.GetType().GetMethods(), m => m.Name == "new" && m.GetParameters().Length == _args.Length);
+                init?.Invoke(instance, _args);
+            }
+            return instance;
+        }
     }
 }

@@ -7,5 +7,7 @@ namespace Microsoft.Dynamics.AX.XppExecutionTraces
         public static void WriteEventXppMethodExit(string _source, string _method, int _line) { }
         public static void WriteEventXppMethodEnter(string _source, string _method, uint _line) { }
         public static void WriteEventXppMethodExit(string _source, string _method, uint _line) { }
+        public static void WriteEventXppMethodEnter(string _source, string _method, ulong _line) { }
+        public static void WriteEventXppMethodExit(string _source, string _method, ulong _line) { }
     }
 }

@@ -104,9 +104,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             values[_fieldId] = _value;
         }
 
+        /// <summary>A field's value by name. A field that the buffer's class does not declare (a field of a table
+        /// extension, say) reads as 0 until it is written, as an unset enum or number field does in the host.</summary>
         public object getFieldValue(string _fieldName)
         {
-            return Field(HostMetadata.FieldId(TableId, _fieldName));
+            return Field(HostMetadata.FieldId(TableId, _fieldName)) ?? 0;
         }
 
         // Rows being tried by a running select are looked at in place, and copied when written to.
@@ -391,6 +393,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void skipDatabaseLog(bool _skip) { }
         public void CrossCompany() { }
         public void CrossCompany(object[] _companies) { }
+        public void CrossCompany(bool _crossCompany, object[] _companies) { }
+        /// <summary>The cross-company mode of the next statement (static form; every company's rows are in one database).</summary>
+        public static void CrossCompany(object[] _companies, int _mode) { }
+        /// <summary>Orders the rows of the current statement by the fields (order by).</summary>
+        public void Order(FieldList _fields) { if (select == null) Find(TableId); select.OrderBy = _fields; }
 
         public void Find(int _tableId)
         {
@@ -399,6 +406,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public void @Index(int _indexId) { }
+        /// <summary>An index hint of the current statement (the in-memory database needs none).</summary>
+        public void Hint(int _indexId) { }
         public void FirstOnly() { if (select != null) select.FirstOnly = true; }
 
         public void Join(int _joinMode, Common _parent, int _tableId)

@@ -10,7 +10,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class HostMetadata
     {
         public const int RecIdField = 65534;
-        public const int TableIdField = 65533;
+        public const int TableIdField = 65535;
         public const int DataAreaIdField = 61448;
         private static readonly StringComparer ci = StringComparer.OrdinalIgnoreCase;
         private static readonly Dictionary<string, int> tableIds = new Dictionary<string, int>(ci);

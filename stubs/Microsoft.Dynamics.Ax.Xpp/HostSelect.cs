@@ -20,6 +20,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public bool FirstOnly;
         public FieldList Aggregates;
         public FieldList GroupBy;
+        /// <summary>The order by fields of the root buffer (kind 1: descending).</summary>
+        public FieldList OrderBy;
         public bool Executed { get; private set; }
         public bool HasCurrent => position < results.Count;
         private readonly List<Node> all = new List<Node>();
@@ -53,6 +55,26 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (IsAggregate)
             {
                 Aggregate();
+            }
+            else if (OrderBy != null && OrderBy.Fields.Count > 0)
+            {
+                results.Sort((a, b) =>
+                {
+                    foreach ((int fieldId, int kind) in OrderBy.Fields)
+                    {
+                        a.TryGetValue(Root, out HostRow ra);
+                        b.TryGetValue(Root, out HostRow rb);
+                        object va = null, vb = null;
+                        ra?.Values.TryGetValue(fieldId, out va);
+                        rb?.Values.TryGetValue(fieldId, out vb);
+                        int c = exprNode.Compare(va, vb);
+                        if (c != 0)
+                        {
+                            return kind == 1 ? -c : c;
+                        }
+                    }
+                    return 0;
+                });
             }
             Executed = true;
             position = 0;

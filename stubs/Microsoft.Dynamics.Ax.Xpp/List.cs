@@ -48,5 +48,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public object value() { return more() ? items[position] : null; }
         public void begin() { position = 0; }
         public void delete() { if (more()) items.RemoveAt(position); }
+        public bool More() { return more(); }
+        public void Next() { next(); }
+        public object Value() { return value(); }
     }
 }

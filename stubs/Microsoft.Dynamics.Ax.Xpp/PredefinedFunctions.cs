@@ -58,6 +58,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         // Where clauses.
         public static binNode newBinNode(exprNode _left, exprNode _right, int _op) { return new binNode(_left, _right, _op); }
         public static binNode newBinNode(exprNode _left, exprNode _right, BinExprOperations _op) { return new binNode(_left, _right, (int)_op); }
+        public static binNode newBinNode(exprNode _left, exprNode _right, CompareOperator _op) { return new binNode(_left, _right, (int)_op); }
         public static fieldExpr newFieldExpr(Common _buffer, int _fieldId) { return new fieldExpr(_buffer, _fieldId); }
         public static notNode newNotNode(exprNode _operand) { return new notNode(_operand); }
         public static void Where(exprNode _expr, Common _buffer) { _buffer.AddCondition(_expr); }
@@ -75,7 +76,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int SwapOutRetryCount() { int r = retryCount; retryCount = 0; return r; }
         public static int ReplaceRetryCount(int _count) { int r = retryCount; retryCount = _count; return r; }
         public static int TryStart(out System.IntPtr _handle) { _handle = new System.IntPtr(tryLevel); return tryLevel; }
-        public static void delprefix(System.IntPtr _handle) { }
+        public static System.IntPtr delprefix(System.IntPtr _handle) { return _handle; }
         public static bool catchUCDK(int _level) { return false; }
         public static bool IsInFinallyBlock() { return inFinally; }
         public static void SetIsInFinallyBlock(bool _value) { inFinally = _value; }

@@ -1,0 +1,338 @@
+using System;
+using System.Collections.Generic;
+using Dynamics.AX.Application;
+using Example;
+using Microsoft.Dynamics.Ax.Xpp;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Tags through the add-on's own code as the host joins it (jobs 5, 6, 8 and 9): the host boots, records are
+    /// inserted with the example's host actions, the add-on's handlers and chain-of-command extensions tag them,
+    /// and the batches run as the host runs them.
+    /// </summary>
+    [Collection("Host database")]
+    public class TagTests
+    {
+        private readonly HostActions host;
+
+        /// <summary>A fresh database with the add-on's parameters set for tagging: notes on, tags generated for
+        /// records with attachments.</summary>
+        public TagTests()
+        {
+            host = HostSession.Fresh();
+            PredefinedFunctions.ttsbegin();
+            DragDropParameters_E2 parameters = DragDropParameters_E2.find(true);
+            // An extension field of the parameters (the notes switch): 1 = enabled.
+            parameters.FieldSet(1, HostMetadata.FieldId(parameters.TableId, "NotesEnableDisable"));
+            parameters.TagDynamicGeneration_E2 = NoYes.Yes;
+            parameters.update();
+            PredefinedFunctions.ttscommit();
+            // The add-on keeps its switches in the global object cache.
+            SysGlobalObjectCache.ClearAll();
+        }
+
+        private static void SetParameters(Action<DragDropParameters_E2> _change)
+        {
+            PredefinedFunctions.ttsbegin();
+            DragDropParameters_E2 parameters = DragDropParameters_E2.find(true);
+            _change(parameters);
+            parameters.update();
+            PredefinedFunctions.ttscommit();
+            SysGlobalObjectCache.ClearAll();
+        }
+
+        /// <summary>A file attached to a record (a document reference with a value).</summary>
+        private DocuRef Attach(Common _record, string _name = "file.pdf")
+        {
+            DocuRef docuRef = new DocuRef();
+            docuRef.RefTableId = _record.TableId;
+            docuRef.RefRecId = _record.RecId;
+            docuRef.RefCompanyId = _record.dataAreaId;
+            docuRef.ValueRecId = 1;
+            docuRef.Name = _name;
+            docuRef.insert();
+            return docuRef;
+        }
+
+        private Common Insert(string _action)
+        {
+            host.Run("insert " + _action);
+            return host.Record(_action.Split(' ')[2]);
+        }
+
+        /// <summary>The tag of a record (its tag definition), or an empty buffer.</summary>
+        private static TagDefinition_E2 TagOf(Common _record)
+        {
+            TagDefinition_E2 tag = new TagDefinition_E2();
+            tag.Find(tag.__tablehandle());
+            tag.FirstOnly();
+            PredefinedFunctions.Where(
+                PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tag, TagDefinition_E2.__k_RefTableId_ID), new valueNode(_record.TableId), 18),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tag, TagDefinition_E2.__k_RefRecId_ID), new valueNode(_record.RecId), 18),
+                    13),
+                tag);
+            tag.EndFind();
+            return tag;
+        }
+
+        /// <summary>The records whose tags a record carries (through its tag references).</summary>
+        private static List<(int TableId, long RecId)> TagsOn(Common _record)
+        {
+            List<(int, long)> tags = new List<(int, long)>();
+            TagRef_E2 tagRef = new TagRef_E2();
+            tagRef.Find(tagRef.__tablehandle());
+            PredefinedFunctions.Where(
+                PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefTableId_ID), new valueNode(_record.TableId), 18),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefRecId_ID), new valueNode(_record.RecId), 18),
+                    13),
+                tagRef);
+            tagRef.EndFind();
+            while (tagRef.RecId != 0)
+            {
+                TagDefinition_E2 tag = TagDefinition_E2.findRecId(tagRef.TagRefId);
+                tags.Add((tag.RefTableId, tag.RefRecId));
+                tagRef.Next();
+            }
+            return tags;
+        }
+
+        private static bool Carries(Common _record, Common _tagged)
+        {
+            return TagsOn(_record).Contains((_tagged.TableId, _tagged.RecId));
+        }
+
+        private static int Count(Common _buffer)
+        {
+            int count = 0;
+            _buffer.Find(_buffer.TableId);
+            _buffer.EndFind();
+            while (_buffer.RecId != 0)
+            {
+                count++;
+                _buffer.Next();
+            }
+            return count;
+        }
+
+        // Job 5: a new attachment gets tags, linked to the related records by the purchase extension.
+        [Fact]
+        public void AttachmentOfAPurchaseOrderIsTaggedWithTheOrderAndItsVendor()
+        {
+            Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+
+            DocuRef file = Attach(order);
+
+            Assert.NotEqual(0L, TagOf(order).RecId);
+            Assert.NotEqual(0L, TagOf(vendor).RecId);
+            Assert.True(Carries(file, order));
+            Assert.True(Carries(file, vendor));
+        }
+
+        // Job 5, sales side: the sales extension links the customer.
+        [Fact]
+        public void AttachmentOfASalesOrderIsTaggedWithTheOrderAndItsCustomer()
+        {
+            Common customer = Insert("CustTable as c AccountNum=C001 Name=Customer");
+            Common order = Insert("SalesTable as so SalesId=SO001 CustAccount=C001 InvoiceAccount=C001");
+
+            DocuRef file = Attach(order);
+
+            Assert.True(Carries(file, order));
+            Assert.True(Carries(file, customer));
+        }
+
+        // Job 6: a posted customer invoice takes the tags of its sales order's documents.
+        [Fact]
+        public void PostedCustomerInvoiceIsTaggedFromItsSalesOrder()
+        {
+            Insert("CustTable as c AccountNum=C001 Name=Customer");
+            Common order = Insert("SalesTable as so SalesId=SO001 CustAccount=C001 InvoiceAccount=C001");
+            DocuRef file = Attach(order);
+
+            Common invoice = Insert("CustInvoiceJour as inv InvoiceId=INV001 SalesId=SO001 OrderAccount=C001 InvoiceAccount=C001");
+
+            Assert.NotEqual(0L, TagOf(invoice).RecId);
+            Assert.True(Carries(file, invoice));
+        }
+
+        // Job 6: the invoice made from a purchase order (formletter data) carries the order's tags.
+        [Fact]
+        public void InvoiceFromAPurchaseOrderCarriesTheOrdersTags()
+        {
+            Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            PurchTable order = (PurchTable)Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            Insert("PurchLine as pl PurchId=PO001 LineNumber=1 ItemId=ITEM1 InventTransId=LOT1");
+            DocuRef file = Attach(order);
+
+            FormletterParmData parmData = FormletterParmData.construct(order);
+            parmData.createData(false);
+            parmData.reSelectEnd();
+
+            VendInvoiceInfoTable invoice = new VendInvoiceInfoTable();
+            invoice.Find(invoice.__tablehandle());
+            invoice.EndFind();
+            Assert.NotEqual(0L, invoice.RecId);
+            Assert.NotEqual(0L, TagOf(invoice).RecId);
+            Assert.True(Carries(file, invoice));
+        }
+
+        // Job 8: with the queue on, tagging a record goes through the queue and ends Complete.
+        [Fact]
+        public void QueuedTaggingOfARecordEndsComplete()
+        {
+            SetParameters(p => p.UseTagQueue = NoYes.Yes);
+            Insert("CustTable as c AccountNum=C001 Name=Customer");
+            Common invoice = Insert("CustInvoiceJour as inv InvoiceId=INV001 OrderAccount=C001 InvoiceAccount=C001");
+            DocuRef file = Attach(invoice);
+            // Tags of the file are removed, so the record needs tagging again.
+            TagRef_E2 tagRef = new TagRef_E2();
+            tagRef.Find(tagRef.__tablehandle());
+            tagRef.DeleteAll();
+
+            TagGenerator_E2.initializeCursorDocTags(invoice);
+
+            TagGenerationQueue_E2 queue = TagGenerationQueue_E2.findQueue(invoice.RecId, invoice.TableId, invoice.dataAreaId);
+            Assert.NotEqual(0L, queue.RecId);
+            Assert.Equal(TagGenerationStatus_E2.Complete, queue.Status);
+            Assert.True(Carries(file, invoice));
+        }
+
+        // Job 8: the periodic batch tags the documents that have no tag yet.
+        [Fact]
+        public void PeriodicBatchTagsDocumentsWithoutTags()
+        {
+            Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            DocuRef file = Attach(order);
+            TagRef_E2 tagRef = new TagRef_E2();
+            tagRef.Find(tagRef.__tablehandle());
+            tagRef.DeleteAll();
+            Assert.Empty(TagsOn(file));
+
+            TagGenerator_Periodic_E2.main(new Args());
+
+            Assert.True(Carries(file, order));
+            Assert.True(Carries(file, vendor));
+        }
+
+        // Job 9: the cleanup batch removes tag references of deleted documents and tags nothing refers to.
+        [Fact]
+        public void CleanupBatchRemovesOrphanedTagsAndKeepsLiveOnes()
+        {
+            Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            DocuRef file = Attach(order);
+            int liveRefs = TagsOn(file).Count;
+            Common other = Insert("PurchTable as po2 PurchId=PO002");
+            TagDefinition_E2 orphanTag = TagDefinition_E2.createTagFromRecordTTS(other, "orphan", true);
+            TagRef_E2 orphanRef = new TagRef_E2();
+            orphanRef.TagRefId = TagOf(order).RecId;
+            orphanRef.RefTableId = DocuRef.__k_DocuRefId;
+            orphanRef.RefRecId = file.RecId + 1000;
+            orphanRef.RefCompanyId = file.dataAreaId;
+            orphanRef.insert();
+
+            DialogRunbase.Answers["Number of Records to remove per batch run"] = 0;
+            TagGenerator_PeriodicCleanup_E2.main(new Args());
+
+            Assert.Equal(0L, TagDefinition_E2.findRecId(orphanTag.RecId).RecId);
+            Assert.Equal(0L, TagRef_E2.findRecId(orphanRef.RecId).RecId);
+            Assert.Equal(liveRefs, TagsOn(file).Count);
+            Assert.NotEqual(0L, TagOf(order).RecId);
+        }
+
+        // Propagation: a table whose setup says "copy to: no" gets no tag from a related record.
+        [Fact]
+        public void TagIsNotPropagatedToATableSetUpNotToReceiveTags()
+        {
+            Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            Insert("DragDropTagSetupTable_E2 as s TableName=VendTable UseTags=Yes CopyFrom=Yes CopyTo=No");
+            SysGlobalObjectCache.ClearAll();
+
+            DocuRef file = Attach(order);
+
+            Assert.True(Carries(file, order));
+            Assert.False(Carries(file, vendor));
+        }
+
+        // Propagation: a document copy is tagged with its own record only.
+        [Fact]
+        public void DocumentCopyIsTaggedWithItsRecordButDoesNotPropagate()
+        {
+            Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            DocuRef file = Attach(order);
+            TagRef_E2 tagRef = new TagRef_E2();
+            tagRef.Find(tagRef.__tablehandle());
+            tagRef.DeleteAll();
+
+            TagGenerator_E2.GenerateTags(file, true);
+
+            Assert.True(Carries(file, order));
+            Assert.False(Carries(file, vendor));
+        }
+
+        // Propagation: an invoice line with no purchase line behind it stops at the header and the line.
+        [Fact]
+        public void UnmatchedInvoiceLineStopsAtTheHeaderAndLineTags()
+        {
+            Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            Common purchLine = Insert("PurchLine as pl PurchId=PO001 LineNumber=1 ItemId=ITEM1 InventTransId=LOT1");
+            Common header = Insert("VendInvoiceInfoTable as h ParmId=P1 TableRefId=T1 PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            Common line = Insert("VendInvoiceInfoLine as l ParmId=P1 TableRefId=T1 InventTransId=NOLOT OrigPurchId=PO001 ItemId=ITEM1");
+
+            DocuRef file = Attach(line);
+
+            Assert.True(Carries(file, line));
+            Assert.True(Carries(file, header));
+            Assert.False(Carries(file, purchLine));
+        }
+
+        // Propagation, the matched case: the line's tag reaches the purchase line and its order.
+        [Fact]
+        public void MatchedInvoiceLineReachesThePurchaseLineAndOrder()
+        {
+            Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            Common purchLine = Insert("PurchLine as pl PurchId=PO001 LineNumber=1 ItemId=ITEM1 InventTransId=LOT1");
+            Common header = Insert("VendInvoiceInfoTable as h ParmId=P1 TableRefId=T1 PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            Common line = Insert("VendInvoiceInfoLine as l ParmId=P1 TableRefId=T1 InventTransId=LOT1 OrigPurchId=PO001 ItemId=ITEM1");
+
+            DocuRef file = Attach(line);
+
+            Assert.True(Carries(file, line));
+            Assert.True(Carries(file, header));
+            Assert.True(Carries(file, purchLine));
+            Assert.True(Carries(file, order));
+        }
+
+        // Notes (the form part's call): an untagged note of a record gets the record's tag.
+        [Fact]
+        public void NotesOfARecordAreTaggedWhenTheNotesPartAsks()
+        {
+            Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            DocuRef note = new DocuRef();
+            note.RefTableId = order.TableId;
+            note.RefRecId = order.RecId;
+            note.RefCompanyId = order.dataAreaId;
+            note.Name = "note";
+            note.Notes = "call the vendor";
+            note.insert();
+            TagRef_E2 tagRef = new TagRef_E2();
+            tagRef.Find(tagRef.__tablehandle());
+            tagRef.DeleteAll();
+
+            TagGenerator_Notes_E2_Extension.initializeCursorNoteTags(order);
+
+            Assert.True(Carries(note, order));
+        }
+    }
+}
