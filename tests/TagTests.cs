@@ -105,17 +105,13 @@ namespace Tests
             return TagsOn(_record).Contains((_tagged.TableId, _tagged.RecId));
         }
 
-        private static int Count(Common _buffer)
+        private static bool Exists(Common _buffer, long _recId)
         {
-            int count = 0;
             _buffer.Find(_buffer.TableId);
+            _buffer.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_buffer, PredefinedFunctions.Fieldname2id(_buffer.TableId, "RecId")), new valueNode(_recId), 18), _buffer);
             _buffer.EndFind();
-            while (_buffer.RecId != 0)
-            {
-                count++;
-                _buffer.Next();
-            }
-            return count;
+            return _buffer.RecId != 0;
         }
 
         // Job 5: a new attachment gets tags, linked to the related records by the purchase extension.
@@ -181,25 +177,41 @@ namespace Tests
             Assert.True(Carries(file, invoice));
         }
 
-        // Job 8: with the queue on, tagging a record goes through the queue and ends Complete.
+        // Job 8: with the queue on, tagging a record goes through the queue: the entry ends Complete, and a
+        // request made while an entry is still open is only marked for a rerun.
         [Fact]
         public void QueuedTaggingOfARecordEndsComplete()
         {
             SetParameters(p => p.UseTagQueue = NoYes.Yes);
-            Insert("CustTable as c AccountNum=C001 Name=Customer");
-            Common invoice = Insert("CustInvoiceJour as inv InvoiceId=INV001 OrderAccount=C001 InvoiceAccount=C001");
-            DocuRef file = Attach(invoice);
+            Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            DocuRef file = Attach(order);
             // Tags of the file are removed, so the record needs tagging again.
             TagRef_E2 tagRef = new TagRef_E2();
             tagRef.Find(tagRef.__tablehandle());
             tagRef.DeleteAll();
 
-            TagGenerator_E2.initializeCursorDocTags(invoice);
+            TagGenerator_E2.initializeCursorDocTags(order);
 
-            TagGenerationQueue_E2 queue = TagGenerationQueue_E2.findQueue(invoice.RecId, invoice.TableId, invoice.dataAreaId);
+            TagGenerationQueue_E2 queue = TagGenerationQueue_E2.findQueue(order.RecId, order.TableId, order.dataAreaId);
             Assert.NotEqual(0L, queue.RecId);
             Assert.Equal(TagGenerationStatus_E2.Complete, queue.Status);
-            Assert.True(Carries(file, invoice));
+            Assert.True(Carries(file, order));
+            Assert.True(Carries(file, vendor));
+        }
+
+        // Job 8: a record whose queue entry is still open is not tagged twice; the entry is marked for a rerun.
+        [Fact]
+        public void RequestWhileAQueueEntryIsOpenIsMarkedForRerun()
+        {
+            SetParameters(p => p.UseTagQueue = NoYes.Yes);
+            Insert("CustTable as c AccountNum=C001 Name=Customer");
+            // The posted invoice's insert handler opens the entry (it has no documents yet).
+            Common invoice = Insert("CustInvoiceJour as inv InvoiceId=INV001 OrderAccount=C001 InvoiceAccount=C001");
+            Assert.NotEqual(TagGenerationStatus_E2.Complete, TagGenerationQueue_E2.findQueue(invoice.RecId, invoice.TableId, invoice.dataAreaId).Status);
+
+            Assert.False(TagGenerationQueue_E2.requestProcessing(invoice.RecId, invoice.TableId, invoice.dataAreaId));
+            Assert.Equal(NoYes.Yes, TagGenerationQueue_E2.findQueue(invoice.RecId, invoice.TableId, invoice.dataAreaId).NeedsRerun);
         }
 
         // Job 8: the periodic batch tags the documents that have no tag yet.
@@ -241,7 +253,7 @@ namespace Tests
             TagGenerator_PeriodicCleanup_E2.main(new Args());
 
             Assert.Equal(0L, TagDefinition_E2.findRecId(orphanTag.RecId).RecId);
-            Assert.Equal(0L, TagRef_E2.findRecId(orphanRef.RecId).RecId);
+            Assert.False(Exists(new TagRef_E2(), orphanRef.RecId));
             Assert.Equal(liveRefs, TagsOn(file).Count);
             Assert.NotEqual(0L, TagOf(order).RecId);
         }
@@ -278,39 +290,44 @@ namespace Tests
             Assert.False(Carries(file, vendor));
         }
 
-        // Propagation: an invoice line with no purchase line behind it stops at the header and the line.
+        // Propagation: an invoice line with no purchase line behind it, on an invoice with no purchase order,
+        // stops at the header and line tags.
         [Fact]
         public void UnmatchedInvoiceLineStopsAtTheHeaderAndLineTags()
         {
-            Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
             Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
-            Common purchLine = Insert("PurchLine as pl PurchId=PO001 LineNumber=1 ItemId=ITEM1 InventTransId=LOT1");
-            Common header = Insert("VendInvoiceInfoTable as h ParmId=P1 TableRefId=T1 PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
-            Common line = Insert("VendInvoiceInfoLine as l ParmId=P1 TableRefId=T1 InventTransId=NOLOT OrigPurchId=PO001 ItemId=ITEM1");
+            Insert("PurchLine as pl PurchId=PO001 LineNumber=1 ItemId=ITEM1 InventTransId=LOT1");
+            Common header = Insert("VendInvoiceInfoTable as h ParmId=P1 TableRefId=T1 OrderAccount=V001 InvoiceAccount=V001");
+            Common line = Insert("VendInvoiceInfoLine as l ParmId=P1 TableRefId=T1 InventTransId=NOLOT ItemId=ITEM1");
 
             DocuRef file = Attach(line);
 
             Assert.True(Carries(file, line));
             Assert.True(Carries(file, header));
-            Assert.False(Carries(file, purchLine));
+            Assert.Equal(2, TagsOn(file).Count);
+            Assert.False(Carries(file, order));
+            Assert.False(Carries(file, vendor));
         }
 
-        // Propagation, the matched case: the line's tag reaches the purchase line and its order.
+        // Propagation, the matched case: through the purchase line the tag reaches the order and its vendor
+        // (the purchase line itself gets no tag of its own).
         [Fact]
-        public void MatchedInvoiceLineReachesThePurchaseLineAndOrder()
+        public void MatchedInvoiceLineReachesThePurchaseOrderAndVendor()
         {
-            Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
             Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
             Common purchLine = Insert("PurchLine as pl PurchId=PO001 LineNumber=1 ItemId=ITEM1 InventTransId=LOT1");
-            Common header = Insert("VendInvoiceInfoTable as h ParmId=P1 TableRefId=T1 PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            Common header = Insert("VendInvoiceInfoTable as h ParmId=P1 TableRefId=T1 OrderAccount=V001 InvoiceAccount=V001");
             Common line = Insert("VendInvoiceInfoLine as l ParmId=P1 TableRefId=T1 InventTransId=LOT1 OrigPurchId=PO001 ItemId=ITEM1");
 
             DocuRef file = Attach(line);
 
             Assert.True(Carries(file, line));
             Assert.True(Carries(file, header));
-            Assert.True(Carries(file, purchLine));
             Assert.True(Carries(file, order));
+            Assert.True(Carries(file, vendor));
+            Assert.False(Carries(file, purchLine));
         }
 
         // Notes (the form part's call): an untagged note of a record gets the record's tag.

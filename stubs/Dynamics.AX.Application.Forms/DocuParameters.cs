@@ -8,6 +8,14 @@ namespace Dynamics.AX.Application.Forms
 {
     public class DocuParameters : FormRun
     {
+        public DocuParameters()
+        {
+        }
+
+        public DocuParameters(xArgs _args) : base(_args)
+        {
+        }
+
         public override void init()
         {
             DocuParametersCoCHelper.init(this);

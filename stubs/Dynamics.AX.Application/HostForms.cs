@@ -231,9 +231,8 @@ namespace Dynamics.AX.Application
         {
             FormControl control = Require(_form, _controlName);
             Log("drop " + _fileName + " on " + _form.name() + "." + control.name());
-            MethodInfo upload = control.GetType().GetMethod("HostUpload", BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(string), typeof(Stream) }, null)
-                ?? throw new ArgumentException("Control " + control.name() + " takes no files.");
-            upload.Invoke(control, new object[] { _fileName, _content });
+            FileUpload upload = control as FileUpload ?? throw new ArgumentException("Control " + control.name() + " takes no files.");
+            upload.HostUploadFile(_content, _fileName);
         }
 
         public static void DropFile(FormRun _form, string _controlName, string _path)
