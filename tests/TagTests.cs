@@ -24,8 +24,8 @@ namespace Tests
             host = HostSession.Fresh();
             PredefinedFunctions.ttsbegin();
             DragDropParameters_E2 parameters = DragDropParameters_E2.find(true);
-            // An extension field of the parameters (the notes switch): 1 = enabled.
-            parameters.FieldSet(1, HostMetadata.FieldId(parameters.TableId, "NotesEnableDisable"));
+            // The notes switch, a field that the notes extension adds to the parameters.
+            parameters.setFieldValue("NotesEnableDisable", EnableDisable.Enable);
             parameters.TagDynamicGeneration_E2 = NoYes.Yes;
             parameters.update();
             PredefinedFunctions.ttscommit();

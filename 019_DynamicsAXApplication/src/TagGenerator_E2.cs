@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
         {
             if (_isDocuCopyDefaultParmIndicator)
             {
-                _isDocuCopy = _isDocuCopy;
+                _isDocuCopy = this.isDocuCopy;
             }
             if (TagGenerator_E2CoCHelper.parmisDocuCopyList.Count > 0)
             {

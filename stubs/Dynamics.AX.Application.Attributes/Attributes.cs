@@ -12,6 +12,17 @@ namespace Dynamics.AX.Application.Attributes
         public ExtensionOfAttribute(string _name, string _member) { Name = _name; }
     }
 
+    /// <summary>A field that a table extension of the add-on adds to a table (the extension's metadata): the boot
+    /// declares it with its type, so that an unset field reads as its type's empty value.</summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public class TableExtensionFieldAttribute : Attribute
+    {
+        public string TableName { get; }
+        public string FieldName { get; }
+        public Type FieldType { get; }
+        public TableExtensionFieldAttribute(string _tableName, string _fieldName, Type _fieldType) { TableName = _tableName; FieldName = _fieldName; FieldType = _fieldType; }
+    }
+
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class WrappableAttribute : Attribute
     {

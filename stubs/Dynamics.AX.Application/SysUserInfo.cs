@@ -53,10 +53,10 @@ namespace Dynamics.AX.Application
             return find(_userId).Email;
         }
 
-        /// <summary>A field of the row by name (the add-on's user settings are fields of this table).</summary>
+        /// <summary>A field of the row by name (the add-on's user settings are fields of this table); an unset field reads 0.</summary>
         public object getFieldValue(string _fieldName)
         {
-            return this.Field(PredefinedFunctions.Fieldname2id(__k_SysUserInfoId, _fieldName));
+            return this.Field(PredefinedFunctions.Fieldname2id(__k_SysUserInfoId, _fieldName)) ?? 0;
         }
     }
 }

@@ -27,6 +27,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 }
                 booted = true;
             }
+            // The fields that the add-on's table extensions add to tables, with their types.
+            foreach (Type type in _addOn.GetTypes())
+            {
+                foreach (TableExtensionFieldAttribute field in type.GetCustomAttributes<TableExtensionFieldAttribute>())
+                {
+                    HostMetadata.DeclareField(field.TableName, field.FieldName, field.FieldType);
+                    Log.Add("table extension field: " + field.TableName + "." + field.FieldName + " (" + field.FieldType.Name + ")");
+                }
+            }
             foreach (Type extension in _addOn.GetTypes().Where(t => t.GetCustomAttributes<ExtensionOfAttribute>().Any()))
             {
                 // A class may carry the same [ExtensionOf] more than once: it extends each class once.

@@ -152,6 +152,21 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
+        /// <summary>Declares a field of a table with its type (a field that a table extension adds); a type
+        /// already known for the field stays.</summary>
+        public static void DeclareField(string tableName, string fieldName, Type type)
+        {
+            int tableId = TableId(tableName);
+            int fieldId = FieldId(tableId, fieldName);
+            lock (sync)
+            {
+                if (!fieldTypes.ContainsKey((tableId, fieldId)))
+                {
+                    fieldTypes[(tableId, fieldId)] = type;
+                }
+            }
+        }
+
         public static int ClassId(string name)
         {
             lock (sync)
