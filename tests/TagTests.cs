@@ -25,7 +25,7 @@ namespace Tests
             PredefinedFunctions.ttsbegin();
             DragDropParameters_E2 parameters = DragDropParameters_E2.find(true);
             // The notes switch, a field that the notes extension adds to the parameters.
-            parameters.setFieldValue("NotesEnableDisable", EnableDisable.Enable);
+            parameters.FieldSet(EnableDisable.Enable, HostMetadata.FieldId(parameters.TableId, "NotesEnableDisable"));
             parameters.TagDynamicGeneration_E2 = NoYes.Yes;
             parameters.update();
             PredefinedFunctions.ttscommit();
@@ -43,17 +43,19 @@ namespace Tests
             SysGlobalObjectCache.ClearAll();
         }
 
-        /// <summary>A file attached to a record (a document reference with a value).</summary>
-        private DocuRef Attach(Common _record, string _name = "file.pdf")
+        private int attached;
+
+        /// <summary>A file attached to a named record through the host's attach action (the document handling's
+        /// file action: a DocuRef with its DocuValue).</summary>
+        private DocuRef Attach(string _recordName, string _fileName = "file.pdf")
         {
-            DocuRef docuRef = new DocuRef();
-            docuRef.RefTableId = _record.TableId;
-            docuRef.RefRecId = _record.RecId;
-            docuRef.RefCompanyId = _record.dataAreaId;
-            docuRef.ValueRecId = 1;
-            docuRef.Name = _name;
-            docuRef.insert();
-            return docuRef;
+            string folder = System.IO.Directory.CreateTempSubdirectory("tag-tests").FullName;
+            string path = System.IO.Path.Combine(folder, _fileName);
+            System.IO.File.WriteAllText(path, "content of " + _fileName);
+            string name = "file" + (++attached);
+            host.Run("attach " + _recordName + " " + path + " as " + name);
+            System.IO.Directory.Delete(folder, true);
+            return (DocuRef)host.Record(name);
         }
 
         private Common Insert(string _action)
@@ -114,6 +116,34 @@ namespace Tests
             return _buffer.RecId != 0;
         }
 
+        // Job 5: the base tables of every extension reach the generator's list (static chain-of-command wrappers).
+        [Fact]
+        public void BaseTableListHoldsTheTablesOfThePurchaseSalesAndJournalExtensions()
+        {
+            List tables = TagGenerator_E2.baseTableList();
+
+            Assert.True(tables.@in(PurchTable.__k_PurchTableId));
+            Assert.True(tables.@in(PurchLine.__k_PurchLineId));
+            Assert.True(tables.@in(SalesTable.__k_SalesTableId));
+            Assert.True(tables.@in(CustInvoiceJour.__k_CustInvoiceJourId));
+            Assert.True(tables.@in(LedgerJournalTrans.__k_LedgerJournalTransId));
+            Assert.Equal(1, Occurrences(tables, PurchTable.__k_PurchTableId));
+        }
+
+        private static int Occurrences(List _list, object _value)
+        {
+            int count = 0;
+            ListEnumerator enumerator = _list.getEnumerator();
+            while (enumerator.moveNext())
+            {
+                if (EqualHelper.Equal(enumerator.current(), _value))
+                {
+                    count++;
+                }
+            }
+            return count;
+        }
+
         // Job 5: a new attachment gets tags, linked to the related records by the purchase extension.
         [Fact]
         public void AttachmentOfAPurchaseOrderIsTaggedWithTheOrderAndItsVendor()
@@ -121,7 +151,7 @@ namespace Tests
             Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
             Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
 
-            DocuRef file = Attach(order);
+            DocuRef file = Attach("po");
 
             Assert.NotEqual(0L, TagOf(order).RecId);
             Assert.NotEqual(0L, TagOf(vendor).RecId);
@@ -136,10 +166,38 @@ namespace Tests
             Common customer = Insert("CustTable as c AccountNum=C001 Name=Customer");
             Common order = Insert("SalesTable as so SalesId=SO001 CustAccount=C001 InvoiceAccount=C001");
 
-            DocuRef file = Attach(order);
+            DocuRef file = Attach("so");
 
             Assert.True(Carries(file, order));
             Assert.True(Carries(file, customer));
+        }
+
+        // Job 5, ledger journal side: a journal line's file is tagged with the line, its journal and the vendor account.
+        [Fact]
+        public void AttachmentOfAJournalLineIsTaggedWithTheJournalAndTheAccount()
+        {
+            Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            Common journal = Insert("LedgerJournalTable as j JournalNum=J001 Name=Invoices");
+            Common line = Insert("LedgerJournalTrans as t JournalNum=J001 AccountType=Vend AccountNum=V001");
+
+            DocuRef file = Attach("t");
+
+            Assert.True(Carries(file, line));
+            Assert.True(Carries(file, journal));
+            Assert.True(Carries(file, vendor));
+        }
+
+        // Job 5, project side: a subproject's file is tagged with the subproject and its parent project.
+        [Fact]
+        public void AttachmentOfASubprojectIsTaggedWithItsParentProject()
+        {
+            Common parent = Insert("ProjTable as p1 ProjId=P1 Name=Parent");
+            Common child = Insert("ProjTable as p2 ProjId=P1.1 Name=Child ParentId=P1");
+
+            DocuRef file = Attach("p2");
+
+            Assert.True(Carries(file, child));
+            Assert.True(Carries(file, parent));
         }
 
         // Job 6: a posted customer invoice takes the tags of its sales order's documents.
@@ -148,7 +206,7 @@ namespace Tests
         {
             Insert("CustTable as c AccountNum=C001 Name=Customer");
             Common order = Insert("SalesTable as so SalesId=SO001 CustAccount=C001 InvoiceAccount=C001");
-            DocuRef file = Attach(order);
+            DocuRef file = Attach("so");
 
             Common invoice = Insert("CustInvoiceJour as inv InvoiceId=INV001 SalesId=SO001 OrderAccount=C001 InvoiceAccount=C001");
 
@@ -163,11 +221,9 @@ namespace Tests
             Insert("VendTable as v AccountNum=V001 Name=Vendor");
             PurchTable order = (PurchTable)Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
             Insert("PurchLine as pl PurchId=PO001 LineNumber=1 ItemId=ITEM1 InventTransId=LOT1");
-            DocuRef file = Attach(order);
+            DocuRef file = Attach("po");
 
-            FormletterParmData parmData = FormletterParmData.construct(order);
-            parmData.createData(false);
-            parmData.reSelectEnd();
+            host.Run("invoice po");
 
             VendInvoiceInfoTable invoice = new VendInvoiceInfoTable();
             invoice.Find(invoice.__tablehandle());
@@ -175,6 +231,23 @@ namespace Tests
             Assert.NotEqual(0L, invoice.RecId);
             Assert.NotEqual(0L, TagOf(invoice).RecId);
             Assert.True(Carries(file, invoice));
+        }
+
+        // Job 6: a purchase line made from a purchase requisition gives the requisition's documents the order's tag.
+        [Fact]
+        public void PurchaseLineFromARequisitionTagsTheRequisitionsDocumentsWithTheOrder()
+        {
+            SetParameters(p => p.CopyPurchaseReq = NoYes.Yes);
+            Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            Common requisition = Insert("PurchReqTable as pr PurchReqId=PR001");
+            DocuRef file = Attach("pr");
+            Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            Assert.False(Carries(file, order));
+
+            Insert("PurchLine as pl PurchId=PO001 LineNumber=1 ItemId=ITEM1 InventTransId=LOT1 PurchReqId=PR001");
+
+            Assert.True(Carries(file, requisition));
+            Assert.True(Carries(file, order));
         }
 
         // Job 8: with the queue on, tagging a record goes through the queue: the entry ends Complete, and a
@@ -185,7 +258,7 @@ namespace Tests
             SetParameters(p => p.UseTagQueue = NoYes.Yes);
             Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
             Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
-            DocuRef file = Attach(order);
+            DocuRef file = Attach("po");
             // Tags of the file are removed, so the record needs tagging again.
             TagRef_E2 tagRef = new TagRef_E2();
             tagRef.Find(tagRef.__tablehandle());
@@ -220,14 +293,15 @@ namespace Tests
         {
             Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
             Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
-            DocuRef file = Attach(order);
+            DocuRef file = Attach("po");
             TagRef_E2 tagRef = new TagRef_E2();
             tagRef.Find(tagRef.__tablehandle());
             tagRef.DeleteAll();
             Assert.Empty(TagsOn(file));
 
-            TagGenerator_Periodic_E2.main(new Args());
+            host.Run("run TagGenerator_Periodic_E2");
 
+            Assert.Contains("Document Tag References Created", Info.Print());
             Assert.True(Carries(file, order));
             Assert.True(Carries(file, vendor));
         }
@@ -238,7 +312,7 @@ namespace Tests
         {
             Insert("VendTable as v AccountNum=V001 Name=Vendor");
             Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
-            DocuRef file = Attach(order);
+            DocuRef file = Attach("po");
             int liveRefs = TagsOn(file).Count;
             Common other = Insert("PurchTable as po2 PurchId=PO002");
             TagDefinition_E2 orphanTag = TagDefinition_E2.createTagFromRecordTTS(other, "orphan", true);
@@ -250,8 +324,10 @@ namespace Tests
             orphanRef.insert();
 
             DialogRunbase.Answers["Number of Records to remove per batch run"] = 0;
-            TagGenerator_PeriodicCleanup_E2.main(new Args());
+            host.Run("run TagGenerator_PeriodicCleanup_E2");
 
+            Assert.Contains("Removed 1 Tag Definition records", Info.Print());
+            Assert.Contains("Removed 1 Tag Reference records", Info.Print());
             Assert.Equal(0L, TagDefinition_E2.findRecId(orphanTag.RecId).RecId);
             Assert.False(Exists(new TagRef_E2(), orphanRef.RecId));
             Assert.Equal(liveRefs, TagsOn(file).Count);
@@ -267,7 +343,7 @@ namespace Tests
             Insert("DragDropTagSetupTable_E2 as s TableName=VendTable UseTags=Yes CopyFrom=Yes CopyTo=No");
             SysGlobalObjectCache.ClearAll();
 
-            DocuRef file = Attach(order);
+            DocuRef file = Attach("po");
 
             Assert.True(Carries(file, order));
             Assert.False(Carries(file, vendor));
@@ -279,7 +355,7 @@ namespace Tests
         {
             Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
             Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
-            DocuRef file = Attach(order);
+            DocuRef file = Attach("po");
             TagRef_E2 tagRef = new TagRef_E2();
             tagRef.Find(tagRef.__tablehandle());
             tagRef.DeleteAll();
@@ -301,7 +377,7 @@ namespace Tests
             Common header = Insert("VendInvoiceInfoTable as h ParmId=P1 TableRefId=T1 OrderAccount=V001 InvoiceAccount=V001");
             Common line = Insert("VendInvoiceInfoLine as l ParmId=P1 TableRefId=T1 InventTransId=NOLOT ItemId=ITEM1");
 
-            DocuRef file = Attach(line);
+            DocuRef file = Attach("l");
 
             Assert.True(Carries(file, line));
             Assert.True(Carries(file, header));
@@ -321,7 +397,7 @@ namespace Tests
             Common header = Insert("VendInvoiceInfoTable as h ParmId=P1 TableRefId=T1 OrderAccount=V001 InvoiceAccount=V001");
             Common line = Insert("VendInvoiceInfoLine as l ParmId=P1 TableRefId=T1 InventTransId=LOT1 OrigPurchId=PO001 ItemId=ITEM1");
 
-            DocuRef file = Attach(line);
+            DocuRef file = Attach("l");
 
             Assert.True(Carries(file, line));
             Assert.True(Carries(file, header));

@@ -48,6 +48,7 @@ namespace Dynamics.AX.Application.EventHandler
 			FormControlEventManager.Subscribe("DocuParameters", "GetLatestVersion", FormControlEventType.Clicked, new FormControlEventHandler(DocuParameters_Ixronex_Extension.GetLatestVersion_OnClicked));
 			FormControlEventManager.Subscribe("DocuParameters", "CheckForUpdatedLicense", FormControlEventType.Clicked, new FormControlEventHandler(DocuParameters_E2_Extension.CheckForUpdatedLicense_OnClicked));
 			FormControlEventManager.Subscribe("DocuParameters", "GenerateMissingTags", FormControlEventType.Clicked, new FormControlEventHandler(DocuParameters_E2_Extension.GenerateMissingTags_OnClicked));
+			FormControlEventManager.Subscribe("DocuParameters", "ResetCache", FormControlEventType.Clicked, new FormControlEventHandler(DocuParameters_E2_Extension.ResetCache_OnClicked));
 			FormControlEventManager.Subscribe("DragDropFormPart_E2", "DocumentType", FormControlEventType.Modified, new FormControlEventHandler(DragDropFormPart_E2_ettach_Extension.DocumentType_OnModified));
 			FormDataSourceEventManager.Subscribe("DocumentView_E2", "DocuRef", FormDataSourceEventType.Refreshed, new FormDataSourceEventHandler(TagItControl_E2.DocuRef_OnRefreshed));
 			FormDataFieldEventManager.Subscribe("DocuParameters", "DragDropParameters_E2", "BasicDocuLinks", FormDataFieldEventType.Modified, new FormDataFieldEventHandler(DocuParameters_Ixronex_Extension.BasicDocuLinks_OnModified));

@@ -21,9 +21,11 @@ namespace Dynamics.AX.Application.Forms
             DocuParametersCoCHelper.init(this);
         }
 
-        /// <summary>The form's own init: the engine's (data sources, controls).</summary>
+        /// <summary>The form's own init: the parameter record is made when the company has none yet, then the
+        /// engine's init (data sources, controls).</summary>
         internal void initBody()
         {
+            global::Dynamics.AX.Application.DocuParameters.find();
             base.init();
         }
 

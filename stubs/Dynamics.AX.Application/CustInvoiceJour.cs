@@ -24,6 +24,9 @@ namespace Dynamics.AX.Application
             __k_OrderAccount_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceJourId, "OrderAccount");
             __k_SalesId_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceJourId, "SalesId");
             __k_LedgerVoucher_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceJourId, "LedgerVoucher");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_CustInvoiceJourId, __k_InvoiceId_ID, __k_InvoiceAccount_ID);
+            DictTable.SetTableGroup(__k_CustInvoiceJourId, (int)TableGroup.TransactionHeader);
         }
 
         public CustInvoiceJour() : base(__k_CustInvoiceJourId)

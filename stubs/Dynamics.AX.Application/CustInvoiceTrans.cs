@@ -24,6 +24,9 @@ namespace Dynamics.AX.Application
             __k_InventTransId_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceTransId, "InventTransId");
             __k_LineNum_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceTransId, "LineNum");
             __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_CustInvoiceTransId, "ItemId");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_CustInvoiceTransId, __k_InvoiceId_ID, __k_ItemId_ID);
+            DictTable.SetTableGroup(__k_CustInvoiceTransId, (int)TableGroup.TransactionLine);
         }
 
         public CustInvoiceTrans() : base(__k_CustInvoiceTransId)

@@ -16,6 +16,9 @@ namespace Dynamics.AX.Application
             __k_CustTableId = PredefinedFunctions.Tablename2id("CustTable");
             __k_AccountNum_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "AccountNum");
             __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "Name");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_CustTableId, __k_AccountNum_ID, __k_Name_ID);
+            DictTable.SetTableGroup(__k_CustTableId, (int)TableGroup.Main);
         }
 
         public CustTable() : base(__k_CustTableId)

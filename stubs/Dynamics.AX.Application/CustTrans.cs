@@ -18,6 +18,9 @@ namespace Dynamics.AX.Application
             __k_AccountNum_ID = PredefinedFunctions.Fieldname2id(__k_CustTransId, "AccountNum");
             __k_Invoice_ID = PredefinedFunctions.Fieldname2id(__k_CustTransId, "Invoice");
             __k_Voucher_ID = PredefinedFunctions.Fieldname2id(__k_CustTransId, "Voucher");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_CustTransId, __k_AccountNum_ID, __k_Invoice_ID);
+            DictTable.SetTableGroup(__k_CustTransId, (int)TableGroup.Transaction);
         }
 
         public CustTrans() : base(__k_CustTransId)

@@ -1,5 +1,6 @@
-// Stand-in for the host: DocumentViewer, the control that shows one document's file. It keeps the document it
-// shows and the file it was told was added; ShownFile gives that document's content (what the user sees).
+// Stand-in for the host: DocumentViewer, the control that shows one document's file: the document set on it, else
+// the active record of the DocuRef data source it is bound to. It keeps the file it was told was added; ShownFile
+// gives the shown document's content (what the user sees).
 using System.IO;
 
 namespace Dynamics.AX.Application
@@ -22,9 +23,20 @@ namespace Dynamics.AX.Application
             docuRef = _docuRef ?? new DocuRef();
         }
 
+        /// <summary>The document shown: the one set, else the active record of the DocuRef data source the viewer is bound to.</summary>
         public DocuRef docuRefRecord()
         {
+            if (docuRef.RecId == 0 && dataSourceObject()?.cursor() is DocuRef active)
+            {
+                return active;
+            }
             return docuRef;
+        }
+
+        public override string HostValueText()
+        {
+            DocuRef shown = docuRefRecord();
+            return shown.RecId == 0 ? "" : "shows " + shown.Name + " (" + shown.RecId + ")";
         }
 
         /// <summary>Shows the document with the given file id, just added.</summary>
@@ -41,7 +53,8 @@ namespace Dynamics.AX.Application
         /// <summary>The content of the file the viewer shows (null when it shows none).</summary>
         public Stream ShownFile()
         {
-            return docuRef.RecId == 0 ? null : DocuActionFile.getStream(docuRef.docuValue());
+            DocuRef shown = docuRefRecord();
+            return shown.RecId == 0 ? null : DocuActionFile.getStream(shown.docuValue());
         }
     }
 }

@@ -14,6 +14,9 @@ namespace Dynamics.AX.Application
         {
             __k_EcoResProductId = PredefinedFunctions.Tablename2id("EcoResProduct");
             __k_DisplayProductNumber_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductId, "DisplayProductNumber");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_EcoResProductId, __k_DisplayProductNumber_ID, 0);
+            DictTable.SetTableGroup(__k_EcoResProductId, (int)TableGroup.Main);
         }
 
         public EcoResProduct() : base(__k_EcoResProductId)

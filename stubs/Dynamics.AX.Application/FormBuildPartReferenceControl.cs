@@ -22,6 +22,6 @@ namespace Dynamics.AX.Application
         public virtual string datasourceRelation() { return Property("DataSourceRelation", ""); }
         public virtual AutoNoYes expanded(AutoNoYes _expanded) { return (AutoNoYes)Property("Expanded", _expanded, true); }
         public virtual AutoNoYes expanded() { return Property("Expanded", AutoNoYes.Auto); }
-        public virtual bool visible(object _visible) { return visible(_visible is bool b ? b : System.Convert.ToInt32(_visible) != 0); }
+        public virtual bool visible(object _visible) { return base.visible(_visible is bool b ? b : System.Convert.ToInt32(_visible) != 0); }
     }
 }

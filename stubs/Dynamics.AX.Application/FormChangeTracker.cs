@@ -11,5 +11,8 @@ namespace Dynamics.AX.Application
         }
 
         public FormRun FormRun { get; internal set; }
+
+        /// <summary>The property sets tied to this tracker (their values are what reaches the browser).</summary>
+        public System.Collections.Generic.List<FormPropertySet> PropertySets { get; } = new System.Collections.Generic.List<FormPropertySet>();
     }
 }

@@ -179,7 +179,27 @@ namespace Dynamics.AX.Application
             {
                 return ds.cursor().Field(field);
             }
+            if (ds != null && buildControl != null && buildControl.dataMethod() != "" && buildControl.dataSource() != "")
+            {
+                // A display method of the table of the control's data source: its value for the active record.
+                return MakeReflectionCallOnObjectType(ds.cursor(), buildControl.dataMethod(), new object[0]);
+            }
+            if (ds == null && buildControl != null && buildControl.dataMethod() != "" && owner != null)
+            {
+                // An edit method of the form: edit(false, value) gives the value to show.
+                return CallFormEditMethod(false, unboundValue);
+            }
             return unboundValue;
+        }
+
+        /// <summary>Calls the form's edit method the control is bound to: edit(set, value).</summary>
+        private object CallFormEditMethod(bool _set, object _value)
+        {
+            System.Reflection.MethodInfo method = owner.GetType().GetMethods().FirstOrDefault(m =>
+                string.Equals(m.Name, buildControl.dataMethod(), StringComparison.OrdinalIgnoreCase)
+                && m.GetParameters().Length == 2 && m.GetParameters()[0].ParameterType == typeof(bool))
+                ?? throw new MissingMethodException(owner.GetType().Name, buildControl.dataMethod());
+            return method.Invoke(owner, new object[] { _set, HostMetadata.ToType(_value, method.GetParameters()[1].ParameterType) });
         }
 
         protected void SetBoundValue(object _value)
@@ -191,13 +211,24 @@ namespace Dynamics.AX.Application
                 ds.cursor().FieldSet(_value, field);
                 return;
             }
+            if (ds == null && buildControl != null && buildControl.dataMethod() != "" && owner != null)
+            {
+                unboundValue = CallFormEditMethod(true, _value);
+                return;
+            }
             unboundValue = _value;
         }
 
         // Methods the form's nested classes override; the engine calls them for the host's actions.
 
         public virtual bool modified() { return true; }
-        public virtual bool validate() { return true; }
+        /// <summary>Validates the value typed in: a bound control's validate is its data field's (the table's validateField).</summary>
+        public virtual bool validate()
+        {
+            FormDataSource ds = dataSourceObject();
+            int field = fieldId();
+            return ds == null || field == 0 || ds.@object(field).validate();
+        }
         /// <summary>Opens the lookup of the bound data field (its data object's lookup).</summary>
         public virtual void lookup()
         {

@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
                     {
                         string hostBuild = _typeName == "QuickFilterControl" ? "QuickFilterControlBuild"
                             : _typeName == "FormPartReferenceControl" || _typeName == "FormPartControl" ? "FormBuildPartReferenceControl"
-                            : _typeName.StartsWith("Form") ? "FormBuild" + _typeName.Substring(4) : "";
+                            : _typeName.StartsWith("Form") ? "FormBuild" + _typeName.Substring(4) : _typeName + "Build";
                         buildType = hostBuild == "" ? null : typeof(FormBuildControl).Assembly.GetType("Dynamics.AX.Application." + hostBuild);
                     }
                     if (buildType != null)

@@ -152,12 +152,16 @@ namespace Dynamics.AX.Application
             return dsQuery;
         }
 
+        private bool callerLinkDropped;
+
         public virtual Query query(Query _query)
         {
             if (JoinParent != null)
             {
                 return Root.query(_query);
             }
+            // The link to the caller's record belongs to the data source's own query: a query put in its place has none.
+            callerLinkDropped |= !ReferenceEquals(_query, dsQuery);
             dsQuery = _query;
             return dsQuery;
         }
@@ -217,9 +221,16 @@ namespace Dynamics.AX.Application
                 members.Add((qbds, ds));
             }
             QueryRun run = new QueryRun(q);
+            // A temporary table's data source reads the rows its buffer holds (setTmpData), as the host's does.
+            foreach ((QueryBuildDataSource _, FormDataSource member) in members.Where(m => m.Ds != null && m.Ds.buffer.isTmp()))
+            {
+                run.setCursor(member.buffer);
+            }
             run.ExtraRootCondition = record => MatchesLinks(record);
             lastQueryRun = run;
             rows = new List<Common[]>();
+            // The rows are read anew: no row of the new list holds the buffer's edits of the old one.
+            position = -1;
             while (run.next())
             {
                 Common[] row = new Common[members.Count];
@@ -280,7 +291,7 @@ namespace Dynamics.AX.Application
                 }
             }
             Common caller = owner.args()?.record();
-            if (caller != null && !query().DynalinksCleared)
+            if (caller != null && !query().DynalinksCleared && !callerLinkDropped)
             {
                 if (IsCallerDataSource || (dsId == 1 && caller.TableId == dsTableId && buildDs.CallerRelation.Count == 0))
                 {
@@ -447,19 +458,20 @@ namespace Dynamics.AX.Application
             if (_markedOnly != 0)
             {
                 nextMarked = int.MaxValue;
-                return buffer.RecId != 0 || buffer.isTmp() && position >= 0 ? buffer : null;
+                return buffer.RecId != 0 || buffer.isTmp() && position >= 0 ? buffer : QueryRun.NewBuffer(dsTableId);
             }
             return getNext();
         }
 
         public virtual Common getNext()
         {
+            // Past the last row (or where an outer join found none) the host gives an empty buffer, not null.
             int column = Root.queryOrder.IndexOf(this);
             if (column < 0 || nextMarked >= Root.rows.Count)
             {
-                return null;
+                return QueryRun.NewBuffer(dsTableId);
             }
-            return Root.rows[nextMarked++][column];
+            return Root.rows[nextMarked++][column] ?? QueryRun.NewBuffer(dsTableId);
         }
 
         public IEnumerable<Common> Records

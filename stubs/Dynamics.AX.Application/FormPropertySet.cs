@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application
         public FormPropertySet(FormChangeTracker _changeTracker)
         {
             tracker = _changeTracker;
+            tracker?.PropertySets.Add(this);
         }
 
         public virtual FormProperty addProperty(string _name, Types _type)

@@ -101,6 +101,8 @@ namespace Dynamics.AX.Application
             Log("open form " + _args.name() + (_args.record() != null ? " on " + HostMetadata.TableName(_args.record().TableId) + " " + _args.record().RecId : ""));
             form.init();
             form.run();
+            // The opened form becomes the active one: the infolog's onActivate is raised for it.
+            ((Info)XppObjectBase.GetInfologVar()).onActivate(form);
             return form;
         }
 
@@ -243,12 +245,24 @@ namespace Dynamics.AX.Application
             }
         }
 
+        /// <summary>Sends a command from a template control's client side (as its script does) and returns the answer.</summary>
+        public static object Command(FormRun _form, string _controlName, string _command, params object[] _args)
+        {
+            FormControl control = Require(_form, _controlName);
+            Log("command " + _form.name() + "." + control.name() + " " + _command + " " + string.Join(" ", _args));
+            FormTemplateControl template = control as FormTemplateControl ?? throw new ArgumentException("Control " + control.name() + " takes no commands.");
+            return template.HostCommand(_command, _args);
+        }
+
         /// <summary>Moves a form's data source to a record (as selecting a row of its grid does).</summary>
         public static bool Select(FormRun _form, string _dataSourceName, Common _record)
         {
             FormDataSource ds = _form.dataSource(_dataSourceName) as FormDataSource ?? throw new ArgumentException("Form " + _form.name() + " has no data source " + _dataSourceName + ".");
             Log("select " + _form.name() + "." + ds.name() + " " + _record?.RecId);
-            return ds.positionToRecord(_record);
+            bool moved = ds.positionToRecord(_record);
+            // The documents of the form follow its new record: the infolog's docu_reSearch is raised.
+            ((Info)XppObjectBase.GetInfologVar()).docu_reSearch(_form);
+            return moved;
         }
 
         public static void Close(FormRun _form)
@@ -264,7 +278,7 @@ namespace Dynamics.AX.Application
             text.AppendLine("form " + _form.name());
             foreach (FormDataSource ds in _form.DataSources)
             {
-                text.AppendLine("  datasource " + ds.name() + " (" + HostMetadata.TableName(ds.table()) + "): " + ds.Records.Count() + " rows, active " + ds.cursor()?.RecId);
+                text.AppendLine("  datasource " + ds.name() + " (" + HostMetadata.TableName(ds.table()) + "): " + ds.Records.Count() + " rows, active " + ds.cursor()?.RecId + " [" + string.Join(",", ds.Records.Select(r => r?.RecId ?? 0)) + "]");
             }
             foreach (FormControl control in _form.Controls)
             {

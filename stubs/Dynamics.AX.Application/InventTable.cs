@@ -16,6 +16,9 @@ namespace Dynamics.AX.Application
             __k_InventTableId = PredefinedFunctions.Tablename2id("InventTable");
             __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "ItemId");
             __k_Product_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "Product");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_InventTableId, __k_ItemId_ID, 0);
+            DictTable.SetTableGroup(__k_InventTableId, (int)TableGroup.Main);
         }
 
         public InventTable() : base(__k_InventTableId)

@@ -16,6 +16,9 @@ namespace Dynamics.AX.Application
             __k_LedgerJournalTableId = PredefinedFunctions.Tablename2id("LedgerJournalTable");
             __k_JournalNum_ID = PredefinedFunctions.Fieldname2id(__k_LedgerJournalTableId, "JournalNum");
             __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_LedgerJournalTableId, "Name");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_LedgerJournalTableId, __k_JournalNum_ID, __k_Name_ID);
+            DictTable.SetTableGroup(__k_LedgerJournalTableId, (int)TableGroup.WorksheetHeader);
         }
 
         public LedgerJournalTable() : base(__k_LedgerJournalTableId)

@@ -22,6 +22,9 @@ namespace Dynamics.AX.Application
             __k_AccountNum_ID = PredefinedFunctions.Fieldname2id(__k_LedgerJournalTransId, "AccountNum");
             __k_OffsetAccountType_ID = PredefinedFunctions.Fieldname2id(__k_LedgerJournalTransId, "OffsetAccountType");
             __k_OffsetAccountNum_ID = PredefinedFunctions.Fieldname2id(__k_LedgerJournalTransId, "OffsetAccountNum");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_LedgerJournalTransId, __k_JournalNum_ID, __k_AccountNum_ID);
+            DictTable.SetTableGroup(__k_LedgerJournalTransId, (int)TableGroup.WorksheetLine);
         }
 
         public LedgerJournalTrans() : base(__k_LedgerJournalTransId)

@@ -18,6 +18,9 @@ namespace Dynamics.AX.Application
             __k_ProjId_ID = PredefinedFunctions.Fieldname2id(__k_ProjTableId, "ProjId");
             __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_ProjTableId, "Name");
             __k_ParentId_ID = PredefinedFunctions.Fieldname2id(__k_ProjTableId, "ParentId");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_ProjTableId, __k_ProjId_ID, __k_Name_ID);
+            DictTable.SetTableGroup(__k_ProjTableId, (int)TableGroup.Main);
         }
 
         public ProjTable() : base(__k_ProjTableId)

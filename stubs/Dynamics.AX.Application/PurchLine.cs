@@ -24,6 +24,9 @@ namespace Dynamics.AX.Application
             __k_InventTransId_ID = PredefinedFunctions.Fieldname2id(__k_PurchLineId, "InventTransId");
             __k_PurchReqId_ID = PredefinedFunctions.Fieldname2id(__k_PurchLineId, "PurchReqId");
             __k_PurchReqLineRefId_ID = PredefinedFunctions.Fieldname2id(__k_PurchLineId, "PurchReqLineRefId");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_PurchLineId, __k_PurchId_ID, __k_ItemId_ID);
+            DictTable.SetTableGroup(__k_PurchLineId, (int)TableGroup.WorksheetLine);
         }
 
         public PurchLine() : base(__k_PurchLineId)

@@ -18,6 +18,9 @@ namespace Dynamics.AX.Application
             __k_PurchReqTable_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqLineId, "PurchReqTable");
             __k_LineRefId_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqLineId, "LineRefId");
             __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqLineId, "ItemId");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_PurchReqLineId, __k_LineRefId_ID, __k_ItemId_ID);
+            DictTable.SetTableGroup(__k_PurchReqLineId, (int)TableGroup.WorksheetLine);
         }
 
         public PurchReqLine() : base(__k_PurchReqLineId)

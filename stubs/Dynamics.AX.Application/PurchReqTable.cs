@@ -16,6 +16,9 @@ namespace Dynamics.AX.Application
             __k_PurchReqTableId = PredefinedFunctions.Tablename2id("PurchReqTable");
             __k_PurchReqId_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "PurchReqId");
             __k_PurchReqName_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "PurchReqName");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_PurchReqTableId, __k_PurchReqId_ID, __k_PurchReqName_ID);
+            DictTable.SetTableGroup(__k_PurchReqTableId, (int)TableGroup.WorksheetHeader);
         }
 
         public PurchReqTable() : base(__k_PurchReqTableId)

@@ -20,6 +20,9 @@ namespace Dynamics.AX.Application
             __k_OrderAccount_ID = PredefinedFunctions.Fieldname2id(__k_PurchTableId, "OrderAccount");
             __k_InvoiceAccount_ID = PredefinedFunctions.Fieldname2id(__k_PurchTableId, "InvoiceAccount");
             __k_PurchName_ID = PredefinedFunctions.Fieldname2id(__k_PurchTableId, "PurchName");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_PurchTableId, __k_PurchId_ID, __k_PurchName_ID);
+            DictTable.SetTableGroup(__k_PurchTableId, (int)TableGroup.WorksheetHeader);
         }
 
         public PurchTable() : base(__k_PurchTableId)

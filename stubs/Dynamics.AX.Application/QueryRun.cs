@@ -30,6 +30,16 @@ namespace Dynamics.AX.Application
 
         public virtual Query query() { return runQuery; }
 
+        // Temporary tables: the buffer whose rows the query reads for that table (setCursor).
+        private readonly Dictionary<int, Common> cursors = new Dictionary<int, Common>();
+
+        /// <summary>Reads the rows of a temporary table from this buffer's data (its table's data source).</summary>
+        public virtual void setCursor(Common _cursor)
+        {
+            cursors[_cursor.TableId] = _cursor;
+            results = null;
+        }
+
         public virtual bool next()
         {
             if (results == null)
@@ -113,7 +123,7 @@ namespace Dynamics.AX.Application
             {
                 return;
             }
-            foreach (Common record in Rows(root, null))
+            foreach (Common record in Rows(root, null, cursors.TryGetValue(root.table(), out Common cursor) && cursor.isTmp() ? cursor : null))
             {
                 if (ExtraRootCondition != null && !ExtraRootCondition(record))
                 {
@@ -140,12 +150,12 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>The rows of a data source's table that its ranges and its links to the parent record keep.</summary>
-        private static IEnumerable<Common> Rows(QueryBuildDataSource _ds, Common _parentRecord)
+        private static IEnumerable<Common> Rows(QueryBuildDataSource _ds, Common _parentRecord, Common _tmpCursor = null)
         {
             List<HostRow> rows;
             lock (HostDatabase.Lock)
             {
-                rows = HostDatabase.Rows(_ds.table()).ToList();
+                rows = (_tmpCursor != null ? _tmpCursor.StoreRows() : HostDatabase.Rows(_ds.table())).ToList();
             }
             foreach (HostRow row in rows)
             {

@@ -20,6 +20,9 @@ namespace Dynamics.AX.Application
             __k_LineNum_ID = PredefinedFunctions.Fieldname2id(__k_SalesLineId, "LineNum");
             __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_SalesLineId, "ItemId");
             __k_InventTransId_ID = PredefinedFunctions.Fieldname2id(__k_SalesLineId, "InventTransId");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_SalesLineId, __k_SalesId_ID, __k_ItemId_ID);
+            DictTable.SetTableGroup(__k_SalesLineId, (int)TableGroup.WorksheetLine);
         }
 
         public SalesLine() : base(__k_SalesLineId)

@@ -18,6 +18,9 @@ namespace Dynamics.AX.Application
             __k_QuotationId_ID = PredefinedFunctions.Fieldname2id(__k_SalesQuotationLineId, "QuotationId");
             __k_LineNum_ID = PredefinedFunctions.Fieldname2id(__k_SalesQuotationLineId, "LineNum");
             __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_SalesQuotationLineId, "ItemId");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_SalesQuotationLineId, __k_QuotationId_ID, __k_ItemId_ID);
+            DictTable.SetTableGroup(__k_SalesQuotationLineId, (int)TableGroup.WorksheetLine);
         }
 
         public SalesQuotationLine() : base(__k_SalesQuotationLineId)

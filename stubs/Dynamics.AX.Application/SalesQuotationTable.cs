@@ -16,6 +16,9 @@ namespace Dynamics.AX.Application
             __k_SalesQuotationTableId = PredefinedFunctions.Tablename2id("SalesQuotationTable");
             __k_QuotationId_ID = PredefinedFunctions.Fieldname2id(__k_SalesQuotationTableId, "QuotationId");
             __k_CustAccount_ID = PredefinedFunctions.Fieldname2id(__k_SalesQuotationTableId, "CustAccount");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_SalesQuotationTableId, __k_QuotationId_ID, __k_CustAccount_ID);
+            DictTable.SetTableGroup(__k_SalesQuotationTableId, (int)TableGroup.WorksheetHeader);
         }
 
         public SalesQuotationTable() : base(__k_SalesQuotationTableId)

@@ -22,6 +22,9 @@ namespace Dynamics.AX.Application
             __k_InvoiceAccount_ID = PredefinedFunctions.Fieldname2id(__k_SalesTableId, "InvoiceAccount");
             __k_QuotationId_ID = PredefinedFunctions.Fieldname2id(__k_SalesTableId, "QuotationId");
             __k_SalesName_ID = PredefinedFunctions.Fieldname2id(__k_SalesTableId, "SalesName");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_SalesTableId, __k_SalesId_ID, __k_SalesName_ID);
+            DictTable.SetTableGroup(__k_SalesTableId, (int)TableGroup.WorksheetHeader);
         }
 
         public SalesTable() : base(__k_SalesTableId)

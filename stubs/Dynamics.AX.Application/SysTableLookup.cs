@@ -45,6 +45,10 @@ namespace Dynamics.AX.Application
             }
             List<Common> rows = new List<Common>();
             QueryRun run = new QueryRun(query);
+            if (tmpBuffer != null)
+            {
+                run.setCursor(tmpBuffer);
+            }
             while (run.next())
             {
                 rows.Add(run.getNo(1).data());

@@ -22,6 +22,9 @@ namespace Dynamics.AX.Application
             __k_InventTransId_ID = PredefinedFunctions.Fieldname2id(__k_VendInvoiceInfoLineId, "InventTransId");
             __k_OrigPurchId_ID = PredefinedFunctions.Fieldname2id(__k_VendInvoiceInfoLineId, "OrigPurchId");
             __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_VendInvoiceInfoLineId, "ItemId");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_VendInvoiceInfoLineId, __k_ItemId_ID, __k_OrigPurchId_ID);
+            DictTable.SetTableGroup(__k_VendInvoiceInfoLineId, (int)TableGroup.WorksheetLine);
         }
 
         public VendInvoiceInfoLine() : base(__k_VendInvoiceInfoLineId)

@@ -28,6 +28,9 @@ namespace Dynamics.AX.Application
             __k_OrderAccount_ID = PredefinedFunctions.Fieldname2id(__k_VendInvoiceInfoTableId, "OrderAccount");
             __k_InvoiceAccount_ID = PredefinedFunctions.Fieldname2id(__k_VendInvoiceInfoTableId, "InvoiceAccount");
             __k_Num_ID = PredefinedFunctions.Fieldname2id(__k_VendInvoiceInfoTableId, "Num");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_VendInvoiceInfoTableId, __k_Num_ID, __k_OrderAccount_ID);
+            DictTable.SetTableGroup(__k_VendInvoiceInfoTableId, (int)TableGroup.WorksheetHeader);
         }
 
         public VendInvoiceInfoTable() : base(__k_VendInvoiceInfoTableId)

@@ -20,6 +20,9 @@ namespace Dynamics.AX.Application
             __k_InvoiceAccount_ID = PredefinedFunctions.Fieldname2id(__k_VendInvoiceJourId, "InvoiceAccount");
             __k_PurchId_ID = PredefinedFunctions.Fieldname2id(__k_VendInvoiceJourId, "PurchId");
             __k_LedgerVoucher_ID = PredefinedFunctions.Fieldname2id(__k_VendInvoiceJourId, "LedgerVoucher");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_VendInvoiceJourId, __k_InvoiceId_ID, __k_InvoiceAccount_ID);
+            DictTable.SetTableGroup(__k_VendInvoiceJourId, (int)TableGroup.TransactionHeader);
         }
 
         public VendInvoiceJour() : base(__k_VendInvoiceJourId)

@@ -18,6 +18,9 @@ namespace Dynamics.AX.Application
             __k_PackingSlipId_ID = PredefinedFunctions.Fieldname2id(__k_VendPackingSlipJourId, "PackingSlipId");
             __k_PurchId_ID = PredefinedFunctions.Fieldname2id(__k_VendPackingSlipJourId, "PurchId");
             __k_OrderAccount_ID = PredefinedFunctions.Fieldname2id(__k_VendPackingSlipJourId, "OrderAccount");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_VendPackingSlipJourId, __k_PackingSlipId_ID, __k_PurchId_ID);
+            DictTable.SetTableGroup(__k_VendPackingSlipJourId, (int)TableGroup.TransactionHeader);
         }
 
         public VendPackingSlipJour() : base(__k_VendPackingSlipJourId)

@@ -22,6 +22,9 @@ namespace Dynamics.AX.Application
             __k_OrigPurchid_ID = PredefinedFunctions.Fieldname2id(__k_VendPackingSlipTransId, "OrigPurchid");
             __k_InventTransId_ID = PredefinedFunctions.Fieldname2id(__k_VendPackingSlipTransId, "InventTransId");
             __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_VendPackingSlipTransId, "ItemId");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_VendPackingSlipTransId, __k_PackingSlipId_ID, __k_ItemId_ID);
+            DictTable.SetTableGroup(__k_VendPackingSlipTransId, (int)TableGroup.TransactionLine);
         }
 
         public VendPackingSlipTrans() : base(__k_VendPackingSlipTransId)

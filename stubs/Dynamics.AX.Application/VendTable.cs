@@ -16,6 +16,9 @@ namespace Dynamics.AX.Application
             __k_VendTableId = PredefinedFunctions.Tablename2id("VendTable");
             __k_AccountNum_ID = PredefinedFunctions.Fieldname2id(__k_VendTableId, "AccountNum");
             __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_VendTableId, "Name");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_VendTableId, __k_AccountNum_ID, __k_Name_ID);
+            DictTable.SetTableGroup(__k_VendTableId, (int)TableGroup.Main);
         }
 
         public VendTable() : base(__k_VendTableId)

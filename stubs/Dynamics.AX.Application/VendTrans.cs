@@ -18,6 +18,9 @@ namespace Dynamics.AX.Application
             __k_AccountNum_ID = PredefinedFunctions.Fieldname2id(__k_VendTransId, "AccountNum");
             __k_Invoice_ID = PredefinedFunctions.Fieldname2id(__k_VendTransId, "Invoice");
             __k_Voucher_ID = PredefinedFunctions.Fieldname2id(__k_VendTransId, "Voucher");
+            // The title fields (a record's caption) and the table group, as the host's metadata gives them.
+            DictTable.SetTitleFields(__k_VendTransId, __k_AccountNum_ID, __k_Invoice_ID);
+            DictTable.SetTableGroup(__k_VendTransId, (int)TableGroup.Transaction);
         }
 
         public VendTrans() : base(__k_VendTransId)

@@ -249,17 +249,25 @@ namespace Dynamics.AX.Application
         public virtual void detach() { }
         public virtual void wait() { }
         public virtual void wait(bool _modal) { }
-        public virtual void activate(bool _active) { }
+        /// <summary>The form's window becomes active (or inactive): an activated form raises the infolog's onActivate.</summary>
+        public virtual void activate(bool _active)
+        {
+            if (_active)
+            {
+                ((Info)XppObjectBase.GetInfologVar()).onActivate((FormRun)this);
+            }
+        }
         public virtual void resetSize() { }
         public virtual void setTimeOut(string _method, int _milliseconds) { }
         public virtual void setTimeOut(string _method, int _milliseconds, bool _idle) { }
         public virtual void updateControlsVisibility() { }
         public virtual void reload() { }
 
-        /// <summary>Runs a form task (2222 is the host's "refresh"): the data sources are re-read.</summary>
+        /// <summary>Runs a form task (2222 is the host's "refresh"; 2875 the refresh the drag-drop control asks for
+        /// after an upload, its TaskRefresh): the data sources are re-read.</summary>
         public virtual int task(int _taskId)
         {
-            if (_taskId == 2222 || _taskId == 2839)
+            if (_taskId == 2222 || _taskId == 2839 || _taskId == 2875)
             {
                 foreach (FormDataSource ds in dataSources.Where(d => d.IsStandalone).ToList())
                 {

@@ -58,7 +58,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 .FirstOrDefault(m => string.Equals(m.Name, _methodName, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == _args.Length);
             if (method == null)
             {
-                throw new MissingMethodException(_object.GetType().Name, _methodName);
+                // A method that an [ExtensionOf] class adds to the object's class: its static, with the object first.
+                method = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
+                    .Where(t => t.GetCustomAttributes<global::Dynamics.AX.Application.Attributes.ExtensionOfAttribute>().Any())
+                    .SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly))
+                    .FirstOrDefault(m => string.Equals(m.Name, _methodName, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == _args.Length + 1
+                        && m.GetParameters()[0].ParameterType.IsInstanceOfType(_object));
+                if (method == null)
+                {
+                    throw new MissingMethodException(_object.GetType().Name, _methodName);
+                }
+                return method.Invoke(null, new[] { _object }.Concat(_args).ToArray());
             }
             return method.Invoke(method.IsStatic ? null : _object, _args);
         }

@@ -63,9 +63,10 @@ namespace Microsoft.DynamicsOnline.Infrastructure.Components.SharedServiceUnitSt
         /// <summary>Stores the stream's content as the blob and records its metadata.</summary>
         public void UploadData(SharedServiceUnitStorageData _data, Stream _stream)
         {
-            string path = blobPath(_data.Id, _data.Category);
             try
             {
+                // A folder that cannot be made is a failed write too.
+                string path = blobPath(_data.Id, _data.Category);
                 using (FileStream file = File.Create(path))
                 {
                     if (_stream != null)
