@@ -104,6 +104,31 @@ namespace Tests
         }
 
         [Fact]
+        public void GenerateMissingTagsFromScratchRebuildsTheAutomaticTagsAndKeepsTheManualOnes()
+        {
+            host.Run("insert PurchTable as po PurchId=PO1");
+            host.Run("insert PurchTable as po2 PurchId=PO2");
+            Attach("po", "order.pdf", 1);
+            Attach("po2", "noted.pdf", 2);
+            // A tag the user gave the second document by hand.
+            host.Run("insert TagDefinition_E2 as approved TagName=Approved BaseDocTag=Yes");
+            DocuRef noted = Rows<DocuRef>().Single(d => d.Name == "noted.pdf");
+            host.Run("insert TagRef_E2 as manualRef RefTableId=" + DocuRef.__k_DocuRefId + " RefRecId=" + noted.RecId + " RefCompanyId=" + noted.dataAreaId + " TagRefId=@approved.RecId isManual=Yes");
+            DocuRef order = Rows<DocuRef>().Single(d => d.Name == "order.pdf");
+            long orderRef = Rows<TagRef_E2>().Single(r => r.RefRecId == order.RecId).RecId;
+
+            host.Run("form DocuParameters");
+            host.Run("answer Yes");
+            host.Run("click DocuParameters GenerateMissingTags");
+
+            // The automatic tag of the first document is made anew; the manual tag and its definition stay.
+            Assert.Equal(new[] { "PurchTable" }, TagTablesOf("order.pdf"));
+            Assert.NotEqual(orderRef, Rows<TagRef_E2>().Single(r => r.RefRecId == order.RecId).RecId);
+            Assert.Equal(host.Record("manualRef").RecId, Rows<TagRef_E2>().Single(r => r.isManual == NoYes.Yes).RecId);
+            Assert.Contains(Rows<TagDefinition_E2>(), t => t.RecId == host.Record("approved").RecId);
+        }
+
+        [Fact]
         public void TableSetupGenerateMissingKeepsEditedRowsRebuildsOnYesAndStopsOnCancel()
         {
             host.Run("insert DragDropTagSetupTable_E2 as purchSetup TableName=PurchTable UseTags=No CopyFrom=No CopyTo=No");
@@ -233,6 +258,53 @@ namespace Tests
             host.Run("form DocuTypeRelation_E2");
             Assert.False(DragDropHelper_E2.checkFeature(Dynamics.AX.Application.DragDropFeature_E2.ColumnRelation));
             Assert.False(HostForms.Control(HostForms.Find("DocuTypeRelation_E2"), "DocuTypeColumnRelation_E2").visible());
+        }
+
+        [Fact]
+        public void DataSourceChoiceWithOneCandidateTakesTheRecordSelectedInTheHostFormByItself()
+        {
+            host.Run("insert PurchTable as po PurchId=PO1");
+            host.Run("insert PurchTable as po2 PurchId=PO2");
+            host.Run("form PurchTable");
+            host.Run("select PurchTable PurchTable po2");
+            List<string> dialogs = new List<string>();
+            Common chosen;
+            try
+            {
+                // The data source choice (DragDropControl_SelectDS_E2) opens; with one data source and, in it, one
+                // recommended record (the one selected), it takes that record and closes before the user acts.
+                HostForms.ModalHandler = dialog => dialogs.Add(dialog.name() + (dialog.closedOk() ? " closed ok" : " open"));
+                chosen = DragDropHelper_E2.getRecordFromForm(HostForms.Find("PurchTable"));
+            }
+            finally
+            {
+                HostForms.ModalHandler = null;
+            }
+            Assert.Equal(new[] { "DragDropControl_SelectDS_E2 closed ok" }, dialogs);
+            Assert.Equal(host.Record("po2").RecId, chosen.RecId);
+            Assert.Equal(PurchTable.__k_PurchTableId, chosen.TableId);
+        }
+
+        [Fact]
+        public void FormSetupListsTheFormsToChooseFromAndTheModuleListTheTablesWithTheirModules()
+        {
+            host.Run("form DragDropFormSetup_E2");
+            host.Run("click DragDropFormSetup_E2 RebuildFormNames");
+            host.Run("new DragDropFormSetup_E2 DragDropFormSetup_E2");
+            HostForms.LookupResult lookup = HostForms.Lookup(HostForms.Find("DragDropFormSetup_E2"), "DragDropFormSetup_E2_FormName",
+                r => r.Rows.First(row => CastHelper.ObjectToString(row.Field(r.ReturnField)) == "PurchTable"));
+            Assert.Contains(lookup.Rows, row => CastHelper.ObjectToString(row.Field(lookup.ReturnField)) == "DocuParameters");
+            host.Run("save DragDropFormSetup_E2 DragDropFormSetup_E2");
+            Assert.Equal(new[] { "PurchTable" }, Rows<DragDropFormSetup_E2>().Select(r => r.FormName));
+
+            // The module list asks first (it takes a while); declined, the form closes without a list.
+            host.Run("form DragDropTableModuleList_E2 as declined");
+            Assert.False(host.Form("declined").isRunning() && ((FormDataSource)host.Form("declined").dataSource("TmpTableName_E2")).Records.Any());
+            host.Run("answer Ok");
+            host.Run("form DragDropTableModuleList_E2");
+            List<Common> tables = ((FormDataSource)HostForms.Find("DragDropTableModuleList_E2").dataSource("TmpTableName_E2")).Records.ToList();
+            Common purch = tables.Single(t => CastHelper.ObjectToString(t.getFieldValue("TableSysName")) == "PurchTable");
+            Assert.Equal("PurchaseOrder", CastHelper.ObjectToString(purch.getFieldValue("RefTableStr")));
         }
 
         // Job 15

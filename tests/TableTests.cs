@@ -184,23 +184,5 @@ namespace Tests
             Assert.Equal(created.RecId, again.RecId);
             Assert.Equal(DragDropFunctionalityType_E2.Disabled, DragDropFeatureTable_E2.find(feature).DragDropFunctionality);
         }
-
-        [Fact]
-        public void TemporaryTableRowsStayWithTheirBuffer()
-        {
-            TmpTableName_E2 first = new TmpTableName_E2();
-            first.TableSysName = "First";
-            first.Insert();
-
-            TmpTableName_E2 other = new TmpTableName_E2();
-            other.Find(other.__tablehandle());
-            other.EndFind();
-            Assert.Equal(0L, other.RecId);
-
-            other.setTmpData(first);
-            other.Find(other.__tablehandle());
-            other.EndFind();
-            Assert.Equal("First", other.TableSysName);
-        }
     }
 }

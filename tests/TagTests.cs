@@ -200,6 +200,21 @@ namespace Tests
             Assert.True(Carries(file, parent));
         }
 
+        // Job 5, packing slips: a packing slip's file is tagged with the slip and reaches its purchase order.
+        [Fact]
+        public void AttachmentOfAPackingSlipReachesItsPurchaseOrder()
+        {
+            Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
+            Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            Common slip = Insert("VendPackingSlipJour as ps PackingSlipId=PS001 PurchId=PO001 OrderAccount=V001");
+
+            DocuRef file = Attach("ps");
+
+            Assert.True(Carries(file, slip));
+            Assert.True(Carries(file, order));
+            Assert.True(Carries(file, vendor));
+        }
+
         // Job 6: a posted customer invoice takes the tags of its sales order's documents.
         [Fact]
         public void PostedCustomerInvoiceIsTaggedFromItsSalesOrder()

@@ -1,4 +1,4 @@
-// Stand-in for the host: DocuRefImageAnnotatorController, which gives the image annotator the image attachments of a record.
+// Stand-in for the host: DocuRefImageAnnotatorController, which gives the image annotator the image attachments of a record (or, on a document, that document's image).
 using System;
 using System.Collections.Generic;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -26,7 +26,8 @@ namespace Dynamics.AX.Application
                 return documents;
             }
             DocuRef defaultDocuRef = findDefaultAttachmentEnabledDocuRef(commonBuffer.dataAreaId, commonBuffer.TableId, commonBuffer.RecId);
-            foreach (DocuRef docuRef in DocuRef.findAllForRecord(commonBuffer))
+            // On a document itself (the viewer of a DocuRef data source) the image is that document's; else the record's images.
+            foreach (DocuRef docuRef in commonBuffer.TableId == DocuRef.__k_DocuRefId ? new List<DocuRef> { DocuRef.findRecId(commonBuffer.RecId) } : DocuRef.findAllForRecord(commonBuffer))
             {
                 DocuValue docuValue = docuRef.docuValue();
                 if (docuValue.RecId == 0 || Array.IndexOf(imageFileTypes, (docuValue.FileType ?? "").ToLowerInvariant()) < 0)

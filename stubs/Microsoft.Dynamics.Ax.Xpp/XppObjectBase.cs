@@ -58,6 +58,20 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 .FirstOrDefault(m => string.Equals(m.Name, _methodName, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == _args.Length);
             if (method == null)
             {
+                // X++ optional parameters: a method with more parameters whose last one has a default (the compiler's
+                // "use the default" flag); the parameters not given take their defaults.
+                MethodInfo optional = _object.GetType().GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static)
+                    .Where(m => string.Equals(m.Name, _methodName, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length > _args.Length && m.GetParameters().Last().HasDefaultValue)
+                    .OrderBy(m => m.GetParameters().Length).FirstOrDefault();
+                if (optional != null)
+                {
+                    object[] full = optional.GetParameters().Select((p, i) => i < _args.Length ? _args[i]
+                        : p.HasDefaultValue ? p.DefaultValue : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
+                    return optional.Invoke(optional.IsStatic ? null : _object, full);
+                }
+            }
+            if (method == null)
+            {
                 // A method that an [ExtensionOf] class adds to the object's class: its static, with the object first.
                 method = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
                     .Where(t => t.GetCustomAttributes<global::Dynamics.AX.Application.Attributes.ExtensionOfAttribute>().Any())
