@@ -182,7 +182,6 @@ namespace Tests
         public void AttachmentsOfTheActiveDocumentAreListedAndOpenInAViewOfTheirOwn()
         {
             List<DocuRef> documents = OrderWithDocuments();
-            host.Record("po");
             Common invoice = documents[0];
             DocuRef scan = new DocuRef();
             scan.TypeId = DocuType.typeFile();
@@ -255,7 +254,8 @@ namespace Tests
 
         /// <summary>Job 11, the files: DownloadFiles opens each listed document's file in the browser (its stored
         /// content); the full-screen viewer lists each document's id, name and thumbnail, and moves the view to the
-        /// document it is told; Open then opens that document's file.</summary>
+        /// document it is told; Open then opens that document's file; its NextRecord moves on (from the last to the
+        /// first).</summary>
         [Fact]
         public void DownloadFilesAndTheFullScreenViewerGiveEachListedDocument()
         {
@@ -275,6 +275,8 @@ namespace Tests
             Assert.Equal(documents[2].RecId.ToString(), HostForms.Command(view, "DocuViewerFullscreenHost", "GetCurrentRecId").ToString());
             host.Run("click DocumentView_E2 Open");
             Assert.Equal("delivery note", Text(Dynamics.AX.Application.File.UseFileFromURL(Browser.Navigated.Last())));
+            HostForms.Command(view, "DocuViewerFullscreenHost", "NextRecord");
+            Assert.Equal(documents[0].RecId, Active(view));
         }
 
         /// <summary>Job 12: DocPreview_E2 shows a document (its name, and the viewer on its file); NotePreview_E2 shows
@@ -358,6 +360,25 @@ namespace Tests
 
             Assert.Equal(new[] { host.Record("note2").RecId }, Listed(host.Form("notes")));
             Assert.StartsWith("PO-132", ((FormStaticTextControl)HostForms.Control(host.Form("notes"), "RecordTxt")).text());
+        }
+
+        /// <summary>Job 13, DocuRef_ettachnotes_Extension: when the host counts the attachments of the order's form (its
+        /// attachments button), the count comes back unchanged and the form's notes part, told that its caller's
+        /// context changed, lists the note added meanwhile.</summary>
+        [Fact]
+        public void AttachmentCountOfTheCallerRefreshesItsNotesPart()
+        {
+            host.Run("insert PurchTable as po PurchId=PO-133 OrderAccount=V-13");
+            host.Run("form PurchTable on po as poForm");
+            host.Run("form RecordNotesFormPart_E2 on po from poForm as notes");
+            Assert.Empty(Listed(host.Form("notes")));
+            host.Run("insert DocuRef as later RefTableId=@po.TableId RefRecId=@po.RecId RefCompanyId=@po.dataAreaId TypeId=Note Name=Later");
+            Assert.Empty(Listed(host.Form("notes")));
+
+            int count = DocuRef.getAttachmentCountTop10(host.Form("poForm"));
+
+            Assert.Equal(1, count);
+            Assert.Equal(new[] { host.Record("later").RecId }, Listed(host.Form("notes")));
         }
 
         /// <summary>Job 13, the error path: a note for a record not yet saved is refused with a message, and no note is made.</summary>
