@@ -223,10 +223,15 @@ namespace Tests
         [Fact]
         public void DocuRefExtensionLabelsANewAttachmentWithItsRecord()
         {
-            host.Run("insert VendTable as vendor AccountNum=V1");
+            host.Run("insert VendTable as vendor AccountNum=V1 Name=Fabrikam");
             host.Run("insert DocuRef as doc RefTableId=@vendor.TableId RefRecId=@vendor.RecId RefCompanyId=@vendor.dataAreaId Name=a.pdf");
             DocuRef docuRef = DocuRef.findRecId(host.Record("doc").RecId);
             Assert.False(string.IsNullOrEmpty((string)docuRef.getFieldValue("TableLabel_E2")));
+            // The record's identifiers (its title fields, read through DragDropRecordID_E2) are kept on the document.
+            DragDropRecordID_E2 recordId = DragDropRecordID_E2.construct(host.Record("vendor"));
+            Assert.Equal("AccountNum: V1  |  Name: Fabrikam", recordId.getConcatenatedIdentifiers());
+            Assert.Equal("V1 | Fabrikam", (string)docuRef.getFieldValue("RecordIdentifiers_E2"));
+            Assert.Equal(recordId.getIdentifiers(), (string)docuRef.getFieldValue("RecordIdentifiers_E2"));
         }
 
         [Fact]
