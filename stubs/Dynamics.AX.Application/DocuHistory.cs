@@ -1,5 +1,4 @@
-// Stand-in for the host: the DocuHistory table, the log of what was done to documents (which DocuRef, which action,
-// by whom, when). Docu.copy logs each copy it makes.
+// Stand-in for the host: DocuHistory (logs an action on a document).
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
@@ -65,14 +64,5 @@ namespace Dynamics.AX.Application
             history.ActionDateTime = new utcdatetime(System.DateTime.UtcNow);
             history.insert();
         }
-    }
-
-    /// <summary>The actions DocuHistory logs (stored numbers as the add-on reads them: 9 is a copy).</summary>
-    public enum DocuHistoryAction
-    {
-        Created = 0,
-        Modified = 2,
-        Deleted = 3,
-        Copied = 9,
     }
 }

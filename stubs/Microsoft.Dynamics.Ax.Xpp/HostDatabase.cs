@@ -1,23 +1,10 @@
-// Stand-in for the host: the one in-memory database of the process that every table buffer reads and writes.
+// Stand-in for the host: HostDatabase (the in-memory database shared by all buffers, with the transaction level and its undo copy).
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    /// <summary>One stored row: its RecId, company and field values by field id.</summary>
-    public sealed class HostRow
-    {
-        public long RecId;
-        public string DataAreaId;
-        public Dictionary<int, object> Values = new Dictionary<int, object>();
-
-        public HostRow Clone()
-        {
-            return new HostRow { RecId = RecId, DataAreaId = DataAreaId, Values = new Dictionary<int, object>(Values) };
-        }
-    }
-
     /// <summary>The in-memory database shared by all buffers, with the transaction level and its undo copy.</summary>
     public static class HostDatabase
     {

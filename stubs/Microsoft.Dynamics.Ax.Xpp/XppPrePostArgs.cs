@@ -1,16 +1,8 @@
-// Stand-in for the host: the arguments handed to pre and post event handlers of a method.
+// Stand-in for the host: XppPrePostArgs, the arguments handed to pre and post event handlers of a method.
 using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public delegate void XppPrePostDelegate(XppPrePostArgs _args);
-
-    public enum XppEventHandlerCalledWhen
-    {
-        Pre = 0,
-        Post = 1,
-    }
-
     public class XppPrePostArgs
     {
         private readonly object callee;

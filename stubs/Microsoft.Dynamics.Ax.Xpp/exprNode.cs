@@ -1,4 +1,4 @@
-// Stand-in for the host: the expression nodes of a compiled select statement's where clause.
+// Stand-in for the host: exprNode (A node of a where clause, evaluated against the buffers' current rows).
 using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
@@ -54,87 +54,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static bool IsTrue(object value)
         {
             return TrueFalseHelper.TrueFalse(value);
-        }
-    }
-
-    /// <summary>A constant of a where clause.</summary>
-    public class valueNode : exprNode
-    {
-        private readonly object value;
-
-        public valueNode(object _value)
-        {
-            value = _value;
-        }
-
-        public override object Evaluate()
-        {
-            return value;
-        }
-    }
-
-    /// <summary>A field of a buffer of the statement, read from the buffer's current row.</summary>
-    public class fieldExpr : exprNode
-    {
-        private readonly Common buffer;
-        private readonly int fieldId;
-
-        public fieldExpr(Common _buffer, int _fieldId)
-        {
-            buffer = _buffer;
-            fieldId = _fieldId;
-        }
-
-        public override object Evaluate()
-        {
-            return buffer.Field(fieldId);
-        }
-    }
-
-    /// <summary>The negation of a node.</summary>
-    public class notNode : exprNode
-    {
-        private readonly exprNode operand;
-
-        public notNode(exprNode _operand)
-        {
-            operand = _operand;
-        }
-
-        public override object Evaluate()
-        {
-            return !IsTrue(operand.Evaluate());
-        }
-    }
-
-    /// <summary>A binary operator: 13 and, 14 or, 18 ==, 19 !=, 20 &lt;, 21 &lt;=, 22 &gt;, 23 &gt;=.</summary>
-    public class binNode : exprNode
-    {
-        private readonly exprNode left;
-        private readonly exprNode right;
-        private readonly int op;
-
-        public binNode(exprNode _left, exprNode _right, int _op)
-        {
-            left = _left;
-            right = _right;
-            op = _op;
-        }
-
-        public override object Evaluate()
-        {
-            switch (op)
-            {
-                case 13: return IsTrue(left.Evaluate()) && IsTrue(right.Evaluate());
-                case 14: return IsTrue(left.Evaluate()) || IsTrue(right.Evaluate());
-                case 18: return Compare(left.Evaluate(), right.Evaluate()) == 0;
-                case 19: return Compare(left.Evaluate(), right.Evaluate()) != 0;
-                case 20: return Compare(left.Evaluate(), right.Evaluate()) < 0;
-                case 21: return Compare(left.Evaluate(), right.Evaluate()) <= 0;
-                case 22: return Compare(left.Evaluate(), right.Evaluate()) > 0;
-                case 23: return Compare(left.Evaluate(), right.Evaluate()) >= 0;
-                default: throw new NotSupportedException("Operator " + op);
-            }
         }
     }
 }
