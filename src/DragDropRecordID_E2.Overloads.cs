@@ -34,22 +34,6 @@ namespace Dynamics.AX.Application
             return this.getIdentifiers(numOfIds, true);
         }
 
-        [DebuggerHidden]
-        public string getIdentifiers([In] int numOfIds)
-        {
-            return this.getIdentifiers(numOfIds, false);
-        }
-
-        /// <summary>
-        /// Reads the record the identifiers are taken from.
-        /// </summary>
-        [DebuggerHidden]
-        public Common parmCursor()
-        {
-            Common _cursor = null;
-            return this.parmCursor(_cursor, true);
-        }
-
         /// <summary>
         /// Sets the record the identifiers are taken from.
         /// </summary>

@@ -30,11 +30,6 @@ namespace Dynamics.AX.Application
             return recordCount;
         }
 
-        public int parmRecordCount()
-        {
-            return recordCount;
-        }
-
         public void addTask(TagDefDeleteOrphanTask _task)
         {
             tasks.Add(_task);

@@ -112,12 +112,14 @@ namespace Tests
         }
 
         /// <summary>Job 2, the type's layers: without a relation for the table the parameters' default type is taken;
-        /// a relation for the table wins over it; and the blob store keeps the bytes as the database does.</summary>
+        /// a relation for the table wins over it; a type chosen in the part's DocumentType field wins over both. The blob
+        /// store (file place Azure) keeps the bytes as the database does.</summary>
         [Fact]
-        public void DocumentTypeComesFromTheTableRelationElseFromTheParameters()
+        public void DocumentTypeComesFromThePartElseTheTableRelationElseTheParameters()
         {
             host.Run("insert DocuType TypeId=General Name=General TypeGroup=File FilePlace=Azure");
             host.Run("insert DocuType TypeId=Orders Name=Orders TypeGroup=File FilePlace=Azure");
+            host.Run("insert DocuType TypeId=Contract Name=Contract TypeGroup=File FilePlace=Azure");
             PredefinedFunctions.ttsbegin();
             DragDropParameters_E2 parameters = DragDropParameters_E2.find(true);
             parameters.DocuTypeId = "General";
@@ -130,27 +132,13 @@ namespace Tests
             Drop("poPart", "first.txt", first);
             host.Run("insert DocuTypeRelation_E2 ModuleTableRel=Table Table_Id=@po.TableId DocuTypeId=Orders");
             Drop("poPart", "second.txt", second);
-
-            List<DocuRef> documents = Documents(order);
-            Assert.Equal(new[] { "General", "Orders" }, documents.Select(d => d.TypeId));
-            Assert.Equal(first, Content(documents[0]));
-            Assert.Equal(second, Content(documents[1]));
-        }
-
-        /// <summary>Job 2, the last layer: a document type chosen in the part's DocumentType field overrides the one the
-        /// table's relation gives, for the files dropped after the choice.</summary>
-        [Fact]
-        public void DocumentTypeChosenInThePartOverridesTheRelation()
-        {
-            host.Run("insert DocuType TypeId=Orders Name=Orders TypeGroup=File FilePlace=Database");
-            host.Run("insert DocuType TypeId=Contract Name=Contract TypeGroup=File FilePlace=Database");
-            PurchTable order = OpenOrder();
-            host.Run("insert DocuTypeRelation_E2 ModuleTableRel=Table Table_Id=@po.TableId DocuTypeId=Orders");
-
             host.Run("set poPart DocumentType Contract");
             Drop("poPart", "contract.pdf", Encoding.UTF8.GetBytes("contract"));
 
-            Assert.Equal("Contract", Assert.Single(Documents(order)).TypeId);
+            List<DocuRef> documents = Documents(order);
+            Assert.Equal(new[] { "General", "Orders", "Contract" }, documents.Select(d => d.TypeId));
+            Assert.Equal(first, Content(documents[0]));
+            Assert.Equal(second, Content(documents[1]));
         }
 
         /// <summary>Job 2's error path: when the storage cannot take the file the upload fails; the user is told, and

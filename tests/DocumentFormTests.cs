@@ -31,13 +31,17 @@ namespace Tests
         /// <summary>Attaches a file to a named record, as the host's attach button does (a File document).</summary>
         private DocuRef Attach(string _record, string _fileName, string _content)
         {
-            Common record = host.Record(_record);
+            return Attach(host.Record(_record), _fileName, _content);
+        }
+
+        private static DocuRef Attach(Common _record, string _fileName, string _content)
+        {
             DocuRef docuRef = new DocuRef();
             docuRef.initValue();
             docuRef.TypeId = DocuType.typeFile();
-            docuRef.RefTableId = record.TableId;
-            docuRef.RefRecId = record.RecId;
-            docuRef.RefCompanyId = record.dataAreaId;
+            docuRef.RefTableId = _record.TableId;
+            docuRef.RefRecId = _record.RecId;
+            docuRef.RefCompanyId = _record.dataAreaId;
             using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(_content)))
             {
                 new DocuActionFile().attachFile(docuRef, _fileName, "", stream);
@@ -182,16 +186,7 @@ namespace Tests
         public void AttachmentsOfTheActiveDocumentAreListedAndOpenInAViewOfTheirOwn()
         {
             List<DocuRef> documents = OrderWithDocuments();
-            Common invoice = documents[0];
-            DocuRef scan = new DocuRef();
-            scan.TypeId = DocuType.typeFile();
-            scan.RefTableId = invoice.TableId;
-            scan.RefRecId = invoice.RecId;
-            scan.RefCompanyId = invoice.dataAreaId;
-            using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes("%PDF-1.1 scan")))
-            {
-                new DocuActionFile().attachFile(scan, "scan.pdf", "", stream);
-            }
+            DocuRef scan = Attach(documents[0], "scan.pdf", "%PDF-1.1 scan");
             FormRun view = OpenView();
 
             Assert.Equal(new[] { scan.RecId }, Listed(view, "DocuRef_Rel"));
@@ -301,12 +296,16 @@ namespace Tests
             Assert.False(HostForms.Control(notePreview, "DocumentActions").visible());
         }
 
-        /// <summary>Job 12, the error path: a preview opened on no document and by no form is refused.</summary>
+        /// <summary>Job 12, the error path: a preview opened on no document and by no form is refused with the error
+        /// that the form's init gives.</summary>
         [Fact]
         public void PreviewOfNothingIsRefused()
         {
+            string refused = LabelHelper.GetLabel("SYS", "@SYS22996");
             Assert.ThrowsAny<Exception>(() => HostForms.Open("DocPreview_E2"));
+            Assert.Single(Info.Messages, m => m.Kind == ExceptionKind.Error && m.Text == refused);
             Assert.ThrowsAny<Exception>(() => HostForms.Open("NotePreview_E2"));
+            Assert.Equal(2, Info.Messages.Count(m => m.Kind == ExceptionKind.Error && m.Text == refused));
         }
 
         /// <summary>Job 13: the notes part of the order adds a note (the note type, the description and text typed),

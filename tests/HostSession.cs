@@ -7,6 +7,15 @@ using Xunit;
 
 namespace Tests
 {
+    /// <summary>
+    /// The one in-memory database is shared by the whole process, and an aborted transaction puts all of it back,
+    /// so the tests run one at a time.
+    /// </summary>
+    [CollectionDefinition("Host database", DisableParallelization = true)]
+    public class HostDatabaseCollection
+    {
+    }
+
     /// <summary>The host as the tests use it: booted once per process (the start runs once, as in the host), with a
     /// fresh database, infolog and object cache for each test; host actions go through the example's HostActions.</summary>
     public static class HostSession

@@ -70,23 +70,6 @@ namespace Tests
             host.Run("save DocuParameters DragDropParameters_E2");
             Attach("po", "early.pdf", 1);
             Assert.Empty(TagTablesOf("early.pdf"));
-
-            host.Run("set DocuParameters BasicDocuLinks No");
-            host.Run("save DocuParameters DragDropParameters_E2");
-            host.Run("click DocuParameters GenerateMissingTags");
-
-            Assert.Equal(new[] { "PurchTable" }, TagTablesOf("early.pdf"));
-            Assert.Contains(Info.Messages, m => m.Text == "Document Tag References Created");
-        }
-
-        [Fact]
-        public void GenerateMissingTagsCancelledOrWithNothingMissingQueuesNothing()
-        {
-            host.Run("insert PurchTable as po PurchId=PO1");
-            host.Run("form DocuParameters");
-            host.Run("set DocuParameters BasicDocuLinks Yes");
-            host.Run("save DocuParameters DragDropParameters_E2");
-            Attach("po", "early.pdf", 1);
             host.Run("set DocuParameters BasicDocuLinks No");
             host.Run("save DocuParameters DragDropParameters_E2");
 
@@ -95,8 +78,12 @@ namespace Tests
             host.Run("click DocuParameters GenerateMissingTags");
             Assert.Empty(TagTablesOf("early.pdf"));
 
-            // With every document tagged, the default answer (missing only) starts no run.
+            // The default answer (missing only) tags it.
             host.Run("click DocuParameters GenerateMissingTags");
+            Assert.Equal(new[] { "PurchTable" }, TagTablesOf("early.pdf"));
+            Assert.Contains(Info.Messages, m => m.Text == "Document Tag References Created");
+
+            // With every document tagged, the same answer starts no run.
             Info.ClearAll();
             host.Run("click DocuParameters GenerateMissingTags");
             Assert.DoesNotContain(Info.Messages, m => m.Text == "Document Reference Tags initializing");

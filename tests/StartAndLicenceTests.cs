@@ -227,11 +227,10 @@ namespace Tests
             host.Run("insert DocuRef as doc RefTableId=@vendor.TableId RefRecId=@vendor.RecId RefCompanyId=@vendor.dataAreaId Name=a.pdf");
             DocuRef docuRef = DocuRef.findRecId(host.Record("doc").RecId);
             Assert.False(string.IsNullOrEmpty((string)docuRef.getFieldValue("TableLabel_E2")));
-            // The record's identifiers (its title fields, read through DragDropRecordID_E2) are kept on the document.
-            DragDropRecordID_E2 recordId = DragDropRecordID_E2.construct(host.Record("vendor"));
-            Assert.Equal("AccountNum: V1  |  Name: Fabrikam", recordId.getConcatenatedIdentifiers());
+            // The record's identifiers (its title fields, read through DragDropRecordID_E2) are kept on the document,
+            // and name it beside its file name.
             Assert.Equal("V1 | Fabrikam", (string)docuRef.getFieldValue("RecordIdentifiers_E2"));
-            Assert.Equal(recordId.getIdentifiers(), (string)docuRef.getFieldValue("RecordIdentifiers_E2"));
+            Assert.Equal("a.pdf  |  AccountNum: V1  |  Name: Fabrikam", DocuRef_E2_Extension.fileIdentifier_E2(docuRef));
         }
 
         [Fact]

@@ -15,11 +15,15 @@ namespace Tests
     {
         private readonly HostActions host = HostSession.Fresh();
 
-        /// <summary>A vendor with one file attached, tag creation as given; the tags generated for the new file are
-        /// taken off again, so that only the tags of the test are on the document.</summary>
-        private DocuRef Document(string _tagCreation = "Yes")
+        /// <summary>A vendor with one file attached; the parameters as the add-on makes them (tag creation on) unless
+        /// tag creation is given; the tags generated for the new file are taken off again, so that only the tags of the
+        /// test are on the document.</summary>
+        private DocuRef Document(string _tagCreation = null)
         {
-            host.Run("insert DragDropParameters_E2 TagCreation=" + _tagCreation);
+            if (_tagCreation != null)
+            {
+                host.Run("insert DragDropParameters_E2 TagCreation=" + _tagCreation);
+            }
             host.Run("insert VendTable as vend AccountNum=V014 Name=Vendor");
             host.Run("insert DocuRef as doc RefTableId=@vend.TableId RefRecId=@vend.RecId RefCompanyId=@vend.dataAreaId TypeId=File Name=quote.pdf");
             DocuRef doc = (DocuRef)host.Record("doc");

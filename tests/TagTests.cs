@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Dynamics.AX.Application;
 using Example;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -265,8 +266,7 @@ namespace Tests
             Assert.True(Carries(file, order));
         }
 
-        // Job 8: with the queue on, tagging a record goes through the queue: the entry ends Complete, and a
-        // request made while an entry is still open is only marked for a rerun.
+        // Job 8: with the queue on, tagging a record goes through the queue: the entry ends Complete.
         [Fact]
         public void QueuedTaggingOfARecordEndsComplete()
         {
@@ -364,81 +364,67 @@ namespace Tests
             Assert.False(Carries(file, vendor));
         }
 
-        // Propagation: a document copy is tagged with its own record only.
+        // Propagation: a document copy (marked as one) is tagged again by the periodic batch with its own record only,
+        // while the original still reaches the vendor.
         [Fact]
         public void DocumentCopyIsTaggedWithItsRecordButDoesNotPropagate()
         {
             Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
-            Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
+            Common copyOrder = Insert("PurchTable as po2 PurchId=PO002 OrderAccount=V001 InvoiceAccount=V001");
             DocuRef file = Attach("po");
+            host.Run("copy-docs po po2");
+            DocuRef copy = DocuRef.findAllForRecord(copyOrder).Single();
             TagRef_E2 tagRef = new TagRef_E2();
             tagRef.Find(tagRef.__tablehandle());
             tagRef.DeleteAll();
 
-            TagGenerator_E2.GenerateTags(file, true);
+            host.Run("run TagGenerator_Periodic_E2");
 
-            Assert.True(Carries(file, order));
-            Assert.False(Carries(file, vendor));
+            Assert.True(Carries(copy, copyOrder));
+            Assert.False(Carries(copy, vendor));
+            Assert.True(Carries(file, vendor));
         }
 
-        // Propagation: an invoice line with no purchase line behind it, on an invoice with no purchase order,
-        // stops at the header and line tags.
+        // Propagation through an invoice line: matched to a purchase line, the tag reaches the order and its vendor
+        // (the purchase line itself gets no tag of its own); unmatched, on an invoice with no purchase order, it stops
+        // at the header and line tags.
         [Fact]
-        public void UnmatchedInvoiceLineStopsAtTheHeaderAndLineTags()
-        {
-            Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
-            Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
-            Insert("PurchLine as pl PurchId=PO001 LineNumber=1 ItemId=ITEM1 InventTransId=LOT1");
-            Common header = Insert("VendInvoiceInfoTable as h ParmId=P1 TableRefId=T1 OrderAccount=V001 InvoiceAccount=V001");
-            Common line = Insert("VendInvoiceInfoLine as l ParmId=P1 TableRefId=T1 InventTransId=NOLOT ItemId=ITEM1");
-
-            DocuRef file = Attach("l");
-
-            Assert.True(Carries(file, line));
-            Assert.True(Carries(file, header));
-            Assert.Equal(2, TagsOn(file).Count);
-            Assert.False(Carries(file, order));
-            Assert.False(Carries(file, vendor));
-        }
-
-        // Propagation, the matched case: through the purchase line the tag reaches the order and its vendor
-        // (the purchase line itself gets no tag of its own).
-        [Fact]
-        public void MatchedInvoiceLineReachesThePurchaseOrderAndVendor()
+        public void InvoiceLineReachesThePurchaseOrderOnlyThroughItsPurchaseLine()
         {
             Common vendor = Insert("VendTable as v AccountNum=V001 Name=Vendor");
             Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
             Common purchLine = Insert("PurchLine as pl PurchId=PO001 LineNumber=1 ItemId=ITEM1 InventTransId=LOT1");
             Common header = Insert("VendInvoiceInfoTable as h ParmId=P1 TableRefId=T1 OrderAccount=V001 InvoiceAccount=V001");
-            Common line = Insert("VendInvoiceInfoLine as l ParmId=P1 TableRefId=T1 InventTransId=LOT1 OrigPurchId=PO001 ItemId=ITEM1");
+            Common matched = Insert("VendInvoiceInfoLine as l1 ParmId=P1 TableRefId=T1 InventTransId=LOT1 OrigPurchId=PO001 ItemId=ITEM1");
+            Common unmatched = Insert("VendInvoiceInfoLine as l2 ParmId=P1 TableRefId=T1 InventTransId=NOLOT ItemId=ITEM1");
 
-            DocuRef file = Attach("l");
+            DocuRef matchedFile = Attach("l1");
+            DocuRef unmatchedFile = Attach("l2");
 
-            Assert.True(Carries(file, line));
-            Assert.True(Carries(file, header));
-            Assert.True(Carries(file, order));
-            Assert.True(Carries(file, vendor));
-            Assert.False(Carries(file, purchLine));
+            Assert.True(Carries(matchedFile, matched));
+            Assert.True(Carries(matchedFile, header));
+            Assert.True(Carries(matchedFile, order));
+            Assert.True(Carries(matchedFile, vendor));
+            Assert.False(Carries(matchedFile, purchLine));
+            Assert.Equal(2, TagsOn(unmatchedFile).Count);
+            Assert.True(Carries(unmatchedFile, unmatched));
+            Assert.True(Carries(unmatchedFile, header));
         }
 
-        // Notes (the form part's call): an untagged note of a record gets the record's tag.
+        // Job 13's tagging: the notes part opened on a record (notes on) tags the record's untagged notes with it.
         [Fact]
-        public void NotesOfARecordAreTaggedWhenTheNotesPartAsks()
+        public void NotesPartTagsTheUntaggedNotesOfItsRecord()
         {
             Insert("VendTable as v AccountNum=V001 Name=Vendor");
             Common order = Insert("PurchTable as po PurchId=PO001 OrderAccount=V001 InvoiceAccount=V001");
-            DocuRef note = new DocuRef();
-            note.RefTableId = order.TableId;
-            note.RefRecId = order.RecId;
-            note.RefCompanyId = order.dataAreaId;
-            note.Name = "note";
-            note.Notes = "call the vendor";
-            note.insert();
+            Common note = Insert("DocuRef as note RefTableId=@po.TableId RefRecId=@po.RecId RefCompanyId=@po.dataAreaId TypeId=Note Name=note Notes=\"call the vendor\"");
             TagRef_E2 tagRef = new TagRef_E2();
             tagRef.Find(tagRef.__tablehandle());
             tagRef.DeleteAll();
 
-            TagGenerator_Notes_E2_Extension.initializeCursorNoteTags(order);
+            host.Run("form PurchTable on po as poForm");
+            host.Run("form RecordNotesFormPart_E2 on po from poForm");
 
             Assert.True(Carries(note, order));
         }

@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
 							}
 
 							
-							fileUploadStorageResult = (Dynamics.AX.Application.FileUploadStorageResult_E2)fileUploadStorageStrategy.uploadFile(stream, fileName, null, null, null);
+							fileUploadStorageResult = (Dynamics.AX.Application.FileUploadStorageResult_E2)fileUploadStorageStrategy.uploadFile(stream, fileName);
 							
 							if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(fileUploadStorageResult, null) ? true : !fileUploadStorageResult.getUploadStatus())
 							{

@@ -29,13 +29,13 @@ namespace Dynamics.AX.Application
         public delegate void CreatePurchTableRelationsHandler(TagGenerator_E2 _tagObject, PurchTable _purchTable);
 
         /// <summary>
-        /// Same signature as VendInvoiceInfoLineHandler but a distinct delegate type, so handlers
+        /// Same signature as CopyToVendInvoiceLineHandler but a distinct delegate type, so handlers
         /// for one cannot be assigned to the other without conversion.
         /// </summary>
         public delegate void CreateVendInvoiceLineRelationsHandler(TagGenerator_E2 _tagObject, VendInvoiceInfoLine _info);
 
         /// <summary>
-        /// Shares its parameter list with VendInvoiceInfoTableHandler; the two stay separate
+        /// Shares its parameter list with CopyToVendInvoiceTableHandler; the two stay separate
         /// delegate types.
         /// </summary>
         public delegate void CreateVendInvoiceTableRelationsHandler(TagGenerator_E2 _tagObject, VendInvoiceInfoTable _table);

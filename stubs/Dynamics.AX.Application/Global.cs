@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>Runs a class's static method as an asynchronous task would, then its callback with the result;
-        /// the stand-in runs both at once, in order.</summary>
+        /// the task sees committed data only, so inside a transaction it runs once the outermost one commits.</summary>
         public static object runAsync(int _classId, string _method, object[] _params, CancellationToken _token, int _callbackClassId, string _callbackMethod)
         {
             Type type = HostMetadata.FindType(HostMetadata.ClassName(_classId), t => !t.IsEnum);
@@ -146,26 +146,34 @@ namespace Dynamics.AX.Application
                 throw new MissingMethodException(HostMetadata.ClassName(_classId), _method);
             }
             object result = null;
-            System.Exception failure = null;
-            try
+            bool deferred = HostDatabase.TtsLevel > 0;
+            HostDatabase.RunCommitted(() =>
             {
-                result = method.Invoke(null, new object[] { _params, _token });
-            }
-            catch (TargetInvocationException e)
-            {
-                failure = e.InnerException ?? e;
-            }
-            if (!string.IsNullOrEmpty(_callbackMethod))
-            {
-                Type callbackType = HostMetadata.FindType(HostMetadata.ClassName(_callbackClassId), t => !t.IsEnum);
-                MethodInfo callback = callbackType?.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
-                    .FirstOrDefault(m => string.Equals(m.Name, _callbackMethod, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == 1);
-                callback?.Invoke(null, new object[] { new AsyncTaskResult(result, failure) });
-            }
-            else if (failure != null)
-            {
-                throw failure;
-            }
+                System.Exception failure = null;
+                try
+                {
+                    result = method.Invoke(null, new object[] { _params, _token });
+                }
+                catch (TargetInvocationException e)
+                {
+                    failure = e.InnerException ?? e;
+                }
+                if (!string.IsNullOrEmpty(_callbackMethod))
+                {
+                    Type callbackType = HostMetadata.FindType(HostMetadata.ClassName(_callbackClassId), t => !t.IsEnum);
+                    MethodInfo callback = callbackType?.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
+                        .FirstOrDefault(m => string.Equals(m.Name, _callbackMethod, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == 1);
+                    callback?.Invoke(null, new object[] { new AsyncTaskResult(result, failure) });
+                }
+                else if (failure != null && !deferred)
+                {
+                    throw failure;
+                }
+                else if (failure != null)
+                {
+                    error(failure.Message);
+                }
+            });
             return result;
         }
 

@@ -40,6 +40,24 @@ namespace Microsoft.Dynamics.Ax.Xpp
             tables = new Dictionary<int, List<HostRow>>();
             snapshot = null;
             TtsLevel = 0;
+            afterCommit.Clear();
+        }
+
+        // Work that another session does with this one's data (asynchronous tasks): it sees only what is committed,
+        // so it runs once the outermost transaction commits, and not at all when that transaction is aborted.
+        private static readonly List<Action> afterCommit = new List<Action>();
+
+        /// <summary>Runs the work now outside a transaction, else when the outermost transaction commits.</summary>
+        public static void RunCommitted(Action _work)
+        {
+            if (TtsLevel == 0)
+            {
+                _work();
+            }
+            else
+            {
+                afterCommit.Add(_work);
+            }
         }
 
         public static void TtsBegin()
@@ -61,6 +79,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (TtsLevel == 0)
             {
                 snapshot = null;
+                while (afterCommit.Count > 0 && TtsLevel == 0)
+                {
+                    Action work = afterCommit[0];
+                    afterCommit.RemoveAt(0);
+                    work();
+                }
             }
         }
 
@@ -72,6 +96,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             snapshot = null;
             TtsLevel = 0;
+            afterCommit.Clear();
         }
     }
 }
