@@ -396,68 +396,26 @@ namespace Dynamics.AX.Application
             public static List<DeleteDelegate> deleteList = new List<DeleteDelegate>();
             public static List<GetAttachmentCountTop10Delegate> getAttachmentCountTop10List = new List<GetAttachmentCountTop10Delegate>();
 
-            private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, Stack<int>>> positions =
-                new System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, Stack<int>>>();
-            private static readonly object staticKey = new object();
-
-            private static Stack<int> stack(object _instance, string _method)
-            {
-                Dictionary<string, Stack<int>> map = positions.GetValue(_instance ?? staticKey, k => new Dictionary<string, Stack<int>>());
-                if (!map.TryGetValue(_method, out Stack<int> s))
-                {
-                    s = new Stack<int>();
-                    map[_method] = s;
-                }
-                return s;
-            }
-
-            /// <summary>Runs the chain from its start; returns what the chain returned.</summary>
-            private static T run<T>(object _instance, string _method, Func<T> _next)
-            {
-                Stack<int> s = stack(_instance, _method);
-                s.Push(0);
-                try
-                {
-                    return _next();
-                }
-                finally
-                {
-                    s.Pop();
-                }
-            }
-
-            /// <summary>The next handler's index in the chain, or -1 when the standard body is next.</summary>
-            private static int advance(object _instance, string _method, int _count)
-            {
-                Stack<int> s = stack(_instance, _method);
-                if (s.Count == 0)
-                {
-                    return -1;
-                }
-                int pos = s.Pop();
-                s.Push(pos + 1);
-                return pos < _count ? pos : -1;
-            }
 
             public static void insert(DocuRef _this, long _interCompanyFromRecId)
             {
-                run<bool>(_this, "insert", () => { __n46720a636037894659642cf8(_this, _interCompanyFromRecId, false); return true; });
+                HostChain.Run<bool>(_this, "insert", () => { __n46720a636037894659642cf8(_this, _interCompanyFromRecId, false); return true; });
             }
 
             public static void update(DocuRef _this, long _interCompanyFromRecId)
             {
-                run<bool>(_this, "update", () => { __n32602140ce0e22558b25fdd0(_this, _interCompanyFromRecId, false); return true; });
+                HostChain.Run<bool>(_this, "update", () => { __n32602140ce0e22558b25fdd0(_this, _interCompanyFromRecId, false); return true; });
             }
 
             public static void delete(DocuRef _this, long _interCompanyFromRecId, bool _useCreatedByUser)
             {
-                run<bool>(_this, "delete", () => { __nfeab8fa564988ffbd87ee622(_this, _interCompanyFromRecId, _useCreatedByUser, false, false); return true; });
+                HostChain.Run<bool>(_this, "delete", () => { __nfeab8fa564988ffbd87ee622(_this, _interCompanyFromRecId, _useCreatedByUser, false, false); return true; });
             }
 
             /// <summary>next insert.</summary>
             public static void __n46720a636037894659642cf8(DocuRef _this, long _interCompanyFromRecId, bool _isDefault)
             {
-                int pos = advance(_this, "insert", insertList.Count);
+                int pos = HostChain.Advance(_this, "insert", insertList.Count);
                 if (pos >= 0)
                 {
                     insertList[pos](_this, _interCompanyFromRecId);
@@ -471,7 +429,7 @@ namespace Dynamics.AX.Application
             /// <summary>next update.</summary>
             public static void __n32602140ce0e22558b25fdd0(DocuRef _this, long _interCompanyFromRecId, bool _isDefault)
             {
-                int pos = advance(_this, "update", updateList.Count);
+                int pos = HostChain.Advance(_this, "update", updateList.Count);
                 if (pos >= 0)
                 {
                     updateList[pos](_this, _interCompanyFromRecId);
@@ -485,7 +443,7 @@ namespace Dynamics.AX.Application
             /// <summary>next delete.</summary>
             public static void __nfeab8fa564988ffbd87ee622(DocuRef _this, long _interCompanyFromRecId, bool _useCreatedByUser, bool _isDefault1, bool _isDefault2)
             {
-                int pos = advance(_this, "delete", deleteList.Count);
+                int pos = HostChain.Advance(_this, "delete", deleteList.Count);
                 if (pos >= 0)
                 {
                     deleteList[pos](_this, _interCompanyFromRecId, _useCreatedByUser);
@@ -499,12 +457,11 @@ namespace Dynamics.AX.Application
             /// <summary>next getAttachmentCountTop10 (a static method: the chain is kept on one key).</summary>
             public static int __n6321b0935dcb180e276c3b82(DocuRef _this, FormRun _formRun)
             {
-                Stack<int> s = stack(null, "getAttachmentCountTop10");
-                if (s.Count == 0)
+                if (!HostChain.Running(null, "getAttachmentCountTop10"))
                 {
-                    return run(null, "getAttachmentCountTop10", () => __n6321b0935dcb180e276c3b82(_this, _formRun));
+                    return HostChain.Run(null, "getAttachmentCountTop10", () => __n6321b0935dcb180e276c3b82(_this, _formRun));
                 }
-                int pos = advance(null, "getAttachmentCountTop10", getAttachmentCountTop10List.Count);
+                int pos = HostChain.Advance(null, "getAttachmentCountTop10", getAttachmentCountTop10List.Count);
                 return pos >= 0 ? getAttachmentCountTop10List[pos](_formRun) : getAttachmentCountTop10Body(_formRun);
             }
         }

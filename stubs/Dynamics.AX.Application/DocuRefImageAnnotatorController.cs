@@ -80,77 +80,32 @@ namespace Dynamics.AX.Application
             public static List<Type> getImageListTypeList = new List<Type>();
             public static List<FindDefaultAttachmentEnabledDocuRefDelegate> findDefaultAttachmentEnabledDocuRefList = new List<FindDefaultAttachmentEnabledDocuRefDelegate>();
 
-            private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, Stack<int>>> positions =
-                new System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, Stack<int>>>();
-            private static readonly object staticKey = new object();
-
-            private static Stack<int> stack(object _instance, string _method)
-            {
-                Dictionary<string, Stack<int>> map = positions.GetValue(_instance ?? staticKey, k => new Dictionary<string, Stack<int>>());
-                if (!map.TryGetValue(_method, out Stack<int> s))
-                {
-                    s = new Stack<int>();
-                    map[_method] = s;
-                }
-                return s;
-            }
-
-            private static T run<T>(object _instance, string _method, Func<T> _first)
-            {
-                Stack<int> s = stack(_instance, _method);
-                s.Push(0);
-                try
-                {
-                    return _first();
-                }
-                finally
-                {
-                    s.Pop();
-                }
-            }
-
-            /// <summary>The next handler's index that applies to the instance, or -1 when the standard body is next.</summary>
-            private static int advance(object _instance, string _method, int _count, List<Type> _types)
-            {
-                Stack<int> s = stack(_instance, _method);
-                if (s.Count == 0)
-                {
-                    return -1;
-                }
-                int pos = s.Pop();
-                while (_instance != null && _types != null && pos < _count && pos < _types.Count && !_types[pos].IsInstanceOfType(_instance))
-                {
-                    pos++;
-                }
-                s.Push(pos + 1);
-                return pos < _count ? pos : -1;
-            }
 
             public static List getImageList(DocuRefImageAnnotatorController _this)
             {
-                return run(_this, "getImageList", () => __n0311ba98e9b00c912b3e6264(_this));
+                return HostChain.Run(_this, "getImageList", () => __n0311ba98e9b00c912b3e6264(_this));
             }
 
             public static DocuRef findDefaultAttachmentEnabledDocuRef(string _refDataAreaId, int _refTableId, long _refRecId)
             {
-                return run(null, "findDefaultAttachmentEnabledDocuRef", () => __ncc633a165c20c2528aa15201(null, _refDataAreaId, _refTableId, _refRecId));
+                return HostChain.Run(null, "findDefaultAttachmentEnabledDocuRef", () => __ncc633a165c20c2528aa15201(null, _refDataAreaId, _refTableId, _refRecId));
             }
 
             /// <summary>next getImageList.</summary>
             public static List __n0311ba98e9b00c912b3e6264(DocuRefImageAnnotatorController _this)
             {
-                int pos = advance(_this, "getImageList", getImageListList.Count, getImageListTypeList);
+                int pos = HostChain.Advance(_this, "getImageList", getImageListList.Count, getImageListTypeList);
                 return pos >= 0 ? getImageListList[pos](_this) : _this.getImageListBody();
             }
 
             /// <summary>next findDefaultAttachmentEnabledDocuRef (a static method: the chain is kept on one key).</summary>
             public static DocuRef __ncc633a165c20c2528aa15201(DocuRefImageAnnotatorController _this, string _refDataAreaId, int _refTableId, long _refRecId)
             {
-                if (stack(null, "findDefaultAttachmentEnabledDocuRef").Count == 0)
+                if (!HostChain.Running(null, "findDefaultAttachmentEnabledDocuRef"))
                 {
                     return findDefaultAttachmentEnabledDocuRef(_refDataAreaId, _refTableId, _refRecId);
                 }
-                int pos = advance(null, "findDefaultAttachmentEnabledDocuRef", findDefaultAttachmentEnabledDocuRefList.Count, null);
+                int pos = HostChain.Advance(null, "findDefaultAttachmentEnabledDocuRef", findDefaultAttachmentEnabledDocuRefList.Count, null);
                 return pos >= 0 ? findDefaultAttachmentEnabledDocuRefList[pos](_refDataAreaId, _refTableId, _refRecId) : findDefaultAttachmentEnabledDocuRefBody(_refDataAreaId, _refTableId, _refRecId);
             }
         }

@@ -170,96 +170,52 @@ namespace Dynamics.AX.Application
             public static List<WopiCanDisplayDelegate> wopiCanDisplayList = new List<WopiCanDisplayDelegate>();
             public static List<Type> wopiCanDisplayTypeList = new List<Type>();
 
-            private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, Stack<int>>> positions =
-                new System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, Stack<int>>>();
-
-            private static Stack<int> stack(object _instance, string _method)
-            {
-                Dictionary<string, Stack<int>> map = positions.GetValue(_instance, k => new Dictionary<string, Stack<int>>());
-                if (!map.TryGetValue(_method, out Stack<int> s))
-                {
-                    s = new Stack<int>();
-                    map[_method] = s;
-                }
-                return s;
-            }
-
-            private static T run<T>(object _instance, string _method, Func<T> _first)
-            {
-                Stack<int> s = stack(_instance, _method);
-                s.Push(0);
-                try
-                {
-                    return _first();
-                }
-                finally
-                {
-                    s.Pop();
-                }
-            }
-
-            /// <summary>The next handler's index that applies to the instance, or -1 when the standard body is next.</summary>
-            private static int advance(object _instance, string _method, int _count, List<Type> _types)
-            {
-                Stack<int> s = stack(_instance, _method);
-                if (s.Count == 0)
-                {
-                    return -1;
-                }
-                int pos = s.Pop();
-                while (pos < _count && pos < _types.Count && !_types[pos].IsInstanceOfType(_instance))
-                {
-                    pos++;
-                }
-                s.Push(pos + 1);
-                return pos < _count ? pos : -1;
-            }
 
             public static string getDisplayUrl(DocumentManagement _this, DocuRef _docuRef)
             {
-                return run(_this, "getDisplayUrl", () => __n60890c38901c75b712fcf346(_this, _docuRef));
+                return HostChain.Run(_this, "getDisplayUrl", () => __n60890c38901c75b712fcf346(_this, _docuRef));
             }
 
             public static string getWopiRenderingUrl(DocumentManagement _this, DocuRef _docuRef, string _baseUrl)
             {
-                return run(_this, "getWopiRenderingUrl", () => __n999cfdc61927e81703fee50d(_this, _docuRef, _baseUrl));
+                return HostChain.Run(_this, "getWopiRenderingUrl", () => __n999cfdc61927e81703fee50d(_this, _docuRef, _baseUrl));
             }
 
             public static DocumentManagementWopiActionInfo getWopiInfo(DocumentManagement _this, DocuRef _docuRef, string _baseUrl)
             {
-                return run(_this, "getWopiInfo", () => __n51e3001aa0eb9e26df6617df(_this, _docuRef, _baseUrl));
+                return HostChain.Run(_this, "getWopiInfo", () => __n51e3001aa0eb9e26df6617df(_this, _docuRef, _baseUrl));
             }
 
             public static bool wopiCanDisplay(DocumentManagement _this, DocuRef _docuRef)
             {
-                return run(_this, "wopiCanDisplay", () => __nad9f14ab66ca86fa148e8b8b(_this, _docuRef));
+                return HostChain.Run(_this, "wopiCanDisplay", () => __nad9f14ab66ca86fa148e8b8b(_this, _docuRef));
             }
 
             /// <summary>next getDisplayUrl.</summary>
             public static string __n60890c38901c75b712fcf346(DocumentManagement _this, DocuRef _docuRef)
             {
-                int pos = advance(_this, "getDisplayUrl", getDisplayUrlList.Count, getDisplayUrlTypeList);
+                int pos = HostChain.Advance(_this, "getDisplayUrl", getDisplayUrlList.Count, getDisplayUrlTypeList);
                 return pos >= 0 ? getDisplayUrlList[pos](_this, _docuRef) : _this.getDisplayUrlBody(_docuRef);
             }
 
             /// <summary>next getWopiRenderingUrl.</summary>
             public static string __n999cfdc61927e81703fee50d(DocumentManagement _this, DocuRef _docuRef, string _baseUrl)
             {
-                int pos = advance(_this, "getWopiRenderingUrl", getWopiRenderingUrlList.Count, getWopiRenderingUrlTypeList);
+                int pos = HostChain.Advance(_this, "getWopiRenderingUrl", getWopiRenderingUrlList.Count, getWopiRenderingUrlTypeList);
                 return pos >= 0 ? getWopiRenderingUrlList[pos](_this, _docuRef, _baseUrl) : _this.getWopiRenderingUrlBody(_docuRef, _baseUrl);
             }
 
             /// <summary>next getWopiInfo.</summary>
             public static DocumentManagementWopiActionInfo __n51e3001aa0eb9e26df6617df(DocumentManagement _this, DocuRef _docuRef, string _baseUrl)
             {
-                int pos = advance(_this, "getWopiInfo", getWopiInfoList.Count, getWopiInfoTypeList);
+                int pos = HostChain.Advance(_this, "getWopiInfo", getWopiInfoList.Count, getWopiInfoTypeList);
                 return pos >= 0 ? getWopiInfoList[pos](_this, _docuRef, _baseUrl) : _this.getWopiInfoBody(_docuRef, _baseUrl);
             }
 
             /// <summary>next wopiCanDisplay.</summary>
             public static bool __nad9f14ab66ca86fa148e8b8b(DocumentManagement _this, DocuRef _docuRef)
             {
-                int pos = advance(_this, "wopiCanDisplay", wopiCanDisplayList.Count, wopiCanDisplayTypeList);
+                int pos = HostChain.Advance(_this, "wopiCanDisplay", wopiCanDisplayList.Count, wopiCanDisplayTypeList);
                 return pos >= 0 ? wopiCanDisplayList[pos](_this, _docuRef) : _this.wopiCanDisplayBody(_docuRef);
             }
         }
