@@ -181,7 +181,8 @@ namespace Dynamics.AX.Application
             return pairs;
         }
 
-        private static List<string> Tokens(string _line)
+        /// <summary>The words of a design line: split at blanks, a value with blanks in double quotes.</summary>
+        internal static List<string> Tokens(string _line)
         {
             List<string> tokens = new List<string>();
             StringBuilder current = new StringBuilder();

@@ -149,7 +149,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 {
                     continue;
                 }
-                List<string> tokens = Tokens(line);
+                List<string> tokens = FormDesignLoader.Tokens(line);
                 try
                 {
                     switch (tokens[0].ToLowerInvariant())
@@ -350,36 +350,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 pairs[token.Substring(0, eq)] = token.Substring(eq + 1);
             }
             return pairs;
-        }
-
-        private static List<string> Tokens(string _line)
-        {
-            List<string> tokens = new List<string>();
-            StringBuilder current = new StringBuilder();
-            bool quoted = false;
-            foreach (char c in _line)
-            {
-                if (c == '"')
-                {
-                    quoted = !quoted;
-                    continue;
-                }
-                if (char.IsWhiteSpace(c) && !quoted)
-                {
-                    if (current.Length > 0)
-                    {
-                        tokens.Add(current.ToString());
-                        current.Clear();
-                    }
-                    continue;
-                }
-                current.Append(c);
-            }
-            if (current.Length > 0)
-            {
-                tokens.Add(current.ToString());
-            }
-            return tokens;
         }
     }
 }
