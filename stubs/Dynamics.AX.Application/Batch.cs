@@ -66,19 +66,7 @@ namespace Dynamics.AX.Application
         /// <summary>The task of the RecId given.</summary>
         public static Batch findRecId(long _recId, bool _forUpdate = false)
         {
-            if (_recId == 0)
-            {
-                Batch none = new Batch();
-                none.SetNullCursor();
-                return none;
-            }
-            Batch record = new Batch();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, HostMetadata.RecIdField), new valueNode(_recId), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<Batch>(HostMetadata.RecIdField, _recId, _forUpdate);
         }
     }
 }

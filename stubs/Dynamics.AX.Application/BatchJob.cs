@@ -66,19 +66,7 @@ namespace Dynamics.AX.Application
         /// <summary>The job of the RecId given.</summary>
         public static BatchJob findRecId(long _recId, bool _forUpdate = false)
         {
-            if (_recId == 0)
-            {
-                BatchJob none = new BatchJob();
-                none.SetNullCursor();
-                return none;
-            }
-            BatchJob record = new BatchJob();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, HostMetadata.RecIdField), new valueNode(_recId), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<BatchJob>(HostMetadata.RecIdField, _recId, _forUpdate);
         }
     }
 }

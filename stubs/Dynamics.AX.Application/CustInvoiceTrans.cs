@@ -89,19 +89,7 @@ namespace Dynamics.AX.Application
         /// <summary>The sales order line invoiced.</summary>
         public SalesLine salesLine(bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(this.InventTransId))
-            {
-                SalesLine none = new SalesLine();
-                none.SetNullCursor();
-                return none;
-            }
-            SalesLine record = new SalesLine();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, SalesLine.__k_InventTransId_ID), new valueNode(this.InventTransId), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<SalesLine>(SalesLine.__k_InventTransId_ID, this.InventTransId, _forUpdate);
         }
 
         /// <summary>Writes the record; the post handlers of insert run after it.</summary>

@@ -45,19 +45,7 @@ namespace Dynamics.AX.Application
         /// <summary>The customer of the account given.</summary>
         public static CustTable find(string _accountNum, bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(_accountNum))
-            {
-                CustTable none = new CustTable();
-                none.SetNullCursor();
-                return none;
-            }
-            CustTable record = new CustTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, CustTable.__k_AccountNum_ID), new valueNode(_accountNum), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<CustTable>(CustTable.__k_AccountNum_ID, _accountNum, _forUpdate);
         }
     }
 }

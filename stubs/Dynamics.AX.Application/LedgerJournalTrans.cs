@@ -69,19 +69,7 @@ namespace Dynamics.AX.Application
         /// <summary>The journal of the line.</summary>
         public LedgerJournalTable ledgerJournalTable(bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(this.JournalNum))
-            {
-                LedgerJournalTable none = new LedgerJournalTable();
-                none.SetNullCursor();
-                return none;
-            }
-            LedgerJournalTable record = new LedgerJournalTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, LedgerJournalTable.__k_JournalNum_ID), new valueNode(this.JournalNum), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<LedgerJournalTable>(LedgerJournalTable.__k_JournalNum_ID, this.JournalNum, _forUpdate);
         }
 
         /// <summary>The account of the line, as its display value.</summary>

@@ -42,19 +42,7 @@ namespace Dynamics.AX.Application
         /// <summary>The project part of the journal line of the RecId given.</summary>
         public static LedgerJournalTrans_Project find(long _refRecId, bool _forUpdate = false)
         {
-            if (_refRecId == 0)
-            {
-                LedgerJournalTrans_Project none = new LedgerJournalTrans_Project();
-                none.SetNullCursor();
-                return none;
-            }
-            LedgerJournalTrans_Project record = new LedgerJournalTrans_Project();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, LedgerJournalTrans_Project.__k_RefRecId_ID), new valueNode(_refRecId), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<LedgerJournalTrans_Project>(LedgerJournalTrans_Project.__k_RefRecId_ID, _refRecId, _forUpdate);
         }
     }
 }

@@ -53,19 +53,7 @@ namespace Dynamics.AX.Application
         /// <summary>The project of the id given.</summary>
         public static ProjTable find(string _projId, bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(_projId))
-            {
-                ProjTable none = new ProjTable();
-                none.SetNullCursor();
-                return none;
-            }
-            ProjTable record = new ProjTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, ProjTable.__k_ProjId_ID), new valueNode(_projId), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<ProjTable>(ProjTable.__k_ProjId_ID, _projId, _forUpdate);
         }
     }
 }

@@ -71,19 +71,7 @@ namespace Dynamics.AX.Application
         /// <summary>The requisition of the line.</summary>
         public PurchReqTable purchReqTable(bool _forUpdate = false)
         {
-            if (this.PurchReqTable == 0)
-            {
-                PurchReqTable none = new PurchReqTable();
-                none.SetNullCursor();
-                return none;
-            }
-            PurchReqTable record = new PurchReqTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, HostMetadata.RecIdField), new valueNode(this.PurchReqTable), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<PurchReqTable>(HostMetadata.RecIdField, this.PurchReqTable, _forUpdate);
         }
     }
 }

@@ -45,19 +45,7 @@ namespace Dynamics.AX.Application
         /// <summary>The requisition of the number given.</summary>
         public static PurchReqTable findPurchReqId(string _purchReqId, bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(_purchReqId))
-            {
-                PurchReqTable none = new PurchReqTable();
-                none.SetNullCursor();
-                return none;
-            }
-            PurchReqTable record = new PurchReqTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PurchReqTable.__k_PurchReqId_ID), new valueNode(_purchReqId), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<PurchReqTable>(PurchReqTable.__k_PurchReqId_ID, _purchReqId, _forUpdate);
         }
     }
 }

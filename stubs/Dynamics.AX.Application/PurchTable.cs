@@ -61,55 +61,19 @@ namespace Dynamics.AX.Application
         /// <summary>The purchase order of the number given.</summary>
         public static PurchTable find(string _purchId, bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(_purchId))
-            {
-                PurchTable none = new PurchTable();
-                none.SetNullCursor();
-                return none;
-            }
-            PurchTable record = new PurchTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PurchTable.__k_PurchId_ID), new valueNode(_purchId), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<PurchTable>(PurchTable.__k_PurchId_ID, _purchId, _forUpdate);
         }
 
         /// <summary>The vendor the order is placed with.</summary>
         public VendTable vendTable_OrderAccount(bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(this.OrderAccount))
-            {
-                VendTable none = new VendTable();
-                none.SetNullCursor();
-                return none;
-            }
-            VendTable record = new VendTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, VendTable.__k_AccountNum_ID), new valueNode(this.OrderAccount), 18), record);
-            record.EndFind();
-            return record;
+            return VendTable.find(this.OrderAccount, _forUpdate);
         }
 
         /// <summary>The vendor that invoices the order.</summary>
         public VendTable vendTable_InvoiceAccount(bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(this.InvoiceAccount))
-            {
-                VendTable none = new VendTable();
-                none.SetNullCursor();
-                return none;
-            }
-            VendTable record = new VendTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, VendTable.__k_AccountNum_ID), new valueNode(this.InvoiceAccount), 18), record);
-            record.EndFind();
-            return record;
+            return VendTable.find(this.InvoiceAccount, _forUpdate);
         }
     }
 }

@@ -61,19 +61,7 @@ namespace Dynamics.AX.Application
         /// <summary>The sales order of the line.</summary>
         public SalesTable salesTable(bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(this.SalesId))
-            {
-                SalesTable none = new SalesTable();
-                none.SetNullCursor();
-                return none;
-            }
-            SalesTable record = new SalesTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, SalesTable.__k_SalesId_ID), new valueNode(this.SalesId), 18), record);
-            record.EndFind();
-            return record;
+            return SalesTable.find(this.SalesId, _forUpdate);
         }
     }
 }

@@ -45,19 +45,7 @@ namespace Dynamics.AX.Application
         /// <summary>The quotation of the number given.</summary>
         public static SalesQuotationTable find(string _quotationId, bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(_quotationId))
-            {
-                SalesQuotationTable none = new SalesQuotationTable();
-                none.SetNullCursor();
-                return none;
-            }
-            SalesQuotationTable record = new SalesQuotationTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, SalesQuotationTable.__k_QuotationId_ID), new valueNode(_quotationId), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<SalesQuotationTable>(SalesQuotationTable.__k_QuotationId_ID, _quotationId, _forUpdate);
         }
     }
 }

@@ -69,55 +69,19 @@ namespace Dynamics.AX.Application
         /// <summary>The sales order of the number given.</summary>
         public static SalesTable find(string _salesId, bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(_salesId))
-            {
-                SalesTable none = new SalesTable();
-                none.SetNullCursor();
-                return none;
-            }
-            SalesTable record = new SalesTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, SalesTable.__k_SalesId_ID), new valueNode(_salesId), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<SalesTable>(SalesTable.__k_SalesId_ID, _salesId, _forUpdate);
         }
 
         /// <summary>The customer of the order.</summary>
         public CustTable custTable_CustAccount(bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(this.CustAccount))
-            {
-                CustTable none = new CustTable();
-                none.SetNullCursor();
-                return none;
-            }
-            CustTable record = new CustTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, CustTable.__k_AccountNum_ID), new valueNode(this.CustAccount), 18), record);
-            record.EndFind();
-            return record;
+            return CustTable.find(this.CustAccount, _forUpdate);
         }
 
         /// <summary>The customer invoiced for the order.</summary>
         public CustTable custTable_InvoiceAccount(bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(this.InvoiceAccount))
-            {
-                CustTable none = new CustTable();
-                none.SetNullCursor();
-                return none;
-            }
-            CustTable record = new CustTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, CustTable.__k_AccountNum_ID), new valueNode(this.InvoiceAccount), 18), record);
-            record.EndFind();
-            return record;
+            return CustTable.find(this.InvoiceAccount, _forUpdate);
         }
     }
 }

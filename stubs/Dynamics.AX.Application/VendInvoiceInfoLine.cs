@@ -87,19 +87,7 @@ namespace Dynamics.AX.Application
         /// <summary>The purchase order line the invoice line is for.</summary>
         public PurchLine purchLine(bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(this.InventTransId))
-            {
-                PurchLine none = new PurchLine();
-                none.SetNullCursor();
-                return none;
-            }
-            PurchLine record = new PurchLine();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PurchLine.__k_InventTransId_ID), new valueNode(this.InventTransId), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<PurchLine>(PurchLine.__k_InventTransId_ID, this.InventTransId, _forUpdate);
         }
 
         /// <summary>The pending invoice header of the line.</summary>

@@ -53,19 +53,7 @@ namespace Dynamics.AX.Application
         /// <summary>The purchase order received.</summary>
         public PurchTable purchTable(bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(this.PurchId))
-            {
-                PurchTable none = new PurchTable();
-                none.SetNullCursor();
-                return none;
-            }
-            PurchTable record = new PurchTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PurchTable.__k_PurchId_ID), new valueNode(this.PurchId), 18), record);
-            record.EndFind();
-            return record;
+            return PurchTable.find(this.PurchId, _forUpdate);
         }
     }
 }

@@ -69,37 +69,13 @@ namespace Dynamics.AX.Application
         /// <summary>The purchase order line received.</summary>
         public PurchLine purchLine(bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(this.InventTransId))
-            {
-                PurchLine none = new PurchLine();
-                none.SetNullCursor();
-                return none;
-            }
-            PurchLine record = new PurchLine();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PurchLine.__k_InventTransId_ID), new valueNode(this.InventTransId), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<PurchLine>(PurchLine.__k_InventTransId_ID, this.InventTransId, _forUpdate);
         }
 
         /// <summary>The receipt header of the line.</summary>
         public VendPackingSlipJour vendPackingslipJour(bool _forUpdate = false)
         {
-            if (this.VendPackingSlipJour == 0)
-            {
-                VendPackingSlipJour none = new VendPackingSlipJour();
-                none.SetNullCursor();
-                return none;
-            }
-            VendPackingSlipJour record = new VendPackingSlipJour();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, HostMetadata.RecIdField), new valueNode(this.VendPackingSlipJour), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<VendPackingSlipJour>(HostMetadata.RecIdField, this.VendPackingSlipJour, _forUpdate);
         }
     }
 }

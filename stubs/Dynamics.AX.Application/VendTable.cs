@@ -45,19 +45,7 @@ namespace Dynamics.AX.Application
         /// <summary>The vendor of the account given.</summary>
         public static VendTable find(string _accountNum, bool _forUpdate = false)
         {
-            if (string.IsNullOrEmpty(_accountNum))
-            {
-                VendTable none = new VendTable();
-                none.SetNullCursor();
-                return none;
-            }
-            VendTable record = new VendTable();
-            record.selectForUpdate(_forUpdate);
-            record.Find(record.__tablehandle());
-            record.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, VendTable.__k_AccountNum_ID), new valueNode(_accountNum), 18), record);
-            record.EndFind();
-            return record;
+            return HostFind.First<VendTable>(VendTable.__k_AccountNum_ID, _accountNum, _forUpdate);
         }
     }
 }
