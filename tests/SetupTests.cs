@@ -108,8 +108,10 @@ namespace Tests
             host.Run("answer Yes");
             host.Run("click DocuParameters GenerateMissingTags");
 
-            // The automatic tag of the first document is made anew; the manual tag and its definition stay.
+            // The automatic tags are made anew, also for the document with the manual tag; the manual tag and its definition stay.
             Assert.Equal(new[] { "PurchTable" }, TagTablesOf("order.pdf"));
+            Assert.Equal(new[] { host.Record("approved").RecId, Rows<TagDefinition_E2>().Single(t => t.TagName == "PO2").RecId },
+                Rows<TagRef_E2>().Where(r => r.RefRecId == noted.RecId).Select(r => r.TagRefId).OrderBy(id => id));
             Assert.NotEqual(orderRef, Rows<TagRef_E2>().Single(r => r.RefRecId == order.RecId).RecId);
             Assert.Equal(host.Record("manualRef").RecId, Rows<TagRef_E2>().Single(r => r.isManual == NoYes.Yes).RecId);
             Assert.Contains(Rows<TagDefinition_E2>(), t => t.RecId == host.Record("approved").RecId);

@@ -134,7 +134,8 @@ namespace Dynamics.AX.Application
                     // With duplicates set, definitions joined to manual tag references through the
                     // BaseDocTag filter are removed. After that, every non-manual tag reference is
                     // deleted, so regeneration starts from an empty set of automatic tags. Manual
-                    // references are never deleted by the second step.
+                    // references are never deleted by the second step, and the not-exists join below
+                    // looks at automatic references only, so a document with a manual tag is regenerated too.
                     if (duplicates)
                     {
                         tagDef.Find(tagDef.__tablehandle());
@@ -170,6 +171,7 @@ namespace Dynamics.AX.Application
                                 equalOperator),
                             andOperator),
                         tagReference);
+                    PredefinedFunctions.Where(PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(tagReference, TagRef_E2.__k_isManual_ID)), tagReference);
 
                     while (documentReference.NextRec())
                     {
