@@ -10,7 +10,6 @@ namespace Example
 {
     /// <summary>The host's actions, one a line (words split at blanks; a value with blanks in double quotes):
     /// <code>
-    /// licence-server                           start the licence-server stand-in; the "ettachEndpoint" feature row points at it
     /// insert Table [as name] Field=Value ...   insert a record ("@name.Field" takes a field of a named record)
     /// update name Field=Value ...              update a named record
     /// form Form [on name] [as formName] [from formName]  open a form (on a named record; from an open form, its caller)
@@ -30,21 +29,25 @@ namespace Example
     /// lookup formName Control [value]          open a control's lookup, print its rows, pick the row showing the value
     /// downloads                                print the files sent to the user and the addresses opened (then forget them)
     /// save formName DataSource | delete formName DataSource   save | delete the data source's active record
-    /// print Table | infolog                    print a table's rows | the infolog
-    /// </code></summary>
+    /// print Table | infolog                    print a table's rows | the infolog's messages since its last print
+    /// </code>
+    /// An action that fails is reported with its line ("error in line N (action): message"), as the host shows the
+    /// error, and the run goes on with the next line.</summary>
     public class HostActions
     {
         private readonly TextWriter output;
         private readonly Dictionary<string, Common> named = new Dictionary<string, Common>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, Dynamics.AX.Application.FormRun> forms = new Dictionary<string, Dynamics.AX.Application.FormRun>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, string> zipped = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        private int infologPrinted;
 
         public HostActions(TextWriter _output)
         {
             output = _output;
         }
 
-        /// <summary>Boots the host stand-in with the add-on and prints what the boot did.</summary>
+        /// <summary>Boots the host stand-in with the add-on, points the licence endpoint at the licence-server
+        /// stand-in and prints what the boot did.</summary>
         public void Boot()
         {
             HostBoot.Boot(Assembly.Load("Dynamics.AX.Application"));
@@ -53,17 +56,34 @@ namespace Example
             {
                 output.WriteLine(line);
             }
+            LicenceServer();
         }
 
+        /// <summary>Carries out the actions one a line; a failed action is reported with its line (its open
+        /// transaction aborted, as the host does) and the run goes on.</summary>
         public void Run(TextReader _input)
         {
             string line;
+            int number = 0;
             while ((line = _input.ReadLine()) != null)
             {
+                number++;
                 line = line.Trim();
                 if (line.Length > 0 && !line.StartsWith("#"))
                 {
-                    Run(line);
+                    try
+                    {
+                        Run(line);
+                    }
+                    catch (Exception e)
+                    {
+                        if (PredefinedFunctions.ttslevel() > 0)
+                        {
+                            PredefinedFunctions.ttsabort();
+                        }
+                        Exception cause = e is TargetInvocationException && e.InnerException != null ? e.InnerException : e;
+                        output.WriteLine("error in line " + number + " (" + line + "): " + cause.Message);
+                    }
                 }
             }
         }
@@ -73,7 +93,6 @@ namespace Example
             List<string> words = Split(_line);
             switch (words[0].ToLowerInvariant())
             {
-                case "licence-server": LicenceServer(); break;
                 case "insert": Insert(words); break;
                 case "update": Update(words); break;
                 case "form": OpenForm(words); break;
@@ -96,7 +115,7 @@ namespace Example
                 case "save": ((Dynamics.AX.Application.FormDataSource)Form(words[1]).dataSource(words[2])).write(); break;
                 case "delete": ((Dynamics.AX.Application.FormDataSource)Form(words[1]).dataSource(words[2])).delete(); break;
                 case "print": Print(words[1]); break;
-                case "infolog": output.WriteLine(Dynamics.AX.Application.Info.Print()); break;
+                case "infolog": Infolog(); break;
                 default: throw new ArgumentException("Unknown host action: " + words[0]);
             }
         }
@@ -123,7 +142,9 @@ namespace Example
                 : Dynamics.AX.Application.HostForms.Find(_name) ?? throw new ArgumentException("No open form " + _name);
         }
 
-        private void LicenceServer()
+        /// <summary>Starts the licence-server stand-in (once) and points the add-on's licence endpoint, the
+        /// "ettachEndpoint" feature row, at it, so that no licence call leaves this machine.</summary>
+        public void LicenceServer()
         {
             string endpoint = HostLicenseServer.Start();
             Dynamics.AX.Application.DragDropFeatureTable_E2 row = new Dynamics.AX.Application.DragDropFeatureTable_E2();
@@ -131,6 +152,14 @@ namespace Example
             row.LicenseStr = endpoint;
             row.insert();
             output.WriteLine("licence server at " + endpoint);
+        }
+
+        /// <summary>Prints the infolog's messages that came since its last print.</summary>
+        private void Infolog()
+        {
+            IReadOnlyList<(Dynamics.AX.Application.ExceptionKind Kind, string Text)> messages = Dynamics.AX.Application.Info.Messages;
+            output.WriteLine(string.Join(Environment.NewLine, messages.Skip(Math.Min(infologPrinted, messages.Count)).Select(m => m.Kind + ": " + m.Text)));
+            infologPrinted = messages.Count;
         }
 
         private void OpenForm(List<string> _words)

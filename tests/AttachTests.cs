@@ -213,7 +213,6 @@ namespace Tests
         [Fact]
         public void DroppedZipIsOneAttachment()
         {
-            host.Run("licence-server");
             PurchTable order = OpenOrder();
             byte[] zip = Zip(("delivery.txt", "delivered 3 pallets"), ("note.txt", "signed"));
 

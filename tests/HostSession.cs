@@ -17,7 +17,8 @@ namespace Tests
     }
 
     /// <summary>The host as the tests use it: booted once per process (the start runs once, as in the host), with a
-    /// fresh database, infolog and object cache for each test; host actions go through the example's HostActions.</summary>
+    /// fresh database, infolog and object cache for each test; host actions go through the example's HostActions.
+    /// As in the example's boot, the fresh database's licence endpoint points at the licence-server stand-in.</summary>
     public static class HostSession
     {
         private static readonly object sync = new object();
@@ -37,6 +38,7 @@ namespace Tests
             HostDatabase.Clear();
             SysGlobalObjectCache.ClearAll();
             global::Dynamics.AX.Application.Info.ClearAll();
+            actions.LicenceServer();
             return actions;
         }
     }

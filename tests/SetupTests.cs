@@ -22,7 +22,6 @@ namespace Tests
         public SetupTests()
         {
             host = HostSession.Fresh();
-            host.Run("licence-server");
         }
 
         private static List<T> Rows<T>() where T : Common, new()

@@ -103,7 +103,6 @@ namespace Tests
         [Fact]
         public void CheckForUpdatedLicenseButtonReachesTheLicenceServerWhichRefuses()
         {
-            host.Run("licence-server");
             int before = HostLicenseServer.Requests.Count;
             host.Run("form DocuParameters");
             host.Run("click DocuParameters CheckForUpdatedLicense");
@@ -128,7 +127,6 @@ namespace Tests
         [Fact]
         public void PeriodicCallOnAFormOpenIsRefusedAndNotRepeatedWithinTheMonth()
         {
-            host.Run("licence-server");
             int before = HostLicenseServer.Requests.Count;
             // With no licence, the add-on goes on the ledger journal forms; their post-init makes the periodic call.
             host.Run("form LedgerJournalTransDaily");
@@ -148,7 +146,6 @@ namespace Tests
         [Fact]
         public void BlockedRefusalBlocksTheAddOnAndItsFeatures()
         {
-            host.Run("licence-server");
             HostLicenseServer.AnswerBlocked = true;
             try
             {
@@ -175,12 +172,16 @@ namespace Tests
         [Fact]
         public void UnreachableLicenceServerIsReportedAndChangesNothing()
         {
-            // The endpoint points at a port where nothing listens.
+            // The endpoint is moved to a port where nothing listens.
             System.Net.Sockets.TcpListener closed = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             closed.Start();
             int port = ((System.Net.IPEndPoint)closed.LocalEndpoint).Port;
             closed.Stop();
-            host.Run("insert DragDropFeatureTable_E2 Feature=ettachEndpoint LicenseStr=http://127.0.0.1:" + port + "/api/ddcall");
+            PredefinedFunctions.ttsbegin();
+            DragDropFeatureTable_E2 endpoint = DragDropFeatureTable_E2.find("ettachEndpoint", true);
+            endpoint.LicenseStr = "http://127.0.0.1:" + port + "/api/ddcall";
+            endpoint.update();
+            PredefinedFunctions.ttscommit();
 
             host.Run("form DocuParameters");
             host.Run("click DocuParameters CheckForUpdatedLicense");
@@ -195,7 +196,6 @@ namespace Tests
         public void LicenceKeyThatTheServerNeverGaveIsInvalidAndGrantsNothing()
         {
             // A key typed in by hand is checked by the parameters' validation and refused.
-            host.Run("licence-server");
             host.Run("form DragDropParameters_E2");
             DragDropParameters_E2 parameters = DragDropParameters_E2.find(true);
             parameters.LicenseStr = "AAAAA-BBBBB-CCCCC-DDDDD";
