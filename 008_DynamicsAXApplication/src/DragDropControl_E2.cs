@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
             {
                 // A null or empty stack means no chain is in progress for this method, so control
                 // falls through to the original implementation.
-                var stack = _instance.getHookStack("parmDocCursorEnabled");
+                var stack = _instance.getChainOfCommandStack("parmDocCursorEnabled");
                 if (stack != null && parmDocCursorEnabledList != null && stack.Count != 0)
                 {
                     // The top of the stack is read, not removed, so the slot stays in place for
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
                 }
                 // The original is reached when there is no stack, no registered list, the position
                 // is past the end, or no remaining entry matches the control's type.
-                return _instance.parmDocCursorEnabledOriginal(_documentCursorEnabled, _set);
+                return _instance.parmDocCursorEnabledBody(_documentCursorEnabled, _set);
             }
             /// <summary>
             /// Same chaining as invokeParmDocCursorEnabled, applied to parmColumnDropEnabled under
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static int invokeParmColumnDropEnabled(DragDropControl_E2 _instance, int _columnDropEnabled, bool _set)
             {
-                var stack = _instance.getHookStack("parmColumnDropEnabled");
+                var stack = _instance.getChainOfCommandStack("parmColumnDropEnabled");
                 if (stack != null && parmColumnDropEnabledList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();stack.Push(i);
                     }
                 }
-                return _instance.parmColumnDropEnabledOriginal(_columnDropEnabled, _set);
+                return _instance.parmColumnDropEnabledBody(_columnDropEnabled, _set);
             }
             /// <summary>
             /// Chains GetDocCursorEnabled. The hook stack key is the exact string
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static int invokeGetDocCursorEnabled(DragDropControl_E2 _instance, int _set)
             {
-                var stack = _instance.getHookStack("GetDocCursorEnabled");
+                var stack = _instance.getChainOfCommandStack("GetDocCursorEnabled");
                 if (stack != null && GetDocCursorEnabledList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();stack.Push(i);
                     }
                 }
-                return _instance.GetDocCursorEnabledOriginal(_set);
+                return _instance.GetDocCursorEnabledBody(_set);
             }
             /// <summary>
             /// Chains applyBuild. There is no return value, so the method returns right after the
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void invokeApplyBuild(DragDropControl_E2 _instance)
             {
-                var stack = _instance.getHookStack("applyBuild");
+                var stack = _instance.getChainOfCommandStack("applyBuild");
                 if (stack != null && applyBuildList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void invokeSetFormName(DragDropControl_E2 _instance)
             {
-                var stack = _instance.getHookStack("setFormName");
+                var stack = _instance.getChainOfCommandStack("setFormName");
                 if (stack != null && setFormNameList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void invokeAttachDocument(DragDropControl_E2 _instance, Stream _fileStream, string _fileName, string _fileExtension, string _fileContent, bool _wasPasted, bool _preResizedToMaxWidth)
             {
-                var stack = _instance.getHookStack("attachDocument");
+                var stack = _instance.getChainOfCommandStack("attachDocument");
                 if (stack != null && attachDocumentList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The original receives all six arguments, including the paste and resize flags.
-                _instance.attachDocumentOriginal(_fileStream, _fileName, _fileExtension, _fileContent, _wasPasted, _preResizedToMaxWidth);
+                _instance.attachDocumentImpl(_fileStream, _fileName, _fileExtension, _fileContent, _wasPasted, _preResizedToMaxWidth);
             }
             /// <summary>
             /// Chains overrideDocuType. The first matching extension decides the returned string
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string invokeOverrideDocuType(DragDropControl_E2 _instance, string _mime)
             {
-                var stack = _instance.getHookStack("overrideDocuType");
+                var stack = _instance.getChainOfCommandStack("overrideDocuType");
                 if (stack != null && overrideDocuTypeList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();stack.Push(i);
                     }
                 }
-                return _instance.overrideDocuTypeOriginal(_mime);
+                return _instance.overrideDocuTypeImpl(_mime);
             }
             /// <summary>
             /// Chains createDocuRefFromDataSource. The DocuRef returned by the first matching
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static DocuRef invokeCreateDocuRefFromDataSource(DragDropControl_E2 _instance, FormDataSource _callerDataSource, string _fileContent, bool _isNetSurgery)
             {
-                var stack = _instance.getHookStack("createDocuRefFromDataSource");
+                var stack = _instance.getChainOfCommandStack("createDocuRefFromDataSource");
                 if (stack != null && createDocuRefFromDataSourceList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();stack.Push(i);
                     }
                 }
-                return _instance.createDocuRefFromDataSourceOriginal(_callerDataSource, _fileContent, _isNetSurgery);
+                return _instance.createDocuRefFromDataSourceImpl(_callerDataSource, _fileContent, _isNetSurgery);
             }
             /// <summary>
             /// Chains createDocuRefFromCommon with the same rules as the data-source variant, keyed
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static DocuRef invokeCreateDocuRefFromCommon(DragDropControl_E2 _instance, Common _caller, string _fileContent, bool _isNetSurgery)
             {
-                var stack = _instance.getHookStack("createDocuRefFromCommon");
+                var stack = _instance.getChainOfCommandStack("createDocuRefFromCommon");
                 if (stack != null && createDocuRefFromCommonList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();stack.Push(i);
                     }
                 }
-                return _instance.createDocuRefFromCommonOriginal(_caller, _fileContent, _isNetSurgery);
+                return _instance.createDocuRefFromCommon_Original(_caller, _fileContent, _isNetSurgery);
             }
             /// <summary>
             /// Chains finalize. The key is the lowercase "finalize", kept separate from the other
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void invokeFinalize(DragDropControl_E2 _instance)
             {
-                var stack = _instance.getHookStack("finalize");
+                var stack = _instance.getChainOfCommandStack("finalize");
                 if (stack != null && finalizeList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();stack.Push(i);
                     }
                 }
-                _instance.finalizeOriginal();
+                _instance.finalize_Original();
             }
             /// <summary>
             /// Chains setFileUploadStrategyInstance. The form control instance id is passed
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void invokeSetFileUploadStrategyInstance(DragDropControl_E2 _instance, string _formControlInstanceId)
             {
-                var stack = _instance.getHookStack("setFileUploadStrategyInstance");
+                var stack = _instance.getChainOfCommandStack("setFileUploadStrategyInstance");
                 if (stack != null && setFileUploadStrategyInstanceList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();stack.Push(i);
                     }
                 }
-                _instance.setFileUploadStrategyInstanceOriginal(_formControlInstanceId);
+                _instance.setFileUploadStrategyInstance_Original(_formControlInstanceId);
             }
             /// <summary>
             /// Chains getUploadedFile. Extensions receive only _getAsBase64Stream; _set goes only
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static Stream invokeGetUploadedFile(DragDropControl_E2 _instance, bool _getAsBase64Stream, bool _set)
             {
-                var stack = _instance.getHookStack("getUploadedFile");
+                var stack = _instance.getChainOfCommandStack("getUploadedFile");
                 if (stack != null && getUploadedFileList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();stack.Push(i);
                     }
                 }
-                return _instance.getUploadedFileOriginal(_getAsBase64Stream, _set);
+                return _instance.getUploadedFile_Original(_getAsBase64Stream, _set);
             }
             /// <summary>
             /// Chains OnUploadCompletedE2, the step after an upload finishes.
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void invokeOnUploadCompletedE2(DragDropControl_E2 _instance)
             {
-                var stack = _instance.getHookStack("OnUploadCompletedE2");
+                var stack = _instance.getChainOfCommandStack("OnUploadCompletedE2");
                 if (stack != null && OnUploadCompletedE2List != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
 
                 // This is reached only when no remaining entry matches, so an extension that does
                 // not continue the chain fully replaces the completion handling.
-                _instance.OnUploadCompletedE2Original();
+                _instance.OnUploadCompletedE2Impl();
             }
             /// <summary>
             /// Chains fileNameE2. The results object is passed to the handler without inspection.
@@ -565,7 +565,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string invokeFileNameE2(DragDropControl_E2 _instance, object _results, bool _set)
             {
-                var stack = _instance.getHookStack("fileNameE2");
+                var stack = _instance.getChainOfCommandStack("fileNameE2");
                 if (stack != null && fileNameE2List != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -594,7 +594,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();stack.Push(i);
                     }
                 }
-                return _instance.fileNameE2Original(_results, _set);
+                return _instance.fileNameE2Logic(_results, _set);
             }
             /// <summary>
             /// Chains fileUploadResultE2 with the same rules as fileNameE2, under its own stack
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string invokeFileUploadResultE2(DragDropControl_E2 _instance, object _results, bool _set)
             {
-                var stack = _instance.getHookStack("fileUploadResultE2");
+                var stack = _instance.getChainOfCommandStack("fileUploadResultE2");
                 if (stack != null && fileUploadResultE2List != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -632,7 +632,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();stack.Push(i);
                     }
                 }
-                return _instance.fileUploadResultE2Original(_results, _set);
+                return _instance.fileUploadResultE2Logic(_results, _set);
             }
             /// <summary>
             /// Chains OnUploadAttemptStarted, the step run when an upload attempt begins.
@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void invokeOnUploadAttemptStarted(DragDropControl_E2 _instance)
             {
-                var stack = _instance.getHookStack("OnUploadAttemptStarted");
+                var stack = _instance.getChainOfCommandStack("OnUploadAttemptStarted");
                 if (stack != null && OnUploadAttemptStartedList != null && stack.Count != 0)
                 {
                     int i = stack.Peek();
@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application
 
                 // The original runs only after every matching extension has been passed over or
                 // the chain has been continued to its end.
-                _instance.OnUploadAttemptStartedOriginal();
+                _instance.OnUploadAttemptStartedLogic();
             }
             #endregion
         }

@@ -17,13 +17,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::RefreshDocuContext", 157u);
                 publisherScoped = ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.RefreshDocuContext", 2, "Fenvaza");
-                if (anv != null || anw != null)
+                if (preEventHandler05 != null || postEventHandler05 != null)
                 {
                     preParms = new XppPrePostArgs(this);
-                    if (anv != null)
+                    if (preEventHandler05 != null)
                     {
                         preParms.addArg("_controlName", _controlName);
-                        anv(preParms);
+                        preEventHandler05(preParms);
                         _controlName = CastHelper.ObjectToString(preParms.getArg("_controlName"));
                     }
                 }
@@ -53,11 +53,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                if (anw != null)
+                if (postEventHandler05 != null)
                 {
                     preParms.setArg("_controlName", _controlName);
                     preParms.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    anw(preParms);
+                    postEventHandler05(preParms);
                 }
             }
             finally
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
 
         protected DragDropControl_E2(FormBuildControl _build, FormRun _formRun)
         {
-            __InitFields();
+            InitializeFields();
             if (__shouldCallNew(typeof(DragDropControl_E2)))
             {
                 @new(_build, _formRun);
@@ -165,16 +165,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = __beginCoCEvent("applyBuild");
+                callStack = getChainOfCommandStack("applyBuild");
                 callStack.Push(0);
-                DragDropControl_E2CoCHelper.con(this);
+                DragDropControl_E2CoCHelper.applyBuild(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    __endCoCEvent("applyBuild");
+                    removeChainOfCommandStack("applyBuild");
                 }
             }
         }
@@ -188,20 +188,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::applyBuild", 220u);
                 publisherScoped = ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.applyBuild", 2, "Fenvaza");
-                if (anx != null || any != null)
+                if (preEventHandler06 != null || postEventHandler06 != null)
                 {
                     preParms = new XppPrePostArgs(this);
-                    if (anx != null)
+                    if (preEventHandler06 != null)
                     {
-                        anx(preParms);
+                        preEventHandler06(preParms);
                     }
                 }
                 base.applyBuild();
                 this.setFormName();
-                if (any != null)
+                if (postEventHandler06 != null)
                 {
                     preParms.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    any(preParms);
+                    postEventHandler06(preParms);
                 }
             }
             finally
@@ -226,16 +226,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = __beginCoCEvent("setFormName");
+                callStack = getChainOfCommandStack("setFormName");
                 callStack.Push(0);
-                DragDropControl_E2CoCHelper.coo(this);
+                DragDropControl_E2CoCHelper.setFormName(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    __endCoCEvent("setFormName");
+                    removeChainOfCommandStack("setFormName");
                 }
             }
         }
@@ -249,12 +249,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::setFormName", 235u);
                 publisherScoped = ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.setFormName", 2, "Fenvaza");
-                if (anz != null || aoa != null)
+                if (preEventHandler07 != null || postEventHandler07 != null)
                 {
                     preParms = new XppPrePostArgs(this);
-                    if (anz != null)
+                    if (preEventHandler07 != null)
                     {
-                        anz(preParms);
+                        preEventHandler07(preParms);
                     }
                 }
                 FormRun formRun_;
@@ -269,10 +269,10 @@ namespace Dynamics.AX.Application
                 {
                     this.parmFormName(CastHelper.ObjectToString(XppObjectBase.MakeReflectionCallOnObjectType(caller, "name", new object[0])));
                 }
-                if (aoa != null)
+                if (postEventHandler07 != null)
                 {
                     preParms.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    aoa(preParms);
+                    postEventHandler07(preParms);
                 }
             }
             finally

@@ -560,9 +560,9 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    __CoCStackCallCount__attachDocument = this.enterCoCLocally("attachDocument");
+                    __CoCStackCallCount__attachDocument = this.getChainOfCommandStack("attachDocument");
                     // Each nested call on the same instance pushes onto the shared stack.
-                    // exitCoCLocally runs only when the outermost call pops the last entry.
+                    // removeChainOfCommandStack runs only when the outermost call pops the last entry.
                     __CoCStackCallCount__attachDocument.Push(0);
                     DragDropControl_E2CoCHelper.invokeAttachDocument(this, _stream, _fileName, _controlName, _uniqueId, _useDefaultControlName, _useDefaultUniqueId);
                 }
@@ -571,13 +571,13 @@ namespace Dynamics.AX.Application
                     __CoCStackCallCount__attachDocument.Pop();
                     if (__CoCStackCallCount__attachDocument.Count <= 0)
                     {
-                        this.exitCoCLocally("attachDocument");
+                        this.removeChainOfCommandStack("attachDocument");
                     }
                 }
             }
             else
             {
-                this.attachDocument_E2_Origin(_stream, _fileName, _controlName, _uniqueId, _useDefaultControlName, _useDefaultUniqueId);
+                this.attachDocumentImpl(_stream, _fileName, _controlName, _uniqueId, _useDefaultControlName, _useDefaultUniqueId);
             }
         }
 

@@ -45,16 +45,16 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::attachDocument", 1089u);
                 var_enterScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.attachDocument", 2, "Fenvaza");
                 // Run 'pre' event handlers
-                if ((aob != null) || (aoc != null))
+                if ((preEventHandler08 != null) || (postEventHandler08 != null))
                 {
                     var_xppPrePostArgs = new XppPrePostArgs(this);
-                    if (aob != null)
+                    if (preEventHandler08 != null)
                     {
                         var_xppPrePostArgs.addArg("_stream", _stream);
                         var_xppPrePostArgs.addArg("_fileName", _fileName);
                         var_xppPrePostArgs.addArg("_controlName", _controlName);
                         var_xppPrePostArgs.addArg("_uniqueId", _uniqueId);
-                        aob(var_xppPrePostArgs);
+                        preEventHandler08(var_xppPrePostArgs);
                         _stream = (Stream)var_xppPrePostArgs.getArg("_stream");
                         _fileName = CastHelper.ObjectToString(var_xppPrePostArgs.getArg("_fileName"));
                         _controlName = CastHelper.ObjectToString(var_xppPrePostArgs.getArg("_controlName"));
@@ -228,17 +228,17 @@ namespace Dynamics.AX.Application
                         Global.info(PredefinedFunctions.strfmt("Uploaded File '%1'", new object[] { _fileName }));
                     }
                 }
-                // var_xppPrePostArgs is created only when aob or aoc is set, so it is not null
+                // var_xppPrePostArgs is created only when preEventHandler08 or postEventHandler08 is set, so it is not null
                 // here. The post handler sees the arguments as they are after any changes made by
                 // the pre handler and the file name cleanup.
-                if (aoc != null)
+                if (postEventHandler08 != null)
                 {
                     var_xppPrePostArgs.setArg("_stream", _stream);
                     var_xppPrePostArgs.setArg("_fileName", _fileName);
                     var_xppPrePostArgs.setArg("_controlName", _controlName);
                     var_xppPrePostArgs.setArg("_uniqueId", _uniqueId);
                     var_xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    aoc(var_xppPrePostArgs);
+                    postEventHandler08(var_xppPrePostArgs);
                 }
             }
             finally
@@ -450,16 +450,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("overrideDocuType");
+                callStack = getChainOfCommandStack("overrideDocuType");
                 callStack.Push(0);
-                return DragDropControl_E2CoCHelper.callOverrideDocuType(this, _docuTypeId);
+                return DragDropControl_E2CoCHelper.overrideDocuType(this, _docuTypeId);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    releaseCoCCallStack("overrideDocuType");
+                    removeChainOfCommandStack("overrideDocuType");
                 }
             }
         }
@@ -480,13 +480,13 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::overrideDocuType", 1306u);
                 var_enterScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.overrideDocuType", 2, "Fenvaza");
                 // Run 'pre' event handlers
-                if ((aod != null) || (aoe != null))
+                if ((preEventHandler09 != null) || (postEventHandler09 != null))
                 {
                     var_xppPrePostArgs = new XppPrePostArgs(this);
-                    if (aod != null)
+                    if (preEventHandler09 != null)
                     {
                         var_xppPrePostArgs.addArg("_docuTypeId", EdtHelper.GetEdtStringTruncated(_docuTypeId, "DocuTypeId"));
-                        aod(var_xppPrePostArgs);
+                        preEventHandler09(var_xppPrePostArgs);
                         _docuTypeId = CastHelper.ObjectToString(var_xppPrePostArgs.getArg("_docuTypeId"));
                     }
                 }
@@ -533,14 +533,14 @@ namespace Dynamics.AX.Application
                     result = _docuTypeId;
                 }
 
-                if (aoe != null)
+                if (postEventHandler09 != null)
                 {
                     // The post handler gets the incoming ID after the pre handler's changes, and
                     // the return value is set separately.
                     var_xppPrePostArgs.setArg("_docuTypeId", _docuTypeId);
                     var_xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     var_xppPrePostArgs.setReturnValue(result);
-                    aoe(var_xppPrePostArgs);
+                    postEventHandler09(var_xppPrePostArgs);
                     result = CastHelper.ObjectToString(var_xppPrePostArgs.getReturnValue());
                 }
             }
@@ -569,16 +569,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("createDocuRefFromDataSource");
+                callStack = getChainOfCommandStack("createDocuRefFromDataSource");
                 callStack.Push(0);
-                return DragDropControl_E2CoCHelper.callCreateDocuRefFromDataSource(this, fds, _fileName, _defaultFileName);
+                return DragDropControl_E2CoCHelper.createDocuRefFromDataSource(this, fds, _fileName, _defaultFileName);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    releaseCoCCallStack("createDocuRefFromDataSource");
+                    removeChainOfCommandStack("createDocuRefFromDataSource");
                 }
             }
         }

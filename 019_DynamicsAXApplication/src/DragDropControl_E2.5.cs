@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     public partial class DragDropControl_E2 : FileUpload
     {
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public DocuRef createDocuRefFromDataSource_Original(FormDataSource fds, string _fileName, bool e = true)
+        public DocuRef createDocuRefFromDataSourceImpl(FormDataSource fds, string _fileName, bool e = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -22,15 +22,15 @@ namespace Dynamics.AX.Application
                 // Pre and post handler arguments share one args object, which is created only when
                 // at least one handler exists. The post branch relies on it having been created
                 // here.
-                if ((object) DragDropControl_E2.aof != null || (object) DragDropControl_E2.aog != null)
+                if ((object) DragDropControl_E2.preEventHandler10 != null || (object) DragDropControl_E2.postEventHandler10 != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.aof != null)
+                    if ((object) DragDropControl_E2.preEventHandler10 != null)
                     {
                         prePostArgs.addArg("fds", fds);
                         prePostArgs.addArg("_fileName", _fileName);
-                        DragDropControl_E2.aof(prePostArgs);
+                        DragDropControl_E2.preEventHandler10(prePostArgs);
                         // The pre handler may replace both arguments, so the values read back here
                         // are the ones passed on.
                         fds = (FormDataSource) prePostArgs.getArg("fds");
@@ -46,13 +46,13 @@ namespace Dynamics.AX.Application
                 docuRef = this.createDocuRefFromCommon(cursor, _fileName);
                 result = docuRef;
 
-                if ((object) DragDropControl_E2.aog != null)
+                if ((object) DragDropControl_E2.postEventHandler10 != null)
                 {
                     prePostArgs.setArg("fds", fds);
                     prePostArgs.setArg("_fileName", _fileName);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    DragDropControl_E2.aog(prePostArgs);
+                    DragDropControl_E2.postEventHandler10(prePostArgs);
                     object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
                     // A return value that is exactly the base Common type, or null, is treated as
                     // empty, and the result becomes a DocuRef with a null cursor instead of null.
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                 // entries.
                 cs = this.getChainOfCommandStack("initDocuRef");
                 cs.Push(0);
-                return DragDropControl_E2.DragDropControl_E2CoCHelper.callInitDocuRef(this, _docuref);
+                return DragDropControl_E2.DragDropControl_E2CoCHelper.initDocuRef(this, _docuref);
             }
             finally
             {
@@ -124,13 +124,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::initDocuRef", 1324u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.initDocuRef", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.aoh != null || (object) DragDropControl_E2.aoi != null)
+                if ((object) DragDropControl_E2.preEventHandler11 != null || (object) DragDropControl_E2.postEventHandler11 != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((object) DragDropControl_E2.aoh != null)
+                    if ((object) DragDropControl_E2.preEventHandler11 != null)
                     {
                         prePostArgs.addArg("_docuref", _docuref);
-                        DragDropControl_E2.aoh(prePostArgs);
+                        DragDropControl_E2.preEventHandler11(prePostArgs);
                         object argValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getArg("_docuref"));
                         // This follows the same rule as the return value: a handler that clears
                         // _docuref leaves an empty DocuRef with a null cursor, never null.
@@ -150,12 +150,12 @@ namespace Dynamics.AX.Application
                 // only from handlers or extensions.
                 DocuRef docuref = _docuref;
 
-                if ((object) DragDropControl_E2.aoi != null)
+                if ((object) DragDropControl_E2.postEventHandler11 != null)
                 {
                     prePostArgs.setArg("_docuref", _docuref);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(docuref);
-                    DragDropControl_E2.aoi(prePostArgs);
+                    DragDropControl_E2.postEventHandler11(prePostArgs);
                     object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
                     Microsoft.Dynamics.Ax.Xpp.Common returnCommon = (returnValue != null && returnValue.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)) ? returnValue as Microsoft.Dynamics.Ax.Xpp.Common : null;
                     if (returnCommon != null)
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
             {
                 cs = this.getChainOfCommandStack("createDocuRefFromCommon");
                 cs.Push(0);
-                return DragDropControl_E2.DragDropControl_E2CoCHelper.callCreateDocuRefFromCommon(this, record, _fileName, e);
+                return DragDropControl_E2.DragDropControl_E2CoCHelper.createDocuRefFromCommon(this, record, _fileName, e);
             }
             finally
             {
@@ -226,15 +226,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::createDocuRefFromCommon", 1375u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.createDocuRefFromCommon", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.aoj != null || (object) DragDropControl_E2.aok != null)
+                if ((object) DragDropControl_E2.preEventHandler12 != null || (object) DragDropControl_E2.postEventHandler12 != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.aoj != null)
+                    if ((object) DragDropControl_E2.preEventHandler12 != null)
                     {
                         prePostArgs.addArg("record", record);
                         prePostArgs.addArg("_fileName", _fileName);
-                        DragDropControl_E2.aoj(prePostArgs);
+                        DragDropControl_E2.preEventHandler12(prePostArgs);
 
                         // Unlike the checks on return values, any non-null Common from the pre
                         // handler is accepted here. A null becomes an empty Common with a null
@@ -320,13 +320,13 @@ namespace Dynamics.AX.Application
                 dr.insert();
                 result = dr;
 
-                if ((object) DragDropControl_E2.aok != null)
+                if ((object) DragDropControl_E2.postEventHandler12 != null)
                 {
                     prePostArgs.setArg("record", record);
                     prePostArgs.setArg("_fileName", _fileName);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    DragDropControl_E2.aok(prePostArgs);
+                    DragDropControl_E2.postEventHandler12(prePostArgs);
                     object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
                     Microsoft.Dynamics.Ax.Xpp.Common returnCommon = (returnValue != null && returnValue.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)) ? returnValue as Microsoft.Dynamics.Ax.Xpp.Common : null;
                     if (returnCommon != null)
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
             {
                 cs = this.getChainOfCommandStack("finalize");
                 cs.Push(0);
-                DragDropControl_E2.DragDropControl_E2CoCHelper.callFinalize(this);
+                DragDropControl_E2.DragDropControl_E2CoCHelper.finalize(this);
             }
             finally
             {
@@ -393,22 +393,22 @@ namespace Dynamics.AX.Application
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.finalize", 2, "Fenvaza");
                 // The args object exists only when a pre or post handler is registered, and the
                 // post handler uses the same instance.
-                if ((object) DragDropControl_E2.aol != null || (object) DragDropControl_E2.aom != null)
+                if ((object) DragDropControl_E2.preEventHandler13 != null || (object) DragDropControl_E2.postEventHandler13 != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.aol != null)
+                    if ((object) DragDropControl_E2.preEventHandler13 != null)
                     {
-                        DragDropControl_E2.aol(prePostArgs);
+                        DragDropControl_E2.preEventHandler13(prePostArgs);
                     }
                 }
 
                 Global.info("finalize");
 
-                if ((object) DragDropControl_E2.aom != null)
+                if ((object) DragDropControl_E2.postEventHandler13 != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    DragDropControl_E2.aom(prePostArgs);
+                    DragDropControl_E2.postEventHandler13(prePostArgs);
                 }
             }
             finally
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
             {
                 cs = this.getChainOfCommandStack("setFileUploadStrategyInstance");
                 cs.Push(0);
-                DragDropControl_E2.DragDropControl_E2CoCHelper.callSetFileUploadStrategyInstance(this, baseFileUploadStrategyClassName);
+                DragDropControl_E2.DragDropControl_E2CoCHelper.setFileUploadStrategyInstance(this, baseFileUploadStrategyClassName);
             }
             finally
             {
@@ -460,16 +460,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::setFileUploadStrategyInstance", 1418u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.setFileUploadStrategyInstance", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.aon != null || (object) DragDropControl_E2.aoo != null)
+                if ((object) DragDropControl_E2.preEventHandler14 != null || (object) DragDropControl_E2.postEventHandler14 != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.aon != null)
+                    if ((object) DragDropControl_E2.preEventHandler14 != null)
                     {
                         // The pre handler receives the truncated class name, and its result is
                         // truncated again further down.
                         prePostArgs.addArg("baseFileUploadStrategyClassName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(baseFileUploadStrategyClassName, (string) "ClassName"));
-                        DragDropControl_E2.aon(prePostArgs);
+                        DragDropControl_E2.preEventHandler14(prePostArgs);
                         baseFileUploadStrategyClassName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("baseFileUploadStrategyClassName"));
                     }
                 }
@@ -522,13 +522,13 @@ namespace Dynamics.AX.Application
                     this.isFileTypesFilterValid(this.checkSubFileTypesAccepted(baseFileUploadStrategy.allowedFileTypes(), this.fileTypesAccepted()));
                 }
 
-                if ((object) DragDropControl_E2.aoo != null)
+                if ((object) DragDropControl_E2.postEventHandler14 != null)
                 {
                     // The post handler receives the name after truncation and any change made by
                     // the pre handler, whether or not the strategy was valid.
                     prePostArgs.setArg("baseFileUploadStrategyClassName", baseFileUploadStrategyClassName);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    DragDropControl_E2.aoo(prePostArgs);
+                    DragDropControl_E2.postEventHandler14(prePostArgs);
                 }
             }
             finally
@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application
             {
                 cs = this.getChainOfCommandStack("getUploadedFile");
                 cs.Push(0);
-                return DragDropControl_E2.DragDropControl_E2CoCHelper.callGetUploadedFile(this, _deleteFile, e);
+                return DragDropControl_E2.DragDropControl_E2CoCHelper.getUploadedFile(this, _deleteFile, e);
             }
             finally
             {
@@ -585,14 +585,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::getUploadedFile", 1438u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.getUploadedFile", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.aop != null || (object) DragDropControl_E2.aoq != null)
+                if ((object) DragDropControl_E2.preEventHandler15 != null || (object) DragDropControl_E2.postEventHandler15 != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.aop != null)
+                    if ((object) DragDropControl_E2.preEventHandler15 != null)
                     {
                         prePostArgs.addArg("_deleteFile", _deleteFile);
-                        DragDropControl_E2.aop(prePostArgs);
+                        DragDropControl_E2.preEventHandler15(prePostArgs);
                         _deleteFile = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(prePostArgs.getArg("_deleteFile"));
                     }
                 }
@@ -616,14 +616,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if ((object) DragDropControl_E2.aoq != null)
+                if ((object) DragDropControl_E2.postEventHandler15 != null)
                 {
                     // The post handler sees the _deleteFile value actually used, including any
                     // change made by the pre handler.
                     prePostArgs.setArg("_deleteFile", _deleteFile);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    DragDropControl_E2.aoq(prePostArgs);
+                    DragDropControl_E2.postEventHandler15(prePostArgs);
                     // The post handler's return value always replaces the stream, so a handler
                     // that returns nothing turns a valid result into null.
                     result = (Stream) prePostArgs.getReturnValue();
@@ -648,7 +648,7 @@ namespace Dynamics.AX.Application
             // when any are registered.
             if(DragDropControl_E2CoCHelper.OnUploadCompletedE2List.Count <= 0)
             {
-                this.OnUploadCompletedE2_Original();
+                this.OnUploadCompletedE2Impl();
                 return;
             }
 
@@ -657,7 +657,7 @@ namespace Dynamics.AX.Application
             {
                 cs = this.getChainOfCommandStack("OnUploadCompletedE2");
                 cs.Push(0);
-                DragDropControl_E2.DragDropControl_E2CoCHelper.callOnUploadCompletedE2(this);
+                DragDropControl_E2.DragDropControl_E2CoCHelper.OnUploadCompletedE2(this);
             }
             finally
             {

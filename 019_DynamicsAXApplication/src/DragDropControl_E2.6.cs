@@ -27,26 +27,26 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.OnUploadCompletedE2", 2, "Fenvaza");
 
                 // The args object is built only when a pre or post handler exists, and the post
-                // block below relies on it having been built here whenever aos is set.
-                if (aor != null || aos != null)
+                // block below relies on it having been built here whenever postEventHandler16 is set.
+                if (preEventHandler16 != null || postEventHandler16 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (aor != null)
+                    if (preEventHandler16 != null)
                     {
-                        aor.Invoke(xppPrePostArgs);
+                        preEventHandler16.Invoke(xppPrePostArgs);
                     }
                 }
 
                 // This method is called when uploaded is completed
                 this.OnUploadCompleted();
 
-                if (aos != null)
+                if (postEventHandler16 != null)
                 {
                     // The same args object the pre handler received is switched to post mode and
                     // reused, so anything the pre handler stored on it is visible to the post
                     // handler.
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    aos.Invoke(xppPrePostArgs);
+                    postEventHandler16.Invoke(xppPrePostArgs);
                 }
             }
             finally
@@ -83,18 +83,18 @@ namespace Dynamics.AX.Application
                 // The stack is shared per method name, so nested or re-entrant calls through the
                 // chain push onto the same stack; only the outermost call, when the stack empties,
                 // removes the entry.
-                chainCallStack = this.enterChainCallCount("fileNameE2");
+                chainCallStack = this.getChainOfCommandStack("fileNameE2");
                 chainCallStack.Push(0);
-                return DragDropControl_E2CoCHelper.fileNameE2Chain(this, _value, _isGet);
+                return DragDropControl_E2CoCHelper.fileNameE2(this, _value, _isGet);
             }
             finally
             {
-                // If enterChainCallCount threw, chainCallStack is still null here and this Pop
+                // If getChainOfCommandStack threw, chainCallStack is still null here and this Pop
                 // would throw from the finally block, hiding the original exception.
                 chainCallStack.Pop();
                 if (chainCallStack.Count <= 0)
                 {
-                    this.exitChainCallCount("fileNameE2");
+                    this.removeChainOfCommandStack("fileNameE2");
                 }
             }
         }
@@ -112,13 +112,13 @@ namespace Dynamics.AX.Application
                 XppTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::fileNameE2", 1509u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.fileNameE2", 2, "Fenvaza");
 
-                if (aot != null || aou != null)
+                if (preEventHandler17 != null || postEventHandler17 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (aot != null)
+                    if (preEventHandler17 != null)
                     {
                         xppPrePostArgs.addArg("_value", _value);
-                        aot.Invoke(xppPrePostArgs);
+                        preEventHandler17.Invoke(xppPrePostArgs);
                         // The pre handler may replace the incoming value, so the replaced value is
                         // what gets stored and passed on.
                         _value = xppPrePostArgs.getArg("_value");
@@ -180,12 +180,12 @@ namespace Dynamics.AX.Application
                 // so on a set it reflects whatever setValueOrBinding stored.
                 returnValue = CastHelper.ObjectToString(this.fileNameProperty.parmValue());
 
-                if (aou != null)
+                if (postEventHandler17 != null)
                 {
                     xppPrePostArgs.setArg("_value", _value);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
-                    aou.Invoke(xppPrePostArgs);
+                    postEventHandler17.Invoke(xppPrePostArgs);
                     returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -256,16 +256,16 @@ namespace Dynamics.AX.Application
             Stack<int> chainCallStack = null;
             try
             {
-                chainCallStack = this.enterChainCallCount("fileUploadResultE2");
+                chainCallStack = this.getChainOfCommandStack("fileUploadResultE2");
                 chainCallStack.Push(0);
-                return DragDropControl_E2CoCHelper.fileUploadResultE2Chain(this, _value, _isGet);
+                return DragDropControl_E2CoCHelper.fileUploadResultE2(this, _value, _isGet);
             }
             finally
             {
                 chainCallStack.Pop();
                 if (chainCallStack.Count <= 0)
                 {
-                    this.exitChainCallCount("fileUploadResultE2");
+                    this.removeChainOfCommandStack("fileUploadResultE2");
                 }
             }
         }
@@ -283,13 +283,13 @@ namespace Dynamics.AX.Application
                 XppTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::fileUploadResultE2", 1563u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.fileUploadResultE2", 2, "Fenvaza");
 
-                if (aov != null || aow != null)
+                if (preEventHandler18 != null || postEventHandler18 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (aov != null)
+                    if (preEventHandler18 != null)
                     {
                         xppPrePostArgs.addArg("_value", _value);
-                        aov.Invoke(xppPrePostArgs);
+                        preEventHandler18.Invoke(xppPrePostArgs);
                         _value = xppPrePostArgs.getArg("_value");
                     }
                 }
@@ -340,12 +340,12 @@ namespace Dynamics.AX.Application
 
                 returnValue = CastHelper.ObjectToString(this.fileUploadResultProperty.parmValue());
 
-                if (aow != null)
+                if (postEventHandler18 != null)
                 {
                     xppPrePostArgs.setArg("_value", _value);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
-                    aow.Invoke(xppPrePostArgs);
+                    postEventHandler18.Invoke(xppPrePostArgs);
                     returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -394,13 +394,13 @@ namespace Dynamics.AX.Application
                     _value = this.maxFileSizeInMegaBytesProperty.parmValue();
                 }
 
-                if (aox != null || aoy != null)
+                if (preEventHandler19 != null || postEventHandler19 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (aox != null)
+                    if (preEventHandler19 != null)
                     {
                         xppPrePostArgs.addArg("_value", _value);
-                        aox.Invoke(xppPrePostArgs);
+                        preEventHandler19.Invoke(xppPrePostArgs);
                         _value = xppPrePostArgs.getArg("_value");
                     }
                 }
@@ -421,12 +421,12 @@ namespace Dynamics.AX.Application
                     returnValue = limitedMaxFileSize;
                 }
 
-                if (aoy != null)
+                if (postEventHandler19 != null)
                 {
                     xppPrePostArgs.setArg("_value", _value);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
-                    aoy.Invoke(xppPrePostArgs);
+                    postEventHandler19.Invoke(xppPrePostArgs);
                     // A post handler can replace the licence-based limit, so the value returned is
                     // whatever it leaves as the return value, converted back to a real.
                     returnValue = CastHelper.ObjectToReal(xppPrePostArgs.getReturnValue());
@@ -456,16 +456,16 @@ namespace Dynamics.AX.Application
             Stack<int> chainCallStack = null;
             try
             {
-                chainCallStack = this.enterChainCallCount("OnUploadAttemptStarted");
+                chainCallStack = this.getChainOfCommandStack("OnUploadAttemptStarted");
                 chainCallStack.Push(0);
-                DragDropControl_E2CoCHelper.OnUploadAttemptStartedChain(this);
+                DragDropControl_E2CoCHelper.OnUploadAttemptStarted(this);
             }
             finally
             {
                 chainCallStack.Pop();
                 if (chainCallStack.Count <= 0)
                 {
-                    this.exitChainCallCount("OnUploadAttemptStarted");
+                    this.removeChainOfCommandStack("OnUploadAttemptStarted");
                 }
             }
         }
@@ -480,12 +480,12 @@ namespace Dynamics.AX.Application
                 XppTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::OnUploadAttemptStarted", 1644u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.OnUploadAttemptStarted", 2, "Fenvaza");
 
-                if (aoz != null || apa != null)
+                if (preEventHandler20 != null || postEventHandler20 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (aoz != null)
+                    if (preEventHandler20 != null)
                     {
-                        aoz.Invoke(xppPrePostArgs);
+                        preEventHandler20.Invoke(xppPrePostArgs);
                     }
                 }
 
@@ -529,10 +529,10 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (apa != null)
+                if (postEventHandler20 != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    apa.Invoke(xppPrePostArgs);
+                    postEventHandler20.Invoke(xppPrePostArgs);
                 }
             }
             finally
@@ -549,21 +549,21 @@ namespace Dynamics.AX.Application
         /// Creates the shared name-to-stack map on first use and returns the existing stack for a
         /// method name, so repeated entries for one method share a stack.
         /// </summary>
-        private Stack<int> enterChainCallCount(string funcName)
+        private Stack<int> getChainOfCommandStack(string funcName)
         {
-            if (apb == null)
+            if (coCCallStates == null)
             {
-                apb = new Dictionary<string, Stack<int>>();
+                coCCallStates = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> stackInt;
-            if (apb.TryGetValue(funcName, out stackInt))
+            if (coCCallStates.TryGetValue(funcName, out stackInt))
             {
                 return stackInt;
             }
 
             stackInt = new Stack<int>();
-            apb.Add(funcName, stackInt);
+            coCCallStates.Add(funcName, stackInt);
 
             return stackInt;
         }
@@ -571,9 +571,9 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Drops the method's stack so the next outermost call starts with a fresh one.
         /// </summary>
-        private void exitChainCallCount(string funcName)
+        private void removeChainOfCommandStack(string funcName)
         {
-            apb.Remove(funcName);
+            coCCallStates.Remove(funcName);
         }
 
         //

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
             /// wrong class. The lists are static, so a registration applies to every instance. The
             /// capacity of 4 is only a starting size.
             /// </summary>
-            public static List<ParmFormNameDelegate> parmFormNameList = new List<ParmFormNameDelegate>(4);
+            public static List<StringTransformDelegate> parmFormNameList = new List<StringTransformDelegate>(4);
             public static List<Type> parmFormNameTypeList = new List<Type>(4);
             public static List<ParmDocCursorEnabledDelegate> parmDocCursorEnabledList = new List<ParmDocCursorEnabledDelegate>(4);
             public static List<Type> parmDocCursorEnabledTypeList = new List<Type>(4);
@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
             public static List<Type> parmColumnDropEnabledTypeList = new List<Type>(4);
             public static List<GetDocCursorEnabledDelegate> GetDocCursorEnabledList = new List<GetDocCursorEnabledDelegate>(4);
             public static List<Type> GetDocCursorEnabledTypeList = new List<Type>(4);
-            public static List<RefreshDocuContextDelegate> RefreshDocuContextList = new List<RefreshDocuContextDelegate>(4);
+            public static List<OnFileAccepted> RefreshDocuContextList = new List<OnFileAccepted>(4);
             public static List<Type> RefreshDocuContextTypeList = new List<Type>(4);
             public static List<ApplyBuildDelegate> applyBuildList = new List<ApplyBuildDelegate>(4);
             public static List<Type> applyBuildTypeList = new List<Type>(4);
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
             public static List<Type> overrideDocuTypeTypeList = new List<Type>(4);
             public static List<CreateDocuRefFromDataSourceDelegate> createDocuRefFromDataSourceList = new List<CreateDocuRefFromDataSourceDelegate>(4);
             public static List<Type> createDocuRefFromDataSourceTypeList = new List<Type>(4);
-            public static List<InitDocuRefDelegate> initDocuRefList = new List<InitDocuRefDelegate>(4);
+            public static List<SaveData> initDocuRefList = new List<SaveData>(4);
             public static List<Type> initDocuRefTypeList = new List<Type>(4);
             public static List<CreateDocuRefFromCommonDelegate> createDocuRefFromCommonList = new List<CreateDocuRefFromCommonDelegate>(4);
             public static List<Type> createDocuRefFromCommonTypeList = new List<Type>(4);
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
 
             /// <summary>
             /// Same dispatch for parmDocCursorEnabled. Handlers get the int value but not
-            /// optionalArgSet, which reaches only parmDocCursorEnabledImpl.
+            /// optionalArgSet, which reaches only parmDocCursorEnabledBody.
             /// </summary>
             [DebuggerHidden]
             public static int parmDocCursorEnabled(DragDropControl_E2 instance, int arg0, bool optionalArgSet)
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
                         stack.Push(pos);
                     }
                 }
-                return instance.parmDocCursorEnabledImpl(arg0, optionalArgSet);
+                return instance.parmDocCursorEnabledBody(arg0, optionalArgSet);
             }
 
             /// <summary>
@@ -177,11 +177,11 @@ namespace Dynamics.AX.Application
                         stack.Push(pos);
                     }
                 }
-                return instance.parmColumnDropEnabledImpl(arg0, optionalArgSet);
+                return instance.parmColumnDropEnabledBody(arg0, optionalArgSet);
             }
 
             /// <summary>
-            /// GetDocCursorEnabled has no optional flag, so a handler and GetDocCursorEnabledImpl
+            /// GetDocCursorEnabled has no optional flag, so a handler and GetDocCursorEnabledBody
             /// receive exactly the same argument.
             /// </summary>
             [DebuggerHidden]
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
                         stack.Push(pos);
                     }
                 }
-                return instance.GetDocCursorEnabledImpl(arg0);
+                return instance.GetDocCursorEnabledBody(arg0);
             }
 
             /// <summary>
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
 
             /// <summary>
             /// applyBuild takes no arguments, so the class scan alone decides which handler, if
-            /// any, runs before applyBuildImpl.
+            /// any, runs before applyBuildOriginal.
             /// </summary>
             [DebuggerHidden]
             public static void applyBuild(DragDropControl_E2 instance)
@@ -271,18 +271,18 @@ namespace Dynamics.AX.Application
                             _chainOfCommandHelperStack.Push(pos + 1);
                             next(_aThis);
                             // As with every void step, skipping this return would run
-                            // applyBuildImpl again after a handler that already called on.
+                            // applyBuildOriginal again after a handler that already called on.
                             return;
                         }
                         stack.Pop();
                         stack.Push(pos);
                     }
                 }
-                instance.applyBuildImpl();
+                instance.applyBuildOriginal();
             }
 
             /// <summary>
-            /// Same dispatch for setFormName. The standard setFormNameImpl runs only when no
+            /// Same dispatch for setFormName. The standard setFormNameOriginal runs only when no
             /// handler matches or the chain is exhausted.
             /// </summary>
             [DebuggerHidden]
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
                         stack.Push(pos);
                     }
                 }
-                instance.setFormNameImpl();
+                instance.setFormNameOriginal();
             }
 
             /// <summary>
@@ -451,12 +451,12 @@ namespace Dynamics.AX.Application
                         stack.Push(pos);
                     }
                 }
-                return instance.initDocuRefImpl(arg0);
+                return instance.initDocuRef_Original(arg0);
             }
 
             /// <summary>
             /// Same shape as createDocuRefFromDataSource, but it starts from a table record. The
-            /// optional flag reaches only createDocuRefFromCommonImpl.
+            /// optional flag reaches only createDocuRefFromCommon_Original.
             /// </summary>
             [DebuggerHidden]
             public static DocuRef createDocuRefFromCommon(DragDropControl_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, string arg1, bool optionalArgSet)
@@ -484,11 +484,11 @@ namespace Dynamics.AX.Application
                         stack.Push(pos);
                     }
                 }
-                return instance.createDocuRefFromCommonImpl(arg0, arg1, optionalArgSet);
+                return instance.createDocuRefFromCommon_Original(arg0, arg1, optionalArgSet);
             }
 
             /// <summary>
-            /// finalize takes no arguments. A matching handler decides whether finalizeImpl runs at
+            /// finalize takes no arguments. A matching handler decides whether finalize_Original runs at
             /// all by calling on or not.
             /// </summary>
             [DebuggerHidden]
@@ -516,12 +516,12 @@ namespace Dynamics.AX.Application
                         stack.Push(pos);
                     }
                 }
-                instance.finalizeImpl();
+                instance.finalize_Original();
             }
 
             /// <summary>
             /// The strategy name string is handed unchanged to the first matching handler.
-            /// setFileUploadStrategyInstanceImpl sees it only through next or when no handler
+            /// setFileUploadStrategyInstance_Original sees it only through next or when no handler
             /// matches.
             /// </summary>
             [DebuggerHidden]
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application
                         stack.Push(pos);
                     }
                 }
-                instance.setFileUploadStrategyInstanceImpl(arg0);
+                instance.setFileUploadStrategyInstance_Original(arg0);
             }
 
             /// <summary>
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
                         stack.Push(pos);
                     }
                 }
-                return instance.getUploadedFileImpl(arg0, optionalArgSet);
+                return instance.getUploadedFile_Original(arg0, optionalArgSet);
             }
 
             /// <summary>
@@ -620,7 +620,7 @@ namespace Dynamics.AX.Application
 
             /// <summary>
             /// The argument is passed as an untyped object, so each handler must cope with whatever
-            /// the caller sends. The optional flag reaches only fileNameE2Impl.
+            /// the caller sends. The optional flag reaches only fileNameE2Logic.
             /// </summary>
             [DebuggerHidden]
             public static string fileNameE2(DragDropControl_E2 instance, object arg0, bool optionalArgSet)
@@ -647,12 +647,12 @@ namespace Dynamics.AX.Application
                         stack.Push(pos);
                     }
                 }
-                return instance.fileNameE2Impl(arg0, optionalArgSet);
+                return instance.fileNameE2Logic(arg0, optionalArgSet);
             }
 
             /// <summary>
             /// Same dispatch for fileUploadResultE2. The returned string comes from the first
-            /// matching handler, or from fileUploadResultE2Impl when none matches.
+            /// matching handler, or from fileUploadResultE2Logic when none matches.
             /// </summary>
             [DebuggerHidden]
             public static string fileUploadResultE2(DragDropControl_E2 instance, object arg0, bool optionalArgSet)
@@ -679,7 +679,7 @@ namespace Dynamics.AX.Application
                         stack.Push(pos);
                     }
                 }
-                return instance.fileUploadResultE2Impl(arg0, optionalArgSet);
+                return instance.fileUploadResultE2Logic(arg0, optionalArgSet);
             }
         }
         #endregion

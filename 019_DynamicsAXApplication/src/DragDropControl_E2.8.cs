@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
                         // The stack's top holds the index of the next extension handler to try for
                         // this call chain, so each nested call through this helper advances one
                         // handler further.
-                        var stack = instance.GetCallChainStack("OnUploadAttemptStarted");
+                        var stack = instance.getChainOfCommandStack("OnUploadAttemptStarted");
                         if (stack != null && OnUploadAttemptStartedList != null)
                         {
                             if (stack.Count > 0)
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
                         // Reached when there is no chain stack, no handler list or an empty stack,
                         // or when all handlers have been used, so the built-in step always runs
                         // last.
-                        instance.OnUploadAttemptStartedOriginal();
+                        instance.OnUploadAttemptStartedLogic();
                     }
             }
             /// <summary>
@@ -73,7 +73,6 @@ namespace Dynamics.AX.Application
             public delegate void OnFileAccepted(DragDropControl_E2 _this, string fileName);
             public delegate void OnFilesAttachingComplete(DragDropControl_E2 _this);
             public delegate void OnProcessRemoteData(DragDropControl_E2 _this, System.IO.Stream _receivedData, string _fileName, string _functionalAreaCode, string _docuTypeRecordIdStr);
-            public delegate void OnUploadAttemptStarted(DragDropControl_E2 _this);
             public delegate DocuRef PostProcessing(DragDropControl_E2 _this, Microsoft.Dynamics.Ax.Xpp.Common _common, string _fileName);
             public delegate DocuRef PostProcessingForm(DragDropControl_E2 _this, FormDataSource _ds, string _fileName);
             public delegate string ProcessFileName(DragDropControl_E2 _this, object _stream);

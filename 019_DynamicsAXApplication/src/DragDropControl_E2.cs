@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
 				_value = CastHelper.ObjectToString(this.formNameProperty.parmValue());
 			if (DragDropControl_E2CoCHelper.parmFormNameList.Count > 0)
 			{
-				Stack<int> callStack = this.GetAccurateCoCCallStack(@"parmFormName");
+				Stack<int> callStack = this.getChainOfCommandStack(@"parmFormName");
 				callStack.Push(0);
 				try
 				{
@@ -151,15 +151,15 @@ namespace Dynamics.AX.Application
 				{
 					callStack.Pop();
 					if (callStack.Count <= 0)
-						this.RemoveCurrentCoCCallState(@"parmFormName");
+						this.removeChainOfCommandStack(@"parmFormName");
 				}
 			}
 			else
-				return this.parmFormNameBody(_value, _set);
+				return this.parmFormNameImpl(_value, _set);
 		}
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-		public string parmFormNameBody(string _value, bool _set = true)
+		public string parmFormNameImpl(string _value, bool _set = true)
 		{
 			XppPrePostArgs eventArgs_ = null;
 			bool enteredPublisherScope_ = false;
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
 				_cursorEnabled = CastHelper.ObjectToInt(this.cursorEnabledProperty.parmValue());
 			if (DragDropControl_E2CoCHelper.parmDocCursorEnabledList.Count > 0)
 			{
-				Stack<int> callStack = this.GetAccurateCoCCallStack(@"parmDocCursorEnabled");
+				Stack<int> callStack = this.getChainOfCommandStack(@"parmDocCursorEnabled");
 				callStack.Push(0);
 				try
 				{
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
 				{
 					callStack.Pop();
 					if (callStack.Count <= 0)
-						this.RemoveCurrentCoCCallState(@"parmDocCursorEnabled");
+						this.removeChainOfCommandStack(@"parmDocCursorEnabled");
 				}
 			}
 			else
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
 				_dropEnabled = CastHelper.ObjectToInt(this.columnDropEnabledProperty.parmValue());
 			if (DragDropControl_E2CoCHelper.parmColumnDropEnabledList.Count > 0)
 			{
-				Stack<int> callStack = this.GetAccurateCoCCallStack(@"parmColumnDropEnabled");
+				Stack<int> callStack = this.getChainOfCommandStack(@"parmColumnDropEnabled");
 				callStack.Push(0);
 				try
 				{
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
 				{
 					callStack.Pop();
 					if (callStack.Count <= 0)
-						this.RemoveCurrentCoCCallState(@"parmColumnDropEnabled");
+						this.removeChainOfCommandStack(@"parmColumnDropEnabled");
 				}
 			}
 			else
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
 		{
 			if (DragDropControl_E2CoCHelper.GetDocCursorEnabledList.Count > 0)
 			{
-				Stack<int> callStack = this.GetAccurateCoCCallStack(@"GetDocCursorEnabled");
+				Stack<int> callStack = this.getChainOfCommandStack(@"GetDocCursorEnabled");
 				callStack.Push(0);
 				try
 				{
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
 				{
 					callStack.Pop();
 					if (callStack.Count <= 0)
-						this.RemoveCurrentCoCCallState(@"GetDocCursorEnabled");
+						this.removeChainOfCommandStack(@"GetDocCursorEnabled");
 				}
 			}
 			else
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
 		{
 			if (DragDropControl_E2CoCHelper.RefreshDocuContextList.Count > 0)
 			{
-				Stack<int> callStack = this.GetAccurateCoCCallStack(@"RefreshDocuContext");
+				Stack<int> callStack = this.getChainOfCommandStack(@"RefreshDocuContext");
 				callStack.Push(0);
 				try
 				{
@@ -441,11 +441,11 @@ namespace Dynamics.AX.Application
 				{
 					callStack.Pop();
 					if (callStack.Count <= 0)
-						this.RemoveCurrentCoCCallState(@"RefreshDocuContext");
+						this.removeChainOfCommandStack(@"RefreshDocuContext");
 				}
 			}
 			else
-				this.RefreshDocuContextBody(_controlName);
+				this.RefreshDocuContextImpl(_controlName);
 		}
 
 		[FormCommandAttribute(@"getAttachment", true, @"attachment")]

@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
 					{
 					})), "DocuTypeId");
 				}
-				DocuRef docuRef = DragDropControl_E2.DragDropControl_E2CoCHelper.cot(_this, record, _fileName, false);
+				DocuRef docuRef = DragDropControl_E2.DragDropControl_E2CoCHelper.createDocuRefFromCommon(_this, record, _fileName, false);
 				DocuRef result2 = docuRef;
 				if (createDocuRefFromCommonPost != null)
 				{
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
 						_docuTypeId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_docuTypeId"));
 					}
 				}
-				string docuTypeId = EdtHelper.GetEdtStringTruncated(DragDropControl_E2.DragDropControl_E2CoCHelper.coq(_this, _docuTypeId), "DocuTypeId");
+				string docuTypeId = EdtHelper.GetEdtStringTruncated(DragDropControl_E2.DragDropControl_E2CoCHelper.overrideDocuType(_this, _docuTypeId), "DocuTypeId");
 				FormRun formRun = (FormRun)_this.formRun();
 				_docuTypeId = EdtHelper.GetEdtStringTruncated(_docuTypeId, "DocuTypeId");
 				if (EqualHelper.Equal((formRun).name(), "DragDropFormPart_E2"))
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				_docuref.Restriction = DragDropControl_E2_ettach_Extension.updateDocuRestriction(_this, _docuref.Restriction);
-				DocuRef result2 = DragDropControl_E2.DragDropControl_E2CoCHelper.cos(_this, _docuref);
+				DocuRef result2 = DragDropControl_E2.DragDropControl_E2CoCHelper.initDocuRef(_this, _docuref);
 				if (initDocuRefPost != null)
 				{
 					xppPrePostArgs.setArg("_docuref", _docuref);
