@@ -109,6 +109,13 @@ namespace Tests
             Assert.Equal(content, Content(document));
             FormDataSource shown = (FormDataSource)host.Form("poPart").dataSource("DocuRef");
             Assert.Contains(shown.Records, r => r.RecId == document.RecId);
+
+            // A host form with no design of its own (the vendor's) gives its part its record too.
+            host.Run("insert VendTable as vend AccountNum=V-2");
+            host.Run("form VendTable on vend as vendForm");
+            host.Run("form DragDropFormPart_E2 on vend from vendForm as vendPart");
+            Drop("vendPart", "quote.pdf", content);
+            Assert.Equal("quote.pdf", Assert.Single(Documents(host.Record("vend"))).Name);
         }
 
         /// <summary>Job 2, the type's layers: without a relation for the table the parameters' default type is taken;

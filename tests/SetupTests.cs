@@ -301,14 +301,17 @@ namespace Tests
         {
             host.Run("insert PurchTable as po PurchId=PO1");
             host.Run("insert LedgerJournalTable as jour JournalNum=J1");
+            host.Run("insert LedgerJournalTrans as line JournalNum=J1 AccountType=Vend AccountNum=V1");
             host.Run("form PurchTable on po");
             Assert.Empty(PartsOf("PurchTable"));
 
-            host.Run("form LedgerJournalTransDaily on jour");
+            host.Run("form LedgerJournalTransDaily on line");
             Assert.Equal(new[] { "DragDropFormPart_E2" }, PartsOf("LedgerJournalTransDaily"));
             FormRun part = HostForms.Parts(HostForms.Find("LedgerJournalTransDaily")).Single();
             DragDropControl_E2 control = (DragDropControl_E2)HostForms.Control(part, "DragDropControl_E21");
             Assert.Equal("LedgerJournalTransDaily", control.parmFormName());
+            // The part stands on the form's record: the journal line.
+            Assert.Equal(host.Record("line").RecId, ((FormDataSource)part.dataSource("Common")).cursor().RecId);
         }
 
         [Fact]

@@ -8,6 +8,7 @@
 //              [field=<field>] [<property>=<value> ...]   (properties: visible, enabled, allowedit,
 //              label, text, menuitemname, command, enumtype, targetcontrolname, defaultcolumnname)
 // Values with blanks are written in double quotes; lines starting with # are comments.
+// A host form with no design file has its main data source only (the table of its name).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -43,7 +44,8 @@ namespace Dynamics.AX.Application
             return null;
         }
 
-        /// <summary>The form's definition from its design file (an empty design when it has none).</summary>
+        /// <summary>The form's definition from its design file. A form with none is a host form with its main data
+        /// source only: the table of its name (the ledger journal lines forms, LedgerJournalTrans...: LedgerJournalTrans).</summary>
         public static Form Load(string _formName)
         {
             Form form = new Form(_formName);
@@ -51,6 +53,14 @@ namespace Dynamics.AX.Application
             if (file != null)
             {
                 Parse(form, System.IO.File.ReadAllLines(file), file);
+            }
+            else
+            {
+                string table = (_formName ?? "").StartsWith("LedgerJournalTrans", StringComparison.OrdinalIgnoreCase) ? "LedgerJournalTrans" : _formName;
+                if (HostMetadata.FindType(table, t => typeof(Common).IsAssignableFrom(t)) != null)
+                {
+                    form.addDataSource(table);
+                }
             }
             return form;
         }
