@@ -321,7 +321,8 @@ namespace Tests
             Assert.True(Carries(file, vendor));
         }
 
-        // Job 9: the cleanup batch removes tag references of deleted documents and tags nothing refers to.
+        // Job 9: the cleanup batch removes tag references of deleted documents and tags nothing refers to; run with its
+        // default count it finds the tags of deleted records through its direct SQL.
         [Fact]
         public void CleanupBatchRemovesOrphanedTagsAndKeepsLiveOnes()
         {
@@ -346,6 +347,17 @@ namespace Tests
             Assert.Equal(0L, TagDefinition_E2.findRecId(orphanTag.RecId).RecId);
             Assert.False(Exists(new TagRef_E2(), orphanRef.RecId));
             Assert.Equal(liveRefs, TagsOn(file).Count);
+            Assert.NotEqual(0L, TagOf(order).RecId);
+
+            Common deleted = Insert("PurchTable as po3 PurchId=PO003");
+            Attach("po3");
+            long deletedTag = TagOf(deleted).RecId;
+            Assert.NotEqual(0L, deletedTag);
+            host.Run("form PurchTable on po3 as po3Form");
+            host.Run("delete po3Form PurchTable");
+            host.Run("run TagGenerator_PeriodicCleanup_E2");
+
+            Assert.Equal(0L, TagDefinition_E2.findRecId(deletedTag).RecId);
             Assert.NotEqual(0L, TagOf(order).RecId);
         }
 

@@ -2,7 +2,8 @@
 // in-memory database: SELECT [top(n)] columns FROM table [alias] [WHERE ...] and DELETE [top(n)] FROM table
 // [WHERE ...], where a condition compares columns, @parameters, numbers and 'strings' (=, <>, !=, <, <=, >, >=)
 // joined by AND/OR/NOT and parentheses, and [NOT] EXISTS (SELECT ... FROM table [alias] WHERE ...).
-// Table and column names are those of the host's metadata (without case; [dbo]. and brackets are dropped).
+// Table and column names are those of the host's metadata (without case; [dbo]. and brackets are dropped); every
+// row has the system columns RecId, TableId, DataAreaId and Partition (the one partition that Common gives).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -14,6 +15,7 @@ namespace Dynamics.AX.Application
 {
     public class Statement : XppObjectBase
     {
+        private static readonly long partition = new Common().Partition;
         private bool closed;
 
         /// <summary>Runs a DELETE with its parameters; the number of rows deleted.</summary>
@@ -101,6 +103,10 @@ namespace Dynamics.AX.Application
 
         private static object Value(int _tableId, HostRow _row, string _column)
         {
+            if (string.Equals(_column, "Partition", StringComparison.OrdinalIgnoreCase))
+            {
+                return partition;
+            }
             int fieldId = HostMetadata.FieldId(_tableId, _column);
             switch (fieldId)
             {
