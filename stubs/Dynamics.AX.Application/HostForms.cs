@@ -99,8 +99,17 @@ namespace Dynamics.AX.Application
         {
             FormRun form = Create(_args.name(), _args);
             Log("open form " + _args.name() + (_args.record() != null ? " on " + HostMetadata.TableName(_args.record().TableId) + " " + _args.record().RecId : ""));
-            form.init();
-            form.run();
+            try
+            {
+                form.init();
+                form.run();
+            }
+            catch
+            {
+                // A form whose init or run fails does not open.
+                Closed(form);
+                throw;
+            }
             // The opened form becomes the active one: the infolog's onActivate is raised for it.
             ((Info)XppObjectBase.GetInfologVar()).onActivate(form);
             return form;
