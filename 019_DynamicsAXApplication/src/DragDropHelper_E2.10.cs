@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
         /// Runs after a form's init. It either passes the caller's name to the drag-and-drop
         /// control or expands the drag-and-drop fact box, depending on settings.
         /// </summary>
-        public static void uz(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args)
+        public static void postInitCore(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs sj = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool ck = false;
@@ -120,30 +120,30 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         public static bool shouldExpandFactPane()
         {
-            // With an empty shouldExpandFactPaneList the default rule in va runs directly, and the
-            // stack below is never touched.
+            // With an empty shouldExpandFactPaneList the default rule in shouldExpandFactPaneBase
+            // runs directly, and the stack below is never touched.
             if (DragDropHelper_E2CoCHelper.shouldExpandFactPaneList.Count <= 0)
             {
-                return va();
+                return shouldExpandFactPaneBase();
             }
             try
             {
-                if (wn() == null)
+                if (GetCocStack21() == null)
                 {
-                    wo(new System.Collections.Generic.Stack<int>());
+                    SetCocStack21(new System.Collections.Generic.Stack<int>());
                 }
-                // The push before cjr is always undone in the finally block, even if cjr throws.
-                // wo(null) is reached only when the count falls back to zero, so in nested calls
-                // only the outermost one does it.
-                wn().Push(0);
-                return DragDropHelper_E2CoCHelper.cjr(null);
+                // The push before the chain call is always undone in the finally block, even if
+                // the chain throws. SetCocStack21(null) is reached only when the count falls back
+                // to zero, so in nested calls only the outermost one does it.
+                GetCocStack21().Push(0);
+                return DragDropHelper_E2CoCHelper.shouldExpandFactPane(null);
             }
             finally
             {
-                wn().Pop();
-                if (wn().Count <= 0)
+                GetCocStack21().Pop();
+                if (GetCocStack21().Count <= 0)
                 {
-                    wo(null);
+                    SetCocStack21(null);
                 }
             }
         }
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
         /// Decides whether the drag-and-drop fact pane starts expanded, from the recording and
         /// mobile state, then the user setting, then the company parameters.
         /// </summary>
-        public static bool va()
+        public static bool shouldExpandFactPaneBase()
         {
             bool thiss = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs sm = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);

@@ -99,21 +99,21 @@ public static FormBuildControl getControlFromName(
 	{
 		try
 		{
-			if (getControlFromNameSignatures() == null)
+			if (GetCocStack22() == null)
 			{
-				getControlFromNameSignatures(new System.Collections.Generic.Stack<int>());
+				SetCocStack22(new System.Collections.Generic.Stack<int>());
 			}
-			getControlFromNameSignatures().Push(0);
-			return DragDropHelper_E2.DragDropHelper_E2CoCHelper.DragDropHelper_E2__getControlFromName(null, _form, _name);
+			GetCocStack22().Push(0);
+			return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getControlFromName(null, _form, _name);
 		}
 		finally
 		{
 			// The stack is dropped once the outermost call returns, so the next top-level call
 			// starts with a fresh one.
-			getControlFromNameSignatures().Pop();
-			if (getControlFromNameSignatures().Count <= 0)
+			GetCocStack22().Pop();
+			if (GetCocStack22().Count <= 0)
 			{
-				getControlFromNameSignatures(null);
+				SetCocStack22(null);
 			}
 		}
 	}
@@ -216,19 +216,19 @@ public static FormBuildControl getControlFromNameParent(
 	{
 		try
 		{
-			if (getControlFromNameParentSignatures() == null)
+			if (GetCocStack23() == null)
 			{
-				getControlFromNameParentSignatures(new System.Collections.Generic.Stack<int>());
+				SetCocStack23(new System.Collections.Generic.Stack<int>());
 			}
-			getControlFromNameParentSignatures().Push(0);
-			return DragDropHelper_E2.DragDropHelper_E2CoCHelper.DragDropHelper_E2__getControlFromNameParent(null, _control, _name);
+			GetCocStack23().Push(0);
+			return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getControlFromNameParent(null, _control, _name);
 		}
 		finally
 		{
-			getControlFromNameParentSignatures().Pop();
-			if (getControlFromNameParentSignatures().Count <= 0)
+			GetCocStack23().Pop();
+			if (GetCocStack23().Count <= 0)
 			{
-				getControlFromNameParentSignatures(null);
+				SetCocStack23(null);
 			}
 		}
 	}
@@ -394,19 +394,19 @@ public static void docu_reSearchSubscriber(
 	{
 		try
 		{
-			if (docu_reSearchSubscriberSignatures() == null)
+			if (GetCocStack24() == null)
 			{
-				docu_reSearchSubscriberSignatures(new System.Collections.Generic.Stack<int>());
+				SetCocStack24(new System.Collections.Generic.Stack<int>());
 			}
-			docu_reSearchSubscriberSignatures().Push(0);
-			DragDropHelper_E2.DragDropHelper_E2CoCHelper.DragDropHelper_E2__docu_reSearchSubscriber(null, formRun);
+			GetCocStack24().Push(0);
+			DragDropHelper_E2.DragDropHelper_E2CoCHelper.docu_reSearchSubscriber(null, formRun);
 		}
 		finally
 		{
-			docu_reSearchSubscriberSignatures().Pop();
-			if (docu_reSearchSubscriberSignatures().Count <= 0)
+			GetCocStack24().Pop();
+			if (GetCocStack24().Count <= 0)
 			{
-				docu_reSearchSubscriberSignatures(null);
+				SetCocStack24(null);
 			}
 		}
 		return ;
@@ -640,19 +640,19 @@ public static bool isDocuFormMD(
 	{
 		try
 		{
-			if (isDocuFormMDSignatures() == null)
+			if (GetCocStack25() == null)
 			{
-				isDocuFormMDSignatures(new System.Collections.Generic.Stack<int>());
+				SetCocStack25(new System.Collections.Generic.Stack<int>());
 			}
-			isDocuFormMDSignatures().Push(0);
-			return DragDropHelper_E2.DragDropHelper_E2CoCHelper.DragDropHelper_E2__isDocuFormMD(null, _form);
+			GetCocStack25().Push(0);
+			return DragDropHelper_E2.DragDropHelper_E2CoCHelper.isDocuFormMD(null, _form);
 		}
 		finally
 		{
-			isDocuFormMDSignatures().Pop();
-			if (isDocuFormMDSignatures().Count <= 0)
+			GetCocStack25().Pop();
+			if (GetCocStack25().Count <= 0)
 			{
-				isDocuFormMDSignatures(null);
+				SetCocStack25(null);
 			}
 		}
 	}
@@ -749,19 +749,19 @@ public static bool isDocuForm(
 	{
 		try
 		{
-			if (isDocuFormSignatures() == null)
+			if (GetCocStack26() == null)
 			{
-				isDocuFormSignatures(new System.Collections.Generic.Stack<int>());
+				SetCocStack26(new System.Collections.Generic.Stack<int>());
 			}
-			isDocuFormSignatures().Push(0);
-			return DragDropHelper_E2.DragDropHelper_E2CoCHelper.DragDropHelper_E2__isDocuForm(null, _form);
+			GetCocStack26().Push(0);
+			return DragDropHelper_E2.DragDropHelper_E2CoCHelper.isDocuForm(null, _form);
 		}
 		finally
 		{
-			isDocuFormSignatures().Pop();
-			if (isDocuFormSignatures().Count <= 0)
+			GetCocStack26().Pop();
+			if (GetCocStack26().Count <= 0)
 			{
-				isDocuFormSignatures(null);
+				SetCocStack26(null);
 			}
 		}
 	}

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// True if the form is a document management form without setup; otherwise false.
         /// </returns>
-        public static bool vf([In] Form _form)
+        public static bool isDocuFormCore([In] Form _form)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;

@@ -412,29 +412,29 @@ namespace Dynamics.AX.Application
 		[DebuggerHidden]
 		public static bool excludeTableFromLookup([In] int _tableId)
 		{
-			// With nothing registered in excludeTableFromLookupList, the call goes straight to vg.
-			// Otherwise a depth marker is pushed for the call chain.
+			// With nothing registered in excludeTableFromLookupList, the call goes straight to
+			// excludeTableFromLookupBase. Otherwise a depth marker is pushed for the call chain.
 			if (DragDropHelper_E2CoCHelper.excludeTableFromLookupList.Count <= 0)
 			{
-				return vg(_tableId);
+				return excludeTableFromLookupBase(_tableId);
 			}
 			try
 			{
-				if (wz() == null)
+				if (GetCocStack27() == null)
 				{
-					xa(new Stack<int>());
+					SetCocStack27(new Stack<int>());
 				}
-				wz().Push(0);
-				return DragDropHelper_E2CoCHelper.cjx(null, _tableId);
+				GetCocStack27().Push(0);
+				return DragDropHelper_E2CoCHelper.excludeTableFromLookup(null, _tableId);
 			}
 			finally
 			{
 				// Each call pops its own marker. The stack is dropped when the outermost call
 				// ends, so it only exists while a chain is running.
-				wz().Pop();
-				if (wz().Count <= 0)
+				GetCocStack27().Pop();
+				if (GetCocStack27().Count <= 0)
 				{
-					xa(null);
+					SetCocStack27(null);
 				}
 			}
 		}
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
 		/// Returns false unless a post handler replaces the result. A pre handler may rewrite
 		/// _tableId before it is passed on.
 		/// </summary>
-		public static bool vg([In] int _tableId)
+		public static bool excludeTableFromLookupBase([In] int _tableId)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool publisherScope = false;
@@ -490,28 +490,28 @@ namespace Dynamics.AX.Application
 		/// Creates the dictionary on first use and adds an empty stack the first time a key is
 		/// seen.
 		/// </summary>
-		private Stack<int> vh([In] string _key)
+		private Stack<int> GetInstanceCocStack([In] string _key)
 		{
-			if (ue == null)
+			if (__SecuredFields__ == null)
 			{
-				ue = new Dictionary<string, Stack<int>>();
+				__SecuredFields__ = new Dictionary<string, Stack<int>>();
 			}
-			if (ue.TryGetValue(_key, out Stack<int> value))
+			if (__SecuredFields__.TryGetValue(_key, out Stack<int> value))
 			{
 				return value;
 			}
 			value = new Stack<int>();
-			ue.Add(_key, value);
+			__SecuredFields__.Add(_key, value);
 			return value;
 		}
 
 		private void vi([In] string _key)
 		{
-			ue.Remove(_key);
+			__SecuredFields__.Remove(_key);
 		}
 
 		[SpecialName]
-		public static Stack<int> vj()
+		public static Stack<int> GetCocStack6()
 		{
 			__InitStaticFields();
 			// Reads the stack from session-scoped storage, so each session keeps its own copy.

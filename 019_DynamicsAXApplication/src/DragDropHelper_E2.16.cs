@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 		/// These lists are static and shared by every session. Only the call positions in the CoC
 		/// stacks are kept per session or per instance, so a registration here affects all callers.
 		/// </summary>
-		public class DragDropHelper_E2CoCHelper
+		public partial class DragDropHelper_E2CoCHelper
 		{
 			/// <summary>
 			/// Registration order is the call order: index 0 runs first, and the original runs
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
 				}
 				// This is reached when the stack is null or empty, or every registered extension
 				// has already run. In each case the chain ends in the original logic.
-				return DragDropHelper_E2.EttachEndpointOriginal();
+				return DragDropHelper_E2.ettachEndpointInner();
 			}
 
 			[DebuggerHidden]
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
 						return delegate_(_Ext2);
 					}
 				}
-				return DragDropHelper_E2.GetMimeTypeFromExtOriginal(_Ext);
+				return DragDropHelper_E2.getMimeTypeFromExtInner(_Ext);
 			}
 
 			[DebuggerHidden]
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
 						stack2.Push(num);
 					}
 				}
-				return instance.GetfdsSelectorOriginal();
+				return instance.getfdsSelectorInner();
 			}
 
 			[DebuggerHidden]
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
 						stack2.Push(num);
 					}
 				}
-				return instance.GetfdsMapOriginal();
+				return instance.getfdsMapInner();
 			}
 
 		}

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
 			[ DebuggerHidden ]
 			public static Map getfieldMap( DragDropHelper_E2 instance)
 			{
-				Stack<int> positions = instance.getCoCPositions("getfieldMap");
+				Stack<int> positions = instance.GetInstanceCocStack("getfieldMap");
 				// A null list, or an empty stack, means no chained call is in progress, so the
 				// base method runs directly.
 				if(positions != null && getfieldMapList != null && positions.Count != 0)
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
 						positions.Pop();
 						if(index < getfieldMapList.Count)
 						{
-							getfieldMapDelegate next = getfieldMapList[index];
+							GetfieldMapDelegate next = getfieldMapList[index];
 							// The next extension in the chain resumes at index + 1, so no delegate
 							// runs twice in one chain.
 							positions.Push(index + 1);
@@ -56,12 +56,12 @@ namespace Dynamics.AX.Application
 						positions.Push(index);
 					}
 				}
-				return instance.getfieldMapBase();
+				return instance.getfieldMapInner();
 			}
 			[ DebuggerHidden ]
 			public static Common parmRecord( DragDropHelper_E2 instance, Common _uncommon, bool _asLookupData)
 			{
-				Stack<int> positions = instance.getCoCPositions("parmRecord");
+				Stack<int> positions = instance.GetInstanceCocStack("parmRecord");
 				if(positions != null && parmRecordList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
 						positions.Pop();
 						if(index < parmRecordList.Count)
 						{
-							parmRecordDelegate next = parmRecordList[index];
+							ParmRecordDelegate next = parmRecordList[index];
 							positions.Push(index + 1);
 							// Only _uncommon is handed to the delegate. _asLookupData reaches only
 							// the base method.
@@ -84,12 +84,12 @@ namespace Dynamics.AX.Application
 						positions.Push(index);
 					}
 				}
-				return instance.parmRecordBase(_uncommon, _asLookupData);
+				return instance.parmRecordInner(_uncommon, _asLookupData);
 			}
 			[ DebuggerHidden ]
 			public static FormRun getcallerForm( DragDropHelper_E2 instance)
 			{
-				Stack<int> positions = instance.getCoCPositions("getcallerForm");
+				Stack<int> positions = instance.GetInstanceCocStack("getcallerForm");
 				if(positions != null && getcallerFormList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
@@ -103,14 +103,14 @@ namespace Dynamics.AX.Application
 						positions.Pop();
 						if(index < getcallerFormList.Count)
 						{
-							getcallerFormDelegate next = getcallerFormList[index];
+							GetcallerFormDelegate next = getcallerFormList[index];
 							positions.Push(index + 1);
 							return next(instance);
 						}
 						positions.Push(index);
 					}
 				}
-				return instance.getcallerFormBase();
+				return instance.getcallerFormInner();
 			}
 			/// <summary>
 			/// Static wrappers like this one use a per-method stack that is not tied to an
@@ -121,24 +121,24 @@ namespace Dynamics.AX.Application
 			{
 				// Unlike the instance wrappers, the stack comes from a static accessor, so the
 				// instance argument plays no part in which entry runs.
-				Stack<int> positions = DragDropHelper_E2.tnCallBackCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack8();
 				if(positions != null && tnCallBackList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < tnCallBackList.Count)
 					{
-						tnCallBackDelegate next = tnCallBackList[index];
+						TnCallBackDelegate next = tnCallBackList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						return next();
 					}
 				}
-				return DragDropHelper_E2.tnCallBackBase();
+				return DragDropHelper_E2.tnCallBackInner();
 			}
 			[ DebuggerHidden ]
 			public static bool ThumbnailCallback( DragDropHelper_E2 instance)
 			{
-				Stack<int> positions = instance.getCoCPositions("ThumbnailCallback");
+				Stack<int> positions = instance.GetInstanceCocStack("ThumbnailCallback");
 				if(positions != null && ThumbnailCallbackList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
@@ -159,18 +159,18 @@ namespace Dynamics.AX.Application
 						positions.Push(index);
 					}
 				}
-				return instance.ThumbnailCallbackBase();
+				return instance.ThumbnailCallbackInner();
 			}
 			[ DebuggerHidden ]
-			public static Image getThumbnailFromImage( DragDropHelper_E2 instance, Image _image)
+			public static System.Drawing.Image getThumbnailFromImage( DragDropHelper_E2 instance, System.Drawing.Image _image)
 			{
-				Stack<int> positions = DragDropHelper_E2.getThumbnailFromImageCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack9();
 				if(positions != null && getThumbnailFromImageList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < getThumbnailFromImageList.Count)
 					{
-						getThumbnailFromImageDelegate next = getThumbnailFromImageList[index];
+						GetThumbnailFromImageDelegate next = getThumbnailFromImageList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						return next(_image);
@@ -181,31 +181,31 @@ namespace Dynamics.AX.Application
 			[ DebuggerHidden ]
 			public static void Global_Post_isRunningSyncEngine( DragDropHelper_E2 instance, XppPrePostArgs _args)
 			{
-				Stack<int> positions = DragDropHelper_E2.Global_Post_isRunningSyncEngineCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack10();
 				if(positions != null && Global_Post_isRunningSyncEngineList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < Global_Post_isRunningSyncEngineList.Count)
 					{
-						Global_Post_isRunningSyncEngineDelegate next = Global_Post_isRunningSyncEngineList[index];
+						GlobalPostIsRunningSyncEngineDelegate next = Global_Post_isRunningSyncEngineList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						next(_args);
 						return;
 					}
 				}
-				DragDropHelper_E2.Global_Post_isRunningSyncEngineBase(_args);
+				DragDropHelper_E2.Global_Post_isRunningSyncEngine(_args);
 			}
 			[ DebuggerHidden ]
 			public static bool getSPToken( DragDropHelper_E2 instance, string _containerSharePointUrl, bool _forceRefresh, bool _forceRefreshIsSet)
 			{
-				Stack<int> positions = DragDropHelper_E2.getSPTokenCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack11();
 				if(positions != null && getSPTokenList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < getSPTokenList.Count)
 					{
-						getSPTokenDelegate next = getSPTokenList[index];
+						GetSPTokenDelegate next = getSPTokenList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						// The delegate receives only the URL and the refresh flag.
@@ -213,87 +213,88 @@ namespace Dynamics.AX.Application
 						return next(_containerSharePointUrl, _forceRefresh);
 					}
 				}
-				return DragDropHelper_E2.getSPTokenBase(_containerSharePointUrl, _forceRefresh, _forceRefreshIsSet);
+				return DragDropHelper_E2.getSPToken(_containerSharePointUrl, _forceRefresh, _forceRefreshIsSet);
 			}
 			[ DebuggerHidden ]
 			public static object[] getThumbnail( DragDropHelper_E2 instance, DocuRef _docuRef)
 			{
-				Stack<int> positions = DragDropHelper_E2.getThumbnailCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack12();
 				if(positions != null && getThumbnailList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < getThumbnailList.Count)
 					{
-						getThumbnailDelegate next = getThumbnailList[index];
+						GetThumbnailDelegate next = getThumbnailList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						return next(_docuRef);
 					}
 				}
-				return DragDropHelper_E2.getThumbnailBase(_docuRef);
+				return DragDropHelper_E2.getThumbnail(_docuRef);
 			}
 			[ DebuggerHidden ]
 			public static bool isImage( DragDropHelper_E2 instance, string _originalImageFileName)
 			{
-				Stack<int> positions = DragDropHelper_E2.isImageCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack13();
 				if(positions != null && isImageList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < isImageList.Count)
 					{
-						isImageDelegate next = isImageList[index];
+						IsImageDelegate next = isImageList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						return next(_originalImageFileName);
 					}
 				}
-				return DragDropHelper_E2.isImageBase(_originalImageFileName);
+				return DragDropHelper_E2.isImage(_originalImageFileName);
 			}
 			[ DebuggerHidden ]
 			public static string getDocuStreamString64( DragDropHelper_E2 instance, DocuRef _docuRef)
 			{
-				Stack<int> positions = DragDropHelper_E2.getDocuStreamString64CoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack14();
 				if(positions != null && getDocuStreamString64List != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < getDocuStreamString64List.Count)
 					{
-						getDocuStreamString64Delegate next = getDocuStreamString64List[index];
+						GetDocuStreamString64Delegate next = getDocuStreamString64List[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						return next(_docuRef);
 					}
 				}
-				return DragDropHelper_E2.getDocuStreamString64Base(_docuRef);
+				return DragDropHelper_E2.getDocuStreamString64(_docuRef);
 			}
 			[ DebuggerHidden ]
 			public static DragDropHelper_E2 construct( DragDropHelper_E2 instance, FormRun _caller, FormDataSourceSelector_E2 _tempStoreDS, Map _tables, Map _fields, bool _fieldsIsSet)
 			{
-				Stack<int> positions = DragDropHelper_E2.constructCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack15();
 				if(positions != null && constructList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < constructList.Count)
 					{
-						constructDelegate next = constructList[index];
+						ConstructDelegate next = constructList[index];
 						positions.Pop();
 						positions.Push(index + 1);
-						// _fieldsIsSet is passed only to the base method, not along the chain.
+						// _fieldsIsSet goes neither along the chain nor to construct, which takes
+						// the fields map as given.
 						return next(_caller, _tempStoreDS, _tables, _fields);
 					}
 				}
-				return DragDropHelper_E2.constructBase(_caller, _tempStoreDS, _tables, _fields, _fieldsIsSet);
+				return DragDropHelper_E2.construct(_caller, _tempStoreDS, _tables, _fields);
 			}
 			[ DebuggerHidden ]
 			public static void populateTempStoreFromDSWS( DragDropHelper_E2 instance, FormDataSource _formDataSource, FormDataRecordSelectorStore_E2 _tempTable, bool _isGrid, Map _fieldMap, bool _isGridIsSet, bool _fieldMapIsSet)
 			{
-				Stack<int> positions = DragDropHelper_E2.populateTempStoreFromDSWSCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack16();
 				if(positions != null && populateTempStoreFromDSWSList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < populateTempStoreFromDSWSList.Count)
 					{
-						populateTempStoreFromDSWSDelegate next = populateTempStoreFromDSWSList[index];
+						PopulateTempStoreFromDSWSDelegate next = populateTempStoreFromDSWSList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						// The *IsSet flags are not part of the delegate signature. Only the base
@@ -302,89 +303,89 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DragDropHelper_E2.populateTempStoreFromDSWSBase(_formDataSource, _tempTable, _isGrid, _fieldMap, _isGridIsSet, _fieldMapIsSet);
+				DragDropHelper_E2.populateTempStoreFromDSWSStaticImpl(_formDataSource, _tempTable, _isGrid, _fieldMap, _isGridIsSet, _fieldMapIsSet);
 			}
 			[ DebuggerHidden ]
 			public static void populateTempStoreFromDS( DragDropHelper_E2 instance, FormDataSource _formDataSource, FormDataRecordSelectorStore_E2 _tempTable, bool _isGrid, Map _fieldMap, bool _isGridIsSet, bool _fieldMapIsSet)
 			{
-				Stack<int> positions = DragDropHelper_E2.populateTempStoreFromDSCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack17();
 				if(positions != null && populateTempStoreFromDSList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < populateTempStoreFromDSList.Count)
 					{
-						populateTempStoreFromDSDelegate next = populateTempStoreFromDSList[index];
+						PopulateTempStoreFromDSDelegate next = populateTempStoreFromDSList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						next(_formDataSource, _tempTable, _isGrid, _fieldMap);
 						return;
 					}
 				}
-				DragDropHelper_E2.populateTempStoreFromDSBase(_formDataSource, _tempTable, _isGrid, _fieldMap, _isGridIsSet, _fieldMapIsSet);
+				DragDropHelper_E2.populateTempStoreFromDSStaticImpl(_formDataSource, _tempTable, _isGrid, _fieldMap, _isGridIsSet, _fieldMapIsSet);
 			}
 			[ DebuggerHidden ]
 			public static Common getRecordFromForm( DragDropHelper_E2 instance, FormRun _form, FormDataSource _defaultSource, bool _isGrid, Map _fieldMap, bool _defaultSourceIsSet, bool _isGridIsSet, bool _fieldMapIsSet)
 			{
-				Stack<int> positions = DragDropHelper_E2.getRecordFromFormCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack18();
 				if(positions != null && getRecordFromFormList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < getRecordFromFormList.Count)
 					{
-						getRecordFromFormDelegate next = getRecordFromFormList[index];
+						GetRecordFromFormDelegate next = getRecordFromFormList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						return next(_form, _defaultSource, _isGrid, _fieldMap);
 					}
 				}
-				return DragDropHelper_E2.getRecordFromFormBase(_form, _defaultSource, _isGrid, _fieldMap, _defaultSourceIsSet, _isGridIsSet, _fieldMapIsSet);
+				return DragDropHelper_E2.getRecordFromFormStaticImpl(_form, _defaultSource, _isGrid, _fieldMap, _defaultSourceIsSet, _isGridIsSet, _fieldMapIsSet);
 			}
 			[ DebuggerHidden ]
 			public static void checkForUpdatedLicense( DragDropHelper_E2 instance)
 			{
-				Stack<int> positions = DragDropHelper_E2.checkForUpdatedLicenseCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack19();
 				if(positions != null && checkForUpdatedLicenseList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < checkForUpdatedLicenseList.Count)
 					{
-						checkForUpdatedLicenseDelegate next = checkForUpdatedLicenseList[index];
+						CheckForUpdatedLicenseDelegate next = checkForUpdatedLicenseList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						next();
 						return;
 					}
 				}
-				DragDropHelper_E2.checkForUpdatedLicenseBase();
+				DragDropHelper_E2.manageLicenseNotificationDate();
 			}
 			[ DebuggerHidden ]
 			public static void postInit( DragDropHelper_E2 instance, XppPrePostArgs _args)
 			{
-				Stack<int> positions = DragDropHelper_E2.postInitCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack20();
 				if(positions != null && postInitList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < postInitList.Count)
 					{
-						postInitDelegate next = postInitList[index];
+						PostInitDelegate next = postInitList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						next(_args);
 						return;
 					}
 				}
-				DragDropHelper_E2.postInitBase(_args);
+				DragDropHelper_E2.postInitCore(_args);
 			}
 			[ DebuggerHidden ]
 			public static bool shouldExpandFactPane( DragDropHelper_E2 instance)
 			{
-				Stack<int> positions = DragDropHelper_E2.shouldExpandFactPaneCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack21();
 				if(positions != null && shouldExpandFactPaneList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < shouldExpandFactPaneList.Count)
 					{
-						shouldExpandFactPaneDelegate next = shouldExpandFactPaneList[index];
+						ShouldExpandFactPaneDelegate next = shouldExpandFactPaneList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						return next();
@@ -395,99 +396,99 @@ namespace Dynamics.AX.Application
 			[ DebuggerHidden ]
 			public static FormBuildControl getControlFromName( DragDropHelper_E2 instance, Form _form, string _name)
 			{
-				Stack<int> positions = DragDropHelper_E2.getControlFromNameCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack22();
 				if(positions != null && getControlFromNameList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < getControlFromNameList.Count)
 					{
-						getControlFromNameDelegate next = getControlFromNameList[index];
+						GetControlFromNameDelegate next = getControlFromNameList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						return next(_form, _name);
 					}
 				}
-				return DragDropHelper_E2.getControlFromNameBase(_form, _name);
+				return DragDropHelper_E2.getControlFromNameCore(_form, _name);
 			}
 			[ DebuggerHidden ]
 			public static FormBuildControl getControlFromNameParent( DragDropHelper_E2 instance, FormBuildControl _controlParent, string _name)
 			{
-				Stack<int> positions = DragDropHelper_E2.getControlFromNameParentCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack23();
 				if(positions != null && getControlFromNameParentList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < getControlFromNameParentList.Count)
 					{
-						getControlFromNameParentDelegate next = getControlFromNameParentList[index];
+						GetControlFromNameParentDelegate next = getControlFromNameParentList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						return next(_controlParent, _name);
 					}
 				}
-				return DragDropHelper_E2.getControlFromNameParentBase(_controlParent, _name);
+				return DragDropHelper_E2.getControlFromNameParentCore(_controlParent, _name);
 			}
 			[ DebuggerHidden ]
 			public static void docu_reSearchSubscriber( DragDropHelper_E2 instance, FormRun _callerForm)
 			{
-				Stack<int> positions = DragDropHelper_E2.docu_reSearchSubscriberCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack24();
 				if(positions != null && docu_reSearchSubscriberList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < docu_reSearchSubscriberList.Count)
 					{
-						docu_reSearchSubscriberDelegate next = docu_reSearchSubscriberList[index];
+						DocuReSearchSubscriberDelegate next = docu_reSearchSubscriberList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						next(_callerForm);
 						return;
 					}
 				}
-				DragDropHelper_E2.docu_reSearchSubscriberBase(_callerForm);
+				DragDropHelper_E2.docu_reSearchSubscriberCore(_callerForm);
 			}
 			[ DebuggerHidden ]
 			public static bool isDocuFormMD( DragDropHelper_E2 instance, AxForm _form)
 			{
-				Stack<int> positions = DragDropHelper_E2.isDocuFormMDCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack25();
 				if(positions != null && isDocuFormMDList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < isDocuFormMDList.Count)
 					{
-						isDocuFormMDDelegate next = isDocuFormMDList[index];
+						IsDocuFormMDDelegate next = isDocuFormMDList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						return next(_form);
 					}
 				}
-				return DragDropHelper_E2.isDocuFormMDBase(_form);
+				return DragDropHelper_E2.isDocuFormMDCore(_form);
 			}
 			[ DebuggerHidden ]
 			public static bool isDocuForm( DragDropHelper_E2 instance, Form _form)
 			{
-				Stack<int> positions = DragDropHelper_E2.isDocuFormCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack26();
 				if(positions != null && isDocuFormList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < isDocuFormList.Count)
 					{
-						isDocuFormDelegate next = isDocuFormList[index];
+						IsDocuFormDelegate next = isDocuFormList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						return next(_form);
 					}
 				}
-				return DragDropHelper_E2.isDocuFormBase(_form);
+				return DragDropHelper_E2.isDocuFormCore(_form);
 			}
 			[ DebuggerHidden ]
 			public static bool excludeTableFromLookup( DragDropHelper_E2 instance, int _tableId)
 			{
-				Stack<int> positions = DragDropHelper_E2.excludeTableFromLookupCoCPositions();
+				Stack<int> positions = DragDropHelper_E2.GetCocStack27();
 				if(positions != null && excludeTableFromLookupList != null && positions.Count != 0)
 				{
 					int index = positions.Peek();
 					if(index < excludeTableFromLookupList.Count)
 					{
-						excludeTableFromLookupDelegate next = excludeTableFromLookupList[index];
+						ExcludeTableFromLookupDelegate next = excludeTableFromLookupList[index];
 						positions.Pop();
 						positions.Push(index + 1);
 						return next(_tableId);
@@ -524,8 +525,8 @@ namespace Dynamics.AX.Application
 			public int fieldId1;
 			public int fieldId2;
 			public int fieldId3;
-			public bool stateFlag1;
-			public bool stateFlag2;
+			public bool useDefaultIsGrid;
+			public bool useDefaultFieldMap;
 
 			public PopulateTempStoreClosure()
 			{
@@ -678,7 +679,7 @@ namespace Dynamics.AX.Application
 			public string section2;
 			public string section3;
 			public string section4;
-			public bool stateFlag;
+			public bool isCheckDefaulted;
 
 			public LicenseCheckClosure()
 			{

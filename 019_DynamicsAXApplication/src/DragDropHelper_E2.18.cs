@@ -13,61 +13,61 @@ namespace Dynamics.AX.Application
 {
     public sealed partial class DragDropHelper_E2 : XppObjectBase
     {
-        public delegate void bk(XppPrePostArgs p0);
+        public delegate void GlobalPostIsRunningSyncEngineDelegate(XppPrePostArgs p0);
 
-        public delegate bool bi(DragDropHelper_E2 p0);
+        public delegate bool ThumbnailCallbackDelegate(DragDropHelper_E2 p0);
 
-        public delegate void bt();
+        public delegate void CheckForUpdatedLicenseDelegate();
 
-        public delegate DragDropHelper_E2 bp(FormRun p0, FormDataSourceSelector_E2 p1, Map p2, Map p3);
+        public delegate DragDropHelper_E2 ConstructDelegate(FormRun p0, FormDataSourceSelector_E2 p1, Map p2, Map p3);
 
-        public delegate void bz(FormRun p0);
+        public delegate void DocuReSearchSubscriberDelegate(FormRun p0);
 
-        public delegate string ba();
+        public delegate string EttachEndpointDelegate();
 
-        public delegate bool cc(int p0);
+        public delegate bool ExcludeTableFromLookupDelegate(int p0);
 
-        public delegate FormBuildControl bw(Form p0, string p1);
+        public delegate FormBuildControl GetControlFromNameDelegate(Form p0, string p1);
 
-        public delegate FormBuildControl bx(FormBuildControl p0, string p1);
+        public delegate FormBuildControl GetControlFromNameParentDelegate(FormBuildControl p0, string p1);
 
-        public delegate string bo(DocuRef p0);
+        public delegate string GetDocuStreamString64Delegate(DocuRef p0);
 
-        public delegate string bb(string p0);
+        public delegate string GetMimeTypeFromExtDelegate(string p0);
 
-        public delegate Common bs(FormRun p0, FormDataSource p1, bool p2, Map p3);
+        public delegate Common GetRecordFromFormDelegate(FormRun p0, FormDataSource p1, bool p2, Map p3);
 
-        public delegate bool bl(string p0, bool p1);
+        public delegate bool GetSPTokenDelegate(string p0, bool p1);
 
-        public delegate object[] bm(DocuRef p0);
+        public delegate object[] GetThumbnailDelegate(DocuRef p0);
 
-        public delegate System.Drawing.Image bj(System.Drawing.Image p0);
+        public delegate System.Drawing.Image GetThumbnailFromImageDelegate(System.Drawing.Image p0);
 
-        public delegate FormRun bg(DragDropHelper_E2 p0);
+        public delegate FormRun GetcallerFormDelegate(DragDropHelper_E2 p0);
 
-        public delegate Map bd(DragDropHelper_E2 p0);
+        public delegate Map GetfdsMapDelegate(DragDropHelper_E2 p0);
 
-        public delegate FormDataSourceSelector_E2 bc(DragDropHelper_E2 p0);
+        public delegate FormDataSourceSelector_E2 GetfdsSelectorDelegate(DragDropHelper_E2 p0);
 
-        public delegate Map be(DragDropHelper_E2 p0);
+        public delegate Map GetfieldMapDelegate(DragDropHelper_E2 p0);
 
-        public delegate bool cb(Form p0);
+        public delegate bool IsDocuFormDelegate(Form p0);
 
-        public delegate bool ca(AxForm p0);
+        public delegate bool IsDocuFormMDDelegate(AxForm p0);
 
-        public delegate bool bn(string p0);
+        public delegate bool IsImageDelegate(string p0);
 
-        public delegate Common bf(DragDropHelper_E2 p0, Common p1);
+        public delegate Common ParmRecordDelegate(DragDropHelper_E2 p0, Common p1);
 
-        public delegate void br(FormDataSource p0, FormDataRecordSelectorStore_E2 p1, bool p2, Map p3);
+        public delegate void PopulateTempStoreFromDSDelegate(FormDataSource p0, FormDataRecordSelectorStore_E2 p1, bool p2, Map p3);
 
-        public delegate void bq(FormDataSource p0, FormDataRecordSelectorStore_E2 p1, bool p2, Map p3);
+        public delegate void PopulateTempStoreFromDSWSDelegate(FormDataSource p0, FormDataRecordSelectorStore_E2 p1, bool p2, Map p3);
 
-        public delegate void bu(XppPrePostArgs p0);
+        public delegate void PostInitDelegate(XppPrePostArgs p0);
 
-        public delegate bool bv();
+        public delegate bool ShouldExpandFactPaneDelegate();
 
-        public delegate bool bh();
+        public delegate bool TnCallBackDelegate();
         /// <summary>
         /// Per-call state for the feature-enabled lookup: the cache handle, the cached container
         /// and the flag for one table key.

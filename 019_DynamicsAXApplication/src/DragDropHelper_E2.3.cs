@@ -59,19 +59,19 @@ namespace Dynamics.AX.Application
                     // The depth stack is created lazily and shared by every nested call of this
                     // static method. Each push matches a pop in the finally block, so an exception
                     // inside the chain still leaves the depth correct.
-                    if (vj() == null)
+                    if (GetCocStack6() == null)
                     {
-                        vk(new global::System.Collections.Generic.Stack<int>());
+                        SetCocStack6(new global::System.Collections.Generic.Stack<int>());
                     }
-                    vj().Push(0); return DragDropHelper_E2.DragDropHelper_E2CoCHelper.ciw(null); }
+                    GetCocStack6().Push(0); return DragDropHelper_E2.DragDropHelper_E2CoCHelper.EttachEndpointNext(null); }
                 finally
                 {
-                    vj().Pop();
+                    GetCocStack6().Pop();
                     // The stack is released only when the outermost call unwinds. Clearing it
                     // while nested calls are still running would break their pops.
-                    if (vj().Count <= 0)
+                    if (GetCocStack6().Count <= 0)
                     {
-                        vk(null);
+                        SetCocStack6(null);
                     }
                 }
             }
@@ -162,17 +162,17 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (vl() == null)
+                    if (GetCocStack7() == null)
                     {
-                        vm(new global::System.Collections.Generic.Stack<int>());
+                        SetCocStack7(new global::System.Collections.Generic.Stack<int>());
                     }
-                    vl().Push(0); return DragDropHelper_E2.DragDropHelper_E2CoCHelper.cix(null, _ext); }
+                    GetCocStack7().Push(0); return DragDropHelper_E2.DragDropHelper_E2CoCHelper.GetMimeTypeFromExtNext(null, _ext); }
                 finally
                 {
-                    vl().Pop();
-                    if (vl().Count <= 0)
+                    GetCocStack7().Pop();
+                    if (GetCocStack7().Count <= 0)
                     {
-                        vm(null);
+                        SetCocStack7(null);
                     }
                 }
             }
@@ -287,9 +287,9 @@ namespace Dynamics.AX.Application
                 {
                     // Instance methods keep their depth stacks by method name on this object, so
                     // nested calls on one helper share a stack per method.
-                    _stackContext = vh("getfdsSelector");
+                    _stackContext = GetInstanceCocStack("getfdsSelector");
                     _stackContext.Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.ciy(this);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.GetfdsSelectorNext(this);
                 }
                 finally
                 {
@@ -381,9 +381,9 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    _stackContext = vh("getfdsMap");
+                    _stackContext = GetInstanceCocStack("getfdsMap");
                     _stackContext.Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.ciz(this);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.GetfdsMapNext(this);
                 }
                 finally
                 {
@@ -459,9 +459,9 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    _stackContext = vh("getfieldMap");
+                    _stackContext = GetInstanceCocStack("getfieldMap");
                     _stackContext.Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.cja(this);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getfieldMap(this);
                 }
                 finally
                 {
@@ -547,9 +547,9 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    _stackContext = vh("parmRecord");
+                    _stackContext = GetInstanceCocStack("parmRecord");
                     _stackContext.Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.cjb(this, _record, _useDefaultRecord);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.parmRecord(this, _record, _useDefaultRecord);
                 }
                 finally
                 {
@@ -683,9 +683,9 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    _stackContext = vh("getcallerForm");
+                    _stackContext = GetInstanceCocStack("getcallerForm");
                     _stackContext.Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.cjc(this);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getcallerForm(this);
                 }
                 finally
                 {
@@ -759,17 +759,17 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (vn() == null)
+                    if (GetCocStack8() == null)
                     {
-                        vo(new global::System.Collections.Generic.Stack<int>());
+                        SetCocStack8(new global::System.Collections.Generic.Stack<int>());
                     }
-                    vn().Push(0); return DragDropHelper_E2.DragDropHelper_E2CoCHelper.cjd(null); }
+                    GetCocStack8().Push(0); return DragDropHelper_E2.DragDropHelper_E2CoCHelper.tnCallBack(null); }
                 finally
                 {
-                    vn().Pop();
-                    if (vn().Count <= 0)
+                    GetCocStack8().Pop();
+                    if (GetCocStack8().Count <= 0)
                     {
-                        vo(null);
+                        SetCocStack8(null);
                     }
                 }
             }
@@ -841,9 +841,9 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    _stackContext = vh("ThumbnailCallback");
+                    _stackContext = GetInstanceCocStack("ThumbnailCallback");
                     _stackContext.Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.cje(this);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.ThumbnailCallback(this);
                 }
                 finally
                 {
@@ -919,24 +919,24 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (vp() == null)
+                    if (GetCocStack9() == null)
                     {
-                        vq(new global::System.Collections.Generic.Stack<int>());
+                        SetCocStack9(new global::System.Collections.Generic.Stack<int>());
                     }
-                    vp().Push(0); return DragDropHelper_E2.DragDropHelper_E2CoCHelper.cjf(null, _image); }
+                    GetCocStack9().Push(0); return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getThumbnailFromImage(null, _image); }
                 finally
                 {
-                    vp().Pop();
-                    if (vp().Count <= 0)
+                    GetCocStack9().Pop();
+                    if (GetCocStack9().Count <= 0)
                     {
-                        vq(null);
+                        SetCocStack9(null);
                     }
                 }
             }
 
-            // With no extension registered, the image is passed straight to uo, and its result is
-            // returned unchanged.
-            return DragDropHelper_E2.uo(_image);
+            // With no extension registered, the image is passed straight to
+            // getThumbnailFromImageBase, and its result is returned unchanged.
+            return DragDropHelper_E2.getThumbnailFromImageBase(_image);
         }
     }
 }

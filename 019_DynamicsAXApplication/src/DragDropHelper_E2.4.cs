@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         /// Returns a thumbnail whose longest side is at most 120 pixels, keeping the aspect ratio.
         /// Images already smaller keep their size.
         /// </summary>
-        public static System.Drawing.Image uo(System.Drawing.Image _image)
+        public static System.Drawing.Image getThumbnailFromImageBase(System.Drawing.Image _image)
         {
             const int maxThumbImageSize = 120;
             const int standardDistance = 1;

@@ -39,21 +39,21 @@ namespace Dynamics.AX.Application
             }
 
             // When any extension is registered, the call is routed through
-            // populateTempStoreFromDSWSCoCStatic. Otherwise it goes straight to the
-            // implementation.
+            // DragDropHelper_E2CoCHelper.populateTempStoreFromDSWS. Otherwise it goes straight to
+            // the implementation.
             if (DragDropHelper_E2CoCHelper.populateTempStoreFromDSWSList.Count > 0)
             {
                 try
                 {
-                    if (getPopulateTempStoreFromDSWSStack() == null)
+                    if (GetCocStack16() == null)
                     {
-                        setPopulateTempStoreFromDSWSStack(new System.Collections.Generic.Stack<int>());
+                        SetCocStack16(new System.Collections.Generic.Stack<int>());
                     }
 
                     // One entry is pushed per nested call, so the stack depth tracks how deep the
                     // chain is.
-                    getPopulateTempStoreFromDSWSStack().Push(0);
-                    DragDropHelper_E2CoCHelper.populateTempStoreFromDSWSCoCStatic(
+                    GetCocStack16().Push(0);
+                    DragDropHelper_E2CoCHelper.populateTempStoreFromDSWS(
                         null,
                         fds,
                         tempTable,
@@ -66,10 +66,10 @@ namespace Dynamics.AX.Application
                 {
                     // The pop runs even when the chain throws. The stack is dropped once the
                     // outermost call leaves, so the next top-level call starts with a new one.
-                    getPopulateTempStoreFromDSWSStack().Pop();
-                    if (getPopulateTempStoreFromDSWSStack().Count <= 0)
+                    GetCocStack16().Pop();
+                    if (GetCocStack16().Count <= 0)
                     {
-                        setPopulateTempStoreFromDSWSStack(null);
+                        SetCocStack16(null);
                     }
                 }
             }
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Runs sx before and sy after the body. The body fills locals from each row of the form's
-        /// query and calls processRow once per row.
+        /// query and calls insertCursorRecord once per row.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -195,9 +195,9 @@ namespace Dynamics.AX.Application
                 inPublisherScope =
                     ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.populateTempStoreFromDSWS", 2, "Fenvaza");
 
-                // Per-call state lives on locals so that processRow sees the current row's buffers
-                // and ids.
-                PopulateTempStoreFromDSWSLocals locals = new PopulateTempStoreFromDSWSLocals();
+                // Per-call state lives on locals so that insertCursorRecord sees the current row's
+                // buffers and ids.
+                PopulateTempStoreClosure locals = new PopulateTempStoreClosure();
                 locals.fds                  = fds;
                 locals.tempTable            = tempTable;
                 locals._isGrid              = _isGrid;
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                         Microsoft.Dynamics.Ax.Xpp.Common record1 =
                             locals.qr.get(locals.tableId1);
                         // If the row has nothing for this table, a buffer with a null cursor
-                        // stands in, so processRow always receives a non-null buffer.
+                        // stands in, so insertCursorRecord always receives a non-null buffer.
                         if (record1 == null)
                         {
                             record1 =
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
                     }
 
                     // The row's record for the data source's own table becomes the cursor handed
-                    // to processRow.
+                    // to insertCursorRecord.
                     Microsoft.Dynamics.Ax.Xpp.Common cursorRecord =
                         locals.qr.get(locals.fds.table());
                     if (cursorRecord == null)
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
 
                     locals.cursor =
                         cursorRecord;
-                    locals.processRow();
+                    locals.insertCursorRecord();
                 }
 
                 // sy receives the values as they stand after sx, marked as the post call.
@@ -435,19 +435,20 @@ namespace Dynamics.AX.Application
             }
 
             // When any extension is registered, the call is routed through
-            // populateTempStoreFromDSCoCStatic. Otherwise it goes straight to the implementation.
+            // DragDropHelper_E2CoCHelper.populateTempStoreFromDS. Otherwise it goes straight to the
+            // implementation.
             if (DragDropHelper_E2CoCHelper.populateTempStoreFromDSList.Count > 0)
             {
                 try
                 {
-                    if (getPopulateTempStoreFromDSStack() == null)
+                    if (GetCocStack17() == null)
                     {
-                        setPopulateTempStoreFromDSStack(new System.Collections.Generic.Stack<int>());
+                        SetCocStack17(new System.Collections.Generic.Stack<int>());
                     }
 
                     // One entry is pushed per nested call while the chain runs.
-                    getPopulateTempStoreFromDSStack().Push(0);
-                    DragDropHelper_E2CoCHelper.populateTempStoreFromDSCoCStatic(
+                    GetCocStack17().Push(0);
+                    DragDropHelper_E2CoCHelper.populateTempStoreFromDS(
                         null,
                         fds,
                         tempTable,
@@ -460,10 +461,10 @@ namespace Dynamics.AX.Application
                 {
                     // The pop runs even on an exception, and the stack is dropped when the
                     // outermost call returns.
-                    getPopulateTempStoreFromDSStack().Pop();
-                    if (getPopulateTempStoreFromDSStack().Count <= 0)
+                    GetCocStack17().Pop();
+                    if (GetCocStack17().Count <= 0)
                     {
-                        setPopulateTempStoreFromDSStack(null);
+                        SetCocStack17(null);
                     }
                 }
             }
@@ -761,21 +762,22 @@ namespace Dynamics.AX.Application
             }
 
             // When any extension is registered, the call is routed through
-            // getRecordFromFormCoCStatic. Otherwise the implementation is called directly.
+            // DragDropHelper_E2CoCHelper.getRecordFromForm. Otherwise the implementation is called
+            // directly.
             if (DragDropHelper_E2CoCHelper.getRecordFromFormList.Count > 0)
             {
                 try
                 {
-                    if (getRecordFromFormStack() == null)
+                    if (GetCocStack18() == null)
                     {
-                        setRecordFromFormStack(new System.Collections.Generic.Stack<int>());
+                        SetCocStack18(new System.Collections.Generic.Stack<int>());
                     }
 
-                    getRecordFromFormStack().Push(0);
+                    GetCocStack18().Push(0);
                     // The value is returned from inside try, and the finally pop still runs after
                     // it is computed.
                     return
-                        DragDropHelper_E2CoCHelper.getRecordFromFormCoCStatic(
+                        DragDropHelper_E2CoCHelper.getRecordFromForm(
                             null,
                             _formRun,
                             _fds,
@@ -789,10 +791,10 @@ namespace Dynamics.AX.Application
                 {
                     // The stack is dropped once the outermost call returns, so the next top-level
                     // call starts fresh.
-                    getRecordFromFormStack().Pop();
-                    if (getRecordFromFormStack().Count <= 0)
+                    GetCocStack18().Pop();
+                    if (GetCocStack18().Count <= 0)
                     {
-                        setRecordFromFormStack(null);
+                        SetCocStack18(null);
                     }
                 }
             }

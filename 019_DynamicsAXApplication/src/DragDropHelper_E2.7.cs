@@ -289,8 +289,8 @@ namespace Dynamics.AX.Application
                     }
                 else
                     {
-                        // The key pairs featureKey with _sCacheGroup. insertCheckDate receives the
-                        // same two values.
+                        // The key pairs featureKey with _sCacheGroup. The DateCacheClosure that
+                        // writes the date holds the same two values.
                         object[] cacheKey = new object[2];
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(featureKey), 1, cacheKey);
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_sCacheGroup), 0, cacheKey);
@@ -314,7 +314,11 @@ namespace Dynamics.AX.Application
                                 // than the cached one is not written.
                                 if (Microsoft.Dynamics.Ax.Xpp.LessThanHelper.LessThan(value, date))
                                     {
-                                        DragDropHelper_E2.insertCheckDate(cache, featureKey, _sCacheGroup, date);
+                                        DragDropHelper_E2.DateCacheClosure dateCache = new DragDropHelper_E2.DateCacheClosure();
+                                        dateCache.sgoc = cache;
+                                        dateCache.sCacheGroup = _sCacheGroup;
+                                        dateCache.featurekey = featureKey;
+                                        dateCache.setCachedDate(date);
                                     }
                                 
                                 object[] refreshKey = new object[2];
@@ -535,7 +539,8 @@ namespace Dynamics.AX.Application
         
         /// <summary>
         /// With entries in checkForUpdatedLicenseList the call goes through
-        /// checkForUpdatedLicenseNext. Otherwise it goes straight to manageLicenseNotificationDate.
+        /// DragDropHelper_E2CoCHelper.checkForUpdatedLicense. Otherwise it goes straight to
+        /// manageLicenseNotificationDate.
         /// </summary>
         [DebuggerHidden()]
         public static void checkForUpdatedLicense()
@@ -544,25 +549,25 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (checkForUpdatedLicenseStack() == null)
+                    if (GetCocStack19() == null)
                     {
                         // The stack is created on first use and tracks nesting depth, with one
                         // entry pushed per call.
-                        setCheckForUpdatedLicenseStack(new Stack<int>());
+                        SetCocStack19(new Stack<int>());
                     }
                     
-                    checkForUpdatedLicenseStack().Push(0);
-                    DragDropHelper_E2.DragDropHelper_E2CoCHelper.checkForUpdatedLicenseNext(null);
+                    GetCocStack19().Push(0);
+                    DragDropHelper_E2.DragDropHelper_E2CoCHelper.checkForUpdatedLicense(null);
                 }
                 finally
                 {
                     // The pop sits in finally so an exception still unwinds the depth. The stack
                     // is dropped once the outermost call leaves.
-                    checkForUpdatedLicenseStack().Pop();
+                    GetCocStack19().Pop();
                     
-                    if (checkForUpdatedLicenseStack().Count <= 0)
+                    if (GetCocStack19().Count <= 0)
                     {
-                        setCheckForUpdatedLicenseStack(null);
+                        SetCocStack19(null);
                     }
                 }
             }

@@ -23,7 +23,7 @@ public sealed partial class DragDropHelper_E2 : XppObjectBase
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::processResult", 1393u);
-            DragDropHelper_E2.ProcessResultState state = new DragDropHelper_E2.ProcessResultState();
+            DragDropHelper_E2.LicenseCheckClosure state = new DragDropHelper_E2.LicenseCheckClosure();
             if (_isCheckDefaulted)
             {
                 _isCheck = false;
@@ -380,22 +380,22 @@ public sealed partial class DragDropHelper_E2 : XppObjectBase
 
         try
         {
-            if (postInitCallStack() == null)
+            if (GetCocStack20() == null)
             {
-                setPostInitCallStack(new System.Collections.Generic.Stack<int>());
+                SetCocStack20(new System.Collections.Generic.Stack<int>());
             }
 
             // The stack records nesting depth across re-entrant calls. It is cleared once the
             // outermost call returns, so the next call starts with a new one.
-            postInitCallStack().Push(0);
+            GetCocStack20().Push(0);
             DragDropHelper_E2.DragDropHelper_E2CoCHelper.postInit(null, args);
         }
         finally
         {
-            postInitCallStack().Pop();
-            if (postInitCallStack().Count <= 0)
+            GetCocStack20().Pop();
+            if (GetCocStack20().Count <= 0)
             {
-                setPostInitCallStack(null);
+                SetCocStack20(null);
             }
         }
     }
