@@ -12,9 +12,10 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Attaching by drag and drop (jobs 2, 3, 4 and 7, and the thumbnails of DragDropHelper_E2) through the add-on's own
-    /// code as the host joins it: a purchase order opened in its form, the drag-drop form part opened from that form on
-    /// the order, files dropped on the part's DragDropControl_E2. The files (e-mails, zips, images) are made here.
+    /// Attaching by drag and drop (jobs 2, 3, 4 and 7, the thumbnails of DragDropHelper_E2, and job 19's view of a dropped
+    /// e-mail) through the add-on's own code as the host joins it: a purchase order opened in its form, the drag-drop
+    /// form part opened from that form on the order, files dropped on the part's DragDropControl_E2. The files (e-mails,
+    /// zips, images) are made here.
     /// </summary>
     [Collection("Host database")]
     public class AttachTests
@@ -191,21 +192,36 @@ namespace Tests
         }
 
         /// <summary>Job 3 for Outlook's own format: a dropped .msg is read by MsgReader; its text is kept and each of its
-        /// attachments becomes a document of the order.</summary>
+        /// attachments becomes a document of the order. Job 19: viewed in the document view, the e-mail is shown
+        /// through its RTF body, which the document management extension gives the viewer and Open.</summary>
         [Fact]
-        public void DroppedOutlookMessageGivesItsAttachments()
+        public void DroppedOutlookMessageGivesItsAttachmentsAndIsViewedThroughItsBody()
         {
             PurchTable order = OpenOrder();
             byte[] pdf = Encoding.UTF8.GetBytes("%PDF-1.4 order 7\n");
             byte[] csv = Encoding.UTF8.GetBytes("item;price\n");
+            const string rtf = @"{\rtf1\ansi Order 7 is confirmed.\par}";
 
-            Drop("poPart", "order7.msg", OutlookMessage("Order 7", "Order 7 is confirmed.", ("confirmation.pdf", pdf), ("prices.csv", csv)));
+            Drop("poPart", "order7.msg", OutlookMessage("Order 7", "Order 7 is confirmed.", rtf, ("confirmation.pdf", pdf), ("prices.csv", csv)));
 
             List<DocuRef> documents = Documents(order);
             Assert.Equal(new[] { "order7.msg", "confirmation", "prices" }, documents.Select(d => d.Name));
             Assert.Equal(pdf, Content(documents[1]));
             Assert.Equal(csv, Content(documents[2]));
             Assert.Contains("Order 7 is confirmed.", (string)documents[0].getFieldValue("FileContentStr_E2"));
+
+            host.Run("click poPart Thumbnail");
+            FormRun view = host.Form("DocumentView_E2");
+            Assert.Equal(documents[0].RecId, ((FormDataSource)view.dataSource("DocuRef")).cursor().RecId);
+            using (StreamReader shown = new StreamReader(((DocumentViewer)HostForms.Control(view, "DocuViewerContainer1DocumentViewer1_E2")).ShownFile()))
+            {
+                Assert.Equal(rtf, shown.ReadToEnd());
+            }
+            host.Run("click DocumentView_E2 Open");
+            using (StreamReader opened = new StreamReader(Dynamics.AX.Application.File.UseFileFromURL(Browser.Navigated.Last())))
+            {
+                Assert.Equal(rtf, opened.ReadToEnd());
+            }
         }
 
         /// <summary>Job 4: a dropped zip stays one document, the zip itself: nothing in the add-on unpacks it, and the
@@ -318,16 +334,20 @@ namespace Tests
             }
         }
 
-        /// <summary>An Outlook message (.msg, a compound file): subject, plain body and attached files, each property in the
-        /// stream or the fixed-size property table where Outlook keeps it.</summary>
-        private static byte[] OutlookMessage(string _subject, string _body, params (string Name, byte[] Data)[] _attachments)
+        /// <summary>An Outlook message (.msg, a compound file): subject, plain and RTF bodies and attached files, each
+        /// property in the stream or the fixed-size property table where Outlook keeps it.</summary>
+        private static byte[] OutlookMessage(string _subject, string _body, string _rtfBody, params (string Name, byte[] Data)[] _attachments)
         {
+            byte[] rtf = Encoding.ASCII.GetBytes(_rtfBody);
             MemoryStream file = new MemoryStream();
             using (OpenMcdf.RootStorage root = OpenMcdf.RootStorage.Create(file, OpenMcdf.Version.V3, OpenMcdf.StorageModeFlags.LeaveOpen))
             {
                 MsgString(root, 0x001A, "IPM.Note");
                 MsgString(root, 0x0037, _subject);
                 MsgString(root, 0x1000, _body);
+                // The RTF body, as Outlook's compressed RTF in its uncompressed form ("MELA"): sizes, type, CRC 0, the RTF.
+                MsgStream(root, "__substg1.0_10090102", BitConverter.GetBytes(rtf.Length + 12).Concat(BitConverter.GetBytes(rtf.Length))
+                    .Concat(BitConverter.GetBytes(0x414C454Du)).Concat(BitConverter.GetBytes(0)).Concat(rtf).ToArray());
                 root.CreateStorage("__nameid_version1.0");
                 // The message's property table: 8 reserved bytes, the next recipient and attachment ids, the recipient
                 // and attachment counts, 8 reserved bytes.

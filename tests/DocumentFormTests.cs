@@ -173,7 +173,7 @@ namespace Tests
             host.Run("click DocumentView_E2 NextRecord");
 
             Assert.Null(HostForms.Control(view, "DocuViewerContainer1DocumentViewer1_E2"));
-            Assert.Equal("1 image(s)", HostForms.Control(view, "DocuViewerContainer1ImageAnnotator1").HostValueText());
+            Assert.Equal("1 image(s): photo", HostForms.Control(view, "DocuViewerContainer1ImageAnnotator1").HostValueText());
             host.Run("click DocumentView_E2 NextRecord");
             Assert.Equal(file.RecId, Shown(view, "DocuViewerContainer1DocumentViewer1_E2").RecId);
             Assert.Null(HostForms.Control(view, "DocuViewerContainer1ImageAnnotator1"));

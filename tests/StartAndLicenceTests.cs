@@ -241,24 +241,13 @@ namespace Tests
             host.Run("insert PurchLine as line PurchId=PO-1 LineNumber=1 ItemId=ITEM1 InventTransId=LOT1");
             host.Run("insert DocuRef as scan RefTableId=@po.TableId RefRecId=@po.RecId RefCompanyId=@po.dataAreaId Name=scan.png ValueRecId=1");
             host.Run("invoice po");
-            VendInvoiceInfoTable invoice = new VendInvoiceInfoTable();
-            invoice.Find(invoice.TableId);
-            invoice.EndFind();
-            Assert.NotEqual(0L, invoice.RecId);
 
-            // The host's controller for the invoice: its own images (none) and, through the extension, the
-            // documents its tag links, each once.
-            DocuRefImageAnnotatorController controller = new DocuRefImageAnnotatorController();
-            controller.parmCommonBuffer(invoice);
-            List images = controller.getImageList();
-            List<string> names = new List<string>();
-            ListEnumerator e = images.getEnumerator();
-            while (e.Movenext())
-            {
-                names.Add(((DocuViewerContainerDocument)e.Current()).parmName());
-            }
-            Assert.Equal(new[] { "scan.png" }, names);
-            Assert.True(controller.selectOneByDefault);
+            // The host's pending invoice form shows the invoice's image annotator: its controller gives the invoice's
+            // own images (none) and, through the extension, the documents its tag links, each once.
+            host.Run("form VendEditInvoice as invoiceForm");
+            host.Run("select invoiceForm VendInvoiceInfoTable PurchId=PO-1");
+            Assert.Equal("1 image(s): scan.png", HostForms.Control(host.Form("invoiceForm"), "ImageAnnotator").HostValueText());
+            VendInvoiceInfoTable invoice = (VendInvoiceInfoTable)((FormDataSource)host.Form("invoiceForm").dataSource("VendInvoiceInfoTable")).cursor();
             // With no default attachment of its own, the invoice's default is the linked document.
             Assert.Equal(host.Record("scan").RecId, DocuRefImageAnnotatorController.findDefaultAttachmentEnabledDocuRef(invoice.dataAreaId, invoice.TableId, invoice.RecId).RecId);
         }

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         private static readonly TimeSpan linkExpiration = TimeSpan.FromMinutes(10);
 
         /// <summary>The file types that the online viewer shows.</summary>
-        private static readonly string[] wopiFileTypes = { "doc", "docx", "xls", "xlsx", "ppt", "pptx", "pdf" };
+        private static readonly string[] wopiFileTypes = { "doc", "docx", "rtf", "xls", "xlsx", "ppt", "pptx", "pdf" };
 
         public static DocumentManagement construct()
         {
@@ -37,15 +37,10 @@ namespace Dynamics.AX.Application
             return docuValue.File == null ? null : new MemoryStream(docuValue.File);
         }
 
-        /// <summary>A link to the attachment's file, or an empty string when it has no stored file.</summary>
+        /// <summary>A link to the attachment's file: its display address (getDisplayUrl, through its chain of command).</summary>
         public static string getAttachmentPublicUrl(DocuRef _docuRef)
         {
-            DocuValue docuValue = _docuRef.docuValue();
-            if (docuValue.RecId == 0 || docuValue.StorageProviderId != DocuValue.StorageProviderBlob)
-            {
-                return "";
-            }
-            return new SharedServiceUnitStorage(null).GetData(docuValue.FileId.ToString("N"), DocuValue.StorageCategory, BlobUrlPermission.BlobSasRead, linkExpiration).BlobLink;
+            return construct().getDisplayUrl(_docuRef);
         }
 
         /// <summary>The attachment's picture: the image itself for an image file, else the icon of its file type.</summary>
@@ -110,9 +105,20 @@ namespace Dynamics.AX.Application
             return DocumentManagementCoCHelper.getDisplayUrl(this, _docuRef);
         }
 
+        /// <summary>A link to the document's file: the stored file's, or for a file kept in the record a link to it in
+        /// the temporary store; an empty string when it has no file.</summary>
         internal string getDisplayUrlBody(DocuRef _docuRef)
         {
-            return getAttachmentPublicUrl(_docuRef);
+            DocuValue docuValue = _docuRef.docuValue();
+            if (docuValue.RecId == 0)
+            {
+                return "";
+            }
+            if (docuValue.StorageProviderId != DocuValue.StorageProviderBlob)
+            {
+                return docuValue.File == null ? "" : File.SendFileToTempStore(new MemoryStream(docuValue.File), docuValue.OriginalFileName);
+            }
+            return new SharedServiceUnitStorage(null).GetData(docuValue.FileId.ToString("N"), DocuValue.StorageCategory, BlobUrlPermission.BlobSasRead, linkExpiration).BlobLink;
         }
 
         public virtual string getWopiRenderingUrl(DocuRef _docuRef, string _baseUrl)
@@ -126,7 +132,7 @@ namespace Dynamics.AX.Application
             {
                 return "";
             }
-            return (_baseUrl ?? "") + "?src=" + Uri.EscapeDataString(getAttachmentPublicUrl(_docuRef));
+            return (_baseUrl ?? "") + "?src=" + Uri.EscapeDataString(getDisplayUrl(_docuRef));
         }
 
         public virtual DocumentManagementWopiActionInfo getWopiInfo(DocuRef _docuRef, string _baseUrl)

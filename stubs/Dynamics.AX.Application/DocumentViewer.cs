@@ -1,14 +1,21 @@
 // Stand-in for the host: DocumentViewer, the control that shows one document's file: the document set on it, else
-// the active record of the DocuRef data source it is bound to. It keeps the file it was told was added; ShownFile
-// gives the shown document's content (what the user sees).
+// the active record of the DocuRef data source it is bound to, at the address it takes from DocumentManagement. It
+// keeps the file it was told was added; ShownFile gives the content at that address (what the user sees).
+using System;
 using System.IO;
+using System.Linq;
 
 namespace Dynamics.AX.Application
 {
     public class DocumentViewer : FormTemplateControl
     {
+        /// <summary>The online viewer; its address names the file's address in its src parameter.</summary>
+        private const string OnlineViewerUrl = "https://view.officeapps.live.com/op/view.aspx";
+
         private DocuRef docuRef = new DocuRef();
         private string addedFileId = "";
+        private long addressRecId;
+        private string address = "";
 
         public DocumentViewer()
         {
@@ -33,10 +40,42 @@ namespace Dynamics.AX.Application
             return docuRef;
         }
 
+        /// <summary>The document shown, and the start of its content where that is text.</summary>
         public override string HostValueText()
         {
             DocuRef shown = docuRefRecord();
-            return shown.RecId == 0 ? "" : "shows " + shown.Name + " (" + shown.RecId + ")";
+            if (shown.RecId == 0)
+            {
+                return "";
+            }
+            string text = "";
+            using (Stream file = ShownFile())
+            {
+                if (file != null)
+                {
+                    text = new StreamReader(file).ReadToEnd().Split('\n')[0].TrimEnd('\r');
+                }
+            }
+            text = text.Length > 80 ? text.Substring(0, 80) + "..." : text;
+            return "shows " + shown.Name + " (" + shown.RecId + ")" + (text.Length == 0 || text.Any(c => char.IsControl(c) || c == '\uFFFD') ? "" : ": " + text);
+        }
+
+        /// <summary>The address the document shown is viewed at, taken from DocumentManagement (through its chain of
+        /// command) once for each document: the online viewer's where it displays the file, else the display address.</summary>
+        public string displayUrl()
+        {
+            DocuRef shown = docuRefRecord();
+            if (shown.RecId == 0)
+            {
+                return "";
+            }
+            if (shown.RecId != addressRecId)
+            {
+                DocumentManagement documentManagement = DocumentManagement.construct();
+                address = documentManagement.wopiCanDisplay(shown) ? documentManagement.getWopiInfo(shown, OnlineViewerUrl).parmUrl() : documentManagement.getDisplayUrl(shown);
+                addressRecId = shown.RecId;
+            }
+            return address;
         }
 
         /// <summary>Shows the document with the given file id, just added.</summary>
@@ -50,11 +89,15 @@ namespace Dynamics.AX.Application
             return addedFileId;
         }
 
-        /// <summary>The content of the file the viewer shows (null when it shows none).</summary>
+        /// <summary>The content of the file the viewer shows: the file at its address (null when it shows none).</summary>
         public Stream ShownFile()
         {
-            DocuRef shown = docuRefRecord();
-            return shown.RecId == 0 ? null : DocuActionFile.getStream(shown.docuValue());
+            string url = displayUrl();
+            if (url.StartsWith(OnlineViewerUrl + "?src="))
+            {
+                url = Uri.UnescapeDataString(url.Substring(OnlineViewerUrl.Length + 5));
+            }
+            return url == "" ? null : File.UseFileFromURL(url);
         }
     }
 }

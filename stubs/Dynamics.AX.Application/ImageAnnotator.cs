@@ -1,6 +1,9 @@
 // Stand-in for the host: ImageAnnotator, the control that shows the images of a record for annotation. Its
-// controller (the class its build names) gives the images; they are fetched again when the record changes.
+// controller (the class its build names) gives the images; they are fetched again when the record changes. On a
+// form's design it is bound to a data source: its build is applied then, and its data source's new active record
+// fetches the images.
 using System;
+using System.Collections.Generic;
 using Dynamics.AX.Application.Attributes;
 using Microsoft.Dynamics.Ax.Xpp;
 
@@ -19,6 +22,18 @@ namespace Dynamics.AX.Application
 
         public ImageAnnotator(IntPtr _handle) : base(_handle)
         {
+        }
+
+        /// <summary>Bound to a data source on the form's design: the build is applied, and each record that becomes
+        /// active fetches its images.</summary>
+        internal override void AfterAttach()
+        {
+            FormDataSource dataSource = string.IsNullOrEmpty(build()?.dataSource()) ? null : dataSourceObject();
+            if (dataSource != null)
+            {
+                applyBuild();
+                dataSource.OnActivated += (_sender, _e) => ReferencedRecordChangeCommand();
+            }
         }
 
         /// <summary>The record whose images are shown (when none is set, the active record of the control's data source).</summary>
@@ -61,10 +76,16 @@ namespace Dynamics.AX.Application
             images = controller.getImageList() ?? new List(Types.Class);
         }
 
-        /// <summary>The images shown, for printing: how many there are.</summary>
+        /// <summary>The images shown, for printing: how many there are, and their names.</summary>
         public override string HostValueText()
         {
-            return images.elements() + " image(s)";
+            List<string> names = new List<string>();
+            ListEnumerator enumerator = images.getEnumerator();
+            while (enumerator.Movenext())
+            {
+                names.Add(((DocuViewerContainerDocument)enumerator.Current()).parmName());
+            }
+            return images.elements() + " image(s)" + (names.Count == 0 ? "" : ": " + string.Join(", ", names));
         }
     }
 }
