@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::checkFeature", 3124u);
 				publisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.checkFeature", 2, "Fenvaza");
-				pl state = new pl();
+				FeatureLicenseCacheContext state = new FeatureLicenseCacheContext();
 				state._feature = _feature;
 				state.sgoc = null;
 				state.cacheResult = ContainerHelper.connull;
@@ -48,14 +48,14 @@ namespace Dynamics.AX.Application
 				}
 				if (isdisabled())
 				{
-					state.cxt(false);
+					state.updateCache(false);
 					return false;
 				}
 				// A license type of 0 turns off every feature before SysConfig is read.
 				state.funcResult = DragDropParameters_E2.find().getFunc(true);
 				if (state.funcResult == (DragDropLicenseType_E2)0)
 				{
-					state.cxt(false);
+					state.updateCache(false);
 					return false;
 				}
 				state.sysConfig = new SysConfig();
@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
 				// other feature is off.
 				if (!TrueFalseHelper.TrueFalse(state.sysConfig))
 				{
-					state.cxt(state._feature == (DragDropFeature_E2)0);
+					state.updateCache(state._feature == (DragDropFeature_E2)0);
 					return state._feature == (DragDropFeature_E2)0;
 				}
 				state.tagDefinition = new TagDefinition_E2();
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
 					// here and falls through to the license type check.
 					if (GreaterThanHelper.GreaterThan(state.featureDate, PredefinedFunctions.Mkdate(1, 7, 2023)))
 					{
-						state.cxt(true);
+						state.updateCache(true);
 						return true;
 					}
 				}
@@ -97,28 +97,28 @@ namespace Dynamics.AX.Application
 					// Feature 5 works the same way, enabled only for dates after 31 October 2023.
 					if (GreaterThanHelper.GreaterThan(state.featureDate, PredefinedFunctions.Mkdate(31, 10, 2023)))
 					{
-						state.cxt(true);
+						state.updateCache(true);
 						return true;
 					}
 				}
 				// Any feature not granted by date needs license type 3. Otherwise it is off.
 				if (state.funcResult != (DragDropLicenseType_E2)3)
 				{
-					state.cxt(false);
+					state.updateCache(false);
 					return false;
 				}
 				if (feature == (DragDropFeature_E2)6)
 				{
-					state.cxt(true);
+					state.updateCache(true);
 					return true;
 				}
 				// Feature 7 also needs the DragDropColumn parameter to be set.
 				if (feature == (DragDropFeature_E2)7 && DragDropParameters_E2.find().DragDropColumn != NoYes.No)
 				{
-					state.cxt(true);
+					state.updateCache(true);
 					return true;
 				}
-				state.cxt(false);
+				state.updateCache(false);
 				return false;
 			}
 			finally

@@ -195,9 +195,10 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Per-call state of checkFeature: the cache handle, the cached container and the licence
-        /// data read for one feature.
+        /// data read for one feature. 012's FeatureLicenseCacheContext holds this class under its
+        /// readable names, in a file that does not build as a whole.
         /// </summary>
-        private sealed class pl
+        private sealed class FeatureLicenseCacheContext
         {
             public DragDropFeature_E2 _feature;
             public SysGlobalObjectCache sgoc;
@@ -210,7 +211,7 @@ namespace Dynamics.AX.Application
             public TagDefinition_E2 tagDefinition;
             public Microsoft.Dynamics.Ax.Xpp.AxShared.Date featureDate;
 
-            public pl()
+            public FeatureLicenseCacheContext()
             {
             }
 
@@ -218,7 +219,7 @@ namespace Dynamics.AX.Application
             /// Records the answer for this feature in the "ddFeature" cache, replacing an entry
             /// found before, keyed by cache group (index 0) and feature key (index 1).
             /// </summary>
-            public void cxt([In] bool _value)
+            public void updateCache([In] bool _value)
             {
                 if (TrueFalseHelper.TrueFalse(cacheResult))
                 {
