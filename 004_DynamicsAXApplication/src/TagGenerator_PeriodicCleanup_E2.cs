@@ -918,6 +918,7 @@ namespace Dynamics.AX.Application
 
                 sqlStatement = PredefinedFunctions.strfmt("DELETE top(@rowCount) FROM [dbo].[TagREF_E2] where [reftableid] = @docureftable AND NOT EXISTS (SELECT recid from [dbo].docuref docuref WHERE docuref.RecId = [dbo].[TagREF_E2].[RefRecId])", new object[0]);
                 Map_Extension.add(sqlParams, "docureftable", DocuRef.__k_DocuRefId);
+                CodeAccessPermission.revertAssert();
                 permission = (SqlStatementExecutePermission)new SqlStatementExecutePermission(sqlStatement).VerifyKernelClass();
                 permission.assert();
                 statement = connection.createStatement();
@@ -928,6 +929,7 @@ namespace Dynamics.AX.Application
                 DragDropParameters_E2.find();
                 Map_Extension.add(sqlParams, "ddparams", DragDropParameters_E2.__k_DragDropParameters_E2Id);
                 Map_Extension.add(sqlParams, "sysconfig", SysConfig.__k_SysConfigId);
+                CodeAccessPermission.revertAssert();
                 permission = (SqlStatementExecutePermission)new SqlStatementExecutePermission(sqlStatement).VerifyKernelClass();
                 permission.assert();
                 statement = connection.createStatement();
