@@ -333,10 +333,9 @@ namespace Dynamics.AX.Application
                                 PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
                                 PredefinedFunctions.ReplaceRetryCount(oldRetryCount);
                             }
+                            // The scope is cleared only by the run that inserted the entry.
+                            globalCache.clear(tableIdstr);
                         }
-                        // The scope is cleared even when the entry was already present, so the
-                        // next request for this key always finds the cache empty and runs.
-                        globalCache.clear(tableIdstr);
                         return;
                     }
                 }
@@ -378,9 +377,17 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(fieldNode(DocuRef, DocuRef.__k_ValueRecId_ID), DocuRef);
                     TagRef.Join(ExistsJoin, DocuRef, TagRef.__tablehandle());
                     PredefinedFunctions.Where(tagRefLinkCondition(), TagRef);
-                    while (docuRefCursor.NextRec())
+                    try
                     {
-                        TagGenerator_E2.GenerateTags(DocuRef);
+                        while (docuRefCursor.NextRec())
+                        {
+                            TagGenerator_E2.GenerateTags(DocuRef);
+                        }
+                    }
+                    catch
+                    {
+                        globalCache.clear(TagConstants_E2.TagDocPopulationGlobalCacheScope);
+                        throw;
                     }
 
                     isCached = true;

@@ -111,9 +111,11 @@ namespace Dynamics.AX.Application
                                 () => runXppTry(
                                     () => TagGenerationQueue_E2.tryUpdateQueue(recId, tableId, dataAreaId, TagGenerationStatus_E2.Failed_SystemError, LabelHelper.GetLabel("YourLabel", "TagGenerationFailed")),
                                     null));
+
+                            // The flag is cleared only by the call that set it.
+                            cache.clear(cacheKeyRef);
                         }
 
-                        cache.clear(cacheKeyRef);
                         return;
                     }
                 }
