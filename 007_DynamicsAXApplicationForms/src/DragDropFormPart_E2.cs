@@ -484,9 +484,9 @@ namespace Dynamics.AX.Application.Forms
                         setupCallerEventsPre(prePostArgs);
                     }
                 }
-                // The cast assumes the caller is a FormRun. The caller then gets a back reference
-                // to this panel only when it is set.
-                this.callerFormRun = (FormRun)(object)this.args().caller();
+                // A caller that is not a FormRun leaves callerFormRun unset. The caller then gets a
+                // back reference to this panel only when it is set.
+                this.callerFormRun = (object)this.args().caller() as FormRun;
                 if (TrueFalseHelper.TrueFalse((XppObjectBase)this.callerFormRun))
                 {
                     FormRun_E2_Extension.parmDDFormRun(this.callerFormRun, this);

@@ -846,7 +846,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                this.callerFormRun = (FormRun)this.args().caller();
+                this.callerFormRun = this.args().caller() as FormRun;
 
                 if (TrueFalseHelper.TrueFalse(this.callerFormRun))
                 {
