@@ -128,8 +128,8 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			/// <summary>
-			/// Validity comes only from base.validate; the id lookup below never changes the
-			/// result.
+			/// Validity comes from base.validate and from the name resolving to a table id
+			/// below.
 			/// </summary>
 			public override bool validate()
 			{
@@ -142,10 +142,18 @@ namespace Dynamics.AX.Application.Forms
 					bool isValid = false;
 					isValid = base.validate();
 					// An empty value leaves Table_Id as it was. Any other value is resolved to an
-					// id and stored even if the name matches no table.
+					// id and stored; a name that matches no table fails validation instead.
 					if (!string.IsNullOrEmpty(form.CurrentRecord.Tablelabel))
 					{
-						form.CurrentRecord.Table_Id = PredefinedFunctions.Tablename2id(form.CurrentRecord.Tablelabel);
+						int tableId = PredefinedFunctions.Tablename2id(form.CurrentRecord.Tablelabel);
+						if (tableId == 0)
+						{
+							isValid = false;
+						}
+						else
+						{
+							form.CurrentRecord.Table_Id = tableId;
+						}
 					}
 					result = isValid;
 				}

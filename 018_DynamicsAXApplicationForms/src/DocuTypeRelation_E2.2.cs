@@ -219,11 +219,18 @@ namespace Dynamics.AX.Application.Forms
                             this.form.oi.Tablelabel = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.Tableid2name(this.form.oi.Table_Id), "RangeTableLabel");
                         }
                         // Runs in both cases, so the stored id always comes from the final label
-                        // text; for a typed number it resolves the looked-up name back to an id.
-                        this.form.oi.Table_Id = PredefinedFunctions.Tablename2id(this.form.oi.Tablelabel);
+                        // text; for a typed number it resolves the looked-up name back to an id. A
+                        // label that names no table fails validation.
+                        int tableId = PredefinedFunctions.Tablename2id(this.form.oi.Tablelabel);
+                        if (tableId == 0)
+                        {
+                            flag2 = false;
+                        }
+                        else
+                        {
+                            this.form.oi.Table_Id = tableId;
+                        }
                     }
-                    // The result of the base validation is returned as is; the conversion above
-                    // never fails validation by itself.
                     return flag2;
                 }
                 finally
