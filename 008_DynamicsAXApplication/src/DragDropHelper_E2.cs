@@ -293,12 +293,16 @@ namespace Dynamics.AX.Application
                     // report true while this call runs.
                     cache.insert("gettoken", key, value);
                     cache.insert("bginteraction", key, value);
-                    IAuthenticator authenticator = OfficeSharePoint.GetAuthenticator(_host);
-                    // The markers are removed only when GetAuthenticator returns; if it throws,
-                    // both stay in the cache, and later calls return false until a call with
-                    // _clear set removes "gettoken".
-                    cache.remove("bginteraction", key);
-                    cache.remove("gettoken", key);
+                    try
+                    {
+                        IAuthenticator authenticator = OfficeSharePoint.GetAuthenticator(_host);
+                    }
+                    finally
+                    {
+                        // The markers are removed whether GetAuthenticator returns or throws.
+                        cache.remove("bginteraction", key);
+                        cache.remove("gettoken", key);
+                    }
                     flag3 = true;
                 }
                 if (bpu != null)
