@@ -200,7 +200,7 @@ namespace Tests
 
         /// <summary>Job 3 for Outlook's own format: a dropped .msg is read by MsgReader; its text is kept and each of its
         /// attachments becomes a document of the order. Job 19: viewed in the document view, the e-mail is shown
-        /// through its RTF body, which the document management extension gives the viewer and Open.</summary>
+        /// through its RTF body, which the document management extension gives the viewer and Open, and keeps once.</summary>
         [Fact]
         public void DroppedOutlookMessageGivesItsAttachmentsAndIsViewedThroughItsBody()
         {
@@ -229,6 +229,15 @@ namespace Tests
             {
                 Assert.Equal(rtf, opened.ReadToEnd());
             }
+
+            // Viewed again, the e-mail is shown through the same body: it is kept once, as order7.rtf.
+            host.Run("close DocumentView_E2");
+            host.Run("click poPart Thumbnail");
+            using (StreamReader shown = new StreamReader(((DocumentViewer)HostForms.Control(host.Form("DocumentView_E2"), "DocuViewerContainer1DocumentViewer1_E2")).ShownFile()))
+            {
+                Assert.Equal(rtf, shown.ReadToEnd());
+            }
+            Assert.Equal(new[] { "order7.rtf" }, Documents(documents[0]).Select(d => d.Name));
         }
 
         /// <summary>Job 4: a dropped zip stays one document, the zip itself: nothing in the add-on unpacks it, and the

@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
 					Dynamics.AX.Application.AsciiStreamIo textStreamIo = Dynamics.AX.Application.AsciiStreamIo.constructForWrite();
 					
 					textStreamIo.writeRaw(Dynamics.AX.Application.SysEmailMessageRead_Ixronex_Extension.parmRTFBody(msg));
-					FileUploadTemporaryStorageResult fileUploadTemporaryStorageResult = Dynamics.AX.Application.File.SendFileToTempStore_GetResult(textStreamIo.getStream(), docuValue.fileName());
+					FileUploadTemporaryStorageResult fileUploadTemporaryStorageResult = Dynamics.AX.Application.File.SendFileToTempStore_GetResult(textStreamIo.getStream(), System.IO.Path.ChangeExtension(docuValue.fileName(), "rtf"));
 					
 					if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(fileUploadTemporaryStorageResult) ? fileUploadTemporaryStorageResult.getUploadStatus() : false)
 					{
@@ -354,6 +354,25 @@ namespace Dynamics.AX.Application
 				}
 
 				
+				DocuRef cachedDocuRef = Dynamics.AX.Application.DocumentManagement_Ixronex_Extension.__GetExtensionFromHost__(@this).emailDocuref;
+
+				if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(cachedDocuRef) || cachedDocuRef.RefRecId != _msgDocuRef.RecId)
+				{
+					// The body made earlier for this e-mail is the document attached to it under the
+					// name that the body is given below (order.msg: order.rtf).
+					DocuRef attachedDocuRef = new DocuRef();
+					if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_msgDocuRef.docuValue().FileType, "msg"))
+					{
+						System.String bodyName = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(Dynamics.AX.Application.Global.fileNameSplit(_msgDocuRef.docuValue().fileName()), 2)), ".rtf");
+						attachedDocuRef.Find(attachedDocuRef.__tablehandle());
+						Microsoft.Dynamics.Ax.Xpp.binNode attachedTableNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(attachedDocuRef, Dynamics.AX.Application.DocuRef.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(Dynamics.AX.Application.DocuRef.__k_DocuRefId), BinaryOperatorEqual);
+						Microsoft.Dynamics.Ax.Xpp.binNode attachedRecordNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(attachedTableNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(attachedDocuRef, Dynamics.AX.Application.DocuRef.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_msgDocuRef.RecId), BinaryOperatorEqual), BinaryOperatorAnd);
+						Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(attachedRecordNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(attachedDocuRef, Dynamics.AX.Application.DocuRef.__k_Name_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(bodyName), BinaryOperatorEqual), BinaryOperatorAnd), attachedDocuRef);
+						attachedDocuRef.EndFind();
+					}
+					Dynamics.AX.Application.DocumentManagement_Ixronex_Extension.__GetExtensionFromHost__(@this).emailDocuref = attachedDocuRef;
+				}
+
 				if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(Dynamics.AX.Application.DocumentManagement_Ixronex_Extension.__GetExtensionFromHost__(@this).emailDocuref))
 				{
 					DocuValue docuValue = _msgDocuRef.docuValue();
@@ -390,6 +409,7 @@ namespace Dynamics.AX.Application
 							fileType2 = "rtf";
 							name = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(name, "."), fileType2);
 							fileType2 = Dynamics.AX.Application.DragDropHelper_E2.getMimeTypeFromExt(fileType2);
+							Dynamics.AX.Application.DocumentManagement_Ixronex_Extension.__GetExtensionFromHost__(@this).emailDocuref.delete();
 							Dynamics.AX.Application.DocumentManagement_Ixronex_Extension.__GetExtensionFromHost__(@this).emailDocuref = Dynamics.AX.Application.DocumentManagement.attachFile(Dynamics.AX.Application.DocuRef.__k_DocuRefId, _msgDocuRef.RecId, "dat", "File", textStreamIo.getStream(), name, fileType2, name );
 						}
 					}
