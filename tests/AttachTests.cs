@@ -240,6 +240,37 @@ namespace Tests
             Assert.Equal(new[] { "order7.rtf" }, Documents(documents[0]).Select(d => d.Name));
         }
 
+        /// <summary>Job 3, an e-mail's text as written: an HTML body in its own character set, with a Windows path in
+        /// it and an inline part that is no image, is kept for searching as the e-mail shows it.</summary>
+        [Fact]
+        public void DroppedEmailKeepsItsTextAsWritten()
+        {
+            PurchTable order = OpenOrder();
+            string email = string.Join("\r\n",
+                "From: sales@vendor.example",
+                "Subject: Delivery",
+                "MIME-Version: 1.0",
+                "Content-Type: multipart/related; boundary=\"related\"",
+                "",
+                "--related",
+                "Content-Type: text/html; charset=iso-8859-1",
+                "",
+                "<html><body><p>Caf\u00e9 order, see C:\\temp\\new\\quote.txt</p><a href=\"cid:terms1\">terms</a></body></html>",
+                "--related",
+                "Content-Type: text/plain",
+                "Content-ID: <terms1>",
+                "Content-Disposition: inline; filename=\"terms.txt\"",
+                "",
+                "Payment in 30 days.",
+                "--related--",
+                "");
+
+            Drop("poPart", "delivery.eml", Encoding.Latin1.GetBytes(email));
+
+            string text = (string)Documents(order)[0].getFieldValue("FileContentStr_E2");
+            Assert.Contains("Caf\u00e9 order, see C:\\temp\\new\\quote.txt", text);
+        }
+
         /// <summary>Job 4: a dropped zip stays one document, the zip itself: nothing in the add-on unpacks it, and the
         /// zip-extraction feature is closed while the licence server refuses.</summary>
         [Fact]

@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
 
                 if(!string.IsNullOrEmpty(_bodyHtml))
                 {
-                    string bodyStr = System.Text.RegularExpressions.Regex.Unescape(_bodyHtml);
+                    string bodyStr = _bodyHtml;
                     htmlBody = bodyStr.ToString();
                 }
                 else
@@ -164,7 +164,15 @@ namespace Dynamics.AX.Application
                                     posobj = PredefinedFunctions.StrScan(htmlBody, searchStringobj, 1, PredefinedFunctions.Strlen(htmlBody));
                                 }
                                 System.IO.MemoryStream ms = new System.IO.MemoryStream(atchmnt.Data);
-                                System.Drawing.Image picImage = System.Drawing.Image.FromStream(ms);
+                                System.Drawing.Image picImage;
+                                try
+                                {
+                                    picImage = System.Drawing.Image.FromStream(ms);
+                                }
+                                catch (System.ArgumentException)
+                                {
+                                    continue;
+                                }
                                 System.IO.MemoryStream img_ms = new System.IO.MemoryStream();
                                 picImage.Save(img_ms, System.Drawing.Imaging.ImageFormat.Png);
                                 string imageEmbed = "data:image/png;base64," + System.Convert.ToBase64String(img_ms.ToArray());
@@ -283,7 +291,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    var htmlValue = System.Text.Encoding.UTF8.GetString(body.Body);
+                    var htmlValue = body.GetBodyAsText();
                     if(message.HtmlBody == null)
                     {
                         emailMessageRead.parmBody(htmlValue);
@@ -299,8 +307,8 @@ namespace Dynamics.AX.Application
                     int ListiCount = Attachments.Count;
                     int ListiPos = 0;
                     System.Collections.IEnumerator iterator = mails.GetEnumerator();
-                    var bodyLines = System.Text.Encoding.UTF8.GetString(body.Body);
-                    string bodyStr = System.Text.RegularExpressions.Regex.Unescape(bodyLines);
+                    var bodyLines = body.GetBodyAsText();
+                    string bodyStr = bodyLines;
                     string htmlBody = bodyStr.ToString();
                     while(iterator.MoveNext())
                     { 
@@ -323,7 +331,15 @@ namespace Dynamics.AX.Application
                                     posobj = PredefinedFunctions.StrScan(htmlBody, searchStringobj, 1, PredefinedFunctions.Strlen(htmlBody));
                                 }
                                 System.IO.MemoryStream ms = new System.IO.MemoryStream(contentType.Body);
-                                System.Drawing.Image picImage = System.Drawing.Image.FromStream(ms);
+                                System.Drawing.Image picImage;
+                                try
+                                {
+                                    picImage = System.Drawing.Image.FromStream(ms);
+                                }
+                                catch (System.ArgumentException)
+                                {
+                                    continue;
+                                }
                                 System.IO.MemoryStream img_ms = new System.IO.MemoryStream();
                                 picImage.Save(img_ms, System.Drawing.Imaging.ImageFormat.Png);
                                 string imageEmbed = "data:image/png;base64," + System.Convert.ToBase64String(img_ms.ToArray());
