@@ -430,16 +430,16 @@ namespace Dynamics.AX.Application
         public static void updateTableLabel_E2([In] Common _cursor)
         {
             bool isCopy = false;
-            // The single-argument form treats the cursor as not a copy and passes true as the
-            // third argument, unlike the two-argument form, which passes false.
-            updateTableLabel_E2(_cursor, isCopy, true);
+            // The single-argument form treats the cursor as not a copy and passes false as the
+            // third argument, like the two-argument form.
+            updateTableLabel_E2(_cursor, isCopy, false);
         }
 
         [DebuggerHidden]
         public static void updateTableLabel_E2([In] Common _cursor, [In] bool _isCopy)
         {
-            // Passes false as the third argument, so the result differs from the single-argument
-            // form even when _isCopy is false.
+            // Passes false as the third argument, so the result matches the single-argument
+            // form when _isCopy is false.
             updateTableLabel_E2(_cursor, _isCopy, false);
         }
     }
