@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
 		{
 			if (__useDefault)
 			{
-				_isDocuCopy = _isDocuCopy;
+				_isDocuCopy = isDocuCopy;
 			}
 			if (TagGenerator_E2CoCHelper.parmisDocuCopyList.Count > 0)
 			{
