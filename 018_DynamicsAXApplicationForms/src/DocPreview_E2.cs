@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application.Forms
                                 else
                                 {
                                     int rootTableId = Dynamics.AX.Application.DocuRef.GetRootTableID(docuRecord.TableId);
-                                    receiptRef = Dynamics.AX.Application.DocuRef.findTableIdRecId(docuRecord.dataAreaId, docuRecord.TableId, docuRecord.RecId);
+                                    receiptRef = Dynamics.AX.Application.DocuRef.findTableIdRecId(docuRecord.dataAreaId, rootTableId, docuRecord.RecId);
                                 }
                             }
                             if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)receiptRef))

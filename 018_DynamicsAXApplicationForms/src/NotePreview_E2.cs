@@ -220,7 +220,7 @@ public partial class NotePreview_E2 : FormRun
                         }
                         else
                         {
-                            receiptRef = DocuRef.findTableIdRecId(common.dataAreaId, common.TableId, common.RecId);
+                            receiptRef = DocuRef.findTableIdRecId(common.dataAreaId, DocuRef.GetRootTableID(common.TableId), common.RecId);
                         }
                     }
                     if (TrueFalseHelper.TrueFalse((Common)receiptRef))
