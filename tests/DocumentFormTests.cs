@@ -139,7 +139,8 @@ namespace Tests
         }
 
         /// <summary>Job 11, navigation: Next and Previous move through the list and the viewer follows; past the last
-        /// document Next goes back to the first, before the first Previous goes to the last.</summary>
+        /// document Next goes back to the first, before the first Previous goes to the last. The view opened on another
+        /// document starts on it.</summary>
         [Fact]
         public void NavigationMovesThroughTheListAndWrapsAround()
         {
@@ -156,6 +157,13 @@ namespace Tests
             host.Run("click DocumentView_E2 PreviousRecord");
             Assert.Equal(documents[2].RecId, Active(view));
             Assert.Equal(documents[2].RecId, Shown(view, viewer).RecId);
+            host.Run("close DocumentView_E2");
+
+            // Opened from another document of the part, the view starts on that one.
+            host.Run("select poPart DocuRef RecId=" + documents[1].RecId);
+            view = OpenView();
+            Assert.Equal(documents[1].RecId, Active(view));
+            Assert.Equal(documents[1].RecId, Shown(view, viewer).RecId);
         }
 
         /// <summary>Job 11, the viewer's two ways: a file goes to the document viewer, an image to the image annotator

@@ -1715,7 +1715,7 @@ namespace Dynamics.AX.Application.Forms
                     this.forceLegacyGrid();
                     DocuRef_ds.positionToRecord(receiptRef);
                     args().lookupRecord(receiptRef);
-                    DocuRef_ds.research(false);
+                    DocuRef_ds.research(true);
                     if ((object)DocumentView_E2.runPostHandler != null)
                     {
                         eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);

@@ -307,12 +307,12 @@ namespace Dynamics.AX.Application.Forms
             this.forceLegacyGrid();
 
             // Positioning runs after base.run, because the data source has no rows before then.
-            // The data source is then searched again without keeping the current position.
+            // The data source is then searched again while keeping the current position.
             DocuRef_ds.positionToRecord(receiptRef);
 
             args().lookupRecord(receiptRef);
 
-            DocuRef_ds.research(false);
+            DocuRef_ds.research(true);
         }
 
         /// <summary>
