@@ -760,7 +760,10 @@ namespace Dynamics.AX.Application.Forms
                     {
                         this.Common = callerDocu;
                         FormDataSource callerDataSource = (FormDataSource)(FormObjectSet)this.Common.dataSource();
-                        callerDataSource.OnSelectionChanged += new FormDataSourceEventHandler(this.onCallerRecordChange);
+                        if (callerDataSource != null)
+                        {
+                            callerDataSource.OnSelectionChanged += new FormDataSourceEventHandler(this.onCallerRecordChange);
+                        }
                     }
 
                     this.formDS = (FormDataSource)(FormObjectSet)this.Common.dataSource();

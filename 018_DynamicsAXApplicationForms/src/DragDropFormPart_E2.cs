@@ -19,6 +19,7 @@ namespace Dynamics.AX.Application.Forms
         public Dynamics.AX.Application.DragDropParameters_E2 parameters = new Dynamics.AX.Application.DragDropParameters_E2();
         public long lastinitRec;
         public long lastCallerRec;
+        private int tagRefLinkType;
 
         public FormDataSource Common_ds;
         public FormDataSource DocuRef_ds;
@@ -71,6 +72,7 @@ namespace Dynamics.AX.Application.Forms
 
             base.init();
 
+            tagRefLinkType = TagRef_E2_ds.linkType();
             showAllValue = false;
             // Newest documents first, so the three-row limit in limited mode keeps the three most
             // recent.
@@ -115,7 +117,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 Common = callerDocu;
                 FormDataSource callerDataSource = Common.dataSource() as FormDataSource;
-                callerDataSource.OnSelectionChanged += new FormDataSourceEventHandler(this.onCallerRecordChange);
+                if (callerDataSource != null)
+                {
+                    callerDataSource.OnSelectionChanged += new FormDataSourceEventHandler(this.onCallerRecordChange);
+                }
             }
 
             // formDS must be read after Common is settled, since it follows whichever record won
@@ -272,10 +277,10 @@ namespace Dynamics.AX.Application.Forms
             // viewable.
             if (Global.tableHasInstanceMethod(dictTable, "docuAllowView"))
             {
-                object[] allowViewResult = _cursor.MakeReflectionCall("docuAllowView", new object[0]) as object[];
-                if (allowViewResult != null && allowViewResult.Length > 0)
+                object allowViewResult = _cursor.MakeReflectionCall("docuAllowView", new object[0]);
+                if (allowViewResult != null)
                 {
-                    allowView = Convert.ToBoolean(allowViewResult[0]);
+                    allowView = Convert.ToBoolean(allowViewResult);
                 }
             }
 
@@ -553,6 +558,16 @@ namespace Dynamics.AX.Application.Forms
                 base.init();
             }
 
+            private void enableTagJoin()
+            {
+                element.DocuRef_ds.query().dataSourceTable(Dynamics.AX.Application.TagRef_E2.__k_TagRef_E2Id).enabled(true);
+                element.TagRef_E2_ds.linkType(element.tagRefLinkType);
+
+                SysQuery.findOrCreateRange(element.DocuRef_ds.queryBuildDataSource(), Dynamics.AX.Application.DocuRef.__k_RefTableId_ID).value(SysQuery.valueUnlimited());
+                SysQuery.findOrCreateRange(element.DocuRef_ds.queryBuildDataSource(), Dynamics.AX.Application.DocuRef.__k_RefCompanyId_ID).value(SysQuery.valueUnlimited());
+                SysQuery.findOrCreateRange(element.DocuRef_ds.queryBuildDataSource(), Dynamics.AX.Application.DocuRef.__k_RefRecId_ID).value(SysQuery.valueUnlimited());
+            }
+
             /// <summary>
             /// When "show all" is off, documents are filtered to the caller's record under both its
             /// own table id and its root (or leaf) table id, so attachments made against a derived
@@ -593,6 +608,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                     else
                     {
+                        this.enableTagJoin();
                         SysQuery.findOrCreateRange(element.TagDefinition_E2_ds.queryBuildDataSource(), Dynamics.AX.Application.TagDefinition_E2.__k_RefTableId_ID)
                             .value(SysQuery.value(element.callerDocCursor.TableId) + ", " + SysQuery.value(rootTableId));
                         SysQuery.findOrCreateRange(element.TagDefinition_E2_ds.queryBuildDataSource(), Dynamics.AX.Application.TagDefinition_E2.__k_RefCompanyId_ID)
@@ -603,6 +619,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else
                 {
+                    this.enableTagJoin();
                     SysQuery.findOrCreateRange(element.TagDefinition_E2_ds.queryBuildDataSource(), Dynamics.AX.Application.TagDefinition_E2.__k_RefTableId_ID)
                         .value(SysQuery.value(element.Common.TableId) + ",0");
                     SysQuery.findOrCreateRange(element.TagDefinition_E2_ds.queryBuildDataSource(), Dynamics.AX.Application.TagDefinition_E2.__k_RefCompanyId_ID)
