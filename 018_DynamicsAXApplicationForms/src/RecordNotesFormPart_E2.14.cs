@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
         {
             // Builds text for the record display method from up to 2 identifiers of the current
             // Common.
-            return PredefinedFunctions.strfmt("%1 - %2", new object[] { DragDropRecordID_E2.construct(Common).getConcatenatedIdentifiers(2) });
+            return PredefinedFunctions.strfmt("%1", new object[] { DragDropRecordID_E2.construct(Common).getConcatenatedIdentifiers(2) });
         }
     }
 }
