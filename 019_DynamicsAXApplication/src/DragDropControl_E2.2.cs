@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
                             callerFormRun = (FormRun)this.formRun();
                             XppObjectBase caller;
                             caller = callerFormRun.args().caller();
-                            if (TrueFalseHelper.TrueFalse(callerFormRun) && !string.IsNullOrEmpty(_controlName))
+                            if (TrueFalseHelper.TrueFalse(callerFormRun) && TrueFalseHelper.TrueFalse(caller) && !string.IsNullOrEmpty(_controlName))
                             {
                                 controlFromName = getControlFromName((FormRun)callerFormRun.args().caller(), _controlName);
                                 selectedControl = (FormControl)XppObjectBase.MakeReflectionCallOnObjectType(caller, "selectedControl", new object[0]);
@@ -49,7 +49,10 @@ namespace Dynamics.AX.Application
                                     XppObjectBase.MakeReflectionCallOnObjectType(caller, "selectControl", new object[] { controlFromName });
                                 }
                             }
-                            XppObjectBase.MakeReflectionCallOnObjectType(caller, "DocuSelect_E2", new object[] { _controlName });
+                            if (TrueFalseHelper.TrueFalse(caller))
+                            {
+                                XppObjectBase.MakeReflectionCallOnObjectType(caller, "DocuSelect_E2", new object[] { _controlName });
+                            }
                         }
                     }
                 }
