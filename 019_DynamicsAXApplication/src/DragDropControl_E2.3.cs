@@ -167,9 +167,9 @@ namespace Dynamics.AX.Application
                                 else
                                 {
                                     // Here steps are counted from the first record. Row "4" gives
-                                    // recNo 3 and steps 2, so first() is followed by two next()
+                                    // recNo 3 and steps 3, so first() is followed by three next()
                                     // calls.
-                                    steps = recNo - 1;
+                                    steps = recNo;
                                     fds.first();
                                     while (counter < steps)
                                     {
@@ -411,7 +411,8 @@ namespace Dynamics.AX.Application
                             // The record starts from the caller's document cursor. A non-empty
                             // getDocuRecord result on the hosting form then takes precedence, and
                             // the form search is the last fallback.
-                            fds = (FormDataSource)callerRun.docCursor().dataSource();
+                            if (TrueFalseHelper.TrueFalse(callerRun))
+                                fds = (FormDataSource)callerRun.docCursor().dataSource();
                         }
                         if (TrueFalseHelper.TrueFalse(fds))
                             formRecord = fds.cursor();
