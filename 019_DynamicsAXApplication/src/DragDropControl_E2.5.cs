@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
                 // The DocuRef is built from the data source's current cursor, so it attaches to
                 // whichever record is selected at call time.
                 Microsoft.Dynamics.Ax.Xpp.Common cursor = fds.cursor();
-                docuRef = this.createDocuRefFromCommon(cursor, _fileName);
+                docuRef = this.createDocuRefFromCommon(cursor, _fileName, false);
                 result = docuRef;
 
                 if ((object) DragDropControl_E2.postEventHandler10 != null)
