@@ -475,6 +475,8 @@ namespace Dynamics.AX.Application
 					if (localCounter == recNum)
 					{
 						DocuActionFile docuAction = DocuAction.newDocuRef(docuRef) as DocuActionFile;
+						if (docuAction == null)
+							return string.Empty;
 						System.IO.Stream fileStream = docuAction.getStream(docuRef);
 						System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
 						if (fileStream != null)
