@@ -421,9 +421,14 @@ namespace Dynamics.AX.Application
             catch (DuplicateKeyException)
             {
                 // A duplicate key here is swallowed; unlike the TTS path, the unsaved buffer is
-                // returned as it is. Other exceptions restore neither the infolog level nor the
-                // transactions.
+                // returned as it is. Other exceptions restore the infolog level and are thrown
+                // again, but do not roll back the transactions.
                 infolog.clear(line);
+            }
+            catch (Exception)
+            {
+                infolog.setInfoLogLevel(origInfoLog);
+                throw;
             }
 
             infolog.setInfoLogLevel(origInfoLog);
