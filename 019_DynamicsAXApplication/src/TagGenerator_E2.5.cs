@@ -130,6 +130,8 @@ namespace Dynamics.AX.Application
                     // The flag is set before any rows are touched, so a concurrent caller sees the
                     // run as taken even while deletion and regeneration are still in progress.
                     cache.insert(TagConstants_E2.TagDocPopulationGlobalCacheScope, packCacheKey(TagConstants_E2.TagDocPopulationKey), packCacheFlag(true));
+                    try
+                    {
 
                     tagDef = new TagDefinition_E2();
 
@@ -183,6 +185,12 @@ namespace Dynamics.AX.Application
                     // Only the call that set the flag marks it for clearing. A call that found the
                     // flag already set leaves it alone, so another run's guard is not removed.
                     cacheHasInitialized = true;
+                    }
+                    catch
+                    {
+                        cache.clear(TagConstants_E2.TagDocPopulationGlobalCacheScope);
+                        throw;
+                    }
                 }
 
                 if (cacheHasInitialized)
