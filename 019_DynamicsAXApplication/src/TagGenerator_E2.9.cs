@@ -125,15 +125,11 @@ namespace Dynamics.AX.Application
                 }
                 object[] checkKey = new object[] { PredefinedFunctions.ContainerPack(TagConstants_E2.TagBasePopulationKey) };
                 object[] checkResult = cache.find(TagConstants_E2.TagBasePopulationGlobalCacheScope, checkKey);
-                // The flag is still present only when this call found it set at the start. In that
-                // case it is cleared here and the status string stays null.
+                // The flag is still present only when another call is populating. In that case the
+                // status string stays null, and the flag is left to the call that set it.
                 populating = CastHelper.ToBoolean(PredefinedFunctions.qpeek(checkResult, 1));
-                if (populating)
-                {
-                    cache.clear(TagConstants_E2.TagBasePopulationGlobalCacheScope);
-                }
-                // The status message is returned only when no flag remains.
-                if (!populating)
+                // The status message is returned only when no flag remains and no error was absorbed.
+                if (!populating && exception == null)
                 {
                     nullString = "Base Tag References Created";
                 }
