@@ -98,7 +98,7 @@ namespace Tests
         }
 
         // Job 14: on a document's view, a typed tag is created and assigned, an existing tag is assigned, and a removed
-        // tag is unlinked; the view opened again shows the document's tags in the control.
+        // tag is unlinked; the control, asked again, and the view opened again show the document's tags.
         [Fact]
         public void TagsTypedIntoTheControlAreCreatedAssignedAndRemoved()
         {
@@ -119,6 +119,7 @@ namespace Tests
 
             Assert.Equal(0, Links(urgent.RecId, doc));
             Assert.Equal(1, Links(approved, doc));
+            Assert.Equal("Approved", Command("getTags"));
             Close();
 
             TagItControl_E2 control = OpenView();

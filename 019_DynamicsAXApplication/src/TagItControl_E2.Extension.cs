@@ -492,6 +492,7 @@ namespace Dynamics.AX.Application
       if (allowCreateForRecord(getDocuCursor()))
       {
         TagRef_E2.LinkTagToRecord(_tagLabel, getDocuCursor(), true);
+        cachedRecId = 0;
       }
     }
 
@@ -515,6 +516,7 @@ namespace Dynamics.AX.Application
       if (allowRemoveForRecord(getDocuCursor()))
       {
         TagRef_E2.RemoveTagRefFromRecord(_tagLabel, getDocuCursor(), true);
+        cachedRecId = 0;
       }
     }
 
@@ -539,8 +541,8 @@ namespace Dynamics.AX.Application
         return "";
       }
       // Tags are cached per RecId of the document cursor. Activating the same record again skips
-      // the query. Changes made through addTag or removeTag on that record are not re-read until a
-      // different RecId is seen.
+      // the query. Changes made through addTag or removeTag clear the cache, so the next read
+      // queries again.
       if (cachedRecId == docuCursor.RecId)
       {
         return cachedTags;
