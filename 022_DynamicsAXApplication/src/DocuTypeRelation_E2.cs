@@ -590,7 +590,14 @@ namespace Dynamics.AX.Application
                 if (_fieldIdToCheck == __k_Tablelabel_ID)
                 {
                     Table_Id = PredefinedFunctions.Tablename2id(Tablelabel);
-                    initModuleFromTable();
+                    if (Table_Id == 0)
+                    {
+                        _ret = false;
+                    }
+                    else
+                    {
+                        initModuleFromTable();
+                    }
                 }
                 if (validateFieldPostEvent != null)
                 {
