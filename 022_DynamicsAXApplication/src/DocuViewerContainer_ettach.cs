@@ -1580,7 +1580,7 @@ namespace Dynamics.AX.Application
                     }
                     FormMenuButtonControl docViewerToolbarMenuButtonCtrl;
 
-                    if (!showDocumentViewer || isNotesURL)
+                    if (showDocumentViewer || isNotesURL)
                     {
                         docViewerToolbarMenuButtonCtrl = formDesign.controlName(this.name() + "DocumentViewer1ToolBarMenuButton") as FormMenuButtonControl;
 
@@ -1696,7 +1696,7 @@ namespace Dynamics.AX.Application
                     nextBtnExists = nextButtonControl != null;
                     previousBtnExists = prevButtonControl != null;
                     fileNameBtnExists = fileNameControl != null;
-                    if (!showDocumentViewer || isNotesURL)
+                    if (showDocumentViewer || isNotesURL)
                     {
                         FormMenuButtonControl docviewerControl = formDesign.controlName(this.name() + "DocumentViewer1ToolBarMenuButton") as FormMenuButtonControl;
                         if (docviewerControl != null)
