@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
                             // The record starts from the caller's document cursor. A non-empty
                             // getDocuRecord result on the hosting form then takes precedence, and
                             // the form search is the last fallback.
-                            if (TrueFalseHelper.TrueFalse(callerRun))
+                            if (TrueFalseHelper.TrueFalse(callerRun) && TrueFalseHelper.TrueFalse(callerRun.docCursor()))
                                 fds = (FormDataSource)callerRun.docCursor().dataSource();
                         }
                         if (TrueFalseHelper.TrueFalse(fds))

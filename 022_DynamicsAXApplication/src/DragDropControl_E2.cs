@@ -833,7 +833,7 @@ namespace Dynamics.AX.Application
 				{
 					formDataSource = dataSourceObject as FormDataSource;
 				}
-				if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(formRecord)? !Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(formDataSource):false)
+				if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(formRecord)? !Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(formDataSource) && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.formRun().docCursor()):false)
 				{
 					formDataSource = (FormDataSource)this.formRun().docCursor().dataSource();
 				}
@@ -1229,7 +1229,10 @@ namespace Dynamics.AX.Application
 						if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(caller))
 						{
 							FormRun callerFormRun = caller as FormRun;
-							fds = (FormDataSource)callerFormRun.docCursor().dataSource();
+							if (callerFormRun != null && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(callerFormRun.docCursor()))
+							{
+								fds = (FormDataSource)callerFormRun.docCursor().dataSource();
+							}
 						}
 						if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(fds))
 						{
