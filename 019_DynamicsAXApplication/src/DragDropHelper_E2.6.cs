@@ -248,8 +248,10 @@ namespace Dynamics.AX.Application
                 // separately from the form's own record walk.
                 locals.qr           =
                     (QueryRun)(object)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Args((object)null, locals.fds.query()));
+                // Without a field map (the overloads that omit it pass null) no table or field ids
+                // are collected.
                 locals.enumerator   =
-                    locals._fieldMap.getEnumerator();
+                    locals._fieldMap?.getEnumerator();
                 locals.tableIds     =
                     Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
                 locals.fieldids     =
@@ -277,7 +279,7 @@ namespace Dynamics.AX.Application
                 // Each map value must be a container holding a container of table ids first and a
                 // container of field ids second. They are appended across all entries, so a table
                 // id and its field id share the same position.
-                while (locals.enumerator.Movenext())
+                while (locals.enumerator != null && locals.enumerator.Movenext())
                 {
                     object[]        tableIdEntry    =
                         Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;

@@ -233,8 +233,7 @@ namespace Dynamics.AX.Application
         {
             if (_useDefaultIsGrid)
             {
-                // By default, _isGrid is false and the field map is null. As line 319 shows, the
-                // no-map overloads reach a null dereference.
+                // By default, _isGrid is false and the field map is null.
                 _isGrid = (bool)false;
             }
             if (_useDefaultFieldMap)
@@ -351,10 +350,9 @@ namespace Dynamics.AX.Application
                 {
                 (object)new Args((object)null, (XppObjectBase)state.fds.query())
                 });
-                // _fieldMap is dereferenced with no null check, yet every overload that omits it
-                // passes null. A caller must therefore supply a map, or this line fails before any
-                // record is read.
-                state.enumerator = state._fieldMap.getEnumerator();
+                // Every overload that omits _fieldMap passes null. Without a map no table or field
+                // ids are collected, so only the data source's own table is read.
+                state.enumerator = state._fieldMap?.getEnumerator();
                 state.tableIds = ContainerHelper.connull;
                 state.fieldids = ContainerHelper.connull;
                 state.cursor = new Common();
@@ -369,7 +367,7 @@ namespace Dynamics.AX.Application
                 state.fieldId3 = 0;
                 while (true)
                 {
-                    if (!state.enumerator.Movenext())
+                    if (state.enumerator == null || !state.enumerator.Movenext())
                     {
                         break;
                     }
