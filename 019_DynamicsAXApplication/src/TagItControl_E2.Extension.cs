@@ -430,8 +430,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>
-    /// A read with isDefault true returns an empty string, not the stored tags. Callers that need
-    /// the text should use getTags.
+    /// A read with isDefault true returns the stored tags, which parmTags passes in.
     /// </summary>
     public string parmTagsCore(object _tagsField, bool _isDefault = true)
     {
@@ -440,7 +439,7 @@ namespace Dynamics.AX.Application
         tagsFieldProperty.setValueOrBinding(_tagsField);
         return CastHelper.ObjectToString(tagsFieldProperty.parmValue());
       }
-      return "";
+      return CastHelper.ObjectToString(_tagsField);
     }
 
     [DebuggerHidden]

@@ -1616,7 +1616,7 @@ namespace Dynamics.AX.Application
 				}
 				else
 				{
-					result = "";
+					result = CastHelper.ObjectToString(_tagsField);
 				}
 				if (postParmTags != null)
 				{
