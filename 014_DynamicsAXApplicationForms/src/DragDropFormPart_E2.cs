@@ -760,7 +760,10 @@ namespace Dynamics.AX.Application.Forms
                     {
                         this.Common = callerDocu;
                         FormDataSource callerDataSource = (FormDataSource)(FormObjectSet)this.Common.dataSource();
-                        callerDataSource.OnSelectionChanged += new FormDataSourceEventHandler(this.onCallerRecordChange);
+                        if (callerDataSource != null)
+                        {
+                            callerDataSource.OnSelectionChanged += new FormDataSourceEventHandler(this.onCallerRecordChange);
+                        }
                     }
 
                     this.formDS = (FormDataSource)(FormObjectSet)this.Common.dataSource();
@@ -846,7 +849,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                this.callerFormRun = (FormRun)this.args().caller();
+                this.callerFormRun = this.args().caller() as FormRun;
 
                 if (TrueFalseHelper.TrueFalse(this.callerFormRun))
                 {

@@ -430,8 +430,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>
-    /// A read with isDefault true returns an empty string, not the stored tags. Callers that need
-    /// the text should use getTags.
+    /// A read with isDefault true returns the stored tags, which parmTags passes in.
     /// </summary>
     public string parmTagsCore(object _tagsField, bool _isDefault = true)
     {
@@ -440,7 +439,7 @@ namespace Dynamics.AX.Application
         tagsFieldProperty.setValueOrBinding(_tagsField);
         return CastHelper.ObjectToString(tagsFieldProperty.parmValue());
       }
-      return "";
+      return CastHelper.ObjectToString(_tagsField);
     }
 
     [DebuggerHidden]
@@ -492,6 +491,7 @@ namespace Dynamics.AX.Application
       if (allowCreateForRecord(getDocuCursor()))
       {
         TagRef_E2.LinkTagToRecord(_tagLabel, getDocuCursor(), true);
+        cachedRecId = 0;
       }
     }
 
@@ -515,6 +515,7 @@ namespace Dynamics.AX.Application
       if (allowRemoveForRecord(getDocuCursor()))
       {
         TagRef_E2.RemoveTagRefFromRecord(_tagLabel, getDocuCursor(), true);
+        cachedRecId = 0;
       }
     }
 
@@ -539,8 +540,8 @@ namespace Dynamics.AX.Application
         return "";
       }
       // Tags are cached per RecId of the document cursor. Activating the same record again skips
-      // the query. Changes made through addTag or removeTag on that record are not re-read until a
-      // different RecId is seen.
+      // the query. Changes made through addTag or removeTag clear the cache, so the next read
+      // queries again.
       if (cachedRecId == docuCursor.RecId)
       {
         return cachedTags;
