@@ -12,12 +12,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::copyTagRelations", 101u);
                 publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( "class:TagGenerator_E2.copyTagRelations", 2, "Fenvaza" );
-                if (azt != null || azu != null)
+                if (copyTagRelationsPreHandler != null || copyTagRelationsPostHandler != null)
                 {
                     prePost = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (azt != null)
+                    if (copyTagRelationsPreHandler != null)
                     {
-                        azt(prePost);
+                        copyTagRelationsPreHandler(prePost);
                     }
                 }
 
@@ -60,12 +60,12 @@ namespace Dynamics.AX.Application
                     cursor.Clear();
                 }
 
-                // The args object always exists when azu is set, because it is created whenever
-                // either handler is non-null.
-                if (azu != null)
+                // The args object always exists when copyTagRelationsPostHandler is set, because it
+                // is created whenever either handler is non-null.
+                if (copyTagRelationsPostHandler != null)
                 {
                     prePost.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    azu(prePost);
+                    copyTagRelationsPostHandler(prePost);
                 }
             }
             finally
@@ -159,13 +159,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::parmTagDefinition", 127u);
                 publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( "class:TagGenerator_E2.parmTagDefinition", 2, "Fenvaza" );
-                if (azv != null || azw != null)
+                if (parmTagDefinitionPreHandler != null || parmTagDefinitionPostHandler != null)
                 {
                     prePost = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (azv != null)
+                    if (parmTagDefinitionPreHandler != null)
                     {
                         prePost.addArg("_tagDefinition", _tagDefinition);
-                        azv(prePost);
+                        parmTagDefinitionPreHandler(prePost);
                         // A pre handler may replace the argument. Anything that is not a mapped
                         // TagDefinition_E2 buffer becomes an empty null cursor.
                         Microsoft.Dynamics.Ax.Xpp.Common common = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePost.getArg("_tagDefinition")) as Microsoft.Dynamics.Ax.Xpp.Common;
@@ -188,12 +188,12 @@ namespace Dynamics.AX.Application
                 // handler changes only what is returned, not what is stored.
                 tagDefinition = _tagDefinition;
                 xppVarReturn = tagDefinition;
-                if (azw != null)
+                if (parmTagDefinitionPostHandler != null)
                 {
                     prePost.setArg("_tagDefinition", _tagDefinition);
                     prePost.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePost.setReturnValue(xppVarReturn);
-                    azw(prePost);
+                    parmTagDefinitionPostHandler(prePost);
                     // The value returned by the post handler goes through the same buffer check,
                     // so a null or plain Common comes back as an empty null cursor.
                     Microsoft.Dynamics.Ax.Xpp.Common common2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePost.getReturnValue()) as Microsoft.Dynamics.Ax.Xpp.Common;
@@ -287,14 +287,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::construct", 141u);
                 publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( "class:TagGenerator_E2.construct", 2, "Fenvaza" );
-                if (azx != null || azy != null)
+                if (constructPreHandler != null || constructPostHandler != null)
                 {
                     prePost = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (azx != null)
+                    if (constructPreHandler != null)
                     {
                         prePost.addArg("_cursor", _cursor);
                         prePost.addArg("_isDocuCopy", _isDocuCopy);
-                        azx(prePost);
+                        constructPreHandler(prePost);
                         object _cursor2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePost.getArg("_cursor"));
                         Microsoft.Dynamics.Ax.Xpp.Common _cursor3;
                         if (_cursor2 != null)
@@ -319,13 +319,13 @@ namespace Dynamics.AX.Application
                 tagGenerator_E.initCursor();
                 tagGenerator_E.parmisDocuCopy(_isDocuCopy);
                 xppVarReturn = tagGenerator_E;
-                if (azy != null)
+                if (constructPostHandler != null)
                 {
                     prePost.setArg("_cursor", _cursor);
                     prePost.setArg("_isDocuCopy", _isDocuCopy);
                     prePost.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePost.setReturnValue(xppVarReturn);
-                    azy(prePost);
+                    constructPostHandler(prePost);
                     // A post handler can substitute the generator instance that is returned.
                     xppVarReturn = (Dynamics.AX.Application.TagGenerator_E2)prePost.getReturnValue();
                 }
@@ -420,15 +420,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::GenerateTags", 211u);
                 publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( "class:TagGenerator_E2.GenerateTags", 2, "Fenvaza" );
-                if (azz != null || baa != null)
+                if (GenerateTagsPreHandler != null || GenerateTagsPostHandler != null)
                 {
                     prePost = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (azz != null)
+                    if (GenerateTagsPreHandler != null)
                     {
                         prePost.addArg("_cursor", _cursor);
                         prePost.addArg("_isDocuCopy", _isDocuCopy);
                         prePost.addArg("_skipUpdate", _skipUpdate);
-                        azz(prePost);
+                        GenerateTagsPreHandler(prePost);
                         // If a pre handler clears the cursor argument, an empty null cursor takes
                         // its place, so the code below never sees a null reference.
                         object _cursor2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePost.getArg("_cursor"));
@@ -550,13 +550,13 @@ namespace Dynamics.AX.Application
 
                 // The post handler receives the arguments as they are after this method ran. This
                 // includes a copy flag that was switched on here.
-                if (baa != null)
+                if (GenerateTagsPostHandler != null)
                 {
                     prePost.setArg("_cursor", _cursor);
                     prePost.setArg("_isDocuCopy", _isDocuCopy);
                     prePost.setArg("_skipUpdate", _skipUpdate);
                     prePost.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    baa(prePost);
+                    GenerateTagsPostHandler(prePost);
                 }
             }
             finally
@@ -615,13 +615,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::CopyTagsFromChild", 237u);
                 publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( "class:TagGenerator_E2.CopyTagsFromChild", 2, "Fenvaza" );
-                if (bab != null || bac != null)
+                if (CopyTagsFromChildPreHandler != null || CopyTagsFromChildPostHandler != null)
                 {
                     prePost = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bab != null)
+                    if (CopyTagsFromChildPreHandler != null)
                     {
                         prePost.addArg("_cursor", _cursor);
-                        bab(prePost);
+                        CopyTagsFromChildPreHandler(prePost);
                         object _cursor2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePost.getArg("_cursor"));
                         Microsoft.Dynamics.Ax.Xpp.Common _cursor3;
                         if (_cursor2 != null)
@@ -664,11 +664,11 @@ namespace Dynamics.AX.Application
                     tagGenerator_E.copyTagRelations();
                 }
 
-                if (bac != null)
+                if (CopyTagsFromChildPostHandler != null)
                 {
                     prePost.setArg("_cursor", _cursor);
                     prePost.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    bac(prePost);
+                    CopyTagsFromChildPostHandler(prePost);
                 }
             }
             finally
@@ -718,19 +718,19 @@ namespace Dynamics.AX.Application
                 publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( "class:TagGenerator_E2.createDocRelations", 2, "Fenvaza" );
                 // The args object is created once and shared by both handlers. The post handler is
                 // marked Post before it is called.
-                if (bad != null || bae != null)
+                if (createDocRelationsPreHandler != null || createDocRelationsPostHandler != null)
                 {
                     prePost = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (bad != null)
+                    if (createDocRelationsPreHandler != null)
                     {
-                        bad(prePost);
+                        createDocRelationsPreHandler(prePost);
                     }
                 }
 
-                if (bae != null)
+                if (createDocRelationsPostHandler != null)
                 {
                     prePost.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    bae(prePost);
+                    createDocRelationsPostHandler(prePost);
                 }
             }
             finally

@@ -52,13 +52,13 @@ namespace Dynamics.AX.Application
                 // The publisher scope is left in finally only if it was entered, so a failure
                 // before or during entry does not unbalance it.
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createCustTableRelations", 2, "Fenvaza");
-                if ((baf != null) || (bag != null))
+                if ((createCustTableRelationsPreHandler != null) || (createCustTableRelationsPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (baf != null)
+                    if (createCustTableRelationsPreHandler != null)
                     {
                         args.addArg("_custTable", _custTable);
-                        baf(args);
+                        createCustTableRelationsPreHandler(args);
                         // A pre-handler may swap the record; a missing or plain Common result
                         // becomes an empty cursor, not null, so tag creation below always gets a
                         // typed buffer.
@@ -83,11 +83,11 @@ namespace Dynamics.AX.Application
                 TagRef_E2.LinkTagRefToRecord(flag1.RecId, this.cursor);
                 // Post-handlers see the record actually used, which may be the one a pre-handler
                 // substituted.
-                if (bag != null)
+                if (createCustTableRelationsPostHandler != null)
                 {
                     args.setArg("_custTable", _custTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bag(args);
+                    createCustTableRelationsPostHandler(args);
                 }
             }
             finally
@@ -134,13 +134,13 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createVendTableRelations", 256u);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createVendTableRelations", 2, "Fenvaza");
-                if ((bah != null) || (bai != null))
+                if ((createVendTableRelationsPreHandler != null) || (createVendTableRelationsPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (bah != null)
+                    if (createVendTableRelationsPreHandler != null)
                     {
                         args.addArg("_vendTable", _vendTable);
-                        bah(args);
+                        createVendTableRelationsPreHandler(args);
                         object obj = CastHelper.ObjectToCommon(args.getArg("_vendTable"));
                         Common common = (obj != null && obj.GetType() != typeof(Common)) ? obj as Common : null;
                         VendTable _table;
@@ -160,11 +160,11 @@ namespace Dynamics.AX.Application
                 // goes to this object's cursor.
                 TagDefinition_E2 flag1 = TagDefinition_E2.createTagFromRecord(_vendTable);
                 TagRef_E2.LinkTagRefToRecord(flag1.RecId, this.cursor);
-                if (bai != null)
+                if (createVendTableRelationsPostHandler != null)
                 {
                     args.setArg("_vendTable", _vendTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bai(args);
+                    createVendTableRelationsPostHandler(args);
                 }
             }
             finally
@@ -211,13 +211,13 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createProjTableRelations", 263u);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createProjTableRelations", 2, "Fenvaza");
-                if ((baj != null) || (bak != null))
+                if ((createProjTableRelationsPreHandler != null) || (createProjTableRelationsPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (baj != null)
+                    if (createProjTableRelationsPreHandler != null)
                     {
                         args.addArg("_projTable", _projTable);
-                        baj(args);
+                        createProjTableRelationsPreHandler(args);
                         object obj = CastHelper.ObjectToCommon(args.getArg("_projTable"));
                         Common common = (obj != null && obj.GetType() != typeof(Common)) ? obj as Common : null;
                         ProjTable _table;
@@ -237,11 +237,11 @@ namespace Dynamics.AX.Application
                 // goes to this object's cursor.
                 TagDefinition_E2 flag1 = TagDefinition_E2.createTagFromRecord(_projTable);
                 TagRef_E2.LinkTagRefToRecord(flag1.RecId, this.cursor);
-                if (bak != null)
+                if (createProjTableRelationsPostHandler != null)
                 {
                     args.setArg("_projTable", _projTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bak(args);
+                    createProjTableRelationsPostHandler(args);
                 }
             }
             finally
@@ -343,14 +343,14 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeBaseDocTags", 304u);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeBaseDocTags", 2, "Fenvaza");
-                if ((bal != null) || (bam != null))
+                if ((initializeBaseDocTagsPreHandler != null) || (initializeBaseDocTagsPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (bal != null)
+                    if (initializeBaseDocTagsPreHandler != null)
                     {
                         args.addArg("_fromScratch", _fromScratch);
                         args.addArg("_docRef", _docRef);
-                        bal(args);
+                        initializeBaseDocTagsPreHandler(args);
                         // Pre-handlers may replace either argument, so the values read back here,
                         // not the ones passed in, drive the rest of the call.
                         _fromScratch = CastHelper.ToBoolean(args.getArg("_fromScratch"));
@@ -366,12 +366,12 @@ namespace Dynamics.AX.Application
                     // already has a tag.
                     TagGenerator_E2.checkInitRelatedDocTags(_fromScratch);
                 }
-                if (bam != null)
+                if (initializeBaseDocTagsPostHandler != null)
                 {
                     args.setArg("_fromScratch", _fromScratch);
                     args.setArg("_docRef", _docRef);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bam(args);
+                    initializeBaseDocTagsPostHandler(args);
                 }
             }
             finally

@@ -15,15 +15,17 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeCursorDocTags", 0x1b5);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeCursorDocTags", 2, "Fenvaza");
-                if ((ban != null) || (bao != null))
+                if ((initializeCursorDocTagsPreHandler != null) || (initializeCursorDocTagsPostHandler != null))
                 {
-                    // args is built only when ban or bao is set. The bao block below reuses this
-                    // same instance, so it is never null there.
+                    // args is built only when initializeCursorDocTagsPreHandler or
+                    // initializeCursorDocTagsPostHandler is set. The
+                    // initializeCursorDocTagsPostHandler block below reuses this same instance, so
+                    // it is never null there.
                     args = new XppPrePostArgs(null);
-                    if (ban != null)
+                    if (initializeCursorDocTagsPreHandler != null)
                     {
                         args.addArg("_cursor", _cursor);
-                        ban(args);
+                        initializeCursorDocTagsPreHandler(args);
                         // A null returned cursor becomes a null-cursor buffer, so the table and
                         // record id reads below do not hit a null reference.
                         Common returnedCursor = CastHelper.ObjectToCommon(args.getArg("_cursor")) as Common;
@@ -134,13 +136,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                if (bao != null)
+                if (initializeCursorDocTagsPostHandler != null)
                 {
-                    // The possibly replaced cursor is passed on, so bao sees the same buffer this
-                    // method used.
+                    // The possibly replaced cursor is passed on, so initializeCursorDocTagsPostHandler
+                    // sees the same buffer this method used.
                     args.setArg("_cursor", _cursor);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bao(args);
+                    initializeCursorDocTagsPostHandler(args);
                 }
             }
             finally

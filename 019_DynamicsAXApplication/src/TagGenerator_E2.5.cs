@@ -350,16 +350,16 @@ namespace Dynamics.AX.Application
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(publisherName, currentVersion, currentPackage);
 
                 // Event handler pre-processing:
-                if (bap != null || baq != null)
+                if (createDocuRefTagsAsyncPreHandler != null || createDocuRefTagsAsyncPostHandler != null)
                 {
                     // Args are built whenever either handler exists. The post handler relies on
                     // this, since it reuses the same object.
                     prePostArgs = new XppPrePostArgs((object)null);
-                    if (bap != null)
+                    if (createDocuRefTagsAsyncPreHandler != null)
                     {
                         prePostArgs.addArg("params", @params);
                         prePostArgs.addArg("_cacheKey", _cacheKey);
-                        bap.Invoke(prePostArgs);
+                        createDocuRefTagsAsyncPreHandler.Invoke(prePostArgs);
                         // A pre handler may replace both the container and the key, and the
                         // replaced values decide what is scheduled below.
                         @params = CastHelper.ObjectToContainer(prePostArgs.getArg("params"));
@@ -390,12 +390,12 @@ namespace Dynamics.AX.Application
                 }
 
                 // Event handler post-processing:
-                if (baq != null)
+                if (createDocuRefTagsAsyncPostHandler != null)
                 {
                     prePostArgs.setArg("params", @params);
                     prePostArgs.setArg("_cacheKey", _cacheKey);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    baq.Invoke(prePostArgs);
+                    createDocuRefTagsAsyncPostHandler.Invoke(prePostArgs);
                 }
             }
             finally

@@ -34,14 +34,14 @@ namespace Dynamics.AX.Application
                 // Pre and post handlers share one args object, so it is built when either handler
                 // exists. The post block below reads args, which stays null unless this branch
                 // ran.
-                if (bar != null || bas != null)
+                if (generateDocRefTagsAsyncPreHandler != null || generateDocRefTagsAsyncPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bar != null)
+                    if (generateDocRefTagsAsyncPreHandler != null)
                     {
                         args.addArg(@"params", @params);
                         args.addArg(@"_cacheKey", _cacheKey);
-                        bar(args);
+                        generateDocRefTagsAsyncPreHandler(args);
                         // A pre handler may replace params and _cacheKey, so both are read back
                         // before the cache key is built. The key used below is the one the handler
                         // returned.
@@ -80,12 +80,12 @@ namespace Dynamics.AX.Application
                 }
                 // The post handler runs whether or not work was queued, and it sees the params and
                 // _cacheKey values as they were after the pre handler.
-                if (bas != null)
+                if (generateDocRefTagsAsyncPostHandler != null)
                 {
                     args.setArg(@"params", @params);
                     args.setArg(@"_cacheKey", _cacheKey);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    bas(args);
+                    generateDocRefTagsAsyncPostHandler(args);
                 }
             }
             finally
@@ -145,14 +145,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::generateDocuRefTagsAsyncSingle", 689);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:TagGenerator_E2.generateDocuRefTagsAsyncSingle", 2, @"Fenvaza");
-                if (bat != null || bau != null)
+                if (generateDocuRefTagsAsyncSinglePreHandler != null || generateDocuRefTagsAsyncSinglePostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bat != null)
+                    if (generateDocuRefTagsAsyncSinglePreHandler != null)
                     {
                         args.addArg(@"params", @params);
                         args.addArg(@"cancellationToken", cancellationToken);
-                        bat(args);
+                        generateDocuRefTagsAsyncSinglePreHandler(args);
                         @params = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(args.getArg(@"params"));
                         object cancellationTokenArg = args.getArg(@"cancellationToken");
                         // A pre handler may swap the token. A null argument is cast straight to
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
                     result = new object[1];
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(errorMessage), 0, result);
                 }
-                if (bau != null)
+                if (generateDocuRefTagsAsyncSinglePostHandler != null)
                 {
                     args.setArg(@"params", @params);
                     args.setArg(@"cancellationToken", cancellationToken);
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
                     // A post handler can replace the returned container, and whatever it sets back
                     // is what this method returns.
                     args.setReturnValue(result);
-                    bau(args);
+                    generateDocuRefTagsAsyncSinglePostHandler(args);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(args.getReturnValue());
                 }
             }
@@ -305,13 +305,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::processAsyncDataExecutionResult", 718);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:TagGenerator_E2.processAsyncDataExecutionResult", 2, @"Fenvaza");
-                if (bav != null || baw != null)
+                if (processAsyncDataExecutionResultPreHandler != null || processAsyncDataExecutionResultPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bav != null)
+                    if (processAsyncDataExecutionResultPreHandler != null)
                     {
                         args.addArg(@"taskResult", taskResult);
-                        bav(args);
+                        processAsyncDataExecutionResultPreHandler(args);
                         taskResult = (AsyncTaskResult)(args.getArg(@"taskResult"));
                     }
                 }
@@ -338,11 +338,11 @@ namespace Dynamics.AX.Application
                         Global.error(theException.Message);
                     }
                 }
-                if (baw != null)
+                if (processAsyncDataExecutionResultPostHandler != null)
                 {
                     args.setArg(@"taskResult", taskResult);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    baw(args);
+                    processAsyncDataExecutionResultPostHandler(args);
                 }
             }
             finally
@@ -394,14 +394,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::createDocTagsAsync", 746);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:TagGenerator_E2.createDocTagsAsync", 2, @"Fenvaza");
-                if (bax != null || bay != null)
+                if (createDocTagsAsyncPreHandler != null || createDocTagsAsyncPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bax != null)
+                    if (createDocTagsAsyncPreHandler != null)
                     {
                         args.addArg(@"params", @params);
                         args.addArg(@"cancellationToken", cancellationToken);
-                        bax(args);
+                        createDocTagsAsyncPreHandler(args);
                         @params = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(args.getArg(@"params"));
                         object cancellationTokenArg = args.getArg(@"cancellationToken");
                         cancellationToken = cancellationTokenArg != null ? (System.Threading.CancellationToken)System.Convert.ChangeType(cancellationTokenArg, typeof(System.Threading.CancellationToken)) : (System.Threading.CancellationToken)cancellationTokenArg;
@@ -459,13 +459,13 @@ namespace Dynamics.AX.Application
                 }
                 result = new object[1];
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(nullMessage), 0, result);
-                if (bay != null)
+                if (createDocTagsAsyncPostHandler != null)
                 {
                     args.setArg(@"params", @params);
                     args.setArg(@"cancellationToken", cancellationToken);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    bay(args);
+                    createDocTagsAsyncPostHandler(args);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(args.getReturnValue());
                 }
             }
@@ -519,14 +519,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::createDocTagsAsyncSingle", 765);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:TagGenerator_E2.createDocTagsAsyncSingle", 2, @"Fenvaza");
-                if (baz != null || bba != null)
+                if (createDocTagsAsyncSinglePreHandler != null || createDocTagsAsyncSinglePostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (baz != null)
+                    if (createDocTagsAsyncSinglePreHandler != null)
                     {
                         args.addArg(@"params", @params);
                         args.addArg(@"cancellationToken", cancellationToken);
-                        baz(args);
+                        createDocTagsAsyncSinglePreHandler(args);
                         @params = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(args.getArg(@"params"));
                         object cancellationTokenArg = args.getArg(@"cancellationToken");
                         cancellationToken = cancellationTokenArg != null ? (System.Threading.CancellationToken)System.Convert.ChangeType(cancellationTokenArg, typeof(System.Threading.CancellationToken)) : (System.Threading.CancellationToken)cancellationTokenArg;
@@ -568,13 +568,13 @@ namespace Dynamics.AX.Application
                 // returns the null message and the result handler shows nothing.
                 result = new object[1];
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(nullMessage), 0, result);
-                if (bba != null)
+                if (createDocTagsAsyncSinglePostHandler != null)
                 {
                     args.setArg(@"params", @params);
                     args.setArg(@"cancellationToken", cancellationToken);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    bba(args);
+                    createDocTagsAsyncSinglePostHandler(args);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(args.getReturnValue());
                 }
             }

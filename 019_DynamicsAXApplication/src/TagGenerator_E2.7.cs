@@ -150,14 +150,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createChildDocTagsAsyncSingle", 867);
                 // The publisher scope is left in the outer finally only if entering it succeeded.
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createChildDocTagsAsyncSingle", 2,"Fenvaza");
-                if ((object) TagGenerator_E2.bbb != null || (object) TagGenerator_E2.bbc != null)
+                if ((object) TagGenerator_E2.createChildDocTagsAsyncSinglePreHandler != null || (object) TagGenerator_E2.createChildDocTagsAsyncSinglePostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if ((object) TagGenerator_E2.bbb != null)
+                    if ((object) TagGenerator_E2.createChildDocTagsAsyncSinglePreHandler != null)
                     {
                         args.addArg("params", @params);
                         args.addArg("cancellationToken", cancellationToken);
-                        TagGenerator_E2.bbb(args);
+                        TagGenerator_E2.createChildDocTagsAsyncSinglePreHandler(args);
                         // The pre handler may have replaced the arguments, so both are read back
                         // before use.
                         @params          = CastHelper.ObjectToContainer((object) args.getArg("params"));
@@ -307,13 +307,13 @@ namespace Dynamics.AX.Application
 
                 // A post handler may change the returned container, and its value is what the
                 // caller receives.
-                if ((object) TagGenerator_E2.bbc != null)
+                if ((object) TagGenerator_E2.createChildDocTagsAsyncSinglePostHandler != null)
                 {
                     args.setArg("params", @params);
                     args.setArg("cancellationToken", cancellationToken);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue((object) result);
-                    TagGenerator_E2.bbc(args);
+                    TagGenerator_E2.createChildDocTagsAsyncSinglePostHandler(args);
                     result = CastHelper.ObjectToContainer((object) args.getReturnValue());
                 }
             }

@@ -29,15 +29,15 @@ public partial class TagGenerator_E2 : XppObjectBase
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::removeCopiedDuplicates", 946u);
             managedScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.removeCopiedDuplicates", 2, "Fenvaza");
-            if (bbd != null || bbe != null)
+            if (removeCopiedDuplicatesPreHandler != null || removeCopiedDuplicatesPostHandler != null)
             {
                 prePostArgs = new XppPrePostArgs(null);
-                if (bbd != null)
+                if (removeCopiedDuplicatesPreHandler != null)
                 {
                     prePostArgs.addArg("_cursor", _cursor);
                     prePostArgs.addArg("_isCopy", _isCopy);
                     prePostArgs.addArg("_skipDupCheck", _skipDupCheck);
-                    bbd(prePostArgs);
+                    removeCopiedDuplicatesPreHandler(prePostArgs);
                     // A pre-handler may replace or null the cursor; a null result becomes an empty
                     // Common with a null cursor, so the queries below run against an empty cursor
                     // instead of failing on null.
@@ -148,7 +148,7 @@ public partial class TagGenerator_E2 : XppObjectBase
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction12, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity21, TagRef_E2.__k_RefRecId_ID), new valueNode(0), 18), 13), tagRef);
                 tagRef.DeleteAll();
             }
-            if (bbe != null)
+            if (removeCopiedDuplicatesPostHandler != null)
             {
                 // The post-handler reuses prePostArgs, which is created only when a pre- or
                 // post-handler exists at entry, so this is reached only with a non-null
@@ -157,7 +157,7 @@ public partial class TagGenerator_E2 : XppObjectBase
                 prePostArgs.setArg("_isCopy", _isCopy);
                 prePostArgs.setArg("_skipDupCheck", _skipDupCheck);
                 prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                bbe(prePostArgs);
+                removeCopiedDuplicatesPostHandler(prePostArgs);
             }
         }
         finally

@@ -25,15 +25,16 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createBaseTagsAsync", 0x40f);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createBaseTagsAsync", 2, "Fenvaza");
                 // The pre and post event args are built only when a handler is subscribed. The
-                // post block below relies on this object existing whenever bbg is set.
-                if ((bbf != null) || (bbg != null))
+                // post block below relies on this object existing whenever
+                // createBaseTagsAsyncPostHandler is set.
+                if ((createBaseTagsAsyncPreHandler != null) || (createBaseTagsAsyncPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (bbf != null)
+                    if (createBaseTagsAsyncPreHandler != null)
                     {
                         xppPrePostArgs.addArg("params", _params);
                         xppPrePostArgs.addArg("cancellationToken", cancellationToken);
-                        bbf(xppPrePostArgs);
+                        createBaseTagsAsyncPreHandler(xppPrePostArgs);
                         // A pre-handler may replace the arguments, so both are read back before
                         // the body uses them.
                         _params = CastHelper.ObjectToContainer(xppPrePostArgs.getArg("params"));
@@ -135,14 +136,14 @@ namespace Dynamics.AX.Application
                 }
                 string s = nullString;
                 objArray = new object[] { PredefinedFunctions.ContainerPack(s) };
-                if (bbg != null)
+                if (createBaseTagsAsyncPostHandler != null)
                 {
                     xppPrePostArgs.setArg("params", _params);
                     xppPrePostArgs.setArg("cancellationToken", cancellationToken);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(objArray);
                     // A post-handler may replace the returned container.
-                    bbg(xppPrePostArgs);
+                    createBaseTagsAsyncPostHandler(xppPrePostArgs);
                     objArray = CastHelper.ObjectToContainer(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -202,12 +203,12 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::baseTableList", 0x41d);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.baseTableList", 2, "Fenvaza");
-                if ((bbh != null) || (bbi != null))
+                if ((baseTableListPreHandler != null) || (baseTableListPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (bbh != null)
+                    if (baseTableListPreHandler != null)
                     {
-                        bbh(xppPrePostArgs);
+                        baseTableListPreHandler(xppPrePostArgs);
                     }
                 }
                 // The list is typed as Integer, so callers read each entry back as an int table
@@ -219,11 +220,11 @@ namespace Dynamics.AX.Application
                 list1.addEnd(InventTable.__k_InventTableId);
                 list1.addEnd(EcoResProduct.__k_EcoResProductId);
                 list2 = list1;
-                if (bbi != null)
+                if (baseTableListPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(list2);
-                    bbi(xppPrePostArgs);
+                    baseTableListPostHandler(xppPrePostArgs);
                     list2 = (List) xppPrePostArgs.getReturnValue();
                 }
             }
@@ -280,12 +281,12 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::defaultFeatures", 0x43a);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.defaultFeatures", 2, "Fenvaza");
-                if ((bbj != null) || (bbk != null))
+                if ((defaultFeaturesPreHandler != null) || (defaultFeaturesPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (bbj != null)
+                    if (defaultFeaturesPreHandler != null)
                     {
-                        bbj(xppPrePostArgs);
+                        defaultFeaturesPreHandler(xppPrePostArgs);
                     }
                 }
                 // Map keys are unique, so each feature name appears only once. A post-handler may
@@ -302,11 +303,11 @@ namespace Dynamics.AX.Application
                 Map_Extension.add(map, "SPPrePrompt", 0);
                 Map_Extension.add(map, "SPFilenameFix", 0);
                 map2 = map;
-                if (bbk != null)
+                if (defaultFeaturesPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(map2);
-                    bbk(xppPrePostArgs);
+                    defaultFeaturesPostHandler(xppPrePostArgs);
                     map2 = (Map) xppPrePostArgs.getReturnValue();
                 }
             }
@@ -363,12 +364,12 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeFeatureTable", 0x449);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeFeatureTable", 2, "Fenvaza");
-                if ((bbl != null) || (bbm != null))
+                if ((initializeFeatureTablePreHandler != null) || (initializeFeatureTablePostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (bbl != null)
+                    if (initializeFeatureTablePreHandler != null)
                     {
-                        bbl(xppPrePostArgs);
+                        initializeFeatureTablePreHandler(xppPrePostArgs);
                     }
                 }
                 // The call goes through the public wrapper, so any extension of defaultFeatures
@@ -386,10 +387,10 @@ namespace Dynamics.AX.Application
                     DragDropFunctionalityType_E2 type = (0 != num) ? ExtensibleEnumValues.DragDropFunctionalityType_E2_Values.Full : ExtensibleEnumValues.DragDropFunctionalityType_E2_Values.Disabled;
                     DragDropFeatureTable_E2.findorCreate(str, type);
                 }
-                if (bbm != null)
+                if (initializeFeatureTablePostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bbm(xppPrePostArgs);
+                    initializeFeatureTablePostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -444,12 +445,12 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeBaseTableSetup", 0x457);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeBaseTableSetup", 2, "Fenvaza");
-                if ((bbn != null) || (bbo != null))
+                if ((initializeBaseTableSetupPreHandler != null) || (initializeBaseTableSetupPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (bbn != null)
+                    if (initializeBaseTableSetupPreHandler != null)
                     {
-                        bbn(xppPrePostArgs);
+                        initializeBaseTableSetupPreHandler(xppPrePostArgs);
                     }
                 }
                 // The list comes through the public wrapper, so tables added by an extension also
@@ -463,10 +464,10 @@ namespace Dynamics.AX.Application
                     // for table id 0 here, unlike in createBaseTagsAsync.
                     DragDropTagSetupTable_E2.findorCreate(PredefinedFunctions.Tableid2name(tableNum), NoYes.Yes, NoYes.Yes, NoYes.Yes);
                 }
-                if (bbo != null)
+                if (initializeBaseTableSetupPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bbo(xppPrePostArgs);
+                    initializeBaseTableSetupPostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -520,13 +521,13 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createInventTableRelations", 0x45e);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createInventTableRelations", 2, "Fenvaza");
-                if ((bbp != null) || (bbq != null))
+                if ((createInventTableRelationsPreHandler != null) || (createInventTableRelationsPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (bbp != null)
+                    if (createInventTableRelationsPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_inventTable", _inventTable);
-                        bbp(xppPrePostArgs);
+                        createInventTableRelationsPreHandler(xppPrePostArgs);
                         // A pre-handler may swap the record. A null value or a plain Common
                         // becomes an empty buffer with a null cursor, so the code below always
                         // receives a buffer of type InventTable.
@@ -547,11 +548,11 @@ namespace Dynamics.AX.Application
                 // The tag comes from _inventTable, but the link goes to this.cursor.
                 TagDefinition_E2 tag = TagDefinition_E2.createTagFromRecord(_inventTable);
                 TagRef_E2.LinkTagRefToRecord(tag.RecId, this.cursor);
-                if (bbq != null)
+                if (createInventTableRelationsPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_inventTable", _inventTable);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bbq(xppPrePostArgs);
+                    createInventTableRelationsPostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -605,13 +606,13 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createEcoResProductRelations", 0x465);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createEcoResProductRelations", 2, "Fenvaza");
-                if ((bbr != null) || (bbs != null))
+                if ((createEcoResProductRelationsPreHandler != null) || (createEcoResProductRelationsPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (bbr != null)
+                    if (createEcoResProductRelationsPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_ecoresProduct", _ecoresProduct);
-                        bbr(xppPrePostArgs);
+                        createEcoResProductRelationsPreHandler(xppPrePostArgs);
                         Common common = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_ecoresProduct"));
                         EcoResProduct table;
                         if ((common != null) && !ReferenceEquals(common.GetType(), typeof(Common)))
@@ -631,11 +632,11 @@ namespace Dynamics.AX.Application
                 // The tag comes from _ecoresProduct, but the link goes to this.cursor.
                 TagDefinition_E2 tag = TagDefinition_E2.createTagFromRecord(_ecoresProduct);
                 TagRef_E2.LinkTagRefToRecord(tag.RecId, this.cursor);
-                if (bbs != null)
+                if (createEcoResProductRelationsPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_ecoresProduct", _ecoresProduct);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bbs(xppPrePostArgs);
+                    createEcoResProductRelationsPostHandler(xppPrePostArgs);
                 }
             }
             finally

@@ -18,70 +18,70 @@ namespace Dynamics.AX.Application
         public bool isDocuCopy;
         public Common cursor;
         public TagDefinition_E2 tagDefinition;
-        public static XppPrePostDelegate azh;
-        public static XppPrePostDelegate azi;
-        public static XppPrePostDelegate azj;
-        public static XppPrePostDelegate azk;
-        public static XppPrePostDelegate azl;
-        public static XppPrePostDelegate azm;
-        public static XppPrePostDelegate azn;
-        public static XppPrePostDelegate azo;
-        public static XppPrePostDelegate azp;
-        public static XppPrePostDelegate azq;
-        public static XppPrePostDelegate azr;
-        public static XppPrePostDelegate azs;
-        public static XppPrePostDelegate azt;
-        public static XppPrePostDelegate azu;
-        public static XppPrePostDelegate azv;
-        public static XppPrePostDelegate azw;
-        public static XppPrePostDelegate azx;
-        public static XppPrePostDelegate azy;
-        public static XppPrePostDelegate azz;
-        public static XppPrePostDelegate baa;
-        public static XppPrePostDelegate bab;
-        public static XppPrePostDelegate bac;
-        public static XppPrePostDelegate bad;
-        public static XppPrePostDelegate bae;
-        public static XppPrePostDelegate baf;
-        public static XppPrePostDelegate bag;
-        public static XppPrePostDelegate bah;
-        public static XppPrePostDelegate bai;
-        public static XppPrePostDelegate baj;
-        public static XppPrePostDelegate bak;
-        public static XppPrePostDelegate bal;
-        public static XppPrePostDelegate bam;
-        public static XppPrePostDelegate ban;
-        public static XppPrePostDelegate bao;
-        public static XppPrePostDelegate bap;
-        public static XppPrePostDelegate baq;
-        public static XppPrePostDelegate bar;
-        public static XppPrePostDelegate bas;
-        public static XppPrePostDelegate bat;
-        public static XppPrePostDelegate bau;
-        public static XppPrePostDelegate bav;
-        public static XppPrePostDelegate baw;
-        public static XppPrePostDelegate bax;
-        public static XppPrePostDelegate bay;
-        public static XppPrePostDelegate baz;
-        public static XppPrePostDelegate bba;
-        public static XppPrePostDelegate bbb;
-        public static XppPrePostDelegate bbc;
-        public static XppPrePostDelegate bbd;
-        public static XppPrePostDelegate bbe;
-        public static XppPrePostDelegate bbf;
-        public static XppPrePostDelegate bbg;
-        public static XppPrePostDelegate bbh;
-        public static XppPrePostDelegate bbi;
-        public static XppPrePostDelegate bbj;
-        public static XppPrePostDelegate bbk;
-        public static XppPrePostDelegate bbl;
-        public static XppPrePostDelegate bbm;
-        public static XppPrePostDelegate bbn;
-        public static XppPrePostDelegate bbo;
-        public static XppPrePostDelegate bbp;
-        public static XppPrePostDelegate bbq;
-        public static XppPrePostDelegate bbr;
-        public static XppPrePostDelegate bbs;
+        public static XppPrePostDelegate shouldPropagateTagPreHandler;
+        public static XppPrePostDelegate shouldPropagateTagPostHandler;
+        public static XppPrePostDelegate parmisDocuCopyPreHandler;
+        public static XppPrePostDelegate parmisDocuCopyPostHandler;
+        public static XppPrePostDelegate parmCursorPreHandler;
+        public static XppPrePostDelegate parmCursorPostHandler;
+        public static XppPrePostDelegate initCursorPreHandler;
+        public static XppPrePostDelegate initCursorPostHandler;
+        public static XppPrePostDelegate isDocumentLinkPreHandler;
+        public static XppPrePostDelegate isDocumentLinkPostHandler;
+        public static XppPrePostDelegate createRelationsPreHandler;
+        public static XppPrePostDelegate createRelationsPostHandler;
+        public static XppPrePostDelegate copyTagRelationsPreHandler;
+        public static XppPrePostDelegate copyTagRelationsPostHandler;
+        public static XppPrePostDelegate parmTagDefinitionPreHandler;
+        public static XppPrePostDelegate parmTagDefinitionPostHandler;
+        public static XppPrePostDelegate constructPreHandler;
+        public static XppPrePostDelegate constructPostHandler;
+        public static XppPrePostDelegate GenerateTagsPreHandler;
+        public static XppPrePostDelegate GenerateTagsPostHandler;
+        public static XppPrePostDelegate CopyTagsFromChildPreHandler;
+        public static XppPrePostDelegate CopyTagsFromChildPostHandler;
+        public static XppPrePostDelegate createDocRelationsPreHandler;
+        public static XppPrePostDelegate createDocRelationsPostHandler;
+        public static XppPrePostDelegate createCustTableRelationsPreHandler;
+        public static XppPrePostDelegate createCustTableRelationsPostHandler;
+        public static XppPrePostDelegate createVendTableRelationsPreHandler;
+        public static XppPrePostDelegate createVendTableRelationsPostHandler;
+        public static XppPrePostDelegate createProjTableRelationsPreHandler;
+        public static XppPrePostDelegate createProjTableRelationsPostHandler;
+        public static XppPrePostDelegate initializeBaseDocTagsPreHandler;
+        public static XppPrePostDelegate initializeBaseDocTagsPostHandler;
+        public static XppPrePostDelegate initializeCursorDocTagsPreHandler;
+        public static XppPrePostDelegate initializeCursorDocTagsPostHandler;
+        public static XppPrePostDelegate createDocuRefTagsAsyncPreHandler;
+        public static XppPrePostDelegate createDocuRefTagsAsyncPostHandler;
+        public static XppPrePostDelegate generateDocRefTagsAsyncPreHandler;
+        public static XppPrePostDelegate generateDocRefTagsAsyncPostHandler;
+        public static XppPrePostDelegate generateDocuRefTagsAsyncSinglePreHandler;
+        public static XppPrePostDelegate generateDocuRefTagsAsyncSinglePostHandler;
+        public static XppPrePostDelegate processAsyncDataExecutionResultPreHandler;
+        public static XppPrePostDelegate processAsyncDataExecutionResultPostHandler;
+        public static XppPrePostDelegate createDocTagsAsyncPreHandler;
+        public static XppPrePostDelegate createDocTagsAsyncPostHandler;
+        public static XppPrePostDelegate createDocTagsAsyncSinglePreHandler;
+        public static XppPrePostDelegate createDocTagsAsyncSinglePostHandler;
+        public static XppPrePostDelegate createChildDocTagsAsyncSinglePreHandler;
+        public static XppPrePostDelegate createChildDocTagsAsyncSinglePostHandler;
+        public static XppPrePostDelegate removeCopiedDuplicatesPreHandler;
+        public static XppPrePostDelegate removeCopiedDuplicatesPostHandler;
+        public static XppPrePostDelegate createBaseTagsAsyncPreHandler;
+        public static XppPrePostDelegate createBaseTagsAsyncPostHandler;
+        public static XppPrePostDelegate baseTableListPreHandler;
+        public static XppPrePostDelegate baseTableListPostHandler;
+        public static XppPrePostDelegate defaultFeaturesPreHandler;
+        public static XppPrePostDelegate defaultFeaturesPostHandler;
+        public static XppPrePostDelegate initializeFeatureTablePreHandler;
+        public static XppPrePostDelegate initializeFeatureTablePostHandler;
+        public static XppPrePostDelegate initializeBaseTableSetupPreHandler;
+        public static XppPrePostDelegate initializeBaseTableSetupPostHandler;
+        public static XppPrePostDelegate createInventTableRelationsPreHandler;
+        public static XppPrePostDelegate createInventTableRelationsPostHandler;
+        public static XppPrePostDelegate createEcoResProductRelationsPreHandler;
+        public static XppPrePostDelegate createEcoResProductRelationsPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> bbt;
 
@@ -150,15 +150,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::shouldPropagateTag", 0x1du);
                 _publisherCallCorrelation = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.shouldPropagateTag", 2, "Fenvaza");
-                if ((azh != null) || (azi != null))
+                if ((shouldPropagateTagPreHandler != null) || (shouldPropagateTagPostHandler != null))
                 {
                     _parm_args = new XppPrePostArgs(null);
-                    if (azh != null)
+                    if (shouldPropagateTagPreHandler != null)
                     {
                         _parm_args.addArg("_from", _from);
                         _parm_args.addArg("_to", _to);
                         _parm_args.addArg("_docuCopy", _docuCopy);
-                        azh(_parm_args);
+                        shouldPropagateTagPreHandler(_parm_args);
                         object fromArg = CastHelper.ObjectToCommon(_parm_args.getArg("_from"));
                         Common common;
                         if (fromArg != null)
@@ -206,14 +206,14 @@ namespace Dynamics.AX.Application
                 {
                     __retVal = !_docuCopy;
                 }
-                if (azi != null)
+                if (shouldPropagateTagPostHandler != null)
                 {
                     _parm_args.setArg("_from", _from);
                     _parm_args.setArg("_to", _to);
                     _parm_args.setArg("_docuCopy", _docuCopy);
                     _parm_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _parm_args.setReturnValue(__retVal);
-                    azi(_parm_args);
+                    shouldPropagateTagPostHandler(_parm_args);
                     __retVal = CastHelper.ToBoolean(_parm_args.getReturnValue());
                 }
                 return __retVal;
@@ -265,24 +265,24 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::parmisDocuCopy", 0x23u);
                 _publisherCallCorrelation = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.parmisDocuCopy", 2, "Fenvaza");
-                if ((azj != null) || (azk != null))
+                if ((parmisDocuCopyPreHandler != null) || (parmisDocuCopyPostHandler != null))
                 {
                     _parm_args = new XppPrePostArgs(this);
-                    if (azj != null)
+                    if (parmisDocuCopyPreHandler != null)
                     {
                         _parm_args.addArg("_isDocuCopy", _isDocuCopy);
-                        azj(_parm_args);
+                        parmisDocuCopyPreHandler(_parm_args);
                         _isDocuCopy = CastHelper.ToBoolean(_parm_args.getArg("_isDocuCopy"));
                     }
                 }
                 this.isDocuCopy = _isDocuCopy;
                 bool __retVal = this.isDocuCopy;
-                if (azk != null)
+                if (parmisDocuCopyPostHandler != null)
                 {
                     _parm_args.setArg("_isDocuCopy", _isDocuCopy);
                     _parm_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _parm_args.setReturnValue(__retVal);
-                    azk(_parm_args);
+                    parmisDocuCopyPostHandler(_parm_args);
                     __retVal = CastHelper.ToBoolean(_parm_args.getReturnValue());
                 }
                 return __retVal;
@@ -329,13 +329,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::parmCursor", 0x29u);
                 _publisherCallCorrelation = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.parmCursor", 2, "Fenvaza");
-                if ((azl != null) || (azm != null))
+                if ((parmCursorPreHandler != null) || (parmCursorPostHandler != null))
                 {
                     _parm_args = new XppPrePostArgs(this);
-                    if (azl != null)
+                    if (parmCursorPreHandler != null)
                     {
                         _parm_args.addArg("_cursor", _cursor);
-                        azl(_parm_args);
+                        parmCursorPreHandler(_parm_args);
                         object cursorArg = CastHelper.ObjectToCommon(_parm_args.getArg("_cursor"));
                         Common common;
                         if (cursorArg != null)
@@ -352,12 +352,12 @@ namespace Dynamics.AX.Application
                 }
                 this.cursor = _cursor;
                 Common __retVal = this.cursor;
-                if (azm != null)
+                if (parmCursorPostHandler != null)
                 {
                     _parm_args.setArg("_cursor", _cursor);
                     _parm_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _parm_args.setReturnValue(__retVal);
-                    azm(_parm_args);
+                    parmCursorPostHandler(_parm_args);
                     object returnValue = CastHelper.ObjectToCommon(_parm_args.getReturnValue());
                     Common common2;
                     if (returnValue != null)
@@ -416,12 +416,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initCursor", 0x44u);
                 _publisherCallCorrelation = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initCursor", 2, "Fenvaza");
-                if ((azn != null) || (azo != null))
+                if ((initCursorPreHandler != null) || (initCursorPostHandler != null))
                 {
                     _parm_args = new XppPrePostArgs(this);
-                    if (azn != null)
+                    if (initCursorPreHandler != null)
                     {
-                        azn(_parm_args);
+                        initCursorPreHandler(_parm_args);
                     }
                 }
                 if (!DragDropHelper_E2.checkDocuLink())
@@ -447,10 +447,10 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                if (azo != null)
+                if (initCursorPostHandler != null)
                 {
                     _parm_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    azo(_parm_args);
+                    initCursorPostHandler(_parm_args);
                 }
             }
             finally
@@ -495,20 +495,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::isDocumentLink", 0x4au);
                 _publisherCallCorrelation = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.isDocumentLink", 2, "Fenvaza");
-                if ((azp != null) || (azq != null))
+                if ((isDocumentLinkPreHandler != null) || (isDocumentLinkPostHandler != null))
                 {
                     _parm_args = new XppPrePostArgs(this);
-                    if (azp != null)
+                    if (isDocumentLinkPreHandler != null)
                     {
-                        azp(_parm_args);
+                        isDocumentLinkPreHandler(_parm_args);
                     }
                 }
                 bool __retVal = this.cursor.TableId == DocuRef.__k_DocuRefId;
-                if (azq != null)
+                if (isDocumentLinkPostHandler != null)
                 {
                     _parm_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _parm_args.setReturnValue(__retVal);
-                    azq(_parm_args);
+                    isDocumentLinkPostHandler(_parm_args);
                     __retVal = CastHelper.ToBoolean(_parm_args.getReturnValue());
                 }
                 return __retVal;
@@ -556,19 +556,19 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createRelations", 0x51u);
                 _publisherCallCorrelation = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createRelations", 2, "Fenvaza");
-                if ((azr != null) || (azs != null))
+                if ((createRelationsPreHandler != null) || (createRelationsPostHandler != null))
                 {
                     _parm_args = new XppPrePostArgs(this);
-                    if (azr != null)
+                    if (createRelationsPreHandler != null)
                     {
-                        azr(_parm_args);
+                        createRelationsPreHandler(_parm_args);
                     }
                 }
                 this.createBaseRecordRelation(this.tagDefinition.getCursor());
-                if (azs != null)
+                if (createRelationsPostHandler != null)
                 {
                     _parm_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    azs(_parm_args);
+                    createRelationsPostHandler(_parm_args);
                 }
             }
             finally
