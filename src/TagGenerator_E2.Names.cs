@@ -22,20 +22,6 @@ namespace Dynamics.AX.Application
         public static void setGenerateTagsFuncStack(Stack<int> s) { bdh(s); }
         public static Stack<int> getCopyTagsFromChildFuncStack() { return bdi(); }
         public static void setCopyTagsFromChildFuncStack(Stack<int> s) { bdj(s); }
-        // bodies
-        public void bca() { this.copyTagRelations_Parent(); }
-        public TagDefinition_E2 bcb(TagDefinition_E2 t, bool d) { return this.parmTagDefinition_Parent(t, d); }
-        public static TagGenerator_E2 bcc(Common c, bool d, bool i) { return construct_Parent(c, d, i); }
-        public static void bcd(Common c, bool a, bool b, bool d1, bool d2) { GenerateTags_Parent(c, a, b, d1, d2); }
-        public static void bce(Common c) { CopyTagsFromChild_Parent(c); }
-        public void bcf() { this.createDocRelations_Parent(); }
-        public static void bcl(object[] p, string k, bool d1, bool d2) { createDocuRefTagsAsyncCore(p, k, d1, d2); }
-        public static List bcu() { return baseTableListInternal(); }
-        public static Map bcv() { return defaultFeaturesInternal(); }
-        public static void bcw() { initializeFeatureTableInternal(); }
-        public static void bcx() { initializeBaseTableSetupInternal(); }
-        public void bcy(InventTable t) { this.createInventTableRelationsInternal(t); }
-        public void bcz(EcoResProduct t) { this.createEcoResProductRelationsInternal(t); }
 
         public partial class TagGenerator_E2CoCHelper
         {

@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
             /// of the stack is the index of the next entry to run. With three entries and a top of
             /// 0, entry 0 runs with the top set to 1. If it calls on, entry 1 runs with the top at
             /// 2, then entry 2 with the top at 3. The next call sees 3, which is not below the
-            /// count of 3, so bbu runs.
+            /// count of 3, so shouldPropagateTag_Parent runs.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
             public static bool cqr(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, bool arg2)
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
                 // no part in choosing the entry.
                 System.Collections.Generic.Stack<int> _context = TagGenerator_E2.bdc();
                 // A null stack, a null list or an empty stack all skip the entries, so with
-                // nothing registered bbu runs directly.
+                // nothing registered shouldPropagateTag_Parent runs directly.
                 if (_context != null && shouldPropagateTagList != null && _context.Count > 0)
                 {
                     int _contextTop = _context.Peek();
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached when every entry has run, or when no stack or list is available.
-                return TagGenerator_E2.bbu(arg0, arg1, arg2);
+                return TagGenerator_E2.shouldPropagateTag_Parent(arg0, arg1, arg2);
             }
 
             /// <summary>
@@ -384,19 +384,19 @@ namespace Dynamics.AX.Application
                         {
                             // No matching entry is left. The advanced index is stored, so a later
                             // call on this stack starts past the skipped entries and goes straight
-                            // to bbv.
+                            // to parmisDocuCopy_Parent.
                             _context.Pop();
                             _context.Push(_contextTop);
                         }
                     }
                 }
                 // The base runs with both arguments once no matching entry remains.
-                return instance.bbv(arg0, arg1);
+                return instance.parmisDocuCopy_Parent(arg0, arg1);
             }
 
             /// <summary>
             /// Dispatcher for parmCursor. It uses the same type-filtered walk as cqs, with
-            /// parmCursorTypeList as the filter and bbw as the base.
+            /// parmCursorTypeList as the filter and parmCursor_Parent as the base.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
             public static Microsoft.Dynamics.Ax.Xpp.Common cqt(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0)
@@ -429,18 +429,18 @@ namespace Dynamics.AX.Application
                         else
                         {
                             // Stores the index past the skipped entries, so later calls on this
-                            // stack go straight to bbw.
+                            // stack go straight to parmCursor_Parent.
                             _context.Pop();
                             _context.Push(_contextTop);
                         }
                     }
                 }
-                return instance.bbw(arg0);
+                return instance.parmCursor_Parent(arg0);
             }
 
             /// <summary>
-            /// Dispatcher for initCursor. It uses the same type-filtered walk as cqs, with bbx as
-            /// the base.
+            /// Dispatcher for initCursor. It uses the same type-filtered walk as cqs, with
+            /// initCursor_Parent as the base.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
             public static void cqu(TagGenerator_E2 instance)
@@ -467,25 +467,26 @@ namespace Dynamics.AX.Application
                             _context.Pop();
                             _context.Push(_contextTop + 1);
                             initCursorList[_contextTop].Invoke(instance);
-                            // Without this return, bbx would also run after the entry, whether or
-                            // not the entry called on down the chain.
+                            // Without this return, initCursor_Parent would also run after the
+                            // entry, whether or not the entry called on down the chain.
                             return;
                         }
                         else
                         {
                             // Stores the index past the skipped entries, so later calls on this
-                            // stack go straight to bbx.
+                            // stack go straight to initCursor_Parent.
                             _context.Pop();
                             _context.Push(_contextTop);
                         }
                     }
                 }
-                instance.bbx();
+                instance.initCursor_Parent();
             }
 
             /// <summary>
-            /// Dispatcher for isDocumentLink. It uses the same type-filtered walk as cqs, with bby
-            /// as the base. The result of whichever entry or base runs is returned unchanged.
+            /// Dispatcher for isDocumentLink. It uses the same type-filtered walk as cqs, with
+            /// isDocumentLink_Parent as the base. The result of whichever entry or base runs is
+            /// returned unchanged.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
             public static bool cqv(TagGenerator_E2 instance)
@@ -519,13 +520,13 @@ namespace Dynamics.AX.Application
                         else
                         {
                             // Stores the index past the skipped entries, so later calls on this
-                            // stack go straight to bby.
+                            // stack go straight to isDocumentLink_Parent.
                             _context.Pop();
                             _context.Push(_contextTop);
                         }
                     }
                 }
-                return instance.bby();
+                return instance.isDocumentLink_Parent();
             }
         }
     }

@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when the chain is inactive or every matching handler has been used. In
                 // either case the standard createRelations step runs.
-                instance.bbz();
+                instance.createRelations_Parent();
             }
 
             [DebuggerHidden]
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                instance.bca();
+                instance.copyTagRelations_Parent();
             }
 
             [DebuggerHidden]
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                 }
                 // The standard step's return value becomes the chain's result when no handler is
                 // left to run.
-                return instance.bcb(_tagDefinition, _isSystemDefinition);
+                return instance.parmTagDefinition_Parent(_tagDefinition, _isSystemDefinition);
             }
 
             /// <summary>
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
                 }
                 // Runs when no chain is active or all handlers are used. Its return value is then
                 // the constructed generator for the whole chain.
-                return bcc(_repository, _isDisposging, _isSystemDefinition);
+                return construct_Parent(_repository, _isDisposging, _isSystemDefinition);
             }
 
             [DebuggerHidden]
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                bcd(_repository, _isDisposging, _isSystemDefinition, _isTagSupportAllowed, _hasCopyDocument);
+                GenerateTags_Parent(_repository, _isDisposging, _isSystemDefinition, _isTagSupportAllowed, _hasCopyDocument);
             }
 
             [DebuggerHidden]
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                bce(_repository);
+                CopyTagsFromChild_Parent(_repository);
             }
 
             [DebuggerHidden]
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                instance.bcf();
+                instance.createDocRelations_Parent();
             }
 
             [DebuggerHidden]
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                instance.bcg(_primaryCustTable);
+                instance.createCustTableRelations_Parent(_primaryCustTable);
             }
 
             [DebuggerHidden]
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                instance.bch(_primaryVendTable);
+                instance.createVendTableRelations_Parent(_primaryVendTable);
             }
 
             [DebuggerHidden]
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                instance.bci(_primaryProjTable);
+                instance.createProjTableRelations_Parent(_primaryProjTable);
             }
 
             [DebuggerHidden]
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                bcj(_isSystemDefinition, _isTagSupportAllowed, _hasCopyDocument, _isDisposging);
+                initializeBaseDocTags_Parent(_isSystemDefinition, _isTagSupportAllowed, _hasCopyDocument, _isDisposging);
             }
 
             [DebuggerHidden]
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                bck(_repository);
+                initializeCursorDocTags_Parent(_repository);
             }
 
             [DebuggerHidden]
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                bcl(_parms, _tableName, _isSystemDefinition, _isTagSupportAllowed);
+                createDocuRefTagsAsyncCore(_parms, _tableName, _isSystemDefinition, _isTagSupportAllowed);
             }
 
             [DebuggerHidden]
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                bcm(_parms, _tableName, _isSystemDefinition, _isTagSupportAllowed);
+                generateDocRefTagsAsyncCore(_parms, _tableName, _isSystemDefinition, _isTagSupportAllowed);
             }
 
             [DebuggerHidden]
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
                         return generateDocuRefTagsAsyncSingleList[num](_parms, _cancellationToken);
                     }
                 }
-                return bcn(_parms, _cancellationToken);
+                return generateDocuRefTagsAsyncSingle_Parent(_parms, _cancellationToken);
             }
 
             [DebuggerHidden]
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                bco(_asyncTaskResult);
+                processAsyncDataExecutionResult_Parent(_asyncTaskResult);
             }
 
             [DebuggerHidden]
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application
                         return createDocTagsAsyncList[num](_parms, _cancellationToken);
                     }
                 }
-                return bcp(_parms, _cancellationToken);
+                return createDocTagsAsync_Parent(_parms, _cancellationToken);
             }
 
             [DebuggerHidden]
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
                         return createDocTagsAsyncSingleList[num](_parms, _cancellationToken);
                     }
                 }
-                return bcq(_parms, _cancellationToken);
+                return createDocTagsAsyncSingle_Parent(_parms, _cancellationToken);
             }
 
             [DebuggerHidden]
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application
                         return createChildDocTagsAsyncSingleList[num](_parms, _cancellationToken);
                     }
                 }
-                return bcr(_parms, _cancellationToken);
+                return createChildDocTagsAsyncSingle_Parent(_parms, _cancellationToken);
             }
 
             [DebuggerHidden]
@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                bcs(_repository, _isSystemDefinition, _isTagSupportAllowed, _isDisposging, _hasCopyDocument);
+                removeCopiedDuplicates_Parent(_repository, _isSystemDefinition, _isTagSupportAllowed, _isDisposging, _hasCopyDocument);
             }
 
             [DebuggerHidden]
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
                         return createBaseTagsAsyncList[num](_parms, _cancellationToken);
                     }
                 }
-                return bct(_parms, _cancellationToken);
+                return createBaseTagsAsyncInternal(_parms, _cancellationToken);
             }
 
             [DebuggerHidden]
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
                         return baseTableListList[num]();
                     }
                 }
-                return bcu();
+                return baseTableListInternal();
             }
 
             [DebuggerHidden]
@@ -582,7 +582,7 @@ namespace Dynamics.AX.Application
                         return defaultFeaturesList[num]();
                     }
                 }
-                return bcv();
+                return defaultFeaturesInternal();
             }
 
             [DebuggerHidden]
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                bcw();
+                initializeFeatureTableInternal();
             }
 
             [DebuggerHidden]
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                bcx();
+                initializeBaseTableSetupInternal();
             }
 
             [DebuggerHidden]
@@ -654,7 +654,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                instance.bcy(_primaryInventTable);
+                instance.createInventTableRelationsInternal(_primaryInventTable);
             }
 
             [DebuggerHidden]
@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                instance.bcz(_primaryEcoResProduct);
+                instance.createEcoResProductRelationsInternal(_primaryEcoResProduct);
             }
         }
 

@@ -39,10 +39,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            this.bcg(_custTable);
+            this.createCustTableRelations_Parent(_custTable);
         }
 
-        public void bcg([In] CustTable _custTable)
+        public void createCustTableRelations_Parent([In] CustTable _custTable)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -123,10 +123,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            this.bch(_vendTable);
+            this.createVendTableRelations_Parent(_vendTable);
         }
 
-        public void bch([In] VendTable _vendTable)
+        public void createVendTableRelations_Parent([In] VendTable _vendTable)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -200,10 +200,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            this.bci(_projTable);
+            this.createProjTableRelations_Parent(_projTable);
         }
 
-        public void bci([In] ProjTable _projTable)
+        public void createProjTableRelations_Parent([In] ProjTable _projTable)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            TagGenerator_E2.bcj(_fromScratch, _docRef, _fromScratchIsDefault, _docRefIsDefault);
+            TagGenerator_E2.initializeBaseDocTags_Parent(_fromScratch, _docRef, _fromScratchIsDefault, _docRefIsDefault);
         }
 
         [DebuggerHidden]
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
         /// only if a pre- or post-handler is subscribed.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public static void bcj([In] bool _fromScratch, [In] bool _docRef, [In, DefaultParameterValue(true)] bool _fromScratchIsDefault, [In, DefaultParameterValue(true)] bool _docRefIsDefault)
+        public static void initializeBaseDocTags_Parent([In] bool _fromScratch, [In] bool _docRef, [In, DefaultParameterValue(true)] bool _fromScratchIsDefault, [In, DefaultParameterValue(true)] bool _docRefIsDefault)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            TagGenerator_E2.bck(_cursor);
+            TagGenerator_E2.initializeCursorDocTags_Parent(_cursor);
         }
 
     }

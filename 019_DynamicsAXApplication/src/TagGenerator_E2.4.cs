@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
 
     public partial class TagGenerator_E2 : XppObjectBase
     {
-        public static void bck([In] Common _cursor)
+        public static void initializeCursorDocTags_Parent([In] Common _cursor)
         {
             XppPrePostArgs args = null;
             DocuRef docuRef = null;

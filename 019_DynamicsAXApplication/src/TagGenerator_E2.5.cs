@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
                 return;
             }
 
-            bcm(@params, _cacheKey, useDefaultParams, useDefaultCacheKey);
+            generateDocRefTagsAsyncCore(@params, _cacheKey, useDefaultParams, useDefaultCacheKey);
         }
 
         public static void generateDocRefTagsAsync()

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
         /// </param>
         [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
-        public static void bcm(
+        public static void generateDocRefTagsAsyncCore(
             [global::System.Runtime.InteropServices.InAttribute()] object[] @params,
             [global::System.Runtime.InteropServices.InAttribute()] string _cacheKey,
             [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e,
@@ -106,11 +106,11 @@ namespace Dynamics.AX.Application
             [global::System.Runtime.InteropServices.InAttribute()] object[] @params,
             [global::System.Runtime.InteropServices.InAttribute()] global::System.Threading.CancellationToken cancellationToken)
         {
-            // When no chain-of-command extensions are registered, the call goes straight to bcn
-            // with no stack bookkeeping.
+            // When no chain-of-command extensions are registered, the call goes straight to
+            // generateDocuRefTagsAsyncSingle_Parent with no stack bookkeeping.
             if (TagGenerator_E2CoCHelper.generateDocuRefTagsAsyncSingleList.Count <= 0)
             {
-                return TagGenerator_E2.bcn( @params, cancellationToken);
+                return TagGenerator_E2.generateDocuRefTagsAsyncSingle_Parent( @params, cancellationToken);
             }
             try
             {
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static object[] bcn(
+        public static object[] generateDocuRefTagsAsyncSingle_Parent(
             [global::System.Runtime.InteropServices.InAttribute()] object[] @params,
             [global::System.Runtime.InteropServices.InAttribute()] global::System.Threading.CancellationToken cancellationToken)
         {
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
         {
             if (TagGenerator_E2CoCHelper.processAsyncDataExecutionResultList.Count <= 0)
             {
-                TagGenerator_E2.bco( taskResult);
+                TagGenerator_E2.processAsyncDataExecutionResult_Parent( taskResult);
                 return;
             }
             try
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void bco(
+        public static void processAsyncDataExecutionResult_Parent(
             [global::System.Runtime.InteropServices.InAttribute()] AsyncTaskResult taskResult)
         {
             bool publisherScopeEntered = false; Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = null;
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
         {
             if (TagGenerator_E2CoCHelper.createDocTagsAsyncList.Count <= 0)
             {
-                return TagGenerator_E2.bcp( @params, cancellationToken);
+                return TagGenerator_E2.createDocTagsAsync_Parent( @params, cancellationToken);
             }
             try
             {
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static object[] bcp(
+        public static object[] createDocTagsAsync_Parent(
             [global::System.Runtime.InteropServices.InAttribute()] object[] @params,
             [global::System.Runtime.InteropServices.InAttribute()] global::System.Threading.CancellationToken cancellationToken)
         {
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
         {
             if (TagGenerator_E2CoCHelper.createDocTagsAsyncSingleList.Count <= 0)
             {
-                return TagGenerator_E2.bcq( @params, cancellationToken);
+                return TagGenerator_E2.createDocTagsAsyncSingle_Parent( @params, cancellationToken);
             }
             try
             {
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static object[] bcq(
+        public static object[] createDocTagsAsyncSingle_Parent(
             [global::System.Runtime.InteropServices.InAttribute()] object[] @params,
             [global::System.Runtime.InteropServices.InAttribute()] global::System.Threading.CancellationToken cancellationToken)
         {

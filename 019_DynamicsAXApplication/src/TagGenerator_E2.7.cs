@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
             // With no entries in the list, the body runs directly without the depth stack.
             if (TagGenerator_E2CoCHelper.createChildDocTagsAsyncSingleList.Count <= 0)
             {
-                return bcr(
+                return createChildDocTagsAsyncSingle_Parent(
                   @params,
                   cancellationToken);
             }
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
         /// This is the body of createChildDocTagsAsyncSingle. The trace and publisher scope wrap
         /// the pre and post handlers as well as the tagging.
         /// </summary>
-        public static object[] bcr(
+        public static object[] createChildDocTagsAsyncSingle_Parent(
             [In] object[] @params,
             [In] CancellationToken cancellationToken)
         {
@@ -350,10 +350,11 @@ namespace Dynamics.AX.Application
                 _skipDupCheck = false;
             }
 
-            // With no entries in the list, bcs runs directly and the method returns.
+            // With no entries in the list, removeCopiedDuplicates_Parent runs directly and the
+            // method returns.
             if (TagGenerator_E2CoCHelper.removeCopiedDuplicatesList.Count <= 0)
             {
-                bcs(
+                removeCopiedDuplicates_Parent(
                   _cursor,
                   _isCopy,
                   _skipDupCheck,

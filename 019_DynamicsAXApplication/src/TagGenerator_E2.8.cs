@@ -12,7 +12,7 @@ public partial class TagGenerator_E2 : XppObjectBase
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public static void bcs(
+    public static void removeCopiedDuplicates_Parent(
         [In] Common _cursor,
         [In] bool _isCopy,
         [In] bool _skipDupCheck,
@@ -281,6 +281,6 @@ public partial class TagGenerator_E2 : XppObjectBase
             }
         }
         // With no extensions registered, the base implementation runs directly.
-        return bct(@params, cancellationToken);
+        return createBaseTagsAsyncInternal(@params, cancellationToken);
     }
 }

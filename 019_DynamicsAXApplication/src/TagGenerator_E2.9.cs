@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// progress so that a second call made meanwhile skips the work. The returned container
         /// holds the status string, which is left as the null string when the work was skipped.
         /// </summary>
-        public static object[] bct([In] object[] _params, [In] CancellationToken cancellationToken)
+        public static object[] createBaseTagsAsyncInternal([In] object[] _params, [In] CancellationToken cancellationToken)
         {
             XppPrePostArgs xppPrePostArgs = null;
             int num = 0;

@@ -139,10 +139,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return bbu(_from, _to, _docuCopy);
+            return shouldPropagateTag_Parent(_from, _to, _docuCopy);
         }
 
-        public static bool bbu([In] Common _from, [In] Common _to, [In] bool _docuCopy)
+        public static bool shouldPropagateTag_Parent([In] Common _from, [In] Common _to, [In] bool _docuCopy)
         {
             XppPrePostArgs _parm_args = default(XppPrePostArgs);
             bool _publisherCallCorrelation = false;
@@ -253,11 +253,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return this.bbv(_isDocuCopy, _isDocuCopyDefaultParmIndicator);
+            return this.parmisDocuCopy_Parent(_isDocuCopy, _isDocuCopyDefaultParmIndicator);
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public bool bbv([In] bool _isDocuCopy, [In, DefaultParameterValue(true)] bool _isDocuCopyDefaultParmIndicator)
+        public bool parmisDocuCopy_Parent([In] bool _isDocuCopy, [In, DefaultParameterValue(true)] bool _isDocuCopyDefaultParmIndicator)
         {
             XppPrePostArgs _parm_args = default(XppPrePostArgs);
             bool _publisherCallCorrelation = false;
@@ -318,10 +318,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return this.bbw(_cursor);
+            return this.parmCursor_Parent(_cursor);
         }
 
-        public Common bbw([In] Common _cursor)
+        public Common parmCursor_Parent([In] Common _cursor)
         {
             XppPrePostArgs _parm_args = default(XppPrePostArgs);
             bool _publisherCallCorrelation = false;
@@ -405,10 +405,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            this.bbx();
+            this.initCursor_Parent();
         }
 
-        public void bbx()
+        public void initCursor_Parent()
         {
             XppPrePostArgs _parm_args = default(XppPrePostArgs);
             bool _publisherCallCorrelation = false;
@@ -484,10 +484,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return this.bby();
+            return this.isDocumentLink_Parent();
         }
 
-        public bool bby()
+        public bool isDocumentLink_Parent()
         {
             XppPrePostArgs _parm_args = default(XppPrePostArgs);
             bool _publisherCallCorrelation = false;
@@ -545,10 +545,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            this.bbz();
+            this.createRelations_Parent();
         }
 
-        public void bbz()
+        public void createRelations_Parent()
         {
             bool _publisherCallCorrelation = false;
             XppPrePostArgs _parm_args = default(XppPrePostArgs);
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            this.bca();
+            this.copyTagRelations_Parent();
         }
     }
 }
