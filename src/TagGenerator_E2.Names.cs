@@ -9,19 +9,6 @@ namespace Dynamics.AX.Application
     {
         // optional-parameter overload (019 .2:320 calls parmisDocuCopy(bool))
         public virtual bool parmisDocuCopy(bool _isDocuCopy) { return this.parmisDocuCopy(_isDocuCopy, false); }
-        // chain stacks
-        private Stack<int> bda(string m) { return this.GetCounterStack(m); }
-        private void bdb(string m) { this.RemoveCounterStack(m); }
-        private Stack<int> newCocFuncStack(string m) { return this.GetCounterStack(m); }
-        private void deleteCocFuncStack(string m) { this.RemoveCounterStack(m); }
-        public static Stack<int> bdc() { return GetSessionCounterStack(); }
-        public static void bdd(Stack<int> s) { SetSessionCounterStack(s); }
-        public static Stack<int> getConstructFuncStack() { return bde(); }
-        public static void setConstructFuncStack(Stack<int> s) { bdf(s); }
-        public static Stack<int> getGenerateTagsFuncStack() { return bdg(); }
-        public static void setGenerateTagsFuncStack(Stack<int> s) { bdh(s); }
-        public static Stack<int> getCopyTagsFromChildFuncStack() { return bdi(); }
-        public static void setCopyTagsFromChildFuncStack(Stack<int> s) { bdj(s); }
 
         public partial class TagGenerator_E2CoCHelper
         {

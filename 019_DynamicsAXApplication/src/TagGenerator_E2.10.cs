@@ -9,13 +9,15 @@ namespace Dynamics.AX.Application
     {
         /// <summary>
         /// Each getter/setter pair below keeps one Stack&lt;int&gt; per session, under a key built
-        /// from this class's type handle and a slot number. bde and bdf share slot 2, bdg and bdh
-        /// slot 3, and so on up to bem and ben at slot 19. A getter and its setter must use the
-        /// same number, and no two pairs may share one, or a getter reads a stack its setter never
-        /// wrote.
+        /// from this class's type handle and a slot number. getConstructFuncStack and
+        /// setConstructFuncStack share slot 2, getGenerateTagsFuncStack and
+        /// setGenerateTagsFuncStack slot 3, and so on up to getInitializeBaseTableSetupFuncStack
+        /// and setInitializeBaseTableSetupFuncStack at slot 19. A getter and its setter must use
+        /// the same number, and no two pairs may share one, or a getter reads a stack its setter
+        /// never wrote.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bde()
+        public static System.Collections.Generic.Stack<int> getConstructFuncStack()
         {
             // The stored object is cast straight to Stack<int>, so any other type kept under this
             // key throws InvalidCastException here.
@@ -23,202 +25,203 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Writes slot 2, the slot bde reads. Storing null here is passed on as it is.
+        /// Writes slot 2, the slot getConstructFuncStack reads. Storing null here is passed on as
+        /// it is.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdf(System.Collections.Generic.Stack<int> e)
+        public static void setConstructFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 2), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdg()
+        public static System.Collections.Generic.Stack<int> getGenerateTagsFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 3));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdh(System.Collections.Generic.Stack<int> e)
+        public static void setGenerateTagsFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 3), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdi()
+        public static System.Collections.Generic.Stack<int> getCopyTagsFromChildFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 4));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdj(System.Collections.Generic.Stack<int> e)
+        public static void setCopyTagsFromChildFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 4), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdk()
+        public static System.Collections.Generic.Stack<int> getInitializeBaseDocTagsFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 5));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdl(System.Collections.Generic.Stack<int> e)
+        public static void setInitializeBaseDocTagsFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 5), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdm()
+        public static System.Collections.Generic.Stack<int> getInitializeCursorDocTagsFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 6));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdn(System.Collections.Generic.Stack<int> e)
+        public static void setInitializeCursorDocTagsFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 6), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdo()
+        public static System.Collections.Generic.Stack<int> getCreateDocuRefTagsAsyncFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 7));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdp(System.Collections.Generic.Stack<int> e)
+        public static void setCreateDocuRefTagsAsyncFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 7), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdq()
+        public static System.Collections.Generic.Stack<int> getGenerateDocRefTagsAsyncFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 8));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdr(System.Collections.Generic.Stack<int> e)
+        public static void setGenerateDocRefTagsAsyncFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 8), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bds()
+        public static System.Collections.Generic.Stack<int> getGenerateDocuRefTagsAsyncSingleFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 9));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdt(System.Collections.Generic.Stack<int> e)
+        public static void setGenerateDocuRefTagsAsyncSingleFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 9), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdu()
+        public static System.Collections.Generic.Stack<int> getProcessAsyncDataExecutionResultFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 10));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdv(System.Collections.Generic.Stack<int> e)
+        public static void setProcessAsyncDataExecutionResultFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 10), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdw()
+        public static System.Collections.Generic.Stack<int> getCreateDocTagsAsyncFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 11));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdx(System.Collections.Generic.Stack<int> e)
+        public static void setCreateDocTagsAsyncFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 11), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdy()
+        public static System.Collections.Generic.Stack<int> getCreateDocTagsAsyncSingleFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 12));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdz(System.Collections.Generic.Stack<int> e)
+        public static void setCreateDocTagsAsyncSingleFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 12), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bea()
+        public static System.Collections.Generic.Stack<int> getCreateChildDocTagsAsyncSingleFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 13));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void beb(System.Collections.Generic.Stack<int> e)
+        public static void setCreateChildDocTagsAsyncSingleFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 13), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bec()
+        public static System.Collections.Generic.Stack<int> getRemoveCopiedDuplicatesFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 14));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bed(System.Collections.Generic.Stack<int> e)
+        public static void setRemoveCopiedDuplicatesFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 14), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bee()
+        public static System.Collections.Generic.Stack<int> getCreateBaseTagsAsyncFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 15));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bef(System.Collections.Generic.Stack<int> e)
+        public static void setCreateBaseTagsAsyncFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 15), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> beg()
+        public static System.Collections.Generic.Stack<int> getBaseTableListFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 16));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void beh(System.Collections.Generic.Stack<int> e)
+        public static void setBaseTableListFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 16), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bei()
+        public static System.Collections.Generic.Stack<int> getDefaultFeaturesFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 17));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bej(System.Collections.Generic.Stack<int> e)
+        public static void setDefaultFeaturesFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 17), e);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bek()
+        public static System.Collections.Generic.Stack<int> getInitializeFeatureTableFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 18));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bel(System.Collections.Generic.Stack<int> e)
+        public static void setInitializeFeatureTableFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 18), e);
         }
@@ -228,13 +231,13 @@ namespace Dynamics.AX.Application
         /// getter or setter of this class already uses.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bem()
+        public static System.Collections.Generic.Stack<int> getInitializeBaseTableSetupFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 19));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void ben(System.Collections.Generic.Stack<int> e)
+        public static void setInitializeBaseTableSetupFuncStack(System.Collections.Generic.Stack<int> e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 19), e);
         }
@@ -321,9 +324,9 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static bool cqr(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, bool arg2)
             {
-                // The stack comes from the static bdc, not from the instance. The instance plays
-                // no part in choosing the entry.
-                System.Collections.Generic.Stack<int> _context = TagGenerator_E2.bdc();
+                // The stack comes from the static GetSessionCounterStack, not from the instance.
+                // The instance plays no part in choosing the entry.
+                System.Collections.Generic.Stack<int> _context = TagGenerator_E2.GetSessionCounterStack();
                 // A null stack, a null list or an empty stack all skip the entries, so with
                 // nothing registered shouldPropagateTag_Parent runs directly.
                 if (_context != null && shouldPropagateTagList != null && _context.Count > 0)
@@ -355,7 +358,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is looked up on the instance by method name. cqs, cqt, cqu and cqv
                 // each use their own name, so their positions are tracked separately.
-                System.Collections.Generic.Stack<int> _context = instance.bda("parmisDocuCopy");
+                System.Collections.Generic.Stack<int> _context = instance.GetCounterStack("parmisDocuCopy");
                 if (_context != null && parmisDocuCopyList != null && _context.Count > 0)
                 {
                     int _contextTop = _context.Peek();
@@ -401,7 +404,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static Microsoft.Dynamics.Ax.Xpp.Common cqt(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0)
             {
-                System.Collections.Generic.Stack<int> _context = instance.bda("parmCursor");
+                System.Collections.Generic.Stack<int> _context = instance.GetCounterStack("parmCursor");
                 if (_context != null && parmCursorList != null && _context.Count > 0)
                 {
                     int _contextTop = _context.Peek();
@@ -445,7 +448,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static void cqu(TagGenerator_E2 instance)
             {
-                System.Collections.Generic.Stack<int> _context = instance.bda("initCursor");
+                System.Collections.Generic.Stack<int> _context = instance.GetCounterStack("initCursor");
                 if (_context != null && initCursorList != null && _context.Count > 0)
                 {
                     int _contextTop = _context.Peek();
@@ -491,7 +494,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static bool cqv(TagGenerator_E2 instance)
             {
-                System.Collections.Generic.Stack<int> _context = instance.bda("isDocumentLink");
+                System.Collections.Generic.Stack<int> _context = instance.GetCounterStack("isDocumentLink");
                 if (_context != null && isDocumentLinkList != null && _context.Count > 0)
                 {
                     int _contextTop = _context.Peek();

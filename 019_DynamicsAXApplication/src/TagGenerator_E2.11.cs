@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
                 // The stack holds the index of the next handler to try for the current chain. With
                 // no stack, or an empty one, no chain is active and the standard step runs
                 // directly.
-                Stack<int> stack = instance.bda(nameof(createRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(createRelations));
                 if ((stack != null) && (createRelationsList != null) && (stack.Count != 0))
                 {
                     // Peek rather than Pop. The entry stays in place, so a handler that calls the
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
             {
                 // Same type-filtered chain as callCreateRelations, with the copyTagRelations
                 // lists.
-                Stack<int> stack = instance.bda(nameof(copyTagRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(copyTagRelations));
                 if ((stack != null) && (copyTagRelationsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static TagDefinition_E2 callParmTagDefinition(TagGenerator_E2 instance, TagDefinition_E2 _tagDefinition, bool _isSystemDefinition)
             {
-                Stack<int> stack = instance.bda(nameof(parmTagDefinition));
+                Stack<int> stack = instance.GetCounterStack(nameof(parmTagDefinition));
                 if ((stack != null) && (parmTagDefinitionList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static TagGenerator_E2 callConstruct(TagGenerator_E2 instance, Common _repository, bool _isDisposging, bool _isSystemDefinition)
             {
-                Stack<int> stack = bde();
+                Stack<int> stack = getConstructFuncStack();
                 if ((stack != null) && (constructList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
             {
                 // No type filter here. Handlers run in registration order, whatever the runtime
                 // type of instance.
-                Stack<int> stack = bdg();
+                Stack<int> stack = getGenerateTagsFuncStack();
                 if ((stack != null) && (GenerateTagsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void callCopyTagsFromChild(TagGenerator_E2 instance, Common _repository)
             {
-                Stack<int> stack = bdi();
+                Stack<int> stack = getCopyTagsFromChildFuncStack();
                 if ((stack != null) && (CopyTagsFromChildList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
             {
                 // Same type-filtered chain as callCreateRelations, with the createDocRelations
                 // lists.
-                Stack<int> stack = instance.bda(nameof(createDocRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(createDocRelations));
                 if ((stack != null) && (createDocRelationsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered chain. The customer record is passed unchanged to whichever
                 // handler or standard step runs.
-                Stack<int> stack = instance.bda(nameof(createCustTableRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(createCustTableRelations));
                 if ((stack != null) && (createCustTableRelationsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered chain. The vendor record is passed unchanged to the handler or to
                 // the standard step.
-                Stack<int> stack = instance.bda(nameof(createVendTableRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(createVendTableRelations));
                 if ((stack != null) && (createVendTableRelationsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered chain. The project record is passed unchanged to the handler or to
                 // the standard step.
-                Stack<int> stack = instance.bda(nameof(createProjTableRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(createProjTableRelations));
                 if ((stack != null) && (createProjTableRelationsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void callInitializeBaseDocTags(TagGenerator_E2 instance, bool _isSystemDefinition, bool _isTagSupportAllowed, bool _hasCopyDocument, bool _isDisposging)
             {
-                Stack<int> stack = bdk();
+                Stack<int> stack = getInitializeBaseDocTagsFuncStack();
                 if ((stack != null) && (initializeBaseDocTagsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void callInitializeCursorDocTags(TagGenerator_E2 instance, Common _repository)
             {
-                Stack<int> stack = bdm();
+                Stack<int> stack = getInitializeCursorDocTagsFuncStack();
                 if ((stack != null) && (initializeCursorDocTagsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void callCreateDocuRefTagsAsync(TagGenerator_E2 instance, object[] _parms, string _tableName, bool _isSystemDefinition, bool _isTagSupportAllowed)
             {
-                Stack<int> stack = bdo();
+                Stack<int> stack = getCreateDocuRefTagsAsyncFuncStack();
                 if ((stack != null) && (createDocuRefTagsAsyncList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void callGenerateDocRefTagsAsync(TagGenerator_E2 instance, object[] _parms, string _tableName, bool _isSystemDefinition, bool _isTagSupportAllowed)
             {
-                Stack<int> stack = bdq();
+                Stack<int> stack = getGenerateDocRefTagsAsyncFuncStack();
                 if ((stack != null) && (generateDocRefTagsAsyncList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static object[] callGenerateDocuRefTagsAsyncSingle(TagGenerator_E2 instance, object[] _parms, CancellationToken _cancellationToken)
             {
-                Stack<int> stack = bds();
+                Stack<int> stack = getGenerateDocuRefTagsAsyncSingleFuncStack();
                 if ((stack != null) && (generateDocuRefTagsAsyncSingleList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void callProcessAsyncDataExecutionResult(TagGenerator_E2 instance, AsyncTaskResult _asyncTaskResult)
             {
-                Stack<int> stack = bdu();
+                Stack<int> stack = getProcessAsyncDataExecutionResultFuncStack();
                 if ((stack != null) && (processAsyncDataExecutionResultList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static object[] callCreateDocTagsAsync(TagGenerator_E2 instance, object[] _parms, CancellationToken _cancellationToken)
             {
-                Stack<int> stack = bdw();
+                Stack<int> stack = getCreateDocTagsAsyncFuncStack();
                 if ((stack != null) && (createDocTagsAsyncList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static object[] callCreateDocTagsAsyncSingle(TagGenerator_E2 instance, object[] _parms, CancellationToken _cancellationToken)
             {
-                Stack<int> stack = bdy();
+                Stack<int> stack = getCreateDocTagsAsyncSingleFuncStack();
                 if ((stack != null) && (createDocTagsAsyncSingleList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static object[] callCreateChildDocTagsAsyncSingle(TagGenerator_E2 instance, object[] _parms, CancellationToken _cancellationToken)
             {
-                Stack<int> stack = bea();
+                Stack<int> stack = getCreateChildDocTagsAsyncSingleFuncStack();
                 if ((stack != null) && (createChildDocTagsAsyncSingleList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void callRemoveCopiedDuplicates(TagGenerator_E2 instance, Common _repository, bool _isSystemDefinition, bool _isTagSupportAllowed, bool _isDisposging, bool _hasCopyDocument)
             {
-                Stack<int> stack = bec();
+                Stack<int> stack = getRemoveCopiedDuplicatesFuncStack();
                 if ((stack != null) && (removeCopiedDuplicatesList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static object[] callCreateBaseTagsAsync(TagGenerator_E2 instance, object[] _parms, CancellationToken _cancellationToken)
             {
-                Stack<int> stack = bee();
+                Stack<int> stack = getCreateBaseTagsAsyncFuncStack();
                 if ((stack != null) && (createBaseTagsAsyncList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static List callBaseTableList(TagGenerator_E2 instance)
             {
-                Stack<int> stack = beg();
+                Stack<int> stack = getBaseTableListFuncStack();
                 if ((stack != null) && (baseTableListList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -570,7 +570,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static Map callDefaultFeatures(TagGenerator_E2 instance)
             {
-                Stack<int> stack = bei();
+                Stack<int> stack = getDefaultFeaturesFuncStack();
                 if ((stack != null) && (defaultFeaturesList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -588,7 +588,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void callInitializeFeatureTable(TagGenerator_E2 instance)
             {
-                Stack<int> stack = bek();
+                Stack<int> stack = getInitializeFeatureTableFuncStack();
                 if ((stack != null) && (initializeFeatureTableList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -608,7 +608,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void callInitializeBaseTableSetup(TagGenerator_E2 instance)
             {
-                Stack<int> stack = bem();
+                Stack<int> stack = getInitializeBaseTableSetupFuncStack();
                 if ((stack != null) && (initializeBaseTableSetupList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered chain. The item record is passed unchanged to the handler or to
                 // the standard step.
-                Stack<int> stack = instance.bda(nameof(createInventTableRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(createInventTableRelations));
                 if ((stack != null) && (createInventTableRelationsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -662,7 +662,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered chain. The product record is passed unchanged to the handler or to
                 // the standard step.
-                Stack<int> stack = instance.bda(nameof(createEcoResProductRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(createEcoResProductRelations));
                 if ((stack != null) && (createEcoResProductRelationsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();

@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
 
             // The per-instance stack counts nested calls through the extension chain. It is
             // deleted only when the outermost call unwinds, so re-entrant calls share one stack.
-            var funcStack = this.newCocFuncStack("parmTagDefinition");
+            var funcStack = this.GetCounterStack("parmTagDefinition");
             funcStack.Push(0);
             try
             {
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
                 funcStack.Pop();
                 if (funcStack.Count <= 0)
                 {
-                    this.deleteCocFuncStack("parmTagDefinition");
+                    this.RemoveCounterStack("parmTagDefinition");
                 }
             }
         }
@@ -692,7 +692,7 @@ namespace Dynamics.AX.Application
             }
 
             // The stack is tracked per instance and removed when the outermost call returns.
-            var funcStack = this.newCocFuncStack("createDocRelations");
+            var funcStack = this.GetCounterStack("createDocRelations");
             funcStack.Push(0);
             try
             {
@@ -703,7 +703,7 @@ namespace Dynamics.AX.Application
                 funcStack.Pop();
                 if (funcStack.Count <= 0)
                 {
-                    this.deleteCocFuncStack("createDocRelations");
+                    this.RemoveCounterStack("createDocRelations");
                 }
             }
         }

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
                 Stack<int> nests = null;
                 try
                 {
-                    nests = bda("createCustTableRelations");
+                    nests = GetCounterStack("createCustTableRelations");
                     nests.Push(0);
                     TagGenerator_E2.TagGenerator_E2CoCHelper.crd(this, _custTable);
                     return;
@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
                     nests.Pop();
                     if (nests.Count <= 0)
                     {
-                        bdb("createCustTableRelations");
+                        RemoveCounterStack("createCustTableRelations");
                     }
                 }
             }
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
                 Stack<int> nests = null;
                 try
                 {
-                    nests = bda("createVendTableRelations");
+                    nests = GetCounterStack("createVendTableRelations");
                     nests.Push(0);
                     TagGenerator_E2.TagGenerator_E2CoCHelper.cre(this, _vendTable);
                     return;
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                     nests.Pop();
                     if (nests.Count <= 0)
                     {
-                        bdb("createVendTableRelations");
+                        RemoveCounterStack("createVendTableRelations");
                     }
                 }
             }
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                 Stack<int> nests = null;
                 try
                 {
-                    nests = bda("createProjTableRelations");
+                    nests = GetCounterStack("createProjTableRelations");
                     nests.Push(0);
                     TagGenerator_E2.TagGenerator_E2CoCHelper.crf(this, _projTable);
                     return;
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
                     nests.Pop();
                     if (nests.Count <= 0)
                     {
-                        bdb("createProjTableRelations");
+                        RemoveCounterStack("createProjTableRelations");
                     }
                 }
             }
@@ -283,12 +283,12 @@ namespace Dynamics.AX.Application
                 {
                     // A static method has no instance to hold the stack, so it is created lazily
                     // here and set back to null once its count reaches zero.
-                    if (bdk() == null)
+                    if (getInitializeBaseDocTagsFuncStack() == null)
                     {
-                        bdl(new Stack<int>());
+                        setInitializeBaseDocTagsFuncStack(new Stack<int>());
                     }
 
-                    bdk().Push(0);
+                    getInitializeBaseDocTagsFuncStack().Push(0);
                     TagGenerator_E2.TagGenerator_E2CoCHelper.crg(null, _fromScratch, _docRef, _fromScratchIsDefault, _docRefIsDefault);
                     return;
                 }
@@ -296,10 +296,10 @@ namespace Dynamics.AX.Application
                 {
                     // Popping in finally keeps the nesting count balanced even when an extension
                     // throws.
-                    bdk().Pop();
-                    if (bdk().Count <= 0)
+                    getInitializeBaseDocTagsFuncStack().Pop();
+                    if (getInitializeBaseDocTagsFuncStack().Count <= 0)
                     {
-                        bdl(null);
+                        setInitializeBaseDocTagsFuncStack(null);
                     }
                 }
             }
@@ -470,21 +470,21 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bdm() == null)
+                    if (getInitializeCursorDocTagsFuncStack() == null)
                     {
-                        bdn(new Stack<int>());
+                        setInitializeCursorDocTagsFuncStack(new Stack<int>());
                     }
 
-                    bdm().Push(0);
+                    getInitializeCursorDocTagsFuncStack().Push(0);
                     TagGenerator_E2.TagGenerator_E2CoCHelper.crh(null, _cursor);
                     return;
                 }
                 finally
                 {
-                    bdm().Pop();
-                    if (bdm().Count <= 0)
+                    getInitializeCursorDocTagsFuncStack().Pop();
+                    if (getInitializeCursorDocTagsFuncStack().Count <= 0)
                     {
-                        bdn(null);
+                        setInitializeCursorDocTagsFuncStack(null);
                     }
                 }
             }

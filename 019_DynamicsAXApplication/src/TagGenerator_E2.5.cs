@@ -296,20 +296,20 @@ namespace Dynamics.AX.Application
                 {
                     // The stack counts nesting depth. The outermost entry creates it, and the last
                     // exit clears it so no depth is left over between calls.
-                    if (bdo() == null)
+                    if (getCreateDocuRefTagsAsyncFuncStack() == null)
                     {
-                        bdp(new Stack<int>());
+                        setCreateDocuRefTagsAsyncFuncStack(new Stack<int>());
                     }
-                    bdo().Push(0);
+                    getCreateDocuRefTagsAsyncFuncStack().Push(0);
                     // Invokes the next method in the extension chain.
                     TagGenerator_E2CoCHelper.cri(null, @params, _cacheKey, useDefaultParams, useDefaultCacheKey);
                 }
                 finally
                 {
-                    bdo().Pop();
-                    if (bdo().Count <= 0)
+                    getCreateDocuRefTagsAsyncFuncStack().Pop();
+                    if (getCreateDocuRefTagsAsyncFuncStack().Count <= 0)
                     {
-                        bdp(null);
+                        setCreateDocuRefTagsAsyncFuncStack(null);
                     }
                 }
                 return;
@@ -423,20 +423,20 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bdq() == null)
+                    if (getGenerateDocRefTagsAsyncFuncStack() == null)
                     {
-                        bdr(new Stack<int>());
+                        setGenerateDocRefTagsAsyncFuncStack(new Stack<int>());
                     }
-                    bdq().Push(0);
+                    getGenerateDocRefTagsAsyncFuncStack().Push(0);
                     // Invokes the next method in the extension chain.
                     TagGenerator_E2CoCHelper.crj(null, @params, _cacheKey, useDefaultParams, useDefaultCacheKey);
                 }
                 finally
                 {
-                    bdq().Pop();
-                    if (bdq().Count <= 0)
+                    getGenerateDocRefTagsAsyncFuncStack().Pop();
+                    if (getGenerateDocRefTagsAsyncFuncStack().Count <= 0)
                     {
-                        bdr(null);
+                        setGenerateDocRefTagsAsyncFuncStack(null);
                     }
                 }
                 return;

@@ -114,23 +114,23 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (TagGenerator_E2.bds() == null)
+                if (TagGenerator_E2.getGenerateDocuRefTagsAsyncSingleFuncStack() == null)
                 {
-                    TagGenerator_E2.bdt(new global::System.Collections.Generic.Stack<int>());
+                    TagGenerator_E2.setGenerateDocuRefTagsAsyncSingleFuncStack(new global::System.Collections.Generic.Stack<int>());
                 }
                 // The stack counts nested calls into the extension chain. It is created on first
                 // use and cleared when the outermost call returns, so recursion shares one stack.
-                TagGenerator_E2.bds().Push(0);
+                TagGenerator_E2.getGenerateDocuRefTagsAsyncSingleFuncStack().Push(0);
                 return TagGenerator_E2CoCHelper.crk(null, @params, cancellationToken);
             }
             finally
             {
                 // The pop sits in finally so an exception from an extension still keeps the push
                 // and pop counts balanced.
-                TagGenerator_E2.bds().Pop();
-                if (TagGenerator_E2.bds().Count <= 0)
+                TagGenerator_E2.getGenerateDocuRefTagsAsyncSingleFuncStack().Pop();
+                if (TagGenerator_E2.getGenerateDocuRefTagsAsyncSingleFuncStack().Count <= 0)
                 {
-                    TagGenerator_E2.bdt(null);
+                    TagGenerator_E2.setGenerateDocuRefTagsAsyncSingleFuncStack(null);
                 }
             }
         }
@@ -280,19 +280,19 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (TagGenerator_E2.bdu() == null)
+                if (TagGenerator_E2.getProcessAsyncDataExecutionResultFuncStack() == null)
                 {
-                    TagGenerator_E2.bdv(new global::System.Collections.Generic.Stack<int>());
+                    TagGenerator_E2.setProcessAsyncDataExecutionResultFuncStack(new global::System.Collections.Generic.Stack<int>());
                 }
-                TagGenerator_E2.bdu().Push(0);
+                TagGenerator_E2.getProcessAsyncDataExecutionResultFuncStack().Push(0);
                 TagGenerator_E2CoCHelper.crl(null, taskResult);
             }
             finally
             {
-                TagGenerator_E2.bdu().Pop();
-                if (TagGenerator_E2.bdu().Count <= 0)
+                TagGenerator_E2.getProcessAsyncDataExecutionResultFuncStack().Pop();
+                if (TagGenerator_E2.getProcessAsyncDataExecutionResultFuncStack().Count <= 0)
                 {
-                    TagGenerator_E2.bdv(null);
+                    TagGenerator_E2.setProcessAsyncDataExecutionResultFuncStack(null);
                 }
             }
         }
@@ -367,19 +367,19 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (TagGenerator_E2.bdw() == null)
+                if (TagGenerator_E2.getCreateDocTagsAsyncFuncStack() == null)
                 {
-                    TagGenerator_E2.bdx(new global::System.Collections.Generic.Stack<int>());
+                    TagGenerator_E2.setCreateDocTagsAsyncFuncStack(new global::System.Collections.Generic.Stack<int>());
                 }
-                TagGenerator_E2.bdw().Push(0);
+                TagGenerator_E2.getCreateDocTagsAsyncFuncStack().Push(0);
                 return TagGenerator_E2CoCHelper.crm(null, @params, cancellationToken);
             }
             finally
             {
-                TagGenerator_E2.bdw().Pop();
-                if (TagGenerator_E2.bdw().Count <= 0)
+                TagGenerator_E2.getCreateDocTagsAsyncFuncStack().Pop();
+                if (TagGenerator_E2.getCreateDocTagsAsyncFuncStack().Count <= 0)
                 {
-                    TagGenerator_E2.bdx(null);
+                    TagGenerator_E2.setCreateDocTagsAsyncFuncStack(null);
                 }
             }
         }
@@ -492,19 +492,19 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (TagGenerator_E2.bdy() == null)
+                if (TagGenerator_E2.getCreateDocTagsAsyncSingleFuncStack() == null)
                 {
-                    TagGenerator_E2.bdz(new global::System.Collections.Generic.Stack<int>());
+                    TagGenerator_E2.setCreateDocTagsAsyncSingleFuncStack(new global::System.Collections.Generic.Stack<int>());
                 }
-                TagGenerator_E2.bdy().Push(0);
+                TagGenerator_E2.getCreateDocTagsAsyncSingleFuncStack().Push(0);
                 return TagGenerator_E2CoCHelper.crn(null, @params, cancellationToken);
             }
             finally
             {
-                TagGenerator_E2.bdy().Pop();
-                if (TagGenerator_E2.bdy().Count <= 0)
+                TagGenerator_E2.getCreateDocTagsAsyncSingleFuncStack().Pop();
+                if (TagGenerator_E2.getCreateDocTagsAsyncSingleFuncStack().Count <= 0)
                 {
-                    TagGenerator_E2.bdz(null);
+                    TagGenerator_E2.setCreateDocTagsAsyncSingleFuncStack(null);
                 }
             }
         }

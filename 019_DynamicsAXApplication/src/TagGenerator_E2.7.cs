@@ -109,11 +109,11 @@ namespace Dynamics.AX.Application
             {
                 // The stack is created on first entry. Each call pushes one level, so nested calls
                 // share it.
-                if (bea() == null)
+                if (getCreateChildDocTagsAsyncSingleFuncStack() == null)
                 {
-                    beb(new System.Collections.Generic.Stack<int>());
+                    setCreateChildDocTagsAsyncSingleFuncStack(new System.Collections.Generic.Stack<int>());
                 }
-                bea().Push(0);
+                getCreateChildDocTagsAsyncSingleFuncStack().Push(0);
 
                 return TagGenerator_E2CoCHelper.cro(
                   null,
@@ -124,10 +124,10 @@ namespace Dynamics.AX.Application
             {
                 // The pop matches the push above. When the last level leaves, the stack is
                 // released.
-                bea().Pop();
-                if (bea().Count <= 0)
+                getCreateChildDocTagsAsyncSingleFuncStack().Pop();
+                if (getCreateChildDocTagsAsyncSingleFuncStack().Count <= 0)
                 {
-                    beb(null);
+                    setCreateChildDocTagsAsyncSingleFuncStack(null);
                 }
             }
         }
@@ -368,11 +368,11 @@ namespace Dynamics.AX.Application
             {
                 // Depth tracking here follows the same push and pop pattern as
                 // createChildDocTagsAsyncSingle.
-                if (bec() == null)
+                if (getRemoveCopiedDuplicatesFuncStack() == null)
                 {
-                    bed(new System.Collections.Generic.Stack<int>());
+                    setRemoveCopiedDuplicatesFuncStack(new System.Collections.Generic.Stack<int>());
                 }
-                bec().Push(0);
+                getRemoveCopiedDuplicatesFuncStack().Push(0);
 
                 TagGenerator_E2CoCHelper.crp(
                   (TagGenerator_E2)null,
@@ -386,10 +386,10 @@ namespace Dynamics.AX.Application
             {
                 // The level is popped even if the call above throws, and the stack is dropped once
                 // it is empty.
-                bec().Pop();
-                if (bec().Count <= 0)
+                getRemoveCopiedDuplicatesFuncStack().Pop();
+                if (getRemoveCopiedDuplicatesFuncStack().Count <= 0)
                 {
-                    bed(null);
+                    setRemoveCopiedDuplicatesFuncStack(null);
                 }
             }
         }

@@ -262,21 +262,21 @@ public partial class TagGenerator_E2 : XppObjectBase
         {
             try
             {
-                if (bee() == null)
+                if (getCreateBaseTagsAsyncFuncStack() == null)
                 {
-                    bef(new System.Collections.Generic.Stack<int>());
+                    setCreateBaseTagsAsyncFuncStack(new System.Collections.Generic.Stack<int>());
                 }
-                bee().Push(0);
+                getCreateBaseTagsAsyncFuncStack().Push(0);
                 return TagGenerator_E2.TagGenerator_E2CoCHelper.crq(null, @params, cancellationToken);
             }
             finally
             {
                 // The stack is cleared when the outermost call unwinds, so the next top-level call
                 // starts with a new stack.
-                bee().Pop();
-                if (bee().Count <= 0)
+                getCreateBaseTagsAsyncFuncStack().Pop();
+                if (getCreateBaseTagsAsyncFuncStack().Count <= 0)
                 {
-                    bef(null);
+                    setCreateBaseTagsAsyncFuncStack(null);
                 }
             }
         }

@@ -169,21 +169,21 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (beg() == null)
+                    if (getBaseTableListFuncStack() == null)
                     {
-                        beh(new Stack<int>());
+                        setBaseTableListFuncStack(new Stack<int>());
                     }
-                    beg().Push(0);
+                    getBaseTableListFuncStack().Push(0);
                     return TagGenerator_E2CoCHelper.crr(null);
                 }
                 finally
                 {
                     // The pop happens in finally so the nesting depth stays correct even when an
                     // extension throws.
-                    beg().Pop();
-                    if (beg().Count <= 0)
+                    getBaseTableListFuncStack().Pop();
+                    if (getBaseTableListFuncStack().Count <= 0)
                     {
-                        beh(null);
+                        setBaseTableListFuncStack(null);
                     }
                 }
             }
@@ -249,19 +249,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bei() == null)
+                    if (getDefaultFeaturesFuncStack() == null)
                     {
-                        bej(new Stack<int>());
+                        setDefaultFeaturesFuncStack(new Stack<int>());
                     }
-                    bei().Push(0);
+                    getDefaultFeaturesFuncStack().Push(0);
                     return TagGenerator_E2CoCHelper.crs(null);
                 }
                 finally
                 {
-                    bei().Pop();
-                    if (bei().Count <= 0)
+                    getDefaultFeaturesFuncStack().Pop();
+                    if (getDefaultFeaturesFuncStack().Count <= 0)
                     {
-                        bej(null);
+                        setDefaultFeaturesFuncStack(null);
                     }
                 }
             }
@@ -331,19 +331,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bek() == null)
+                    if (getInitializeFeatureTableFuncStack() == null)
                     {
-                        bel(new Stack<int>());
+                        setInitializeFeatureTableFuncStack(new Stack<int>());
                     }
-                    bek().Push(0);
+                    getInitializeFeatureTableFuncStack().Push(0);
                     TagGenerator_E2CoCHelper.crt(null);
                 }
                 finally
                 {
-                    bek().Pop();
-                    if (bek().Count <= 0)
+                    getInitializeFeatureTableFuncStack().Pop();
+                    if (getInitializeFeatureTableFuncStack().Count <= 0)
                     {
-                        bel(null);
+                        setInitializeFeatureTableFuncStack(null);
                     }
                 }
             }
@@ -412,19 +412,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bem() == null)
+                    if (getInitializeBaseTableSetupFuncStack() == null)
                     {
-                        ben(new Stack<int>());
+                        setInitializeBaseTableSetupFuncStack(new Stack<int>());
                     }
-                    bem().Push(0);
+                    getInitializeBaseTableSetupFuncStack().Push(0);
                     TagGenerator_E2CoCHelper.cru(null);
                 }
                 finally
                 {
-                    bem().Pop();
-                    if (bem().Count <= 0)
+                    getInitializeBaseTableSetupFuncStack().Pop();
+                    if (getInitializeBaseTableSetupFuncStack().Count <= 0)
                     {
-                        ben(null);
+                        setInitializeBaseTableSetupFuncStack(null);
                     }
                 }
             }
@@ -655,17 +655,17 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> GetCounterStack(string methodName)
         {
-            if (bbt == null)
+            if (counterStacks == null)
             {
-                bbt = new Dictionary<string, Stack<int>>();
+                counterStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if (bbt.TryGetValue(methodName, out stack))
+            if (counterStacks.TryGetValue(methodName, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            bbt.Add(methodName, stack);
+            counterStacks.Add(methodName, stack);
             return stack;
         }
 
@@ -673,7 +673,7 @@ namespace Dynamics.AX.Application
         {
             // Called once the outermost call has popped its entry, so the dictionary keeps no
             // empty stacks.
-            bbt.Remove(methodName);
+            counterStacks.Remove(methodName);
         }
 
         /// <summary>

@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate createEcoResProductRelationsPreHandler;
         public static XppPrePostDelegate createEcoResProductRelationsPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> bbt;
+        private Dictionary<string, Stack<int>> counterStacks;
 
         [DebuggerHidden]
         public TagGenerator_E2()
@@ -123,19 +123,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bdc() == null)
+                    if (GetSessionCounterStack() == null)
                     {
-                        bdd(new Stack<int>());
+                        SetSessionCounterStack(new Stack<int>());
                     }
-                    bdc().Push(0);
+                    GetSessionCounterStack().Push(0);
                     return TagGenerator_E2CoCHelper.cqr(null, _from, _to, _docuCopy);
                 }
                 finally
                 {
-                    bdc().Pop();
-                    if (bdc().Count <= 0)
+                    GetSessionCounterStack().Pop();
+                    if (GetSessionCounterStack().Count <= 0)
                     {
-                        bdd(null);
+                        SetSessionCounterStack(null);
                     }
                 }
             }
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = bda("parmisDocuCopy");
+                    stack = GetCounterStack("parmisDocuCopy");
                     stack.Push(0);
                     return TagGenerator_E2CoCHelper.cqs(this, _isDocuCopy, _isDocuCopyDefaultParmIndicator);
                 }
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        bdb("parmisDocuCopy");
+                        RemoveCounterStack("parmisDocuCopy");
                     }
                 }
             }
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = bda("parmCursor");
+                    stack = GetCounterStack("parmCursor");
                     stack.Push(0);
                     return TagGenerator_E2CoCHelper.cqt(this, _cursor);
                 }
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        bdb("parmCursor");
+                        RemoveCounterStack("parmCursor");
                     }
                 }
             }
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = bda("initCursor");
+                    stack = GetCounterStack("initCursor");
                     stack.Push(0);
                     TagGenerator_E2CoCHelper.cqu(this);
                     return;
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        bdb("initCursor");
+                        RemoveCounterStack("initCursor");
                     }
                 }
             }
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = bda("isDocumentLink");
+                    stack = GetCounterStack("isDocumentLink");
                     stack.Push(0);
                     return TagGenerator_E2CoCHelper.cqv(this);
                 }
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        bdb("isDocumentLink");
+                        RemoveCounterStack("isDocumentLink");
                     }
                 }
             }
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = bda("createRelations");
+                    stack = GetCounterStack("createRelations");
                     stack.Push(0);
                     TagGenerator_E2CoCHelper.cqw(this);
                     return;
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        bdb("createRelations");
+                        RemoveCounterStack("createRelations");
                     }
                 }
             }
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = bda("copyTagRelations");
+                    stack = GetCounterStack("copyTagRelations");
                     stack.Push(0);
                     TagGenerator_E2CoCHelper.cqx(this);
                     return;
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        bdb("copyTagRelations");
+                        RemoveCounterStack("copyTagRelations");
                     }
                 }
             }
