@@ -261,8 +261,8 @@ namespace Dynamics.AX.Application
             /// delegate applies to. The dispatchers read both lists with one index, so they must
             /// stay the same length and order. The capacity of 4 is only a starting size. These
             /// fields are static, so one set of registrations serves every instance and session in
-            /// the process. shouldPropagateTagList has no type list, and cqr walks it without any
-            /// type check.
+            /// the process. shouldPropagateTagList has no type list, and callShouldPropagateTag
+            /// walks it without any type check.
             /// </summary>
             public static System.Collections.Generic.List<TagGenerator_E2.RecordPairCheckHandler> shouldPropagateTagList = new System.Collections.Generic.List<TagGenerator_E2.RecordPairCheckHandler>(4);
             public static System.Collections.Generic.List<TagGenerator_E2.InstanceFlagCheckHandler> parmisDocuCopyList = new System.Collections.Generic.List<TagGenerator_E2.InstanceFlagCheckHandler>(4);
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
             /// count of 3, so shouldPropagateTag_Parent runs.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static bool cqr(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, bool arg2)
+            public static bool callShouldPropagateTag(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, bool arg2)
             {
                 // The stack comes from the static GetSessionCounterStack, not from the instance.
                 // The instance plays no part in choosing the entry.
@@ -348,16 +348,17 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same chain walk as cqr, but it only runs entries registered for the instance's own
-            /// type or one of its base types. For example, with type list [A, B], an instance of a
-            /// subclass of B and a top of 0, entry 0 is skipped. Entry 1 runs and the top becomes
-            /// 2.
+            /// Same chain walk as callShouldPropagateTag, but it only runs entries registered for
+            /// the instance's own type or one of its base types. For example, with type list [A,
+            /// B], an instance of a subclass of B and a top of 0, entry 0 is skipped. Entry 1 runs
+            /// and the top becomes 2.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static bool cqs(TagGenerator_E2 instance, bool arg0, bool arg1)
+            public static bool callParmisDocuCopy(TagGenerator_E2 instance, bool arg0, bool arg1)
             {
-                // The stack is looked up on the instance by method name. cqs, cqt, cqu and cqv
-                // each use their own name, so their positions are tracked separately.
+                // The stack is looked up on the instance by method name. callParmisDocuCopy,
+                // callParmCursor, callInitCursor and callIsDocumentLink each use their own name, so
+                // their positions are tracked separately.
                 System.Collections.Generic.Stack<int> _context = instance.GetCounterStack("parmisDocuCopy");
                 if (_context != null && parmisDocuCopyList != null && _context.Count > 0)
                 {
@@ -398,11 +399,12 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Dispatcher for parmCursor. It uses the same type-filtered walk as cqs, with
-            /// parmCursorTypeList as the filter and parmCursor_Parent as the base.
+            /// Dispatcher for parmCursor. It uses the same type-filtered walk as
+            /// callParmisDocuCopy, with parmCursorTypeList as the filter and parmCursor_Parent as
+            /// the base.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static Microsoft.Dynamics.Ax.Xpp.Common cqt(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0)
+            public static Microsoft.Dynamics.Ax.Xpp.Common callParmCursor(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0)
             {
                 System.Collections.Generic.Stack<int> _context = instance.GetCounterStack("parmCursor");
                 if (_context != null && parmCursorList != null && _context.Count > 0)
@@ -442,11 +444,11 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Dispatcher for initCursor. It uses the same type-filtered walk as cqs, with
-            /// initCursor_Parent as the base.
+            /// Dispatcher for initCursor. It uses the same type-filtered walk as
+            /// callParmisDocuCopy, with initCursor_Parent as the base.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void cqu(TagGenerator_E2 instance)
+            public static void callInitCursor(TagGenerator_E2 instance)
             {
                 System.Collections.Generic.Stack<int> _context = instance.GetCounterStack("initCursor");
                 if (_context != null && initCursorList != null && _context.Count > 0)
@@ -487,12 +489,12 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Dispatcher for isDocumentLink. It uses the same type-filtered walk as cqs, with
-            /// isDocumentLink_Parent as the base. The result of whichever entry or base runs is
-            /// returned unchanged.
+            /// Dispatcher for isDocumentLink. It uses the same type-filtered walk as
+            /// callParmisDocuCopy, with isDocumentLink_Parent as the base. The result of whichever
+            /// entry or base runs is returned unchanged.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static bool cqv(TagGenerator_E2 instance)
+            public static bool callIsDocumentLink(TagGenerator_E2 instance)
             {
                 System.Collections.Generic.Stack<int> _context = instance.GetCounterStack("isDocumentLink");
                 if (_context != null && isDocumentLinkList != null && _context.Count > 0)

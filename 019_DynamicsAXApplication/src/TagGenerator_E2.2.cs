@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
             funcStack.Push(0);
             try
             {
-                return TagGenerator_E2.TagGenerator_E2CoCHelper.parmTagDefinition(this, _tagDefinition, _tagDefinition_IsDefault);
+                return TagGenerator_E2.TagGenerator_E2CoCHelper.callParmTagDefinition(this, _tagDefinition, _tagDefinition_IsDefault);
             }
             finally
             {
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
             getConstructFuncStack().Push(0);
             try
             {
-                return TagGenerator_E2.TagGenerator_E2CoCHelper.construct(null, _cursor, _isDocuCopy, _isDocuCopy_IsDefault);
+                return TagGenerator_E2.TagGenerator_E2CoCHelper.callConstruct(null, _cursor, _isDocuCopy, _isDocuCopy_IsDefault);
             }
             finally
             {
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
             getGenerateTagsFuncStack().Push(0);
             try
             {
-                TagGenerator_E2.TagGenerator_E2CoCHelper.GenerateTags(null, _cursor, _isDocuCopy, _skipUpdate, _isDocuCopy_IsDefault, _skipUpdate_IsDefault);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.callGenerateTags(null, _cursor, _isDocuCopy, _skipUpdate, _isDocuCopy_IsDefault, _skipUpdate_IsDefault);
             }
             finally
             {
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application
             getCopyTagsFromChildFuncStack().Push(0);
             try
             {
-                TagGenerator_E2.TagGenerator_E2CoCHelper.CopyTagsFromChild(null, _cursor);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.callCopyTagsFromChild(null, _cursor);
             }
             finally
             {
@@ -696,7 +696,7 @@ namespace Dynamics.AX.Application
             funcStack.Push(0);
             try
             {
-                TagGenerator_E2.TagGenerator_E2CoCHelper.createDocRelations(this);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.callCreateDocRelations(this);
             }
             finally
             {

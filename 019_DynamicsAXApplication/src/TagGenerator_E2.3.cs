@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
                 {
                     nests = GetCounterStack("createCustTableRelations");
                     nests.Push(0);
-                    TagGenerator_E2.TagGenerator_E2CoCHelper.crd(this, _custTable);
+                    TagGenerator_E2.TagGenerator_E2CoCHelper.callCreateCustTableRelations(this, _custTable);
                     return;
                 }
                 finally
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                 {
                     nests = GetCounterStack("createVendTableRelations");
                     nests.Push(0);
-                    TagGenerator_E2.TagGenerator_E2CoCHelper.cre(this, _vendTable);
+                    TagGenerator_E2.TagGenerator_E2CoCHelper.callCreateVendTableRelations(this, _vendTable);
                     return;
                 }
                 finally
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                 {
                     nests = GetCounterStack("createProjTableRelations");
                     nests.Push(0);
-                    TagGenerator_E2.TagGenerator_E2CoCHelper.crf(this, _projTable);
+                    TagGenerator_E2.TagGenerator_E2CoCHelper.callCreateProjTableRelations(this, _projTable);
                     return;
                 }
                 finally
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                     }
 
                     getInitializeBaseDocTagsFuncStack().Push(0);
-                    TagGenerator_E2.TagGenerator_E2CoCHelper.crg(null, _fromScratch, _docRef, _fromScratchIsDefault, _docRefIsDefault);
+                    TagGenerator_E2.TagGenerator_E2CoCHelper.callInitializeBaseDocTags(null, _fromScratch, _docRef, _fromScratchIsDefault, _docRefIsDefault);
                     return;
                 }
                 finally
@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
                     }
 
                     getInitializeCursorDocTagsFuncStack().Push(0);
-                    TagGenerator_E2.TagGenerator_E2CoCHelper.crh(null, _cursor);
+                    TagGenerator_E2.TagGenerator_E2CoCHelper.callInitializeCursorDocTags(null, _cursor);
                     return;
                 }
                 finally

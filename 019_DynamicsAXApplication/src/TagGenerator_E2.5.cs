@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                     }
                     getCreateDocuRefTagsAsyncFuncStack().Push(0);
                     // Invokes the next method in the extension chain.
-                    TagGenerator_E2CoCHelper.cri(null, @params, _cacheKey, useDefaultParams, useDefaultCacheKey);
+                    TagGenerator_E2CoCHelper.callCreateDocuRefTagsAsync(null, @params, _cacheKey, useDefaultParams, useDefaultCacheKey);
                 }
                 finally
                 {
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
                     }
                     getGenerateDocRefTagsAsyncFuncStack().Push(0);
                     // Invokes the next method in the extension chain.
-                    TagGenerator_E2CoCHelper.crj(null, @params, _cacheKey, useDefaultParams, useDefaultCacheKey);
+                    TagGenerator_E2CoCHelper.callGenerateDocRefTagsAsync(null, @params, _cacheKey, useDefaultParams, useDefaultCacheKey);
                 }
                 finally
                 {

@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
                 // The stack counts nested calls into the extension chain. It is created on first
                 // use and cleared when the outermost call returns, so recursion shares one stack.
                 TagGenerator_E2.getGenerateDocuRefTagsAsyncSingleFuncStack().Push(0);
-                return TagGenerator_E2CoCHelper.crk(null, @params, cancellationToken);
+                return TagGenerator_E2CoCHelper.callGenerateDocuRefTagsAsyncSingle(null, @params, cancellationToken);
             }
             finally
             {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
                     TagGenerator_E2.setProcessAsyncDataExecutionResultFuncStack(new global::System.Collections.Generic.Stack<int>());
                 }
                 TagGenerator_E2.getProcessAsyncDataExecutionResultFuncStack().Push(0);
-                TagGenerator_E2CoCHelper.crl(null, taskResult);
+                TagGenerator_E2CoCHelper.callProcessAsyncDataExecutionResult(null, taskResult);
             }
             finally
             {
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                     TagGenerator_E2.setCreateDocTagsAsyncFuncStack(new global::System.Collections.Generic.Stack<int>());
                 }
                 TagGenerator_E2.getCreateDocTagsAsyncFuncStack().Push(0);
-                return TagGenerator_E2CoCHelper.crm(null, @params, cancellationToken);
+                return TagGenerator_E2CoCHelper.callCreateDocTagsAsync(null, @params, cancellationToken);
             }
             finally
             {
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application
                     TagGenerator_E2.setCreateDocTagsAsyncSingleFuncStack(new global::System.Collections.Generic.Stack<int>());
                 }
                 TagGenerator_E2.getCreateDocTagsAsyncSingleFuncStack().Push(0);
-                return TagGenerator_E2CoCHelper.crn(null, @params, cancellationToken);
+                return TagGenerator_E2CoCHelper.callCreateDocTagsAsyncSingle(null, @params, cancellationToken);
             }
             finally
             {

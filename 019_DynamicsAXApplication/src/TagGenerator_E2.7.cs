@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                 }
                 getCreateChildDocTagsAsyncSingleFuncStack().Push(0);
 
-                return TagGenerator_E2CoCHelper.cro(
+                return TagGenerator_E2CoCHelper.callCreateChildDocTagsAsyncSingle(
                   null,
                   @params,
                   cancellationToken);
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
                 }
                 getRemoveCopiedDuplicatesFuncStack().Push(0);
 
-                TagGenerator_E2CoCHelper.crp(
+                TagGenerator_E2CoCHelper.callRemoveCopiedDuplicates(
                   (TagGenerator_E2)null,
                   _cursor,
                   _isCopy,

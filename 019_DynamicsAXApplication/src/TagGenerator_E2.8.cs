@@ -267,7 +267,7 @@ public partial class TagGenerator_E2 : XppObjectBase
                     setCreateBaseTagsAsyncFuncStack(new System.Collections.Generic.Stack<int>());
                 }
                 getCreateBaseTagsAsyncFuncStack().Push(0);
-                return TagGenerator_E2.TagGenerator_E2CoCHelper.crq(null, @params, cancellationToken);
+                return TagGenerator_E2.TagGenerator_E2CoCHelper.callCreateBaseTagsAsync(null, @params, cancellationToken);
             }
             finally
             {

@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
                         setBaseTableListFuncStack(new Stack<int>());
                     }
                     getBaseTableListFuncStack().Push(0);
-                    return TagGenerator_E2CoCHelper.crr(null);
+                    return TagGenerator_E2CoCHelper.callBaseTableList(null);
                 }
                 finally
                 {
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
                         setDefaultFeaturesFuncStack(new Stack<int>());
                     }
                     getDefaultFeaturesFuncStack().Push(0);
-                    return TagGenerator_E2CoCHelper.crs(null);
+                    return TagGenerator_E2CoCHelper.callDefaultFeatures(null);
                 }
                 finally
                 {
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
                         setInitializeFeatureTableFuncStack(new Stack<int>());
                     }
                     getInitializeFeatureTableFuncStack().Push(0);
-                    TagGenerator_E2CoCHelper.crt(null);
+                    TagGenerator_E2CoCHelper.callInitializeFeatureTable(null);
                 }
                 finally
                 {
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
                         setInitializeBaseTableSetupFuncStack(new Stack<int>());
                     }
                     getInitializeBaseTableSetupFuncStack().Push(0);
-                    TagGenerator_E2CoCHelper.cru(null);
+                    TagGenerator_E2CoCHelper.callInitializeBaseTableSetup(null);
                 }
                 finally
                 {
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.GetCounterStack("createInventTableRelations");
                     stack.Push(0);
-                    TagGenerator_E2CoCHelper.crv(this, _inventTable);
+                    TagGenerator_E2CoCHelper.callCreateInventTableRelations(this, _inventTable);
                 }
                 finally
                 {
@@ -578,7 +578,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.GetCounterStack("createEcoResProductRelations");
                     stack.Push(0);
-                    TagGenerator_E2CoCHelper.crw(this, _ecoresProduct);
+                    TagGenerator_E2CoCHelper.callCreateEcoResProductRelations(this, _ecoresProduct);
                 }
                 finally
                 {

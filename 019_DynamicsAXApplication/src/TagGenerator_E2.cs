@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                         SetSessionCounterStack(new Stack<int>());
                     }
                     GetSessionCounterStack().Push(0);
-                    return TagGenerator_E2CoCHelper.cqr(null, _from, _to, _docuCopy);
+                    return TagGenerator_E2CoCHelper.callShouldPropagateTag(null, _from, _to, _docuCopy);
                 }
                 finally
                 {
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = GetCounterStack("parmisDocuCopy");
                     stack.Push(0);
-                    return TagGenerator_E2CoCHelper.cqs(this, _isDocuCopy, _isDocuCopyDefaultParmIndicator);
+                    return TagGenerator_E2CoCHelper.callParmisDocuCopy(this, _isDocuCopy, _isDocuCopyDefaultParmIndicator);
                 }
                 finally
                 {
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = GetCounterStack("parmCursor");
                     stack.Push(0);
-                    return TagGenerator_E2CoCHelper.cqt(this, _cursor);
+                    return TagGenerator_E2CoCHelper.callParmCursor(this, _cursor);
                 }
                 finally
                 {
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = GetCounterStack("initCursor");
                     stack.Push(0);
-                    TagGenerator_E2CoCHelper.cqu(this);
+                    TagGenerator_E2CoCHelper.callInitCursor(this);
                     return;
                 }
                 finally
@@ -473,7 +473,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = GetCounterStack("isDocumentLink");
                     stack.Push(0);
-                    return TagGenerator_E2CoCHelper.cqv(this);
+                    return TagGenerator_E2CoCHelper.callIsDocumentLink(this);
                 }
                 finally
                 {
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = GetCounterStack("createRelations");
                     stack.Push(0);
-                    TagGenerator_E2CoCHelper.cqw(this);
+                    TagGenerator_E2CoCHelper.callCreateRelations(this);
                     return;
                 }
                 finally
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = GetCounterStack("copyTagRelations");
                     stack.Push(0);
-                    TagGenerator_E2CoCHelper.cqx(this);
+                    TagGenerator_E2CoCHelper.callCopyTagRelations(this);
                     return;
                 }
                 finally

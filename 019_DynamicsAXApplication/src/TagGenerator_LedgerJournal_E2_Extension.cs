@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
                         createRelationsPreHandler(args);
                     }
                 }
-                TagGenerator_E2.TagGenerator_E2CoCHelper.cqw(@this);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.callCreateRelations(@this);
                 int refTableId = @this.tagDefinition.RefTableId;
                 if (EqualHelper.Equal(refTableId, LedgerJournalTrans.__k_LedgerJournalTransId))
                 {
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
                         copyTagRelationsPreHandler(args);
                     }
                 }
-                TagGenerator_E2.TagGenerator_E2CoCHelper.cqx(@this);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.callCopyTagRelations(@this);
                 if (copyTagRelationsPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
                         baseTableListPreHandler(args);
                     }
                 }
-                List list = TagGenerator_E2.TagGenerator_E2CoCHelper.crr(null);
+                List list = TagGenerator_E2.TagGenerator_E2CoCHelper.callBaseTableList(null);
                 list.addEnd(LedgerJournalTable.__k_LedgerJournalTableId);
                 list.addEnd(LedgerJournalTrans.__k_LedgerJournalTransId);
                 result = list;

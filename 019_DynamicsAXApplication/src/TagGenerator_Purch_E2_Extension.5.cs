@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
                 }
                 // The inherited list is built first and purchasing tables are added after it, so
                 // existing entries keep their positions.
-                List retVal = TagGenerator_E2.TagGenerator_E2CoCHelper.baseTableListCoCHandlerAfter(null);
+                List retVal = TagGenerator_E2.TagGenerator_E2CoCHelper.callBaseTableList(null);
                 // Eight ids are appended in a fixed order. Reordering changes any logic that walks
                 // the list by position.
                 retVal.addEnd(VendTrans.__k_VendTransId);
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The inherited defaults come first, and the purchasing keys are added on top.
-                Map retVal = TagGenerator_E2.TagGenerator_E2CoCHelper.defaultFeaturesCoCHandlerAfter(null);
+                Map retVal = TagGenerator_E2.TagGenerator_E2CoCHelper.callDefaultFeatures(null);
                 // "VendPackingSlip" is the key tested by both packing slip copy methods, and both
                 // keys default to 0.
                 Map_Extension.add(retVal, "VendPackingSlip", 0);

@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                         ats(i);
                     }
                 }
-                TagGenerator_E2.TagGenerator_E2CoCHelper.cqw(@this);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.callCreateRelations(@this);
                 int tableId = @this.tagDefinition.RefTableId;
                 if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(tableId, PurchReqLine.__k_PurchReqLineId))
                 {
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
                         atu(i);
                     }
                 }
-                TagGenerator_E2.TagGenerator_E2CoCHelper.cqx(@this);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.callCopyTagRelations(@this);
                 if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(@this.cursor.TableId) || DragDropHelper_E2.checkFeatureStr(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(@this.cursor.TableId)))
                 {
                     int tableId = @this.cursor.TableId;

@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
                         createRelations__PrePostDelegate(preEvtArgs);
                     }
                 }
-                TagGenerator_E2.TagGenerator_E2CoCHelper.createRelationsCoC(_this_);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.callCreateRelations(_this_);
                 int refTableId = _this_.tagDefinition.RefTableId;
                 if (refTableId == SalesLine.__k_SalesLineId)
                 {
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                         copyTagRelations__PrePostDelegate(preEvtArgs);
                     }
                 }
-                TagGenerator_E2.TagGenerator_E2CoCHelper.copyTagRelationsCoC(_this_);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.callCopyTagRelations(_this_);
                 int tableId = _this_.cursor.TableId;
                 if (tableId == CustTrans.__k_CustTransId)
                 {
@@ -1061,7 +1061,7 @@ namespace Dynamics.AX.Application
                         baseTableList__PrePostDelegate(preEvtArgs);
                     }
                 }
-                List tableList = TagGenerator_E2.TagGenerator_E2CoCHelper.baseTableListCoC(null);
+                List tableList = TagGenerator_E2.TagGenerator_E2CoCHelper.callBaseTableList(null);
                 tableList.addEnd(CustTrans.__k_CustTransId);
                 tableList.addEnd(CustInvoiceJour.__k_CustInvoiceJourId);
                 tableList.addEnd(SalesTable.__k_SalesTableId);
@@ -1103,7 +1103,7 @@ namespace Dynamics.AX.Application
                         defaultFeatures__PrePostDelegate(preEvtArgs);
                     }
                 }
-                Map tmpMap = TagGenerator_E2.TagGenerator_E2CoCHelper.defaultFeaturesCoC(null);
+                Map tmpMap = TagGenerator_E2.TagGenerator_E2CoCHelper.callDefaultFeatures(null);
                 if (tmpMap == null)
                     throw new System.NullReferenceException();
                 Map_Extension.add(tmpMap, "salesQuote2Sale", 0);

@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
 						createRelationsPreEventHandler(xppAxMethodLoggingWithPrePostCallback);
 					}
 				}
-TagGenerator_E2.TagGenerator_E2CoCHelper.createRelationsCallDispatcher(_this1);
+TagGenerator_E2.TagGenerator_E2CoCHelper.callCreateRelations(_this1);
 				Int32 _tempArg0 = _this1.tagDefinition.RefTableId;
 				if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_tempArg0,ProjTable.__k_ProjTableId))
 				{
@@ -148,7 +148,7 @@ TagGenerator_E2.TagGenerator_E2CoCHelper.createRelationsCallDispatcher(_this1);
 						copyTagRelationsPreEventHandler(xppAxMethodLoggingWithPrePostCallback);
 					}
 				}
-TagGenerator_E2.TagGenerator_E2CoCHelper.copyTagRelationsCallDispatcher(_this1);
+TagGenerator_E2.TagGenerator_E2CoCHelper.callCopyTagRelations(_this1);
 				if (copyTagRelationsPostEventHandler != null)
 				{
 					xppAxMethodLoggingWithPrePostCallback . setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
