@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
                 TagGenerator_E2 tagGenerator_E = new TagGenerator_E2();
                 tagGenerator_E.parmCursor(_cursor);
                 tagGenerator_E.initCursor();
-                tagGenerator_E.parmisDocuCopy(_isDocuCopy);
+                tagGenerator_E.parmisDocuCopy(_isDocuCopy, false);
                 xppVarReturn = tagGenerator_E;
                 if (constructPostHandler != null)
                 {
