@@ -462,9 +462,8 @@ namespace Dynamics.AX.Application
                     object[] parms;
                     if (SysDictTable.hasMethod(sysDictTable, "skipTagGeneration"))
                     {
-                        SysDictTable sysDictTable2 = sysDictTable;
                         parms = new object[0];
-                        if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(sysDictTable2.Callobject("skipTagGeneration", _cursor, parms)))
+                        if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(sysDictTable.Callobject("skipTagGeneration", _cursor, parms)))
                         {
                             skipGeneration = true;
                         }
@@ -516,10 +515,8 @@ namespace Dynamics.AX.Application
                             history = new DocuHistory();
                             history.Find(history.__tablehandle());
                             history.FirstOnly();
-                            DocuHistory docuHistory = history;
-                            Microsoft.Dynamics.Ax.Xpp.binNode searchCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(docuHistory, DocuHistory.__k_DocuRefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(docuRef.RecId), 18);
-                            DocuHistory docuHistory2 = history;
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(searchCondition, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(docuHistory2, DocuHistory.__k_Action_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(9), 18), 13), history);
+                            Microsoft.Dynamics.Ax.Xpp.binNode searchCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(history, DocuHistory.__k_DocuRefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(docuRef.RecId), 18);
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(searchCondition, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(history, DocuHistory.__k_Action_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(9), 18), 13), history);
                             history.EndFind();
                             // A buffer that found a row tests true, so one matching history entry
                             // is enough to switch on copy mode.
@@ -648,9 +645,8 @@ namespace Dynamics.AX.Application
                     object[] parms;
                     if (SysDictTable.hasMethod(sysDictTable, "skipTagGeneration"))
                     {
-                        SysDictTable sysDictTable2 = sysDictTable;
                         parms = new object[0];
-                        if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(sysDictTable2.Callobject("skipTagGeneration", _cursor, parms)))
+                        if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(sysDictTable.Callobject("skipTagGeneration", _cursor, parms)))
                         {
                             skipCopy = true;
                         }

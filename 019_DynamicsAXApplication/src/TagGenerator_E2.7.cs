@@ -256,10 +256,9 @@ namespace Dynamics.AX.Application
                                     {
                                         parentCur.Find(parentCur.__tablehandle());
 
-                                        Common queryCursor = parentCur;
                                         // This narrows the select to the single record whose RecId
                                         // equals the queued recId.
-                                        PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(queryCursor, PredefinedFunctions.Fieldname2id( queryCursor.__tablehandle(), "RecId")), (exprNode) new valueNode(recId), 18 /* '==' */), parentCur);
+                                        PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(parentCur, PredefinedFunctions.Fieldname2id( parentCur.__tablehandle(), "RecId")), (exprNode) new valueNode(recId), 18 /* '==' */), parentCur);
                                         parentCur.EndFind();
                                     }
                                     // Tags are copied after the company scope has ended, using the

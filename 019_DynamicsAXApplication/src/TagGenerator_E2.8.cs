@@ -63,62 +63,44 @@ public partial class TagGenerator_E2 : XppObjectBase
                 docuRef = new DocuRef();
                 origDocuRef = new DocuRef();
                 ((Common)docuRef).Search(docuRef.__tablehandle());
-                DocuRef entity = docuRef;
-                binNode restriction = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity, DocuRef.__k_RefRecId_ID), new valueNode(_cursor.RecId), 18);
-                DocuRef entity2 = docuRef;
-                binNode restriction2 = PredefinedFunctions.newBinNode(restriction, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity2, DocuRef.__k_RefTableId_ID), new valueNode(_cursor.TableId), 18), 13);
-                DocuRef entity3 = docuRef;
-                binNode companyRestriction = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity3, DocuRef.__k_RefCompanyId_ID), new valueNode(_cursor.dataAreaId), 18);
-                DocuRef entity4 = docuRef;
+                binNode restriction = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefRecId_ID), new valueNode(_cursor.RecId), 18);
+                binNode restriction2 = PredefinedFunctions.newBinNode(restriction, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefTableId_ID), new valueNode(_cursor.TableId), 18), 13);
+                binNode companyRestriction = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefCompanyId_ID), new valueNode(_cursor.dataAreaId), 18);
                 // The company filter is ORed: a reference matches when it belongs to the cursor's
                 // company or to the shared "dat" company, and this pair is ANDed with the record
                 // match.
-                binNode restriction3 = PredefinedFunctions.newBinNode(restriction2, PredefinedFunctions.newBinNode(companyRestriction, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity4, DocuRef.__k_RefCompanyId_ID), new valueNode("dat"), 18), 14), 13);
-                DocuRef entity5 = docuRef;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction3, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity5, PredefinedFunctions.Fieldname2id(entity5.__tablehandle(), "isCopy_E2")), new valueNode(_isCopy ? 1 : 0), 18), 13), docuRef);
+                binNode restriction3 = PredefinedFunctions.newBinNode(restriction2, PredefinedFunctions.newBinNode(companyRestriction, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefCompanyId_ID), new valueNode("dat"), 18), 14), 13);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction3, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, PredefinedFunctions.Fieldname2id(docuRef.__tablehandle(), "isCopy_E2")), new valueNode(_isCopy ? 1 : 0), 18), 13), docuRef);
                 // The attachment query inner-joins its tag links: each row pairs a DocuRef on the
                 // cursor's record with a TagRef_E2 whose RefTableId is DocuRef and whose RefRecId
                 // is that DocuRef's RecId.
                 docuTagRef.Join(0, docuRef, docuTagRef.__tablehandle());
-                TagRef_E2 entity6 = docuTagRef;
-                binNode restriction4 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity6, TagRef_E2.__k_RefTableId_ID), new valueNode(DocuRef.__k_DocuRefId), 18);
-                TagRef_E2 entity7 = docuTagRef;
-                fieldExpr val2 = PredefinedFunctions.newFieldExpr(entity7, TagRef_E2.__k_RefRecId_ID);
-                DocuRef entity8 = docuRef;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction4, PredefinedFunctions.newBinNode(val2, PredefinedFunctions.newFieldExpr(entity8, PredefinedFunctions.Fieldname2id(entity8.__tablehandle(), "RecId")), 18), 13), docuTagRef);
+                binNode restriction4 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuTagRef, TagRef_E2.__k_RefTableId_ID), new valueNode(DocuRef.__k_DocuRefId), 18);
+                fieldExpr val2 = PredefinedFunctions.newFieldExpr(docuTagRef, TagRef_E2.__k_RefRecId_ID);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction4, PredefinedFunctions.newBinNode(val2, PredefinedFunctions.newFieldExpr(docuRef, PredefinedFunctions.Fieldname2id(docuRef.__tablehandle(), "RecId")), 18), 13), docuTagRef);
                 while (((Common)docuRef).NextRec())
                 {
                     // num counts the links cleared per attachment but is never read afterwards.
                     int num = 0;
                     tagRef.Search(tagRef.__tablehandle());
-                    TagRef_E2 entity9 = tagRef;
-                    binNode restriction5 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity9, TagRef_E2.__k_TagRefId_ID), new valueNode(tagDefinition.RecId), 18);
-                    TagRef_E2 entity10 = tagRef;
-                    binNode restriction6 = PredefinedFunctions.newBinNode(restriction5, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity10, TagRef_E2.__k_isManual_ID), new valueNode(0), 18), 13);
-                    TagRef_E2 entity11 = tagRef;
+                    binNode restriction5 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_TagRefId_ID), new valueNode(tagDefinition.RecId), 18);
+                    binNode restriction6 = PredefinedFunctions.newBinNode(restriction5, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_isManual_ID), new valueNode(0), 18), 13);
                     // Only automatic links (isManual = 0) for this record's tag definition are
                     // taken, and the docuTagRef row itself is excluded by RecId, so a copied
                     // attachment's own link is never cleared against itself.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction6, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity11, PredefinedFunctions.Fieldname2id(entity11.__tablehandle(), "RecId")), new valueNode(docuTagRef.RecId), 19), 13), tagRef);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction6, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, PredefinedFunctions.Fieldname2id(tagRef.__tablehandle(), "RecId")), new valueNode(docuTagRef.RecId), 19), 13), tagRef);
                     ((Common)origDocuRef).Join(0, tagRef, origDocuRef.__tablehandle());
                     valueNode val3 = new valueNode(DocuRef.__k_DocuRefId);
-                    TagRef_E2 entity12 = tagRef;
-                    binNode restriction7 = PredefinedFunctions.newBinNode(val3, PredefinedFunctions.newFieldExpr(entity12, TagRef_E2.__k_RefTableId_ID), 18);
-                    DocuRef entity13 = origDocuRef;
-                    fieldExpr val4 = PredefinedFunctions.newFieldExpr(entity13, PredefinedFunctions.Fieldname2id(entity13.__tablehandle(), "RecId"));
-                    TagRef_E2 entity14 = tagRef;
-                    binNode restriction8 = PredefinedFunctions.newBinNode(restriction7, PredefinedFunctions.newBinNode(val4, PredefinedFunctions.newFieldExpr(entity14, TagRef_E2.__k_RefRecId_ID), 18), 13);
-                    DocuRef entity15 = origDocuRef;
+                    binNode restriction7 = PredefinedFunctions.newBinNode(val3, PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefTableId_ID), 18);
+                    fieldExpr val4 = PredefinedFunctions.newFieldExpr(origDocuRef, PredefinedFunctions.Fieldname2id(origDocuRef.__tablehandle(), "RecId"));
+                    binNode restriction8 = PredefinedFunctions.newBinNode(restriction7, PredefinedFunctions.newBinNode(val4, PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefRecId_ID), 18), 13);
                     // The original attachment must sit on a different table from the copy but
                     // share its Name and TypeId and have isCopy_E2 = 0; that is how the copy is
                     // matched to its source.
-                    binNode restriction9 = PredefinedFunctions.newBinNode(restriction8, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity15, DocuRef.__k_RefTableId_ID), new valueNode(docuRef.RefTableId), 19), 13);
-                    DocuRef entity16 = origDocuRef;
-                    binNode restriction10 = PredefinedFunctions.newBinNode(restriction9, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity16, DocuRef.__k_Name_ID), new valueNode(docuRef.Name), 18), 13);
-                    DocuRef entity17 = origDocuRef;
-                    binNode restriction11 = PredefinedFunctions.newBinNode(restriction10, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity17, DocuRef.__k_TypeId_ID), new valueNode(docuRef.TypeId), 18), 13);
-                    DocuRef entity18 = origDocuRef;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction11, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity18, PredefinedFunctions.Fieldname2id(entity18.__tablehandle(), "isCopy_E2")), new valueNode(0), 18), 13), origDocuRef);
+                    binNode restriction9 = PredefinedFunctions.newBinNode(restriction8, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(origDocuRef, DocuRef.__k_RefTableId_ID), new valueNode(docuRef.RefTableId), 19), 13);
+                    binNode restriction10 = PredefinedFunctions.newBinNode(restriction9, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(origDocuRef, DocuRef.__k_Name_ID), new valueNode(docuRef.Name), 18), 13);
+                    binNode restriction11 = PredefinedFunctions.newBinNode(restriction10, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(origDocuRef, DocuRef.__k_TypeId_ID), new valueNode(docuRef.TypeId), 18), 13);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction11, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(origDocuRef, PredefinedFunctions.Fieldname2id(origDocuRef.__tablehandle(), "isCopy_E2")), new valueNode(0), 18), 13), origDocuRef);
                     while (tagRef.NextRec())
                     {
                         // Each cleared link commits in its own transaction, so a failure partway
@@ -126,8 +108,7 @@ public partial class TagGenerator_E2 : XppObjectBase
                         PredefinedFunctions.ttsbegin();
                         currTagRef.Find(currTagRef.__tablehandle());
                         currTagRef.ForUpdate();
-                        TagRef_E2 entity19 = currTagRef;
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity19, PredefinedFunctions.Fieldname2id(entity19.__tablehandle(), "recid")), new valueNode(tagRef.RecId), 18), currTagRef);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(currTagRef, PredefinedFunctions.Fieldname2id(currTagRef.__tablehandle(), "recid")), new valueNode(tagRef.RecId), 18), currTagRef);
                         currTagRef.EndFind();
                         // A zero RefRecId marks the link as orphaned instead of deleting it inside
                         // the loop, which keeps the outer docuRef/docuTagRef join from being
@@ -142,10 +123,8 @@ public partial class TagGenerator_E2 : XppObjectBase
                 // zero-reference links that already existed before this call, not only the ones
                 // cleared above.
                 tagRef.Find(tagRef.__tablehandle());
-                TagRef_E2 entity20 = tagRef;
-                binNode restriction12 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity20, TagRef_E2.__k_TagRefId_ID), new valueNode(tagDefinition.RecId), 18);
-                TagRef_E2 entity21 = tagRef;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction12, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity21, TagRef_E2.__k_RefRecId_ID), new valueNode(0), 18), 13), tagRef);
+                binNode restriction12 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_TagRefId_ID), new valueNode(tagDefinition.RecId), 18);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction12, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefRecId_ID), new valueNode(0), 18), 13), tagRef);
                 tagRef.DeleteAll();
             }
             if (removeCopiedDuplicatesPostHandler != null)
