@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                 {
                     // Args are built whenever either handler exists. The post handler relies on
                     // this, since it reuses the same object.
-                    prePostArgs = new XppPrePostArgs((object)null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (createDocuRefTagsAsyncPreHandler != null)
                     {
                         prePostArgs.addArg("params", @params);

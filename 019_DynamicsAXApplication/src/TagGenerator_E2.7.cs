@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
 
                 object[] cacheKeyContainer = new object[1];
                 // The cache key is a one-element container holding the packed cache key string.
-                PredefinedFunctions.AddToContainer((object) PredefinedFunctions.ContainerPack((object) _cacheKey), 0, cacheKeyContainer);
+                PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(_cacheKey), 0, cacheKeyContainer);
 
                 object[] foundContainer = cache.find(
                     TagConstants_E2.TagDocPopulationGlobalCacheScope,
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
 
                 // The first container element is read as a flag. Work is queued only when no entry
                 // exists under this scope and key.
-                found = CastHelper.ToBoolean((object) PredefinedFunctions.qpeek((object) foundContainer, 1));
+                found = CastHelper.ToBoolean(PredefinedFunctions.qpeek(foundContainer, 1));
 
                 if (!found)
                 {
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
         static void createChildDocuRefTagsAsync()
         {
             // Both defaults are applied: null container and the tag population key.
-            createChildDocuRefTagsAsync((object[]) null, (string) null, true, true);
+            createChildDocuRefTagsAsync(null, null, true, true);
         }
 
         [DebuggerHidden]
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
             [In] object[] @params)
         {
             // The given params are kept, and only the cache key takes its default.
-            createChildDocuRefTagsAsync(@params, (string) null, false, true);
+            createChildDocuRefTagsAsync(@params, null, false, true);
         }
 
         [DebuggerHidden]
@@ -150,17 +150,17 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createChildDocTagsAsyncSingle", 867);
                 // The publisher scope is left in the outer finally only if entering it succeeded.
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createChildDocTagsAsyncSingle", 2,"Fenvaza");
-                if ((object) TagGenerator_E2.createChildDocTagsAsyncSinglePreHandler != null || (object) TagGenerator_E2.createChildDocTagsAsyncSinglePostHandler != null)
+                if (TagGenerator_E2.createChildDocTagsAsyncSinglePreHandler != null || TagGenerator_E2.createChildDocTagsAsyncSinglePostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if ((object) TagGenerator_E2.createChildDocTagsAsyncSinglePreHandler != null)
+                    if (TagGenerator_E2.createChildDocTagsAsyncSinglePreHandler != null)
                     {
                         args.addArg("params", @params);
                         args.addArg("cancellationToken", cancellationToken);
                         TagGenerator_E2.createChildDocTagsAsyncSinglePreHandler(args);
                         // The pre handler may have replaced the arguments, so both are read back
                         // before use.
-                        @params          = CastHelper.ObjectToContainer((object) args.getArg("params"));
+                        @params          = CastHelper.ObjectToContainer(args.getArg("params"));
                         object tokenArg=args.getArg("cancellationToken");
                         // A null token argument is cast rather than converted.
                         CancellationToken token=tokenArg!=null?(CancellationToken)Convert.ChangeType(tokenArg,typeof(CancellationToken)):((CancellationToken)(tokenArg));
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                Exception exception = (Exception) null;
+                Exception exception = null;
                 string emptyResult = PredefinedFunctions.GetNullString();
                 IntPtr prefixHandle;
                 int retryCount = PredefinedFunctions.SwapOutRetryCount();
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
 
                         if (TrueFalseHelper.TrueFalse(@params))
                         {
-                            isProcessed = CastHelper.ToBoolean( (object)PredefinedFunctions.qpeek((object)@params, 1));
+                            isProcessed = CastHelper.ToBoolean( PredefinedFunctions.qpeek(@params, 1));
 
                             // Only a four-element container (processed flag, recId, tableId, data
                             // area) is handled. Any other length does no work and still returns
@@ -200,34 +200,34 @@ namespace Dynamics.AX.Application
                                 string dataAreaIdCache = PredefinedFunctions.GetNullString();
 
                                 object[] paramContainer = @params;
-                                isProcessed = CastHelper.ToBoolean( (object)PredefinedFunctions.qpeek((object)paramContainer, 1));
-                                recId = CastHelper.ObjectToInt64( (object)PredefinedFunctions.qpeek((object)paramContainer, 2));
-                                tableId = CastHelper.ObjectToInt( (object)PredefinedFunctions.qpeek((object)paramContainer, 3));
+                                isProcessed = CastHelper.ToBoolean( PredefinedFunctions.qpeek(paramContainer, 1));
+                                recId = CastHelper.ObjectToInt64( PredefinedFunctions.qpeek(paramContainer, 2));
+                                tableId = CastHelper.ObjectToInt( PredefinedFunctions.qpeek(paramContainer, 3));
                                 // The data area text is cut to the DataAreaId field length before
                                 // it is used.
-                                dataAreaIdCache = EdtHelper.GetEdtStringTruncated( CastHelper.ObjectToString( (object)PredefinedFunctions.qpeek((object)paramContainer, 4)), "DataAreaId");
+                                dataAreaIdCache = EdtHelper.GetEdtStringTruncated( CastHelper.ObjectToString( PredefinedFunctions.qpeek(paramContainer, 4)), "DataAreaId");
 
                                 object[] keyArgs = new object[2];
-                                keyArgs[0] = (object) tableId;
-                                keyArgs[1] = (object) recId;
+                                keyArgs[0] = tableId;
+                                keyArgs[1] = recId;
 
                                 // The key joins the table id and record id after a "c" prefix,
                                 // e.g. tableId 10 and recId 5637144576 give "c105637144576".
                                 string key = PredefinedFunctions.strfmt("c%1%2", keyArgs);
 
                                 object[] keyContainer = new object[1];
-                                PredefinedFunctions.AddToContainer((object) PredefinedFunctions.ContainerPack((object) key), 0, keyContainer);
+                                PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(key), 0, keyContainer);
                                 // The key string is used both as the cache scope and, packed in a
                                 // container, as the entry key.
                                 object[] foundContainer = cache.find(key, keyContainer);
 
-                                found = CastHelper.ToBoolean( (object)PredefinedFunctions.qpeek((object)foundContainer, 1));
+                                found = CastHelper.ToBoolean( PredefinedFunctions.qpeek(foundContainer, 1));
                                 if (!found)
                                 {
                                     object[] insertKeyContainer = new object[1];
-                                    PredefinedFunctions.AddToContainer((object) PredefinedFunctions.ContainerPack((object) key), 0, insertKeyContainer);
+                                    PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(key), 0, insertKeyContainer);
                                     object[] insertValueContainer = new object[1];
-                                    PredefinedFunctions.AddToContainer((object) true, 0, insertValueContainer);
+                                    PredefinedFunctions.AddToContainer(true, 0, insertValueContainer);
                                     // The entry is written before any tagging starts, so a second
                                     // call for the same record sees it as found and skips the
                                     // work.
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
 
                                     // If the stored data area does not match a company, the lookup
                                     // falls back to the current company.
-                                    if (!TrueFalseHelper.TrueFalse((Common) CompanyInfo.findDataArea(dataAreaIdCache)))
+                                    if (!TrueFalseHelper.TrueFalse(CompanyInfo.findDataArea(dataAreaIdCache)))
                                     {
                                         dataAreaIdCache = EdtHelper.GetEdtStringTruncated( PredefinedFunctions.curext(), "DataAreaId");
                                     }
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
 
                                         // This narrows the select to the single record whose RecId
                                         // equals the queued recId.
-                                        PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(parentCur, PredefinedFunctions.Fieldname2id( parentCur.__tablehandle(), "RecId")), (exprNode) new valueNode(recId), 18 /* '==' */), parentCur);
+                                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(parentCur, PredefinedFunctions.Fieldname2id( parentCur.__tablehandle(), "RecId")), new valueNode(recId), 18 /* '==' */), parentCur);
                                         parentCur.EndFind();
                                     }
                                     // Tags are copied after the company scope has ended, using the
@@ -301,19 +301,19 @@ namespace Dynamics.AX.Application
                 object[] outContainer = new object[1];
                 // The method always returns a one-element container holding the null string,
                 // unless the post handler below replaces it.
-                PredefinedFunctions.AddToContainer((object) PredefinedFunctions.ContainerPack((object) emptyResult), 0, outContainer);
+                PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(emptyResult), 0, outContainer);
                 result = outContainer;
 
                 // A post handler may change the returned container, and its value is what the
                 // caller receives.
-                if ((object) TagGenerator_E2.createChildDocTagsAsyncSinglePostHandler != null)
+                if (TagGenerator_E2.createChildDocTagsAsyncSinglePostHandler != null)
                 {
                     args.setArg("params", @params);
                     args.setArg("cancellationToken", cancellationToken);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args.setReturnValue((object) result);
+                    args.setReturnValue(result);
                     TagGenerator_E2.createChildDocTagsAsyncSinglePostHandler(args);
-                    result = CastHelper.ObjectToContainer((object) args.getReturnValue());
+                    result = CastHelper.ObjectToContainer(args.getReturnValue());
                 }
             }
             finally
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
                 getRemoveCopiedDuplicatesFuncStack().Push(0);
 
                 TagGenerator_E2CoCHelper.callRemoveCopiedDuplicates(
-                  (TagGenerator_E2)null,
+                  null,
                   _cursor,
                   _isCopy,
                   _skipDupCheck,
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
         {
             // Both flags are passed as placeholders. Because e and i are true, they are
             // overwritten with _isCopy true and _skipDupCheck false.
-            removeCopiedDuplicates(_cursor, (bool) default(bool) /* optional parameter occurrence */, (bool) default(bool) /* optional parameter occurrence */, true /* optional parameter occurrence */, true /* optional parameter occurrence */);
+            removeCopiedDuplicates(_cursor, default(bool) /* optional parameter occurrence */, default(bool) /* optional parameter occurrence */, true /* optional parameter occurrence */, true /* optional parameter occurrence */);
         }
 
         [DebuggerHidden]
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
         {
             // The caller's _isCopy is kept because e is false. _skipDupCheck still defaults to
             // false.
-            removeCopiedDuplicates(_cursor, _isCopy, (bool) default(bool) /* optional parameter occurrence */, false, true /* optional parameter occurrence */);
+            removeCopiedDuplicates(_cursor, _isCopy, default(bool) /* optional parameter occurrence */, false, true /* optional parameter occurrence */);
         }
 
         [DebuggerHidden]

@@ -62,7 +62,7 @@ public partial class TagGenerator_E2 : XppObjectBase
                 TagDefinition_E2 tagDefinition = TagDefinition_E2.findFromRecord(_cursor);
                 docuRef = new DocuRef();
                 origDocuRef = new DocuRef();
-                ((Common)docuRef).Search(docuRef.__tablehandle());
+                docuRef.Search(docuRef.__tablehandle());
                 binNode restriction = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefRecId_ID), new valueNode(_cursor.RecId), 18);
                 binNode restriction2 = PredefinedFunctions.newBinNode(restriction, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefTableId_ID), new valueNode(_cursor.TableId), 18), 13);
                 binNode companyRestriction = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefCompanyId_ID), new valueNode(_cursor.dataAreaId), 18);
@@ -78,7 +78,7 @@ public partial class TagGenerator_E2 : XppObjectBase
                 binNode restriction4 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuTagRef, TagRef_E2.__k_RefTableId_ID), new valueNode(DocuRef.__k_DocuRefId), 18);
                 fieldExpr val2 = PredefinedFunctions.newFieldExpr(docuTagRef, TagRef_E2.__k_RefRecId_ID);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction4, PredefinedFunctions.newBinNode(val2, PredefinedFunctions.newFieldExpr(docuRef, PredefinedFunctions.Fieldname2id(docuRef.__tablehandle(), "RecId")), 18), 13), docuTagRef);
-                while (((Common)docuRef).NextRec())
+                while (docuRef.NextRec())
                 {
                     // num counts the links cleared per attachment but is never read afterwards.
                     int num = 0;
@@ -89,7 +89,7 @@ public partial class TagGenerator_E2 : XppObjectBase
                     // taken, and the docuTagRef row itself is excluded by RecId, so a copied
                     // attachment's own link is never cleared against itself.
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction6, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, PredefinedFunctions.Fieldname2id(tagRef.__tablehandle(), "RecId")), new valueNode(docuTagRef.RecId), 19), 13), tagRef);
-                    ((Common)origDocuRef).Join(0, tagRef, origDocuRef.__tablehandle());
+                    origDocuRef.Join(0, tagRef, origDocuRef.__tablehandle());
                     valueNode val3 = new valueNode(DocuRef.__k_DocuRefId);
                     binNode restriction7 = PredefinedFunctions.newBinNode(val3, PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefTableId_ID), 18);
                     fieldExpr val4 = PredefinedFunctions.newFieldExpr(origDocuRef, PredefinedFunctions.Fieldname2id(origDocuRef.__tablehandle(), "RecId"));
@@ -152,8 +152,8 @@ public partial class TagGenerator_E2 : XppObjectBase
             // point are skipped.
             tagRef?.dispose();
             docuTagRef?.dispose();
-            ((Common)docuRef)?.dispose();
-            ((Common)origDocuRef)?.dispose();
+            docuRef?.dispose();
+            origDocuRef?.dispose();
         }
     }
 
