@@ -29,9 +29,9 @@ namespace Dynamics.AX.Application
         /// it is.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setConstructFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setConstructFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 2), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 2), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -41,9 +41,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setGenerateTagsFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setGenerateTagsFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 3), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 3), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -53,9 +53,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setCopyTagsFromChildFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setCopyTagsFromChildFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 4), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 4), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -65,9 +65,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setInitializeBaseDocTagsFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setInitializeBaseDocTagsFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 5), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 5), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -77,9 +77,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setInitializeCursorDocTagsFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setInitializeCursorDocTagsFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 6), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 6), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -89,9 +89,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setCreateDocuRefTagsAsyncFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setCreateDocuRefTagsAsyncFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 7), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 7), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -101,9 +101,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setGenerateDocRefTagsAsyncFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setGenerateDocRefTagsAsyncFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 8), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 8), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -113,9 +113,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setGenerateDocuRefTagsAsyncSingleFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setGenerateDocuRefTagsAsyncSingleFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 9), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 9), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -125,9 +125,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setProcessAsyncDataExecutionResultFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setProcessAsyncDataExecutionResultFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 10), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 10), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -137,9 +137,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setCreateDocTagsAsyncFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setCreateDocTagsAsyncFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 11), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 11), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -149,9 +149,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setCreateDocTagsAsyncSingleFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setCreateDocTagsAsyncSingleFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 12), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 12), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -161,9 +161,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setCreateChildDocTagsAsyncSingleFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setCreateChildDocTagsAsyncSingleFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 13), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 13), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -173,9 +173,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setRemoveCopiedDuplicatesFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setRemoveCopiedDuplicatesFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 14), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 14), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -185,9 +185,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setCreateBaseTagsAsyncFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setCreateBaseTagsAsyncFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 15), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 15), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -197,9 +197,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setBaseTableListFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setBaseTableListFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 16), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 16), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -209,9 +209,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setDefaultFeaturesFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setDefaultFeaturesFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 17), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 17), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -221,9 +221,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setInitializeFeatureTableFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setInitializeFeatureTableFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 18), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 18), stack);
         }
 
         /// <summary>
@@ -237,9 +237,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setInitializeBaseTableSetupFuncStack(System.Collections.Generic.Stack<int> e)
+        public static void setInitializeBaseTableSetupFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 19), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 19), stack);
         }
         /// <summary>
         /// RootHidden makes the debugger list the members of the returned extensions directly under

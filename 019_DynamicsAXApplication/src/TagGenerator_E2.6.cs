@@ -23,8 +23,8 @@ namespace Dynamics.AX.Application
         public static void generateDocRefTagsAsyncCore(
             [global::System.Runtime.InteropServices.InAttribute()] object[] @params,
             [global::System.Runtime.InteropServices.InAttribute()] string _cacheKey,
-            [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e,
-            [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool i)
+            [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefaultParams,
+            [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefaultCacheKey)
         {
             bool publisherScopeEntered = false; Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = null;
             try

@@ -13,20 +13,21 @@ namespace Dynamics.AX.Application
         static void createChildDocuRefTagsAsync(
             [In] object[] @params,
             [In] string _cacheKey,
-            [In] bool e                       = true /* optional parameter occurrence */,
-            [In] bool i                       = true /* optional parameter occurrence */)
+            [In] bool useDefaultParams = true /* optional parameter occurrence */,
+            [In] bool useDefaultCacheKey = true /* optional parameter occurrence */)
         {
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createChildDocuRefTagsAsync", 806);
-                // When e is true, params is reset to the null container.
-                if (e)
+                // When useDefaultParams is true, params is reset to the null container.
+                if (useDefaultParams)
                 {
                     @params = ContainerHelper.connull;
                 }
 
-                // When i is true, the cache key falls back to the tag population constant.
-                if (i)
+                // When useDefaultCacheKey is true, the cache key falls back to the tag population
+                // constant.
+                if (useDefaultCacheKey)
                 {
                     _cacheKey = TagConstants_E2.TagDocPopulationKey;
                 }
@@ -334,17 +335,17 @@ namespace Dynamics.AX.Application
             [In] Common _cursor,
             [In] bool _isCopy,
             [In] bool _skipDupCheck,
-            [In] bool e                      = true /* optional parameter occurrence */,
-            [In] bool i                      = true /* optional parameter occurrence */)
+            [In] bool _isCopy_IsDefault = true /* optional parameter occurrence */,
+            [In] bool _skipDupCheck_IsDefault = true /* optional parameter occurrence */)
         {
-            // When e is true, _isCopy defaults to true.
-            if (e)
+            // When _isCopy_IsDefault is true, _isCopy defaults to true.
+            if (_isCopy_IsDefault)
             {
                 _isCopy      = CastHelper.ToBoolean(1);
             }
 
-            // When i is true, _skipDupCheck defaults to false.
-            if (i)
+            // When _skipDupCheck_IsDefault is true, _skipDupCheck defaults to false.
+            if (_skipDupCheck_IsDefault)
             {
                 _skipDupCheck = false;
             }
@@ -357,8 +358,8 @@ namespace Dynamics.AX.Application
                   _cursor,
                   _isCopy,
                   _skipDupCheck,
-                  e,
-                  i);
+                  _isCopy_IsDefault,
+                  _skipDupCheck_IsDefault);
 
                 return;
             }
@@ -378,8 +379,8 @@ namespace Dynamics.AX.Application
                   _cursor,
                   _isCopy,
                   _skipDupCheck,
-                  e,
-                  i);
+                  _isCopy_IsDefault,
+                  _skipDupCheck_IsDefault);
             }
             finally
             {
@@ -397,8 +398,9 @@ namespace Dynamics.AX.Application
         public static void removeCopiedDuplicates(
             [In] Common _cursor)
         {
-            // Both flags are passed as placeholders. Because e and i are true, they are
-            // overwritten with _isCopy true and _skipDupCheck false.
+            // Both flags are passed as placeholders. Because _isCopy_IsDefault and
+            // _skipDupCheck_IsDefault are true, they are overwritten with _isCopy true and
+            // _skipDupCheck false.
             removeCopiedDuplicates(_cursor, default(bool) /* optional parameter occurrence */, default(bool) /* optional parameter occurrence */, true /* optional parameter occurrence */, true /* optional parameter occurrence */);
         }
 
@@ -407,8 +409,8 @@ namespace Dynamics.AX.Application
             [In] Common _cursor,
             [In] bool _isCopy)
         {
-            // The caller's _isCopy is kept because e is false. _skipDupCheck still defaults to
-            // false.
+            // The caller's _isCopy is kept because _isCopy_IsDefault is false. _skipDupCheck still
+            // defaults to false.
             removeCopiedDuplicates(_cursor, _isCopy, default(bool) /* optional parameter occurrence */, false, true /* optional parameter occurrence */);
         }
 

@@ -16,8 +16,8 @@ public partial class TagGenerator_E2 : XppObjectBase
         [In] Common _cursor,
         [In] bool _isCopy,
         [In] bool _skipDupCheck,
-        [In][DefaultParameterValue(true)] bool e,
-        [In][DefaultParameterValue(true)] bool i)
+        [In][DefaultParameterValue(true)] bool _isCopy_IsDefault,
+        [In][DefaultParameterValue(true)] bool _skipDupCheck_IsDefault)
     {
         XppPrePostArgs prePostArgs = default(XppPrePostArgs);
         TagRef_E2 tagRef = default(TagRef_E2);
@@ -162,19 +162,19 @@ public partial class TagGenerator_E2 : XppObjectBase
     private static void createBaseDocuRefTagsAsync(
         [In] object[] @params,
         [In] string _cacheKey,
-        [In][DefaultParameterValue(true)] bool e,
-        [In][DefaultParameterValue(true)] bool i)
+        [In][DefaultParameterValue(true)] bool useDefaultParams,
+        [In][DefaultParameterValue(true)] bool useDefaultCacheKey)
     {
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createBaseDocuRefTagsAsync", 976u);
-            // e and i are true when the caller omitted the parameter, so the defaults apply: an
-            // empty container and the base population key.
-            if (e)
+            // useDefaultParams and useDefaultCacheKey are true when the caller omitted the
+            // parameter, so the defaults apply: an empty container and the base population key.
+            if (useDefaultParams)
             {
                 @params = ContainerHelper.connull;
             }
-            if (i)
+            if (useDefaultCacheKey)
             {
                 _cacheKey = TagConstants_E2.TagBasePopulationKey;
             }
