@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static TagDefinition_E2 callParmTagDefinition(TagGenerator_E2 instance, TagDefinition_E2 _tagDefinition, bool _isSystemDefinition)
+            public static TagDefinition_E2 callParmTagDefinition(TagGenerator_E2 instance, TagDefinition_E2 _tagDefinition, bool _tagDefinition_IsDefault)
             {
                 Stack<int> stack = instance.GetCounterStack(nameof(parmTagDefinition));
                 if ((stack != null) && (parmTagDefinitionList != null) && (stack.Count != 0))
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(num + 1);
-                            // The handler receives _tagDefinition only. _isSystemDefinition goes
+                            // The handler receives _tagDefinition only. _tagDefinition_IsDefault goes
                             // solely to the standard step, so a chain that never reaches that step
                             // never uses the flag.
                             return parmTagDefinitionList[num](instance, _tagDefinition);
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                 }
                 // The standard step's return value becomes the chain's result when no handler is
                 // left to run.
-                return instance.parmTagDefinition_Parent(_tagDefinition, _isSystemDefinition);
+                return instance.parmTagDefinition_Parent(_tagDefinition, _tagDefinition_IsDefault);
             }
 
             /// <summary>
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
             /// never read.
             /// </summary>
             [DebuggerHidden]
-            public static TagGenerator_E2 callConstruct(TagGenerator_E2 instance, Common _repository, bool _isDisposging, bool _isSystemDefinition)
+            public static TagGenerator_E2 callConstruct(TagGenerator_E2 instance, Common _cursor, bool _isDocuCopy, bool _isDocuCopy_IsDefault)
             {
                 Stack<int> stack = getConstructFuncStack();
                 if ((stack != null) && (constructList != null) && (stack.Count != 0))
@@ -157,18 +157,18 @@ namespace Dynamics.AX.Application
                         // the next link reaches the following entry.
                         stack.Pop();
                         stack.Push(num + 1);
-                        // Handlers receive only the repository record and _isDisposging.
-                        // _isSystemDefinition reaches only the standard step below.
-                        return constructList[num](_repository, _isDisposging);
+                        // Handlers receive only the cursor and _isDocuCopy.
+                        // _isDocuCopy_IsDefault reaches only the standard step below.
+                        return constructList[num](_cursor, _isDocuCopy);
                     }
                 }
                 // Runs when no chain is active or all handlers are used. Its return value is then
                 // the constructed generator for the whole chain.
-                return construct_Parent(_repository, _isDisposging, _isSystemDefinition);
+                return construct_Parent(_cursor, _isDocuCopy, _isDocuCopy_IsDefault);
             }
 
             [DebuggerHidden]
-            public static void callGenerateTags(TagGenerator_E2 instance, Common _repository, bool _isDisposging, bool _isSystemDefinition, bool _isTagSupportAllowed, bool _hasCopyDocument)
+            public static void callGenerateTags(TagGenerator_E2 instance, Common _cursor, bool _isDocuCopy, bool _skipUpdate, bool _isDocuCopy_IsDefault, bool _skipUpdate_IsDefault)
             {
                 // No type filter here. Handlers run in registration order, whatever the runtime
                 // type of instance.
@@ -180,17 +180,17 @@ namespace Dynamics.AX.Application
                     {
                         stack.Pop();
                         stack.Push(num + 1);
-                        // Handlers get only the first three arguments. _isTagSupportAllowed and
-                        // _hasCopyDocument reach only the standard step.
-                        GenerateTagsList[num](_repository, _isDisposging, _isSystemDefinition);
+                        // Handlers get only the first three arguments. _isDocuCopy_IsDefault and
+                        // _skipUpdate_IsDefault reach only the standard step.
+                        GenerateTagsList[num](_cursor, _isDocuCopy, _skipUpdate);
                         return;
                     }
                 }
-                GenerateTags_Parent(_repository, _isDisposging, _isSystemDefinition, _isTagSupportAllowed, _hasCopyDocument);
+                GenerateTags_Parent(_cursor, _isDocuCopy, _skipUpdate, _isDocuCopy_IsDefault, _skipUpdate_IsDefault);
             }
 
             [DebuggerHidden]
-            public static void callCopyTagsFromChild(TagGenerator_E2 instance, Common _repository)
+            public static void callCopyTagsFromChild(TagGenerator_E2 instance, Common _cursor)
             {
                 Stack<int> stack = getCopyTagsFromChildFuncStack();
                 if ((stack != null) && (CopyTagsFromChildList != null) && (stack.Count != 0))
@@ -200,13 +200,13 @@ namespace Dynamics.AX.Application
                     {
                         stack.Pop();
                         stack.Push(num + 1);
-                        // Handlers receive just the repository record. The instance is not passed
+                        // Handlers receive just the cursor. The instance is not passed
                         // on.
-                        CopyTagsFromChildList[num](_repository);
+                        CopyTagsFromChildList[num](_cursor);
                         return;
                     }
                 }
-                CopyTagsFromChild_Parent(_repository);
+                CopyTagsFromChild_Parent(_cursor);
             }
 
             [DebuggerHidden]
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void callInitializeBaseDocTags(TagGenerator_E2 instance, bool _isSystemDefinition, bool _isTagSupportAllowed, bool _hasCopyDocument, bool _isDisposging)
+            public static void callInitializeBaseDocTags(TagGenerator_E2 instance, bool _fromScratch, bool _docRef, bool _fromScratchIsDefault, bool _docRefIsDefault)
             {
                 Stack<int> stack = getInitializeBaseDocTagsFuncStack();
                 if ((stack != null) && (initializeBaseDocTagsList != null) && (stack.Count != 0))
@@ -352,17 +352,17 @@ namespace Dynamics.AX.Application
                     {
                         stack.Pop();
                         stack.Push(num + 1);
-                        // Handlers get only the first two flags. _hasCopyDocument and
-                        // _isDisposging reach only the standard step.
-                        initializeBaseDocTagsList[num](_isSystemDefinition, _isTagSupportAllowed);
+                        // Handlers get only the first two flags. _fromScratchIsDefault and
+                        // _docRefIsDefault reach only the standard step.
+                        initializeBaseDocTagsList[num](_fromScratch, _docRef);
                         return;
                     }
                 }
-                initializeBaseDocTags_Parent(_isSystemDefinition, _isTagSupportAllowed, _hasCopyDocument, _isDisposging);
+                initializeBaseDocTags_Parent(_fromScratch, _docRef, _fromScratchIsDefault, _docRefIsDefault);
             }
 
             [DebuggerHidden]
-            public static void callInitializeCursorDocTags(TagGenerator_E2 instance, Common _repository)
+            public static void callInitializeCursorDocTags(TagGenerator_E2 instance, Common _cursor)
             {
                 Stack<int> stack = getInitializeCursorDocTagsFuncStack();
                 if ((stack != null) && (initializeCursorDocTagsList != null) && (stack.Count != 0))
@@ -372,15 +372,15 @@ namespace Dynamics.AX.Application
                     {
                         stack.Pop();
                         stack.Push(num + 1);
-                        initializeCursorDocTagsList[num](_repository);
+                        initializeCursorDocTagsList[num](_cursor);
                         return;
                     }
                 }
-                initializeCursorDocTags_Parent(_repository);
+                initializeCursorDocTags_Parent(_cursor);
             }
 
             [DebuggerHidden]
-            public static void callCreateDocuRefTagsAsync(TagGenerator_E2 instance, object[] _parms, string _tableName, bool _isSystemDefinition, bool _isTagSupportAllowed)
+            public static void callCreateDocuRefTagsAsync(TagGenerator_E2 instance, object[] _parms, string _cacheKey, bool useDefaultParams, bool useDefaultCacheKey)
             {
                 Stack<int> stack = getCreateDocuRefTagsAsyncFuncStack();
                 if ((stack != null) && (createDocuRefTagsAsyncList != null) && (stack.Count != 0))
@@ -390,17 +390,17 @@ namespace Dynamics.AX.Application
                     {
                         stack.Pop();
                         stack.Push(num + 1);
-                        // Handlers get the parameter array and table name, but not the two flags
+                        // Handlers get the parameter array and cache key, but not the two flags
                         // that follow.
-                        createDocuRefTagsAsyncList[num](_parms, _tableName);
+                        createDocuRefTagsAsyncList[num](_parms, _cacheKey);
                         return;
                     }
                 }
-                createDocuRefTagsAsyncCore(_parms, _tableName, _isSystemDefinition, _isTagSupportAllowed);
+                createDocuRefTagsAsyncCore(_parms, _cacheKey, useDefaultParams, useDefaultCacheKey);
             }
 
             [DebuggerHidden]
-            public static void callGenerateDocRefTagsAsync(TagGenerator_E2 instance, object[] _parms, string _tableName, bool _isSystemDefinition, bool _isTagSupportAllowed)
+            public static void callGenerateDocRefTagsAsync(TagGenerator_E2 instance, object[] _parms, string _cacheKey, bool useDefaultParams, bool useDefaultCacheKey)
             {
                 Stack<int> stack = getGenerateDocRefTagsAsyncFuncStack();
                 if ((stack != null) && (generateDocRefTagsAsyncList != null) && (stack.Count != 0))
@@ -412,11 +412,11 @@ namespace Dynamics.AX.Application
                         stack.Push(num + 1);
                         // As with callCreateDocuRefTagsAsync, the two trailing flags are passed
                         // only to the standard step.
-                        generateDocRefTagsAsyncList[num](_parms, _tableName);
+                        generateDocRefTagsAsyncList[num](_parms, _cacheKey);
                         return;
                     }
                 }
-                generateDocRefTagsAsyncCore(_parms, _tableName, _isSystemDefinition, _isTagSupportAllowed);
+                generateDocRefTagsAsyncCore(_parms, _cacheKey, useDefaultParams, useDefaultCacheKey);
             }
 
             [DebuggerHidden]
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void callRemoveCopiedDuplicates(TagGenerator_E2 instance, Common _repository, bool _isSystemDefinition, bool _isTagSupportAllowed, bool _isDisposging, bool _hasCopyDocument)
+            public static void callRemoveCopiedDuplicates(TagGenerator_E2 instance, Common _cursor, bool _isCopy, bool _skipDupCheck, bool _isCopy_IsDefault, bool _skipDupCheck_IsDefault)
             {
                 Stack<int> stack = getRemoveCopiedDuplicatesFuncStack();
                 if ((stack != null) && (removeCopiedDuplicatesList != null) && (stack.Count != 0))
@@ -522,13 +522,13 @@ namespace Dynamics.AX.Application
                     {
                         stack.Pop();
                         stack.Push(num + 1);
-                        // Handlers get the record and the first two flags. _isDisposging and
-                        // _hasCopyDocument reach only the standard step.
-                        removeCopiedDuplicatesList[num](_repository, _isSystemDefinition, _isTagSupportAllowed);
+                        // Handlers get the record and the first two flags. _isCopy_IsDefault and
+                        // _skipDupCheck_IsDefault reach only the standard step.
+                        removeCopiedDuplicatesList[num](_cursor, _isCopy, _skipDupCheck);
                         return;
                     }
                 }
-                removeCopiedDuplicates_Parent(_repository, _isSystemDefinition, _isTagSupportAllowed, _isDisposging, _hasCopyDocument);
+                removeCopiedDuplicates_Parent(_cursor, _isCopy, _skipDupCheck, _isCopy_IsDefault, _skipDupCheck_IsDefault);
             }
 
             [DebuggerHidden]
