@@ -45,13 +45,13 @@ namespace Dynamics.AX.Application
         public void createCustTableRelations_Parent([In] CustTable _custTable)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createCustTableRelations", 249u);
                 // The publisher scope is left in finally only if it was entered, so a failure
                 // before or during entry does not unbalance it.
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createCustTableRelations", 2, "Fenvaza");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createCustTableRelations", 2, "Fenvaza");
                 if ((createCustTableRelationsPreHandler != null) || (createCustTableRelationsPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
@@ -79,8 +79,8 @@ namespace Dynamics.AX.Application
                 }
                 // The tag is built from the customer record, but the link is made to this
                 // generator's own cursor, not to _custTable.
-                TagDefinition_E2 flag1 = TagDefinition_E2.createTagFromRecord(_custTable);
-                TagRef_E2.LinkTagRefToRecord(flag1.RecId, this.cursor);
+                TagDefinition_E2 tag = TagDefinition_E2.createTagFromRecord(_custTable);
+                TagRef_E2.LinkTagRefToRecord(tag.RecId, this.cursor);
                 // Post-handlers see the record actually used, which may be the one a pre-handler
                 // substituted.
                 if (createCustTableRelationsPostHandler != null)
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createCustTableRelations", 249u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createCustTableRelations", 2, "Fenvaza");
                 }
@@ -129,11 +129,11 @@ namespace Dynamics.AX.Application
         public void createVendTableRelations_Parent([In] VendTable _vendTable)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createVendTableRelations", 256u);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createVendTableRelations", 2, "Fenvaza");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createVendTableRelations", 2, "Fenvaza");
                 if ((createVendTableRelationsPreHandler != null) || (createVendTableRelationsPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
@@ -158,8 +158,8 @@ namespace Dynamics.AX.Application
                 }
                 // Same flow as for customers: the tag comes from the vendor record, and the link
                 // goes to this object's cursor.
-                TagDefinition_E2 flag1 = TagDefinition_E2.createTagFromRecord(_vendTable);
-                TagRef_E2.LinkTagRefToRecord(flag1.RecId, this.cursor);
+                TagDefinition_E2 tag = TagDefinition_E2.createTagFromRecord(_vendTable);
+                TagRef_E2.LinkTagRefToRecord(tag.RecId, this.cursor);
                 if (createVendTableRelationsPostHandler != null)
                 {
                     args.setArg("_vendTable", _vendTable);
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createVendTableRelations", 256u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createVendTableRelations", 2, "Fenvaza");
                 }
@@ -206,11 +206,11 @@ namespace Dynamics.AX.Application
         public void createProjTableRelations_Parent([In] ProjTable _projTable)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createProjTableRelations", 263u);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createProjTableRelations", 2, "Fenvaza");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createProjTableRelations", 2, "Fenvaza");
                 if ((createProjTableRelationsPreHandler != null) || (createProjTableRelationsPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
@@ -235,8 +235,8 @@ namespace Dynamics.AX.Application
                 }
                 // Same flow as for customers: the tag comes from the project record, and the link
                 // goes to this object's cursor.
-                TagDefinition_E2 flag1 = TagDefinition_E2.createTagFromRecord(_projTable);
-                TagRef_E2.LinkTagRefToRecord(flag1.RecId, this.cursor);
+                TagDefinition_E2 tag = TagDefinition_E2.createTagFromRecord(_projTable);
+                TagRef_E2.LinkTagRefToRecord(tag.RecId, this.cursor);
                 if (createProjTableRelationsPostHandler != null)
                 {
                     args.setArg("_projTable", _projTable);
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createProjTableRelations", 263u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createProjTableRelations", 2, "Fenvaza");
                 }
@@ -338,11 +338,11 @@ namespace Dynamics.AX.Application
         public static void initializeBaseDocTags_Parent([In] bool _fromScratch, [In] bool _docRef, [In, DefaultParameterValue(true)] bool _fromScratchIsDefault, [In, DefaultParameterValue(true)] bool _docRefIsDefault)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeBaseDocTags", 304u);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeBaseDocTags", 2, "Fenvaza");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeBaseDocTags", 2, "Fenvaza");
                 if ((initializeBaseDocTagsPreHandler != null) || (initializeBaseDocTagsPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeBaseDocTags", 304u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.initializeBaseDocTags", 2, "Fenvaza");
                 }
@@ -450,9 +450,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         private static void checkInitRelatedDocTags()
         {
-            bool flag = false;
+            bool cleanup = false;
             // With the default marker set, cleanup ends up false.
-            TagGenerator_E2.checkInitRelatedDocTags(flag, true);
+            TagGenerator_E2.checkInitRelatedDocTags(cleanup, true);
         }
 
         [DebuggerHidden]

@@ -42,12 +42,12 @@ public partial class TagGenerator_E2 : XppObjectBase
                     // Common with a null cursor, so the queries below run against an empty cursor
                     // instead of failing on null.
                     object obj = CastHelper.ObjectToCommon(prePostArgs.getArg("_cursor"));
-                    Common val = (Common)((obj != null) ? obj : new Common());
+                    Common returnedCursor = (Common)((obj != null) ? obj : new Common());
                     if (obj == null)
                     {
-                        val.SetNullCursor();
+                        returnedCursor.SetNullCursor();
                     }
-                    _cursor = val;
+                    _cursor = returnedCursor;
                     _isCopy = CastHelper.ToBoolean(prePostArgs.getArg("_isCopy"));
                     _skipDupCheck = CastHelper.ToBoolean(prePostArgs.getArg("_skipDupCheck"));
                 }
@@ -76,12 +76,13 @@ public partial class TagGenerator_E2 : XppObjectBase
                 // is that DocuRef's RecId.
                 docuTagRef.Join(0, docuRef, docuTagRef.__tablehandle());
                 binNode restriction4 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuTagRef, TagRef_E2.__k_RefTableId_ID), new valueNode(DocuRef.__k_DocuRefId), 18);
-                fieldExpr val2 = PredefinedFunctions.newFieldExpr(docuTagRef, TagRef_E2.__k_RefRecId_ID);
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction4, PredefinedFunctions.newBinNode(val2, PredefinedFunctions.newFieldExpr(docuRef, PredefinedFunctions.Fieldname2id(docuRef.__tablehandle(), "RecId")), 18), 13), docuTagRef);
+                fieldExpr docuTagRefRecId = PredefinedFunctions.newFieldExpr(docuTagRef, TagRef_E2.__k_RefRecId_ID);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction4, PredefinedFunctions.newBinNode(docuTagRefRecId, PredefinedFunctions.newFieldExpr(docuRef, PredefinedFunctions.Fieldname2id(docuRef.__tablehandle(), "RecId")), 18), 13), docuTagRef);
                 while (docuRef.NextRec())
                 {
-                    // num counts the links cleared per attachment but is never read afterwards.
-                    int num = 0;
+                    // clearedLinks counts the links cleared per attachment but is never read
+                    // afterwards.
+                    int clearedLinks = 0;
                     tagRef.Search(tagRef.__tablehandle());
                     binNode restriction5 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_TagRefId_ID), new valueNode(tagDefinition.RecId), 18);
                     binNode restriction6 = PredefinedFunctions.newBinNode(restriction5, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_isManual_ID), new valueNode(0), 18), 13);
@@ -90,10 +91,10 @@ public partial class TagGenerator_E2 : XppObjectBase
                     // attachment's own link is never cleared against itself.
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction6, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, PredefinedFunctions.Fieldname2id(tagRef.__tablehandle(), "RecId")), new valueNode(docuTagRef.RecId), 19), 13), tagRef);
                     origDocuRef.Join(0, tagRef, origDocuRef.__tablehandle());
-                    valueNode val3 = new valueNode(DocuRef.__k_DocuRefId);
-                    binNode restriction7 = PredefinedFunctions.newBinNode(val3, PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefTableId_ID), 18);
-                    fieldExpr val4 = PredefinedFunctions.newFieldExpr(origDocuRef, PredefinedFunctions.Fieldname2id(origDocuRef.__tablehandle(), "RecId"));
-                    binNode restriction8 = PredefinedFunctions.newBinNode(restriction7, PredefinedFunctions.newBinNode(val4, PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefRecId_ID), 18), 13);
+                    valueNode docuRefTableId = new valueNode(DocuRef.__k_DocuRefId);
+                    binNode restriction7 = PredefinedFunctions.newBinNode(docuRefTableId, PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefTableId_ID), 18);
+                    fieldExpr origDocuRefRecId = PredefinedFunctions.newFieldExpr(origDocuRef, PredefinedFunctions.Fieldname2id(origDocuRef.__tablehandle(), "RecId"));
+                    binNode restriction8 = PredefinedFunctions.newBinNode(restriction7, PredefinedFunctions.newBinNode(origDocuRefRecId, PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefRecId_ID), 18), 13);
                     // The original attachment must sit on a different table from the copy but
                     // share its Name and TypeId and have isCopy_E2 = 0; that is how the copy is
                     // matched to its source.
@@ -116,7 +117,7 @@ public partial class TagGenerator_E2 : XppObjectBase
                         currTagRef.RefRecId = 0L;
                         currTagRef.Update();
                         PredefinedFunctions.ttscommit();
-                        num++;
+                        clearedLinks++;
                     }
                 }
                 // Deletes every link for this tag definition whose RefRecId is 0, including
@@ -179,17 +180,17 @@ public partial class TagGenerator_E2 : XppObjectBase
                 _cacheKey = TagConstants_E2.TagBasePopulationKey;
             }
             CancellationTokenSource cancellationTokenSource = new CancellationTokenSource();
-            SysGlobalObjectCache val = new SysGlobalObjectCache();
-            bool flag = false;
+            SysGlobalObjectCache cache = new SysGlobalObjectCache();
+            bool found = false;
             object[] cacheKeyContainer = new object[1];
             PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(_cacheKey), 0, cacheKeyContainer);
-            object[] array = val.find(TagConstants_E2.TagBasePopulationGlobalCacheScope, cacheKeyContainer);
+            object[] cachedValue = cache.find(TagConstants_E2.TagBasePopulationGlobalCacheScope, cacheKeyContainer);
             // The cached entry's first element is read as a flag; no cache entry gives false,
             // which allows the start.
-            flag = CastHelper.ToBoolean(PredefinedFunctions.qpeek(array, 1));
+            found = CastHelper.ToBoolean(PredefinedFunctions.qpeek(cachedValue, 1));
             // The background creation starts only for the base population key; any other key
             // returns without doing anything, even when nothing is cached.
-            if (!flag && EqualHelper.Equal(_cacheKey, TagConstants_E2.TagBasePopulationKey))
+            if (!found && EqualHelper.Equal(_cacheKey, TagConstants_E2.TagBasePopulationKey))
             {
                 Global.info("Base Reference Tags initializing");
                 // The job runs createBaseTagsAsync on a background session and reports back

@@ -17,13 +17,13 @@ namespace Dynamics.AX.Application
         public static object[] createBaseTagsAsyncInternal([In] object[] _params, [In] CancellationToken cancellationToken)
         {
             XppPrePostArgs xppPrePostArgs = null;
-            int num = 0;
-            bool flag = false;
-            object[] objArray;
+            int tryBlockLevel = 0;
+            bool publisherScopeEntered = false;
+            object[] result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createBaseTagsAsync", 0x40f);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createBaseTagsAsync", 2, "Fenvaza");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createBaseTagsAsync", 2, "Fenvaza");
                 // The pre and post event args are built only when a handler is subscribed. The
                 // post block below relies on this object existing whenever
                 // createBaseTagsAsyncPostHandler is set.
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
                 int tryStart = PredefinedFunctions.TryStart(out setPrefixSql);
                 try
                 {
-                    num = PredefinedFunctions.TryBlockLevelCount();
+                    tryBlockLevel = PredefinedFunctions.TryBlockLevelCount();
                     try
                     {
                         PredefinedFunctions.EnterTryBlock();
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
                     catch (Exception exception1)
                     {
                         exception = exception1;
-                        PredefinedFunctions.SetTryBlockLevelCount(num);
+                        PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
                         CLRInterop.setCLRException(exception);
                         // The transaction is aborted before any decision about the exception, so
                         // partial inserts are rolled back.
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     PredefinedFunctions.delprefix(setPrefixSql);
-                    PredefinedFunctions.SetTryBlockLevelCount(num);
+                    PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
                     PredefinedFunctions.ReplaceRetryCount(retryCount);
                 }
                 object[] checkKey = new object[] { PredefinedFunctions.ContainerPack(TagConstants_E2.TagBasePopulationKey) };
@@ -134,28 +134,27 @@ namespace Dynamics.AX.Application
                 {
                     nullString = "Base Tag References Created";
                 }
-                string s = nullString;
-                objArray = new object[] { PredefinedFunctions.ContainerPack(s) };
+                result = new object[] { PredefinedFunctions.ContainerPack(nullString) };
                 if (createBaseTagsAsyncPostHandler != null)
                 {
                     xppPrePostArgs.setArg("params", _params);
                     xppPrePostArgs.setArg("cancellationToken", cancellationToken);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue(objArray);
+                    xppPrePostArgs.setReturnValue(result);
                     // A post-handler may replace the returned container.
                     createBaseTagsAsyncPostHandler(xppPrePostArgs);
-                    objArray = CastHelper.ObjectToContainer(xppPrePostArgs.getReturnValue());
+                    result = CastHelper.ObjectToContainer(xppPrePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createBaseTagsAsync", 0x40f);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createBaseTagsAsync", 2, "Fenvaza");
                 }
             }
-            return objArray;
+            return result;
         }
 
         /// <summary>
@@ -198,11 +197,11 @@ namespace Dynamics.AX.Application
         {
             List list2;
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::baseTableList", 0x41d);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.baseTableList", 2, "Fenvaza");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.baseTableList", 2, "Fenvaza");
                 if ((baseTableListPreHandler != null) || (baseTableListPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
@@ -231,7 +230,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::baseTableList", 0x41d);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.baseTableList", 2, "Fenvaza");
                 }
@@ -276,11 +275,11 @@ namespace Dynamics.AX.Application
         {
             Map map2;
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::defaultFeatures", 0x43a);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.defaultFeatures", 2, "Fenvaza");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.defaultFeatures", 2, "Fenvaza");
                 if ((defaultFeaturesPreHandler != null) || (defaultFeaturesPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
@@ -314,7 +313,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::defaultFeatures", 0x43a);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.defaultFeatures", 2, "Fenvaza");
                 }
@@ -359,11 +358,11 @@ namespace Dynamics.AX.Application
         public static void initializeFeatureTableInternal()
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeFeatureTable", 0x449);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeFeatureTable", 2, "Fenvaza");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeFeatureTable", 2, "Fenvaza");
                 if ((initializeFeatureTablePreHandler != null) || (initializeFeatureTablePostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
@@ -396,7 +395,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeFeatureTable", 0x449);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.initializeFeatureTable", 2, "Fenvaza");
                 }
@@ -440,11 +439,11 @@ namespace Dynamics.AX.Application
         public static void initializeBaseTableSetupInternal()
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeBaseTableSetup", 0x457);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeBaseTableSetup", 2, "Fenvaza");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeBaseTableSetup", 2, "Fenvaza");
                 if ((initializeBaseTableSetupPreHandler != null) || (initializeBaseTableSetupPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
@@ -473,7 +472,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeBaseTableSetup", 0x457);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.initializeBaseTableSetup", 2, "Fenvaza");
                 }
@@ -516,11 +515,11 @@ namespace Dynamics.AX.Application
         public void createInventTableRelationsInternal([In] InventTable _inventTable)
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createInventTableRelations", 0x45e);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createInventTableRelations", 2, "Fenvaza");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createInventTableRelations", 2, "Fenvaza");
                 if ((createInventTableRelationsPreHandler != null) || (createInventTableRelationsPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
@@ -558,7 +557,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createInventTableRelations", 0x45e);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createInventTableRelations", 2, "Fenvaza");
                 }
@@ -601,11 +600,11 @@ namespace Dynamics.AX.Application
         public void createEcoResProductRelationsInternal([In] EcoResProduct _ecoresProduct)
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createEcoResProductRelations", 0x465);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createEcoResProductRelations", 2, "Fenvaza");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createEcoResProductRelations", 2, "Fenvaza");
                 if ((createEcoResProductRelationsPreHandler != null) || (createEcoResProductRelationsPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
@@ -642,7 +641,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createEcoResProductRelations", 0x465);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createEcoResProductRelations", 2, "Fenvaza");
                 }
