@@ -14,26 +14,27 @@ namespace Dynamics.AX.Application
         /// progress so that a second call made meanwhile skips the work. The returned container
         /// holds the status string, which is left as the null string when the work was skipped.
         /// </summary>
-        public static object[] bct([In] object[] _params, [In] CancellationToken cancellationToken)
+        public static object[] createBaseTagsAsyncInternal([In] object[] _params, [In] CancellationToken cancellationToken)
         {
             XppPrePostArgs xppPrePostArgs = null;
-            int num = 0;
-            bool flag = false;
-            object[] objArray;
+            int tryBlockLevel = 0;
+            bool publisherScopeEntered = false;
+            object[] result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createBaseTagsAsync", 0x40f);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createBaseTagsAsync", 2, "Fenvaza");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createBaseTagsAsync", 2, "Fenvaza");
                 // The pre and post event args are built only when a handler is subscribed. The
-                // post block below relies on this object existing whenever bbg is set.
-                if ((bbf != null) || (bbg != null))
+                // post block below relies on this object existing whenever
+                // createBaseTagsAsyncPostHandler is set.
+                if ((createBaseTagsAsyncPreHandler != null) || (createBaseTagsAsyncPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (bbf != null)
+                    if (createBaseTagsAsyncPreHandler != null)
                     {
                         xppPrePostArgs.addArg("params", _params);
                         xppPrePostArgs.addArg("cancellationToken", cancellationToken);
-                        bbf(xppPrePostArgs);
+                        createBaseTagsAsyncPreHandler(xppPrePostArgs);
                         // A pre-handler may replace the arguments, so both are read back before
                         // the body uses them.
                         _params = CastHelper.ObjectToContainer(xppPrePostArgs.getArg("params"));
@@ -51,7 +52,7 @@ namespace Dynamics.AX.Application
                 int tryStart = PredefinedFunctions.TryStart(out setPrefixSql);
                 try
                 {
-                    num = PredefinedFunctions.TryBlockLevelCount();
+                    tryBlockLevel = PredefinedFunctions.TryBlockLevelCount();
                     try
                     {
                         PredefinedFunctions.EnterTryBlock();
@@ -100,7 +101,7 @@ namespace Dynamics.AX.Application
                     catch (Exception exception1)
                     {
                         exception = exception1;
-                        PredefinedFunctions.SetTryBlockLevelCount(num);
+                        PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
                         CLRInterop.setCLRException(exception);
                         // The transaction is aborted before any decision about the exception, so
                         // partial inserts are rolled back.
@@ -120,7 +121,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     PredefinedFunctions.delprefix(setPrefixSql);
-                    PredefinedFunctions.SetTryBlockLevelCount(num);
+                    PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
                     PredefinedFunctions.ReplaceRetryCount(retryCount);
                 }
                 object[] checkKey = new object[] { PredefinedFunctions.ContainerPack(TagConstants_E2.TagBasePopulationKey) };
@@ -133,28 +134,27 @@ namespace Dynamics.AX.Application
                 {
                     nullString = "Base Tag References Created";
                 }
-                string s = nullString;
-                objArray = new object[] { PredefinedFunctions.ContainerPack(s) };
-                if (bbg != null)
+                result = new object[] { PredefinedFunctions.ContainerPack(nullString) };
+                if (createBaseTagsAsyncPostHandler != null)
                 {
                     xppPrePostArgs.setArg("params", _params);
                     xppPrePostArgs.setArg("cancellationToken", cancellationToken);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue(objArray);
+                    xppPrePostArgs.setReturnValue(result);
                     // A post-handler may replace the returned container.
-                    bbg(xppPrePostArgs);
-                    objArray = CastHelper.ObjectToContainer(xppPrePostArgs.getReturnValue());
+                    createBaseTagsAsyncPostHandler(xppPrePostArgs);
+                    result = CastHelper.ObjectToContainer(xppPrePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createBaseTagsAsync", 0x40f);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createBaseTagsAsync", 2, "Fenvaza");
                 }
             }
-            return objArray;
+            return result;
         }
 
         /// <summary>
@@ -168,21 +168,21 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (beg() == null)
+                    if (getBaseTableListFuncStack() == null)
                     {
-                        beh(new Stack<int>());
+                        setBaseTableListFuncStack(new Stack<int>());
                     }
-                    beg().Push(0);
-                    return TagGenerator_E2CoCHelper.crr(null);
+                    getBaseTableListFuncStack().Push(0);
+                    return TagGenerator_E2CoCHelper.callBaseTableList(null);
                 }
                 finally
                 {
                     // The pop happens in finally so the nesting depth stays correct even when an
                     // extension throws.
-                    beg().Pop();
-                    if (beg().Count <= 0)
+                    getBaseTableListFuncStack().Pop();
+                    if (getBaseTableListFuncStack().Count <= 0)
                     {
-                        beh(null);
+                        setBaseTableListFuncStack(null);
                     }
                 }
             }
@@ -197,17 +197,17 @@ namespace Dynamics.AX.Application
         {
             List list2;
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::baseTableList", 0x41d);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.baseTableList", 2, "Fenvaza");
-                if ((bbh != null) || (bbi != null))
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.baseTableList", 2, "Fenvaza");
+                if ((baseTableListPreHandler != null) || (baseTableListPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (bbh != null)
+                    if (baseTableListPreHandler != null)
                     {
-                        bbh(xppPrePostArgs);
+                        baseTableListPreHandler(xppPrePostArgs);
                     }
                 }
                 // The list is typed as Integer, so callers read each entry back as an int table
@@ -219,18 +219,18 @@ namespace Dynamics.AX.Application
                 list1.addEnd(InventTable.__k_InventTableId);
                 list1.addEnd(EcoResProduct.__k_EcoResProductId);
                 list2 = list1;
-                if (bbi != null)
+                if (baseTableListPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(list2);
-                    bbi(xppPrePostArgs);
+                    baseTableListPostHandler(xppPrePostArgs);
                     list2 = (List) xppPrePostArgs.getReturnValue();
                 }
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::baseTableList", 0x41d);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.baseTableList", 2, "Fenvaza");
                 }
@@ -248,19 +248,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bei() == null)
+                    if (getDefaultFeaturesFuncStack() == null)
                     {
-                        bej(new Stack<int>());
+                        setDefaultFeaturesFuncStack(new Stack<int>());
                     }
-                    bei().Push(0);
-                    return TagGenerator_E2CoCHelper.crs(null);
+                    getDefaultFeaturesFuncStack().Push(0);
+                    return TagGenerator_E2CoCHelper.callDefaultFeatures(null);
                 }
                 finally
                 {
-                    bei().Pop();
-                    if (bei().Count <= 0)
+                    getDefaultFeaturesFuncStack().Pop();
+                    if (getDefaultFeaturesFuncStack().Count <= 0)
                     {
-                        bej(null);
+                        setDefaultFeaturesFuncStack(null);
                     }
                 }
             }
@@ -275,17 +275,17 @@ namespace Dynamics.AX.Application
         {
             Map map2;
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::defaultFeatures", 0x43a);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.defaultFeatures", 2, "Fenvaza");
-                if ((bbj != null) || (bbk != null))
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.defaultFeatures", 2, "Fenvaza");
+                if ((defaultFeaturesPreHandler != null) || (defaultFeaturesPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (bbj != null)
+                    if (defaultFeaturesPreHandler != null)
                     {
-                        bbj(xppPrePostArgs);
+                        defaultFeaturesPreHandler(xppPrePostArgs);
                     }
                 }
                 // Map keys are unique, so each feature name appears only once. A post-handler may
@@ -302,18 +302,18 @@ namespace Dynamics.AX.Application
                 Map_Extension.add(map, "SPPrePrompt", 0);
                 Map_Extension.add(map, "SPFilenameFix", 0);
                 map2 = map;
-                if (bbk != null)
+                if (defaultFeaturesPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(map2);
-                    bbk(xppPrePostArgs);
+                    defaultFeaturesPostHandler(xppPrePostArgs);
                     map2 = (Map) xppPrePostArgs.getReturnValue();
                 }
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::defaultFeatures", 0x43a);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.defaultFeatures", 2, "Fenvaza");
                 }
@@ -330,19 +330,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bek() == null)
+                    if (getInitializeFeatureTableFuncStack() == null)
                     {
-                        bel(new Stack<int>());
+                        setInitializeFeatureTableFuncStack(new Stack<int>());
                     }
-                    bek().Push(0);
-                    TagGenerator_E2CoCHelper.crt(null);
+                    getInitializeFeatureTableFuncStack().Push(0);
+                    TagGenerator_E2CoCHelper.callInitializeFeatureTable(null);
                 }
                 finally
                 {
-                    bek().Pop();
-                    if (bek().Count <= 0)
+                    getInitializeFeatureTableFuncStack().Pop();
+                    if (getInitializeFeatureTableFuncStack().Count <= 0)
                     {
-                        bel(null);
+                        setInitializeFeatureTableFuncStack(null);
                     }
                 }
             }
@@ -358,17 +358,17 @@ namespace Dynamics.AX.Application
         public static void initializeFeatureTableInternal()
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeFeatureTable", 0x449);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeFeatureTable", 2, "Fenvaza");
-                if ((bbl != null) || (bbm != null))
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeFeatureTable", 2, "Fenvaza");
+                if ((initializeFeatureTablePreHandler != null) || (initializeFeatureTablePostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (bbl != null)
+                    if (initializeFeatureTablePreHandler != null)
                     {
-                        bbl(xppPrePostArgs);
+                        initializeFeatureTablePreHandler(xppPrePostArgs);
                     }
                 }
                 // The call goes through the public wrapper, so any extension of defaultFeatures
@@ -386,16 +386,16 @@ namespace Dynamics.AX.Application
                     DragDropFunctionalityType_E2 type = (0 != num) ? ExtensibleEnumValues.DragDropFunctionalityType_E2_Values.Full : ExtensibleEnumValues.DragDropFunctionalityType_E2_Values.Disabled;
                     DragDropFeatureTable_E2.findorCreate(str, type);
                 }
-                if (bbm != null)
+                if (initializeFeatureTablePostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bbm(xppPrePostArgs);
+                    initializeFeatureTablePostHandler(xppPrePostArgs);
                 }
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeFeatureTable", 0x449);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.initializeFeatureTable", 2, "Fenvaza");
                 }
@@ -411,19 +411,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bem() == null)
+                    if (getInitializeBaseTableSetupFuncStack() == null)
                     {
-                        ben(new Stack<int>());
+                        setInitializeBaseTableSetupFuncStack(new Stack<int>());
                     }
-                    bem().Push(0);
-                    TagGenerator_E2CoCHelper.cru(null);
+                    getInitializeBaseTableSetupFuncStack().Push(0);
+                    TagGenerator_E2CoCHelper.callInitializeBaseTableSetup(null);
                 }
                 finally
                 {
-                    bem().Pop();
-                    if (bem().Count <= 0)
+                    getInitializeBaseTableSetupFuncStack().Pop();
+                    if (getInitializeBaseTableSetupFuncStack().Count <= 0)
                     {
-                        ben(null);
+                        setInitializeBaseTableSetupFuncStack(null);
                     }
                 }
             }
@@ -439,17 +439,17 @@ namespace Dynamics.AX.Application
         public static void initializeBaseTableSetupInternal()
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeBaseTableSetup", 0x457);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeBaseTableSetup", 2, "Fenvaza");
-                if ((bbn != null) || (bbo != null))
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeBaseTableSetup", 2, "Fenvaza");
+                if ((initializeBaseTableSetupPreHandler != null) || (initializeBaseTableSetupPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (bbn != null)
+                    if (initializeBaseTableSetupPreHandler != null)
                     {
-                        bbn(xppPrePostArgs);
+                        initializeBaseTableSetupPreHandler(xppPrePostArgs);
                     }
                 }
                 // The list comes through the public wrapper, so tables added by an extension also
@@ -463,16 +463,16 @@ namespace Dynamics.AX.Application
                     // for table id 0 here, unlike in createBaseTagsAsync.
                     DragDropTagSetupTable_E2.findorCreate(PredefinedFunctions.Tableid2name(tableNum), NoYes.Yes, NoYes.Yes, NoYes.Yes);
                 }
-                if (bbo != null)
+                if (initializeBaseTableSetupPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bbo(xppPrePostArgs);
+                    initializeBaseTableSetupPostHandler(xppPrePostArgs);
                 }
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeBaseTableSetup", 0x457);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.initializeBaseTableSetup", 2, "Fenvaza");
                 }
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.GetCounterStack("createInventTableRelations");
                     stack.Push(0);
-                    TagGenerator_E2CoCHelper.crv(this, _inventTable);
+                    TagGenerator_E2CoCHelper.callCreateInventTableRelations(this, _inventTable);
                 }
                 finally
                 {
@@ -515,18 +515,18 @@ namespace Dynamics.AX.Application
         public void createInventTableRelationsInternal([In] InventTable _inventTable)
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createInventTableRelations", 0x45e);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createInventTableRelations", 2, "Fenvaza");
-                if ((bbp != null) || (bbq != null))
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createInventTableRelations", 2, "Fenvaza");
+                if ((createInventTableRelationsPreHandler != null) || (createInventTableRelationsPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (bbp != null)
+                    if (createInventTableRelationsPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_inventTable", _inventTable);
-                        bbp(xppPrePostArgs);
+                        createInventTableRelationsPreHandler(xppPrePostArgs);
                         // A pre-handler may swap the record. A null value or a plain Common
                         // becomes an empty buffer with a null cursor, so the code below always
                         // receives a buffer of type InventTable.
@@ -547,17 +547,17 @@ namespace Dynamics.AX.Application
                 // The tag comes from _inventTable, but the link goes to this.cursor.
                 TagDefinition_E2 tag = TagDefinition_E2.createTagFromRecord(_inventTable);
                 TagRef_E2.LinkTagRefToRecord(tag.RecId, this.cursor);
-                if (bbq != null)
+                if (createInventTableRelationsPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_inventTable", _inventTable);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bbq(xppPrePostArgs);
+                    createInventTableRelationsPostHandler(xppPrePostArgs);
                 }
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createInventTableRelations", 0x45e);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createInventTableRelations", 2, "Fenvaza");
                 }
@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.GetCounterStack("createEcoResProductRelations");
                     stack.Push(0);
-                    TagGenerator_E2CoCHelper.crw(this, _ecoresProduct);
+                    TagGenerator_E2CoCHelper.callCreateEcoResProductRelations(this, _ecoresProduct);
                 }
                 finally
                 {
@@ -600,18 +600,18 @@ namespace Dynamics.AX.Application
         public void createEcoResProductRelationsInternal([In] EcoResProduct _ecoresProduct)
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createEcoResProductRelations", 0x465);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createEcoResProductRelations", 2, "Fenvaza");
-                if ((bbr != null) || (bbs != null))
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createEcoResProductRelations", 2, "Fenvaza");
+                if ((createEcoResProductRelationsPreHandler != null) || (createEcoResProductRelationsPostHandler != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (bbr != null)
+                    if (createEcoResProductRelationsPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_ecoresProduct", _ecoresProduct);
-                        bbr(xppPrePostArgs);
+                        createEcoResProductRelationsPreHandler(xppPrePostArgs);
                         Common common = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_ecoresProduct"));
                         EcoResProduct table;
                         if ((common != null) && !ReferenceEquals(common.GetType(), typeof(Common)))
@@ -631,17 +631,17 @@ namespace Dynamics.AX.Application
                 // The tag comes from _ecoresProduct, but the link goes to this.cursor.
                 TagDefinition_E2 tag = TagDefinition_E2.createTagFromRecord(_ecoresProduct);
                 TagRef_E2.LinkTagRefToRecord(tag.RecId, this.cursor);
-                if (bbs != null)
+                if (createEcoResProductRelationsPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_ecoresProduct", _ecoresProduct);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bbs(xppPrePostArgs);
+                    createEcoResProductRelationsPostHandler(xppPrePostArgs);
                 }
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createEcoResProductRelations", 0x465);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createEcoResProductRelations", 2, "Fenvaza");
                 }
@@ -654,17 +654,17 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> GetCounterStack(string methodName)
         {
-            if (bbt == null)
+            if (counterStacks == null)
             {
-                bbt = new Dictionary<string, Stack<int>>();
+                counterStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if (bbt.TryGetValue(methodName, out stack))
+            if (counterStacks.TryGetValue(methodName, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            bbt.Add(methodName, stack);
+            counterStacks.Add(methodName, stack);
             return stack;
         }
 
@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application
         {
             // Called once the outermost call has popped its entry, so the dictionary keeps no
             // empty stacks.
-            bbt.Remove(methodName);
+            counterStacks.Remove(methodName);
         }
 
         /// <summary>

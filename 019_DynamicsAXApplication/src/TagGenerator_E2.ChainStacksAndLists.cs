@@ -9,13 +9,15 @@ namespace Dynamics.AX.Application
     {
         /// <summary>
         /// Each getter/setter pair below keeps one Stack&lt;int&gt; per session, under a key built
-        /// from this class's type handle and a slot number. bde and bdf share slot 2, bdg and bdh
-        /// slot 3, and so on up to bem and ben at slot 19. A getter and its setter must use the
-        /// same number, and no two pairs may share one, or a getter reads a stack its setter never
-        /// wrote.
+        /// from this class's type handle and a slot number. getConstructFuncStack and
+        /// setConstructFuncStack share slot 2, getGenerateTagsFuncStack and
+        /// setGenerateTagsFuncStack slot 3, and so on up to getInitializeBaseTableSetupFuncStack
+        /// and setInitializeBaseTableSetupFuncStack at slot 19. A getter and its setter must use
+        /// the same number, and no two pairs may share one, or a getter reads a stack its setter
+        /// never wrote.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bde()
+        public static System.Collections.Generic.Stack<int> getConstructFuncStack()
         {
             // The stored object is cast straight to Stack<int>, so any other type kept under this
             // key throws InvalidCastException here.
@@ -23,204 +25,205 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Writes slot 2, the slot bde reads. Storing null here is passed on as it is.
+        /// Writes slot 2, the slot getConstructFuncStack reads. Storing null here is passed on as
+        /// it is.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdf(System.Collections.Generic.Stack<int> e)
+        public static void setConstructFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 2), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 2), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdg()
+        public static System.Collections.Generic.Stack<int> getGenerateTagsFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 3));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdh(System.Collections.Generic.Stack<int> e)
+        public static void setGenerateTagsFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 3), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 3), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdi()
+        public static System.Collections.Generic.Stack<int> getCopyTagsFromChildFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 4));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdj(System.Collections.Generic.Stack<int> e)
+        public static void setCopyTagsFromChildFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 4), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 4), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdk()
+        public static System.Collections.Generic.Stack<int> getInitializeBaseDocTagsFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 5));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdl(System.Collections.Generic.Stack<int> e)
+        public static void setInitializeBaseDocTagsFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 5), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 5), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdm()
+        public static System.Collections.Generic.Stack<int> getInitializeCursorDocTagsFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 6));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdn(System.Collections.Generic.Stack<int> e)
+        public static void setInitializeCursorDocTagsFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 6), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 6), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdo()
+        public static System.Collections.Generic.Stack<int> getCreateDocuRefTagsAsyncFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 7));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdp(System.Collections.Generic.Stack<int> e)
+        public static void setCreateDocuRefTagsAsyncFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 7), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 7), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdq()
+        public static System.Collections.Generic.Stack<int> getGenerateDocRefTagsAsyncFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 8));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdr(System.Collections.Generic.Stack<int> e)
+        public static void setGenerateDocRefTagsAsyncFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 8), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 8), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bds()
+        public static System.Collections.Generic.Stack<int> getGenerateDocuRefTagsAsyncSingleFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 9));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdt(System.Collections.Generic.Stack<int> e)
+        public static void setGenerateDocuRefTagsAsyncSingleFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 9), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 9), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdu()
+        public static System.Collections.Generic.Stack<int> getProcessAsyncDataExecutionResultFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 10));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdv(System.Collections.Generic.Stack<int> e)
+        public static void setProcessAsyncDataExecutionResultFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 10), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 10), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdw()
+        public static System.Collections.Generic.Stack<int> getCreateDocTagsAsyncFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 11));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdx(System.Collections.Generic.Stack<int> e)
+        public static void setCreateDocTagsAsyncFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 11), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 11), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bdy()
+        public static System.Collections.Generic.Stack<int> getCreateDocTagsAsyncSingleFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 12));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bdz(System.Collections.Generic.Stack<int> e)
+        public static void setCreateDocTagsAsyncSingleFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 12), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 12), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bea()
+        public static System.Collections.Generic.Stack<int> getCreateChildDocTagsAsyncSingleFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 13));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void beb(System.Collections.Generic.Stack<int> e)
+        public static void setCreateChildDocTagsAsyncSingleFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 13), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 13), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bec()
+        public static System.Collections.Generic.Stack<int> getRemoveCopiedDuplicatesFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 14));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bed(System.Collections.Generic.Stack<int> e)
+        public static void setRemoveCopiedDuplicatesFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 14), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 14), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bee()
+        public static System.Collections.Generic.Stack<int> getCreateBaseTagsAsyncFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 15));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bef(System.Collections.Generic.Stack<int> e)
+        public static void setCreateBaseTagsAsyncFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 15), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 15), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> beg()
+        public static System.Collections.Generic.Stack<int> getBaseTableListFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 16));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void beh(System.Collections.Generic.Stack<int> e)
+        public static void setBaseTableListFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 16), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 16), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bei()
+        public static System.Collections.Generic.Stack<int> getDefaultFeaturesFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 17));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bej(System.Collections.Generic.Stack<int> e)
+        public static void setDefaultFeaturesFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 17), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 17), stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bek()
+        public static System.Collections.Generic.Stack<int> getInitializeFeatureTableFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 18));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bel(System.Collections.Generic.Stack<int> e)
+        public static void setInitializeFeatureTableFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 18), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 18), stack);
         }
 
         /// <summary>
@@ -228,15 +231,15 @@ namespace Dynamics.AX.Application
         /// getter or setter of this class already uses.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> bem()
+        public static System.Collections.Generic.Stack<int> getInitializeBaseTableSetupFuncStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 19));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void ben(System.Collections.Generic.Stack<int> e)
+        public static void setInitializeBaseTableSetupFuncStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 19), e);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(TagGenerator_E2).TypeHandle.Value.ToInt64(), 19), stack);
         }
         /// <summary>
         /// RootHidden makes the debugger list the members of the returned extensions directly under
@@ -258,8 +261,8 @@ namespace Dynamics.AX.Application
             /// delegate applies to. The dispatchers read both lists with one index, so they must
             /// stay the same length and order. The capacity of 4 is only a starting size. These
             /// fields are static, so one set of registrations serves every instance and session in
-            /// the process. shouldPropagateTagList has no type list, and cqr walks it without any
-            /// type check.
+            /// the process. shouldPropagateTagList has no type list, and callShouldPropagateTag
+            /// walks it without any type check.
             /// </summary>
             public static System.Collections.Generic.List<TagGenerator_E2.RecordPairCheckHandler> shouldPropagateTagList = new System.Collections.Generic.List<TagGenerator_E2.RecordPairCheckHandler>(4);
             public static System.Collections.Generic.List<TagGenerator_E2.InstanceFlagCheckHandler> parmisDocuCopyList = new System.Collections.Generic.List<TagGenerator_E2.InstanceFlagCheckHandler>(4);
@@ -316,16 +319,16 @@ namespace Dynamics.AX.Application
             /// of the stack is the index of the next entry to run. With three entries and a top of
             /// 0, entry 0 runs with the top set to 1. If it calls on, entry 1 runs with the top at
             /// 2, then entry 2 with the top at 3. The next call sees 3, which is not below the
-            /// count of 3, so bbu runs.
+            /// count of 3, so shouldPropagateTag_Parent runs.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static bool cqr(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, bool arg2)
+            public static bool callShouldPropagateTag(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, bool arg2)
             {
-                // The stack comes from the static bdc, not from the instance. The instance plays
-                // no part in choosing the entry.
-                System.Collections.Generic.Stack<int> _context = TagGenerator_E2.bdc();
+                // The stack comes from the static GetSessionCounterStack, not from the instance.
+                // The instance plays no part in choosing the entry.
+                System.Collections.Generic.Stack<int> _context = TagGenerator_E2.GetSessionCounterStack();
                 // A null stack, a null list or an empty stack all skip the entries, so with
-                // nothing registered bbu runs directly.
+                // nothing registered shouldPropagateTag_Parent runs directly.
                 if (_context != null && shouldPropagateTagList != null && _context.Count > 0)
                 {
                     int _contextTop = _context.Peek();
@@ -341,21 +344,22 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached when every entry has run, or when no stack or list is available.
-                return TagGenerator_E2.bbu(arg0, arg1, arg2);
+                return TagGenerator_E2.shouldPropagateTag_Parent(arg0, arg1, arg2);
             }
 
             /// <summary>
-            /// Same chain walk as cqr, but it only runs entries registered for the instance's own
-            /// type or one of its base types. For example, with type list [A, B], an instance of a
-            /// subclass of B and a top of 0, entry 0 is skipped. Entry 1 runs and the top becomes
-            /// 2.
+            /// Same chain walk as callShouldPropagateTag, but it only runs entries registered for
+            /// the instance's own type or one of its base types. For example, with type list [A,
+            /// B], an instance of a subclass of B and a top of 0, entry 0 is skipped. Entry 1 runs
+            /// and the top becomes 2.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static bool cqs(TagGenerator_E2 instance, bool arg0, bool arg1)
+            public static bool callParmisDocuCopy(TagGenerator_E2 instance, bool arg0, bool arg1)
             {
-                // The stack is looked up on the instance by method name. cqs, cqt, cqu and cqv
-                // each use their own name, so their positions are tracked separately.
-                System.Collections.Generic.Stack<int> _context = instance.bda("parmisDocuCopy");
+                // The stack is looked up on the instance by method name. callParmisDocuCopy,
+                // callParmCursor, callInitCursor and callIsDocumentLink each use their own name, so
+                // their positions are tracked separately.
+                System.Collections.Generic.Stack<int> _context = instance.GetCounterStack("parmisDocuCopy");
                 if (_context != null && parmisDocuCopyList != null && _context.Count > 0)
                 {
                     int _contextTop = _context.Peek();
@@ -384,24 +388,25 @@ namespace Dynamics.AX.Application
                         {
                             // No matching entry is left. The advanced index is stored, so a later
                             // call on this stack starts past the skipped entries and goes straight
-                            // to bbv.
+                            // to parmisDocuCopy_Parent.
                             _context.Pop();
                             _context.Push(_contextTop);
                         }
                     }
                 }
                 // The base runs with both arguments once no matching entry remains.
-                return instance.bbv(arg0, arg1);
+                return instance.parmisDocuCopy_Parent(arg0, arg1);
             }
 
             /// <summary>
-            /// Dispatcher for parmCursor. It uses the same type-filtered walk as cqs, with
-            /// parmCursorTypeList as the filter and bbw as the base.
+            /// Dispatcher for parmCursor. It uses the same type-filtered walk as
+            /// callParmisDocuCopy, with parmCursorTypeList as the filter and parmCursor_Parent as
+            /// the base.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static Microsoft.Dynamics.Ax.Xpp.Common cqt(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0)
+            public static Microsoft.Dynamics.Ax.Xpp.Common callParmCursor(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0)
             {
-                System.Collections.Generic.Stack<int> _context = instance.bda("parmCursor");
+                System.Collections.Generic.Stack<int> _context = instance.GetCounterStack("parmCursor");
                 if (_context != null && parmCursorList != null && _context.Count > 0)
                 {
                     int _contextTop = _context.Peek();
@@ -429,23 +434,23 @@ namespace Dynamics.AX.Application
                         else
                         {
                             // Stores the index past the skipped entries, so later calls on this
-                            // stack go straight to bbw.
+                            // stack go straight to parmCursor_Parent.
                             _context.Pop();
                             _context.Push(_contextTop);
                         }
                     }
                 }
-                return instance.bbw(arg0);
+                return instance.parmCursor_Parent(arg0);
             }
 
             /// <summary>
-            /// Dispatcher for initCursor. It uses the same type-filtered walk as cqs, with bbx as
-            /// the base.
+            /// Dispatcher for initCursor. It uses the same type-filtered walk as
+            /// callParmisDocuCopy, with initCursor_Parent as the base.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void cqu(TagGenerator_E2 instance)
+            public static void callInitCursor(TagGenerator_E2 instance)
             {
-                System.Collections.Generic.Stack<int> _context = instance.bda("initCursor");
+                System.Collections.Generic.Stack<int> _context = instance.GetCounterStack("initCursor");
                 if (_context != null && initCursorList != null && _context.Count > 0)
                 {
                     int _contextTop = _context.Peek();
@@ -467,30 +472,31 @@ namespace Dynamics.AX.Application
                             _context.Pop();
                             _context.Push(_contextTop + 1);
                             initCursorList[_contextTop].Invoke(instance);
-                            // Without this return, bbx would also run after the entry, whether or
-                            // not the entry called on down the chain.
+                            // Without this return, initCursor_Parent would also run after the
+                            // entry, whether or not the entry called on down the chain.
                             return;
                         }
                         else
                         {
                             // Stores the index past the skipped entries, so later calls on this
-                            // stack go straight to bbx.
+                            // stack go straight to initCursor_Parent.
                             _context.Pop();
                             _context.Push(_contextTop);
                         }
                     }
                 }
-                instance.bbx();
+                instance.initCursor_Parent();
             }
 
             /// <summary>
-            /// Dispatcher for isDocumentLink. It uses the same type-filtered walk as cqs, with bby
-            /// as the base. The result of whichever entry or base runs is returned unchanged.
+            /// Dispatcher for isDocumentLink. It uses the same type-filtered walk as
+            /// callParmisDocuCopy, with isDocumentLink_Parent as the base. The result of whichever
+            /// entry or base runs is returned unchanged.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static bool cqv(TagGenerator_E2 instance)
+            public static bool callIsDocumentLink(TagGenerator_E2 instance)
             {
-                System.Collections.Generic.Stack<int> _context = instance.bda("isDocumentLink");
+                System.Collections.Generic.Stack<int> _context = instance.GetCounterStack("isDocumentLink");
                 if (_context != null && isDocumentLinkList != null && _context.Count > 0)
                 {
                     int _contextTop = _context.Peek();
@@ -519,13 +525,13 @@ namespace Dynamics.AX.Application
                         else
                         {
                             // Stores the index past the skipped entries, so later calls on this
-                            // stack go straight to bby.
+                            // stack go straight to isDocumentLink_Parent.
                             _context.Pop();
                             _context.Push(_contextTop);
                         }
                     }
                 }
-                return instance.bby();
+                return instance.isDocumentLink_Parent();
             }
         }
     }

@@ -22,9 +22,9 @@ namespace Dynamics.AX.Application
                 Stack<int> nests = null;
                 try
                 {
-                    nests = bda("createCustTableRelations");
+                    nests = GetCounterStack("createCustTableRelations");
                     nests.Push(0);
-                    TagGenerator_E2.TagGenerator_E2CoCHelper.crd(this, _custTable);
+                    TagGenerator_E2.TagGenerator_E2CoCHelper.callCreateCustTableRelations(this, _custTable);
                     return;
                 }
                 finally
@@ -35,30 +35,30 @@ namespace Dynamics.AX.Application
                     nests.Pop();
                     if (nests.Count <= 0)
                     {
-                        bdb("createCustTableRelations");
+                        RemoveCounterStack("createCustTableRelations");
                     }
                 }
             }
-            this.bcg(_custTable);
+            this.createCustTableRelations_Parent(_custTable);
         }
 
-        public void bcg([In] CustTable _custTable)
+        public void createCustTableRelations_Parent([In] CustTable _custTable)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createCustTableRelations", 249u);
                 // The publisher scope is left in finally only if it was entered, so a failure
                 // before or during entry does not unbalance it.
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createCustTableRelations", 2, "Fenvaza");
-                if ((baf != null) || (bag != null))
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createCustTableRelations", 2, "Fenvaza");
+                if ((createCustTableRelationsPreHandler != null) || (createCustTableRelationsPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (baf != null)
+                    if (createCustTableRelationsPreHandler != null)
                     {
                         args.addArg("_custTable", _custTable);
-                        baf(args);
+                        createCustTableRelationsPreHandler(args);
                         // A pre-handler may swap the record; a missing or plain Common result
                         // becomes an empty cursor, not null, so tag creation below always gets a
                         // typed buffer.
@@ -79,21 +79,21 @@ namespace Dynamics.AX.Application
                 }
                 // The tag is built from the customer record, but the link is made to this
                 // generator's own cursor, not to _custTable.
-                TagDefinition_E2 flag1 = TagDefinition_E2.createTagFromRecord(_custTable);
-                TagRef_E2.LinkTagRefToRecord(flag1.RecId, this.cursor);
+                TagDefinition_E2 tag = TagDefinition_E2.createTagFromRecord(_custTable);
+                TagRef_E2.LinkTagRefToRecord(tag.RecId, this.cursor);
                 // Post-handlers see the record actually used, which may be the one a pre-handler
                 // substituted.
-                if (bag != null)
+                if (createCustTableRelationsPostHandler != null)
                 {
                     args.setArg("_custTable", _custTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bag(args);
+                    createCustTableRelationsPostHandler(args);
                 }
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createCustTableRelations", 249u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createCustTableRelations", 2, "Fenvaza");
                 }
@@ -109,9 +109,9 @@ namespace Dynamics.AX.Application
                 Stack<int> nests = null;
                 try
                 {
-                    nests = bda("createVendTableRelations");
+                    nests = GetCounterStack("createVendTableRelations");
                     nests.Push(0);
-                    TagGenerator_E2.TagGenerator_E2CoCHelper.cre(this, _vendTable);
+                    TagGenerator_E2.TagGenerator_E2CoCHelper.callCreateVendTableRelations(this, _vendTable);
                     return;
                 }
                 finally
@@ -119,28 +119,28 @@ namespace Dynamics.AX.Application
                     nests.Pop();
                     if (nests.Count <= 0)
                     {
-                        bdb("createVendTableRelations");
+                        RemoveCounterStack("createVendTableRelations");
                     }
                 }
             }
-            this.bch(_vendTable);
+            this.createVendTableRelations_Parent(_vendTable);
         }
 
-        public void bch([In] VendTable _vendTable)
+        public void createVendTableRelations_Parent([In] VendTable _vendTable)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createVendTableRelations", 256u);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createVendTableRelations", 2, "Fenvaza");
-                if ((bah != null) || (bai != null))
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createVendTableRelations", 2, "Fenvaza");
+                if ((createVendTableRelationsPreHandler != null) || (createVendTableRelationsPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (bah != null)
+                    if (createVendTableRelationsPreHandler != null)
                     {
                         args.addArg("_vendTable", _vendTable);
-                        bah(args);
+                        createVendTableRelationsPreHandler(args);
                         object obj = CastHelper.ObjectToCommon(args.getArg("_vendTable"));
                         Common common = (obj != null && obj.GetType() != typeof(Common)) ? obj as Common : null;
                         VendTable _table;
@@ -158,19 +158,19 @@ namespace Dynamics.AX.Application
                 }
                 // Same flow as for customers: the tag comes from the vendor record, and the link
                 // goes to this object's cursor.
-                TagDefinition_E2 flag1 = TagDefinition_E2.createTagFromRecord(_vendTable);
-                TagRef_E2.LinkTagRefToRecord(flag1.RecId, this.cursor);
-                if (bai != null)
+                TagDefinition_E2 tag = TagDefinition_E2.createTagFromRecord(_vendTable);
+                TagRef_E2.LinkTagRefToRecord(tag.RecId, this.cursor);
+                if (createVendTableRelationsPostHandler != null)
                 {
                     args.setArg("_vendTable", _vendTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bai(args);
+                    createVendTableRelationsPostHandler(args);
                 }
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createVendTableRelations", 256u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createVendTableRelations", 2, "Fenvaza");
                 }
@@ -186,9 +186,9 @@ namespace Dynamics.AX.Application
                 Stack<int> nests = null;
                 try
                 {
-                    nests = bda("createProjTableRelations");
+                    nests = GetCounterStack("createProjTableRelations");
                     nests.Push(0);
-                    TagGenerator_E2.TagGenerator_E2CoCHelper.crf(this, _projTable);
+                    TagGenerator_E2.TagGenerator_E2CoCHelper.callCreateProjTableRelations(this, _projTable);
                     return;
                 }
                 finally
@@ -196,28 +196,28 @@ namespace Dynamics.AX.Application
                     nests.Pop();
                     if (nests.Count <= 0)
                     {
-                        bdb("createProjTableRelations");
+                        RemoveCounterStack("createProjTableRelations");
                     }
                 }
             }
-            this.bci(_projTable);
+            this.createProjTableRelations_Parent(_projTable);
         }
 
-        public void bci([In] ProjTable _projTable)
+        public void createProjTableRelations_Parent([In] ProjTable _projTable)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createProjTableRelations", 263u);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createProjTableRelations", 2, "Fenvaza");
-                if ((baj != null) || (bak != null))
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createProjTableRelations", 2, "Fenvaza");
+                if ((createProjTableRelationsPreHandler != null) || (createProjTableRelationsPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (baj != null)
+                    if (createProjTableRelationsPreHandler != null)
                     {
                         args.addArg("_projTable", _projTable);
-                        baj(args);
+                        createProjTableRelationsPreHandler(args);
                         object obj = CastHelper.ObjectToCommon(args.getArg("_projTable"));
                         Common common = (obj != null && obj.GetType() != typeof(Common)) ? obj as Common : null;
                         ProjTable _table;
@@ -235,19 +235,19 @@ namespace Dynamics.AX.Application
                 }
                 // Same flow as for customers: the tag comes from the project record, and the link
                 // goes to this object's cursor.
-                TagDefinition_E2 flag1 = TagDefinition_E2.createTagFromRecord(_projTable);
-                TagRef_E2.LinkTagRefToRecord(flag1.RecId, this.cursor);
-                if (bak != null)
+                TagDefinition_E2 tag = TagDefinition_E2.createTagFromRecord(_projTable);
+                TagRef_E2.LinkTagRefToRecord(tag.RecId, this.cursor);
+                if (createProjTableRelationsPostHandler != null)
                 {
                     args.setArg("_projTable", _projTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bak(args);
+                    createProjTableRelationsPostHandler(args);
                 }
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createProjTableRelations", 263u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createProjTableRelations", 2, "Fenvaza");
                 }
@@ -283,27 +283,27 @@ namespace Dynamics.AX.Application
                 {
                     // A static method has no instance to hold the stack, so it is created lazily
                     // here and set back to null once its count reaches zero.
-                    if (bdk() == null)
+                    if (getInitializeBaseDocTagsFuncStack() == null)
                     {
-                        bdl(new Stack<int>());
+                        setInitializeBaseDocTagsFuncStack(new Stack<int>());
                     }
 
-                    bdk().Push(0);
-                    TagGenerator_E2.TagGenerator_E2CoCHelper.crg(null, _fromScratch, _docRef, _fromScratchIsDefault, _docRefIsDefault);
+                    getInitializeBaseDocTagsFuncStack().Push(0);
+                    TagGenerator_E2.TagGenerator_E2CoCHelper.callInitializeBaseDocTags(null, _fromScratch, _docRef, _fromScratchIsDefault, _docRefIsDefault);
                     return;
                 }
                 finally
                 {
                     // Popping in finally keeps the nesting count balanced even when an extension
                     // throws.
-                    bdk().Pop();
-                    if (bdk().Count <= 0)
+                    getInitializeBaseDocTagsFuncStack().Pop();
+                    if (getInitializeBaseDocTagsFuncStack().Count <= 0)
                     {
-                        bdl(null);
+                        setInitializeBaseDocTagsFuncStack(null);
                     }
                 }
             }
-            TagGenerator_E2.bcj(_fromScratch, _docRef, _fromScratchIsDefault, _docRefIsDefault);
+            TagGenerator_E2.initializeBaseDocTags_Parent(_fromScratch, _docRef, _fromScratchIsDefault, _docRefIsDefault);
         }
 
         [DebuggerHidden]
@@ -335,22 +335,22 @@ namespace Dynamics.AX.Application
         /// only if a pre- or post-handler is subscribed.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public static void bcj([In] bool _fromScratch, [In] bool _docRef, [In, DefaultParameterValue(true)] bool _fromScratchIsDefault, [In, DefaultParameterValue(true)] bool _docRefIsDefault)
+        public static void initializeBaseDocTags_Parent([In] bool _fromScratch, [In] bool _docRef, [In, DefaultParameterValue(true)] bool _fromScratchIsDefault, [In, DefaultParameterValue(true)] bool _docRefIsDefault)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeBaseDocTags", 304u);
-                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeBaseDocTags", 2, "Fenvaza");
-                if ((bal != null) || (bam != null))
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initializeBaseDocTags", 2, "Fenvaza");
+                if ((initializeBaseDocTagsPreHandler != null) || (initializeBaseDocTagsPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (bal != null)
+                    if (initializeBaseDocTagsPreHandler != null)
                     {
                         args.addArg("_fromScratch", _fromScratch);
                         args.addArg("_docRef", _docRef);
-                        bal(args);
+                        initializeBaseDocTagsPreHandler(args);
                         // Pre-handlers may replace either argument, so the values read back here,
                         // not the ones passed in, drive the rest of the call.
                         _fromScratch = CastHelper.ToBoolean(args.getArg("_fromScratch"));
@@ -366,18 +366,18 @@ namespace Dynamics.AX.Application
                     // already has a tag.
                     TagGenerator_E2.checkInitRelatedDocTags(_fromScratch);
                 }
-                if (bam != null)
+                if (initializeBaseDocTagsPostHandler != null)
                 {
                     args.setArg("_fromScratch", _fromScratch);
                     args.setArg("_docRef", _docRef);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bam(args);
+                    initializeBaseDocTagsPostHandler(args);
                 }
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeBaseDocTags", 304u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.initializeBaseDocTags", 2, "Fenvaza");
                 }
@@ -450,9 +450,9 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         private static void checkInitRelatedDocTags()
         {
-            bool flag = false;
+            bool cleanup = false;
             // With the default marker set, cleanup ends up false.
-            TagGenerator_E2.checkInitRelatedDocTags(flag, true);
+            TagGenerator_E2.checkInitRelatedDocTags(cleanup, true);
         }
 
         [DebuggerHidden]
@@ -470,25 +470,25 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bdm() == null)
+                    if (getInitializeCursorDocTagsFuncStack() == null)
                     {
-                        bdn(new Stack<int>());
+                        setInitializeCursorDocTagsFuncStack(new Stack<int>());
                     }
 
-                    bdm().Push(0);
-                    TagGenerator_E2.TagGenerator_E2CoCHelper.crh(null, _cursor);
+                    getInitializeCursorDocTagsFuncStack().Push(0);
+                    TagGenerator_E2.TagGenerator_E2CoCHelper.callInitializeCursorDocTags(null, _cursor);
                     return;
                 }
                 finally
                 {
-                    bdm().Pop();
-                    if (bdm().Count <= 0)
+                    getInitializeCursorDocTagsFuncStack().Pop();
+                    if (getInitializeCursorDocTagsFuncStack().Count <= 0)
                     {
-                        bdn(null);
+                        setInitializeCursorDocTagsFuncStack(null);
                     }
                 }
             }
-            TagGenerator_E2.bck(_cursor);
+            TagGenerator_E2.initializeCursorDocTags_Parent(_cursor);
         }
 
     }

@@ -296,20 +296,20 @@ namespace Dynamics.AX.Application
                 {
                     // The stack counts nesting depth. The outermost entry creates it, and the last
                     // exit clears it so no depth is left over between calls.
-                    if (bdo() == null)
+                    if (getCreateDocuRefTagsAsyncFuncStack() == null)
                     {
-                        bdp(new Stack<int>());
+                        setCreateDocuRefTagsAsyncFuncStack(new Stack<int>());
                     }
-                    bdo().Push(0);
+                    getCreateDocuRefTagsAsyncFuncStack().Push(0);
                     // Invokes the next method in the extension chain.
-                    TagGenerator_E2CoCHelper.cri(null, @params, _cacheKey, useDefaultParams, useDefaultCacheKey);
+                    TagGenerator_E2CoCHelper.callCreateDocuRefTagsAsync(null, @params, _cacheKey, useDefaultParams, useDefaultCacheKey);
                 }
                 finally
                 {
-                    bdo().Pop();
-                    if (bdo().Count <= 0)
+                    getCreateDocuRefTagsAsyncFuncStack().Pop();
+                    if (getCreateDocuRefTagsAsyncFuncStack().Count <= 0)
                     {
-                        bdp(null);
+                        setCreateDocuRefTagsAsyncFuncStack(null);
                     }
                 }
                 return;
@@ -350,16 +350,16 @@ namespace Dynamics.AX.Application
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(publisherName, currentVersion, currentPackage);
 
                 // Event handler pre-processing:
-                if (bap != null || baq != null)
+                if (createDocuRefTagsAsyncPreHandler != null || createDocuRefTagsAsyncPostHandler != null)
                 {
                     // Args are built whenever either handler exists. The post handler relies on
                     // this, since it reuses the same object.
-                    prePostArgs = new XppPrePostArgs((object)null);
-                    if (bap != null)
+                    prePostArgs = new XppPrePostArgs(null);
+                    if (createDocuRefTagsAsyncPreHandler != null)
                     {
                         prePostArgs.addArg("params", @params);
                         prePostArgs.addArg("_cacheKey", _cacheKey);
-                        bap.Invoke(prePostArgs);
+                        createDocuRefTagsAsyncPreHandler.Invoke(prePostArgs);
                         // A pre handler may replace both the container and the key, and the
                         // replaced values decide what is scheduled below.
                         @params = CastHelper.ObjectToContainer(prePostArgs.getArg("params"));
@@ -390,12 +390,12 @@ namespace Dynamics.AX.Application
                 }
 
                 // Event handler post-processing:
-                if (baq != null)
+                if (createDocuRefTagsAsyncPostHandler != null)
                 {
                     prePostArgs.setArg("params", @params);
                     prePostArgs.setArg("_cacheKey", _cacheKey);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    baq.Invoke(prePostArgs);
+                    createDocuRefTagsAsyncPostHandler.Invoke(prePostArgs);
                 }
             }
             finally
@@ -423,26 +423,26 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bdq() == null)
+                    if (getGenerateDocRefTagsAsyncFuncStack() == null)
                     {
-                        bdr(new Stack<int>());
+                        setGenerateDocRefTagsAsyncFuncStack(new Stack<int>());
                     }
-                    bdq().Push(0);
+                    getGenerateDocRefTagsAsyncFuncStack().Push(0);
                     // Invokes the next method in the extension chain.
-                    TagGenerator_E2CoCHelper.crj(null, @params, _cacheKey, useDefaultParams, useDefaultCacheKey);
+                    TagGenerator_E2CoCHelper.callGenerateDocRefTagsAsync(null, @params, _cacheKey, useDefaultParams, useDefaultCacheKey);
                 }
                 finally
                 {
-                    bdq().Pop();
-                    if (bdq().Count <= 0)
+                    getGenerateDocRefTagsAsyncFuncStack().Pop();
+                    if (getGenerateDocRefTagsAsyncFuncStack().Count <= 0)
                     {
-                        bdr(null);
+                        setGenerateDocRefTagsAsyncFuncStack(null);
                     }
                 }
                 return;
             }
 
-            bcm(@params, _cacheKey, useDefaultParams, useDefaultCacheKey);
+            generateDocRefTagsAsyncCore(@params, _cacheKey, useDefaultParams, useDefaultCacheKey);
         }
 
         public static void generateDocRefTagsAsync()

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
                 // The stack holds the index of the next handler to try for the current chain. With
                 // no stack, or an empty one, no chain is active and the standard step runs
                 // directly.
-                Stack<int> stack = instance.bda(nameof(createRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(createRelations));
                 if ((stack != null) && (createRelationsList != null) && (stack.Count != 0))
                 {
                     // Peek rather than Pop. The entry stays in place, so a handler that calls the
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when the chain is inactive or every matching handler has been used. In
                 // either case the standard createRelations step runs.
-                instance.bbz();
+                instance.createRelations_Parent();
             }
 
             [DebuggerHidden]
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
             {
                 // Same type-filtered chain as callCreateRelations, with the copyTagRelations
                 // lists.
-                Stack<int> stack = instance.bda(nameof(copyTagRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(copyTagRelations));
                 if ((stack != null) && (copyTagRelationsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -101,13 +101,13 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                instance.bca();
+                instance.copyTagRelations_Parent();
             }
 
             [DebuggerHidden]
-            public static TagDefinition_E2 callParmTagDefinition(TagGenerator_E2 instance, TagDefinition_E2 _tagDefinition, bool _isSystemDefinition)
+            public static TagDefinition_E2 callParmTagDefinition(TagGenerator_E2 instance, TagDefinition_E2 _tagDefinition, bool _tagDefinition_IsDefault)
             {
-                Stack<int> stack = instance.bda(nameof(parmTagDefinition));
+                Stack<int> stack = instance.GetCounterStack(nameof(parmTagDefinition));
                 if ((stack != null) && (parmTagDefinitionList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(num + 1);
-                            // The handler receives _tagDefinition only. _isSystemDefinition goes
+                            // The handler receives _tagDefinition only. _tagDefinition_IsDefault goes
                             // solely to the standard step, so a chain that never reaches that step
                             // never uses the flag.
                             return parmTagDefinitionList[num](instance, _tagDefinition);
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                 }
                 // The standard step's return value becomes the chain's result when no handler is
                 // left to run.
-                return instance.bcb(_tagDefinition, _isSystemDefinition);
+                return instance.parmTagDefinition_Parent(_tagDefinition, _tagDefinition_IsDefault);
             }
 
             /// <summary>
@@ -145,9 +145,9 @@ namespace Dynamics.AX.Application
             /// never read.
             /// </summary>
             [DebuggerHidden]
-            public static TagGenerator_E2 callConstruct(TagGenerator_E2 instance, Common _repository, bool _isDisposging, bool _isSystemDefinition)
+            public static TagGenerator_E2 callConstruct(TagGenerator_E2 instance, Common _cursor, bool _isDocuCopy, bool _isDocuCopy_IsDefault)
             {
-                Stack<int> stack = bde();
+                Stack<int> stack = getConstructFuncStack();
                 if ((stack != null) && (constructList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -157,22 +157,22 @@ namespace Dynamics.AX.Application
                         // the next link reaches the following entry.
                         stack.Pop();
                         stack.Push(num + 1);
-                        // Handlers receive only the repository record and _isDisposging.
-                        // _isSystemDefinition reaches only the standard step below.
-                        return constructList[num](_repository, _isDisposging);
+                        // Handlers receive only the cursor and _isDocuCopy.
+                        // _isDocuCopy_IsDefault reaches only the standard step below.
+                        return constructList[num](_cursor, _isDocuCopy);
                     }
                 }
                 // Runs when no chain is active or all handlers are used. Its return value is then
                 // the constructed generator for the whole chain.
-                return bcc(_repository, _isDisposging, _isSystemDefinition);
+                return construct_Parent(_cursor, _isDocuCopy, _isDocuCopy_IsDefault);
             }
 
             [DebuggerHidden]
-            public static void callGenerateTags(TagGenerator_E2 instance, Common _repository, bool _isDisposging, bool _isSystemDefinition, bool _isTagSupportAllowed, bool _hasCopyDocument)
+            public static void callGenerateTags(TagGenerator_E2 instance, Common _cursor, bool _isDocuCopy, bool _skipUpdate, bool _isDocuCopy_IsDefault, bool _skipUpdate_IsDefault)
             {
                 // No type filter here. Handlers run in registration order, whatever the runtime
                 // type of instance.
-                Stack<int> stack = bdg();
+                Stack<int> stack = getGenerateTagsFuncStack();
                 if ((stack != null) && (GenerateTagsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -180,19 +180,19 @@ namespace Dynamics.AX.Application
                     {
                         stack.Pop();
                         stack.Push(num + 1);
-                        // Handlers get only the first three arguments. _isTagSupportAllowed and
-                        // _hasCopyDocument reach only the standard step.
-                        GenerateTagsList[num](_repository, _isDisposging, _isSystemDefinition);
+                        // Handlers get only the first three arguments. _isDocuCopy_IsDefault and
+                        // _skipUpdate_IsDefault reach only the standard step.
+                        GenerateTagsList[num](_cursor, _isDocuCopy, _skipUpdate);
                         return;
                     }
                 }
-                bcd(_repository, _isDisposging, _isSystemDefinition, _isTagSupportAllowed, _hasCopyDocument);
+                GenerateTags_Parent(_cursor, _isDocuCopy, _skipUpdate, _isDocuCopy_IsDefault, _skipUpdate_IsDefault);
             }
 
             [DebuggerHidden]
-            public static void callCopyTagsFromChild(TagGenerator_E2 instance, Common _repository)
+            public static void callCopyTagsFromChild(TagGenerator_E2 instance, Common _cursor)
             {
-                Stack<int> stack = bdi();
+                Stack<int> stack = getCopyTagsFromChildFuncStack();
                 if ((stack != null) && (CopyTagsFromChildList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -200,13 +200,13 @@ namespace Dynamics.AX.Application
                     {
                         stack.Pop();
                         stack.Push(num + 1);
-                        // Handlers receive just the repository record. The instance is not passed
+                        // Handlers receive just the cursor. The instance is not passed
                         // on.
-                        CopyTagsFromChildList[num](_repository);
+                        CopyTagsFromChildList[num](_cursor);
                         return;
                     }
                 }
-                bce(_repository);
+                CopyTagsFromChild_Parent(_cursor);
             }
 
             [DebuggerHidden]
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
             {
                 // Same type-filtered chain as callCreateRelations, with the createDocRelations
                 // lists.
-                Stack<int> stack = instance.bda(nameof(createDocRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(createDocRelations));
                 if ((stack != null) && (createDocRelationsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                instance.bcf();
+                instance.createDocRelations_Parent();
             }
 
             [DebuggerHidden]
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered chain. The customer record is passed unchanged to whichever
                 // handler or standard step runs.
-                Stack<int> stack = instance.bda(nameof(createCustTableRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(createCustTableRelations));
                 if ((stack != null) && (createCustTableRelationsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                instance.bcg(_primaryCustTable);
+                instance.createCustTableRelations_Parent(_primaryCustTable);
             }
 
             [DebuggerHidden]
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered chain. The vendor record is passed unchanged to the handler or to
                 // the standard step.
-                Stack<int> stack = instance.bda(nameof(createVendTableRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(createVendTableRelations));
                 if ((stack != null) && (createVendTableRelationsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                instance.bch(_primaryVendTable);
+                instance.createVendTableRelations_Parent(_primaryVendTable);
             }
 
             [DebuggerHidden]
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered chain. The project record is passed unchanged to the handler or to
                 // the standard step.
-                Stack<int> stack = instance.bda(nameof(createProjTableRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(createProjTableRelations));
                 if ((stack != null) && (createProjTableRelationsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -338,13 +338,13 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                instance.bci(_primaryProjTable);
+                instance.createProjTableRelations_Parent(_primaryProjTable);
             }
 
             [DebuggerHidden]
-            public static void callInitializeBaseDocTags(TagGenerator_E2 instance, bool _isSystemDefinition, bool _isTagSupportAllowed, bool _hasCopyDocument, bool _isDisposging)
+            public static void callInitializeBaseDocTags(TagGenerator_E2 instance, bool _fromScratch, bool _docRef, bool _fromScratchIsDefault, bool _docRefIsDefault)
             {
-                Stack<int> stack = bdk();
+                Stack<int> stack = getInitializeBaseDocTagsFuncStack();
                 if ((stack != null) && (initializeBaseDocTagsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -352,19 +352,19 @@ namespace Dynamics.AX.Application
                     {
                         stack.Pop();
                         stack.Push(num + 1);
-                        // Handlers get only the first two flags. _hasCopyDocument and
-                        // _isDisposging reach only the standard step.
-                        initializeBaseDocTagsList[num](_isSystemDefinition, _isTagSupportAllowed);
+                        // Handlers get only the first two flags. _fromScratchIsDefault and
+                        // _docRefIsDefault reach only the standard step.
+                        initializeBaseDocTagsList[num](_fromScratch, _docRef);
                         return;
                     }
                 }
-                bcj(_isSystemDefinition, _isTagSupportAllowed, _hasCopyDocument, _isDisposging);
+                initializeBaseDocTags_Parent(_fromScratch, _docRef, _fromScratchIsDefault, _docRefIsDefault);
             }
 
             [DebuggerHidden]
-            public static void callInitializeCursorDocTags(TagGenerator_E2 instance, Common _repository)
+            public static void callInitializeCursorDocTags(TagGenerator_E2 instance, Common _cursor)
             {
-                Stack<int> stack = bdm();
+                Stack<int> stack = getInitializeCursorDocTagsFuncStack();
                 if ((stack != null) && (initializeCursorDocTagsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -372,17 +372,17 @@ namespace Dynamics.AX.Application
                     {
                         stack.Pop();
                         stack.Push(num + 1);
-                        initializeCursorDocTagsList[num](_repository);
+                        initializeCursorDocTagsList[num](_cursor);
                         return;
                     }
                 }
-                bck(_repository);
+                initializeCursorDocTags_Parent(_cursor);
             }
 
             [DebuggerHidden]
-            public static void callCreateDocuRefTagsAsync(TagGenerator_E2 instance, object[] _parms, string _tableName, bool _isSystemDefinition, bool _isTagSupportAllowed)
+            public static void callCreateDocuRefTagsAsync(TagGenerator_E2 instance, object[] _parms, string _cacheKey, bool useDefaultParams, bool useDefaultCacheKey)
             {
-                Stack<int> stack = bdo();
+                Stack<int> stack = getCreateDocuRefTagsAsyncFuncStack();
                 if ((stack != null) && (createDocuRefTagsAsyncList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -390,19 +390,19 @@ namespace Dynamics.AX.Application
                     {
                         stack.Pop();
                         stack.Push(num + 1);
-                        // Handlers get the parameter array and table name, but not the two flags
+                        // Handlers get the parameter array and cache key, but not the two flags
                         // that follow.
-                        createDocuRefTagsAsyncList[num](_parms, _tableName);
+                        createDocuRefTagsAsyncList[num](_parms, _cacheKey);
                         return;
                     }
                 }
-                bcl(_parms, _tableName, _isSystemDefinition, _isTagSupportAllowed);
+                createDocuRefTagsAsyncCore(_parms, _cacheKey, useDefaultParams, useDefaultCacheKey);
             }
 
             [DebuggerHidden]
-            public static void callGenerateDocRefTagsAsync(TagGenerator_E2 instance, object[] _parms, string _tableName, bool _isSystemDefinition, bool _isTagSupportAllowed)
+            public static void callGenerateDocRefTagsAsync(TagGenerator_E2 instance, object[] _parms, string _cacheKey, bool useDefaultParams, bool useDefaultCacheKey)
             {
-                Stack<int> stack = bdq();
+                Stack<int> stack = getGenerateDocRefTagsAsyncFuncStack();
                 if ((stack != null) && (generateDocRefTagsAsyncList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -412,17 +412,17 @@ namespace Dynamics.AX.Application
                         stack.Push(num + 1);
                         // As with callCreateDocuRefTagsAsync, the two trailing flags are passed
                         // only to the standard step.
-                        generateDocRefTagsAsyncList[num](_parms, _tableName);
+                        generateDocRefTagsAsyncList[num](_parms, _cacheKey);
                         return;
                     }
                 }
-                bcm(_parms, _tableName, _isSystemDefinition, _isTagSupportAllowed);
+                generateDocRefTagsAsyncCore(_parms, _cacheKey, useDefaultParams, useDefaultCacheKey);
             }
 
             [DebuggerHidden]
             public static object[] callGenerateDocuRefTagsAsyncSingle(TagGenerator_E2 instance, object[] _parms, CancellationToken _cancellationToken)
             {
-                Stack<int> stack = bds();
+                Stack<int> stack = getGenerateDocuRefTagsAsyncSingleFuncStack();
                 if ((stack != null) && (generateDocuRefTagsAsyncSingleList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -435,13 +435,13 @@ namespace Dynamics.AX.Application
                         return generateDocuRefTagsAsyncSingleList[num](_parms, _cancellationToken);
                     }
                 }
-                return bcn(_parms, _cancellationToken);
+                return generateDocuRefTagsAsyncSingle_Parent(_parms, _cancellationToken);
             }
 
             [DebuggerHidden]
             public static void callProcessAsyncDataExecutionResult(TagGenerator_E2 instance, AsyncTaskResult _asyncTaskResult)
             {
-                Stack<int> stack = bdu();
+                Stack<int> stack = getProcessAsyncDataExecutionResultFuncStack();
                 if ((stack != null) && (processAsyncDataExecutionResultList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -455,13 +455,13 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                bco(_asyncTaskResult);
+                processAsyncDataExecutionResult_Parent(_asyncTaskResult);
             }
 
             [DebuggerHidden]
             public static object[] callCreateDocTagsAsync(TagGenerator_E2 instance, object[] _parms, CancellationToken _cancellationToken)
             {
-                Stack<int> stack = bdw();
+                Stack<int> stack = getCreateDocTagsAsyncFuncStack();
                 if ((stack != null) && (createDocTagsAsyncList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -474,13 +474,13 @@ namespace Dynamics.AX.Application
                         return createDocTagsAsyncList[num](_parms, _cancellationToken);
                     }
                 }
-                return bcp(_parms, _cancellationToken);
+                return createDocTagsAsync_Parent(_parms, _cancellationToken);
             }
 
             [DebuggerHidden]
             public static object[] callCreateDocTagsAsyncSingle(TagGenerator_E2 instance, object[] _parms, CancellationToken _cancellationToken)
             {
-                Stack<int> stack = bdy();
+                Stack<int> stack = getCreateDocTagsAsyncSingleFuncStack();
                 if ((stack != null) && (createDocTagsAsyncSingleList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -491,13 +491,13 @@ namespace Dynamics.AX.Application
                         return createDocTagsAsyncSingleList[num](_parms, _cancellationToken);
                     }
                 }
-                return bcq(_parms, _cancellationToken);
+                return createDocTagsAsyncSingle_Parent(_parms, _cancellationToken);
             }
 
             [DebuggerHidden]
             public static object[] callCreateChildDocTagsAsyncSingle(TagGenerator_E2 instance, object[] _parms, CancellationToken _cancellationToken)
             {
-                Stack<int> stack = bea();
+                Stack<int> stack = getCreateChildDocTagsAsyncSingleFuncStack();
                 if ((stack != null) && (createChildDocTagsAsyncSingleList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -508,13 +508,13 @@ namespace Dynamics.AX.Application
                         return createChildDocTagsAsyncSingleList[num](_parms, _cancellationToken);
                     }
                 }
-                return bcr(_parms, _cancellationToken);
+                return createChildDocTagsAsyncSingle_Parent(_parms, _cancellationToken);
             }
 
             [DebuggerHidden]
-            public static void callRemoveCopiedDuplicates(TagGenerator_E2 instance, Common _repository, bool _isSystemDefinition, bool _isTagSupportAllowed, bool _isDisposging, bool _hasCopyDocument)
+            public static void callRemoveCopiedDuplicates(TagGenerator_E2 instance, Common _cursor, bool _isCopy, bool _skipDupCheck, bool _isCopy_IsDefault, bool _skipDupCheck_IsDefault)
             {
-                Stack<int> stack = bec();
+                Stack<int> stack = getRemoveCopiedDuplicatesFuncStack();
                 if ((stack != null) && (removeCopiedDuplicatesList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -522,19 +522,19 @@ namespace Dynamics.AX.Application
                     {
                         stack.Pop();
                         stack.Push(num + 1);
-                        // Handlers get the record and the first two flags. _isDisposging and
-                        // _hasCopyDocument reach only the standard step.
-                        removeCopiedDuplicatesList[num](_repository, _isSystemDefinition, _isTagSupportAllowed);
+                        // Handlers get the record and the first two flags. _isCopy_IsDefault and
+                        // _skipDupCheck_IsDefault reach only the standard step.
+                        removeCopiedDuplicatesList[num](_cursor, _isCopy, _skipDupCheck);
                         return;
                     }
                 }
-                bcs(_repository, _isSystemDefinition, _isTagSupportAllowed, _isDisposging, _hasCopyDocument);
+                removeCopiedDuplicates_Parent(_cursor, _isCopy, _skipDupCheck, _isCopy_IsDefault, _skipDupCheck_IsDefault);
             }
 
             [DebuggerHidden]
             public static object[] callCreateBaseTagsAsync(TagGenerator_E2 instance, object[] _parms, CancellationToken _cancellationToken)
             {
-                Stack<int> stack = bee();
+                Stack<int> stack = getCreateBaseTagsAsyncFuncStack();
                 if ((stack != null) && (createBaseTagsAsyncList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -545,13 +545,13 @@ namespace Dynamics.AX.Application
                         return createBaseTagsAsyncList[num](_parms, _cancellationToken);
                     }
                 }
-                return bct(_parms, _cancellationToken);
+                return createBaseTagsAsyncInternal(_parms, _cancellationToken);
             }
 
             [DebuggerHidden]
             public static List callBaseTableList(TagGenerator_E2 instance)
             {
-                Stack<int> stack = beg();
+                Stack<int> stack = getBaseTableListFuncStack();
                 if ((stack != null) && (baseTableListList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -564,13 +564,13 @@ namespace Dynamics.AX.Application
                         return baseTableListList[num]();
                     }
                 }
-                return bcu();
+                return baseTableListInternal();
             }
 
             [DebuggerHidden]
             public static Map callDefaultFeatures(TagGenerator_E2 instance)
             {
-                Stack<int> stack = bei();
+                Stack<int> stack = getDefaultFeaturesFuncStack();
                 if ((stack != null) && (defaultFeaturesList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -582,13 +582,13 @@ namespace Dynamics.AX.Application
                         return defaultFeaturesList[num]();
                     }
                 }
-                return bcv();
+                return defaultFeaturesInternal();
             }
 
             [DebuggerHidden]
             public static void callInitializeFeatureTable(TagGenerator_E2 instance)
             {
-                Stack<int> stack = bek();
+                Stack<int> stack = getInitializeFeatureTableFuncStack();
                 if ((stack != null) && (initializeFeatureTableList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -602,13 +602,13 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                bcw();
+                initializeFeatureTableInternal();
             }
 
             [DebuggerHidden]
             public static void callInitializeBaseTableSetup(TagGenerator_E2 instance)
             {
-                Stack<int> stack = bem();
+                Stack<int> stack = getInitializeBaseTableSetupFuncStack();
                 if ((stack != null) && (initializeBaseTableSetupList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                bcx();
+                initializeBaseTableSetupInternal();
             }
 
             [DebuggerHidden]
@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered chain. The item record is passed unchanged to the handler or to
                 // the standard step.
-                Stack<int> stack = instance.bda(nameof(createInventTableRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(createInventTableRelations));
                 if ((stack != null) && (createInventTableRelationsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -654,7 +654,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                instance.bcy(_primaryInventTable);
+                instance.createInventTableRelationsInternal(_primaryInventTable);
             }
 
             [DebuggerHidden]
@@ -662,7 +662,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered chain. The product record is passed unchanged to the handler or to
                 // the standard step.
-                Stack<int> stack = instance.bda(nameof(createEcoResProductRelations));
+                Stack<int> stack = instance.GetCounterStack(nameof(createEcoResProductRelations));
                 if ((stack != null) && (createEcoResProductRelationsList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                instance.bcz(_primaryEcoResProduct);
+                instance.createEcoResProductRelationsInternal(_primaryEcoResProduct);
             }
         }
 

@@ -12,12 +12,12 @@ public partial class TagGenerator_E2 : XppObjectBase
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public static void bcs(
+    public static void removeCopiedDuplicates_Parent(
         [In] Common _cursor,
         [In] bool _isCopy,
         [In] bool _skipDupCheck,
-        [In][DefaultParameterValue(true)] bool e,
-        [In][DefaultParameterValue(true)] bool i)
+        [In][DefaultParameterValue(true)] bool _isCopy_IsDefault,
+        [In][DefaultParameterValue(true)] bool _skipDupCheck_IsDefault)
     {
         XppPrePostArgs prePostArgs = default(XppPrePostArgs);
         TagRef_E2 tagRef = default(TagRef_E2);
@@ -29,25 +29,25 @@ public partial class TagGenerator_E2 : XppObjectBase
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::removeCopiedDuplicates", 946u);
             managedScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.removeCopiedDuplicates", 2, "Fenvaza");
-            if (bbd != null || bbe != null)
+            if (removeCopiedDuplicatesPreHandler != null || removeCopiedDuplicatesPostHandler != null)
             {
                 prePostArgs = new XppPrePostArgs(null);
-                if (bbd != null)
+                if (removeCopiedDuplicatesPreHandler != null)
                 {
                     prePostArgs.addArg("_cursor", _cursor);
                     prePostArgs.addArg("_isCopy", _isCopy);
                     prePostArgs.addArg("_skipDupCheck", _skipDupCheck);
-                    bbd(prePostArgs);
+                    removeCopiedDuplicatesPreHandler(prePostArgs);
                     // A pre-handler may replace or null the cursor; a null result becomes an empty
                     // Common with a null cursor, so the queries below run against an empty cursor
                     // instead of failing on null.
                     object obj = CastHelper.ObjectToCommon(prePostArgs.getArg("_cursor"));
-                    Common val = (Common)((obj != null) ? obj : new Common());
+                    Common returnedCursor = (Common)((obj != null) ? obj : new Common());
                     if (obj == null)
                     {
-                        val.SetNullCursor();
+                        returnedCursor.SetNullCursor();
                     }
-                    _cursor = val;
+                    _cursor = returnedCursor;
                     _isCopy = CastHelper.ToBoolean(prePostArgs.getArg("_isCopy"));
                     _skipDupCheck = CastHelper.ToBoolean(prePostArgs.getArg("_skipDupCheck"));
                 }
@@ -62,63 +62,46 @@ public partial class TagGenerator_E2 : XppObjectBase
                 TagDefinition_E2 tagDefinition = TagDefinition_E2.findFromRecord(_cursor);
                 docuRef = new DocuRef();
                 origDocuRef = new DocuRef();
-                ((Common)docuRef).Search(docuRef.__tablehandle());
-                DocuRef entity = docuRef;
-                binNode restriction = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity, DocuRef.__k_RefRecId_ID), new valueNode(_cursor.RecId), 18);
-                DocuRef entity2 = docuRef;
-                binNode restriction2 = PredefinedFunctions.newBinNode(restriction, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity2, DocuRef.__k_RefTableId_ID), new valueNode(_cursor.TableId), 18), 13);
-                DocuRef entity3 = docuRef;
-                binNode companyRestriction = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity3, DocuRef.__k_RefCompanyId_ID), new valueNode(_cursor.dataAreaId), 18);
-                DocuRef entity4 = docuRef;
+                docuRef.Search(docuRef.__tablehandle());
+                binNode restriction = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefRecId_ID), new valueNode(_cursor.RecId), 18);
+                binNode restriction2 = PredefinedFunctions.newBinNode(restriction, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefTableId_ID), new valueNode(_cursor.TableId), 18), 13);
+                binNode companyRestriction = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefCompanyId_ID), new valueNode(_cursor.dataAreaId), 18);
                 // The company filter is ORed: a reference matches when it belongs to the cursor's
                 // company or to the shared "dat" company, and this pair is ANDed with the record
                 // match.
-                binNode restriction3 = PredefinedFunctions.newBinNode(restriction2, PredefinedFunctions.newBinNode(companyRestriction, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity4, DocuRef.__k_RefCompanyId_ID), new valueNode("dat"), 18), 14), 13);
-                DocuRef entity5 = docuRef;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction3, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity5, PredefinedFunctions.Fieldname2id(entity5.__tablehandle(), "isCopy_E2")), new valueNode(_isCopy ? 1 : 0), 18), 13), docuRef);
+                binNode restriction3 = PredefinedFunctions.newBinNode(restriction2, PredefinedFunctions.newBinNode(companyRestriction, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefCompanyId_ID), new valueNode("dat"), 18), 14), 13);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction3, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, PredefinedFunctions.Fieldname2id(docuRef.__tablehandle(), "isCopy_E2")), new valueNode(_isCopy ? 1 : 0), 18), 13), docuRef);
                 // The attachment query inner-joins its tag links: each row pairs a DocuRef on the
                 // cursor's record with a TagRef_E2 whose RefTableId is DocuRef and whose RefRecId
                 // is that DocuRef's RecId.
                 docuTagRef.Join(0, docuRef, docuTagRef.__tablehandle());
-                TagRef_E2 entity6 = docuTagRef;
-                binNode restriction4 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity6, TagRef_E2.__k_RefTableId_ID), new valueNode(DocuRef.__k_DocuRefId), 18);
-                TagRef_E2 entity7 = docuTagRef;
-                fieldExpr val2 = PredefinedFunctions.newFieldExpr(entity7, TagRef_E2.__k_RefRecId_ID);
-                DocuRef entity8 = docuRef;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction4, PredefinedFunctions.newBinNode(val2, PredefinedFunctions.newFieldExpr(entity8, PredefinedFunctions.Fieldname2id(entity8.__tablehandle(), "RecId")), 18), 13), docuTagRef);
-                while (((Common)docuRef).NextRec())
+                binNode restriction4 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuTagRef, TagRef_E2.__k_RefTableId_ID), new valueNode(DocuRef.__k_DocuRefId), 18);
+                fieldExpr docuTagRefRecId = PredefinedFunctions.newFieldExpr(docuTagRef, TagRef_E2.__k_RefRecId_ID);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction4, PredefinedFunctions.newBinNode(docuTagRefRecId, PredefinedFunctions.newFieldExpr(docuRef, PredefinedFunctions.Fieldname2id(docuRef.__tablehandle(), "RecId")), 18), 13), docuTagRef);
+                while (docuRef.NextRec())
                 {
-                    // num counts the links cleared per attachment but is never read afterwards.
-                    int num = 0;
+                    // clearedLinks counts the links cleared per attachment but is never read
+                    // afterwards.
+                    int clearedLinks = 0;
                     tagRef.Search(tagRef.__tablehandle());
-                    TagRef_E2 entity9 = tagRef;
-                    binNode restriction5 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity9, TagRef_E2.__k_TagRefId_ID), new valueNode(tagDefinition.RecId), 18);
-                    TagRef_E2 entity10 = tagRef;
-                    binNode restriction6 = PredefinedFunctions.newBinNode(restriction5, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity10, TagRef_E2.__k_isManual_ID), new valueNode(0), 18), 13);
-                    TagRef_E2 entity11 = tagRef;
+                    binNode restriction5 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_TagRefId_ID), new valueNode(tagDefinition.RecId), 18);
+                    binNode restriction6 = PredefinedFunctions.newBinNode(restriction5, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_isManual_ID), new valueNode(0), 18), 13);
                     // Only automatic links (isManual = 0) for this record's tag definition are
                     // taken, and the docuTagRef row itself is excluded by RecId, so a copied
                     // attachment's own link is never cleared against itself.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction6, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity11, PredefinedFunctions.Fieldname2id(entity11.__tablehandle(), "RecId")), new valueNode(docuTagRef.RecId), 19), 13), tagRef);
-                    ((Common)origDocuRef).Join(0, tagRef, origDocuRef.__tablehandle());
-                    valueNode val3 = new valueNode(DocuRef.__k_DocuRefId);
-                    TagRef_E2 entity12 = tagRef;
-                    binNode restriction7 = PredefinedFunctions.newBinNode(val3, PredefinedFunctions.newFieldExpr(entity12, TagRef_E2.__k_RefTableId_ID), 18);
-                    DocuRef entity13 = origDocuRef;
-                    fieldExpr val4 = PredefinedFunctions.newFieldExpr(entity13, PredefinedFunctions.Fieldname2id(entity13.__tablehandle(), "RecId"));
-                    TagRef_E2 entity14 = tagRef;
-                    binNode restriction8 = PredefinedFunctions.newBinNode(restriction7, PredefinedFunctions.newBinNode(val4, PredefinedFunctions.newFieldExpr(entity14, TagRef_E2.__k_RefRecId_ID), 18), 13);
-                    DocuRef entity15 = origDocuRef;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction6, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, PredefinedFunctions.Fieldname2id(tagRef.__tablehandle(), "RecId")), new valueNode(docuTagRef.RecId), 19), 13), tagRef);
+                    origDocuRef.Join(0, tagRef, origDocuRef.__tablehandle());
+                    valueNode docuRefTableId = new valueNode(DocuRef.__k_DocuRefId);
+                    binNode restriction7 = PredefinedFunctions.newBinNode(docuRefTableId, PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefTableId_ID), 18);
+                    fieldExpr origDocuRefRecId = PredefinedFunctions.newFieldExpr(origDocuRef, PredefinedFunctions.Fieldname2id(origDocuRef.__tablehandle(), "RecId"));
+                    binNode restriction8 = PredefinedFunctions.newBinNode(restriction7, PredefinedFunctions.newBinNode(origDocuRefRecId, PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefRecId_ID), 18), 13);
                     // The original attachment must sit on a different table from the copy but
                     // share its Name and TypeId and have isCopy_E2 = 0; that is how the copy is
                     // matched to its source.
-                    binNode restriction9 = PredefinedFunctions.newBinNode(restriction8, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity15, DocuRef.__k_RefTableId_ID), new valueNode(docuRef.RefTableId), 19), 13);
-                    DocuRef entity16 = origDocuRef;
-                    binNode restriction10 = PredefinedFunctions.newBinNode(restriction9, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity16, DocuRef.__k_Name_ID), new valueNode(docuRef.Name), 18), 13);
-                    DocuRef entity17 = origDocuRef;
-                    binNode restriction11 = PredefinedFunctions.newBinNode(restriction10, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity17, DocuRef.__k_TypeId_ID), new valueNode(docuRef.TypeId), 18), 13);
-                    DocuRef entity18 = origDocuRef;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction11, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity18, PredefinedFunctions.Fieldname2id(entity18.__tablehandle(), "isCopy_E2")), new valueNode(0), 18), 13), origDocuRef);
+                    binNode restriction9 = PredefinedFunctions.newBinNode(restriction8, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(origDocuRef, DocuRef.__k_RefTableId_ID), new valueNode(docuRef.RefTableId), 19), 13);
+                    binNode restriction10 = PredefinedFunctions.newBinNode(restriction9, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(origDocuRef, DocuRef.__k_Name_ID), new valueNode(docuRef.Name), 18), 13);
+                    binNode restriction11 = PredefinedFunctions.newBinNode(restriction10, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(origDocuRef, DocuRef.__k_TypeId_ID), new valueNode(docuRef.TypeId), 18), 13);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction11, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(origDocuRef, PredefinedFunctions.Fieldname2id(origDocuRef.__tablehandle(), "isCopy_E2")), new valueNode(0), 18), 13), origDocuRef);
                     while (tagRef.NextRec())
                     {
                         // Each cleared link commits in its own transaction, so a failure partway
@@ -126,8 +109,7 @@ public partial class TagGenerator_E2 : XppObjectBase
                         PredefinedFunctions.ttsbegin();
                         currTagRef.Find(currTagRef.__tablehandle());
                         currTagRef.ForUpdate();
-                        TagRef_E2 entity19 = currTagRef;
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity19, PredefinedFunctions.Fieldname2id(entity19.__tablehandle(), "recid")), new valueNode(tagRef.RecId), 18), currTagRef);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(currTagRef, PredefinedFunctions.Fieldname2id(currTagRef.__tablehandle(), "recid")), new valueNode(tagRef.RecId), 18), currTagRef);
                         currTagRef.EndFind();
                         // A zero RefRecId marks the link as orphaned instead of deleting it inside
                         // the loop, which keeps the outer docuRef/docuTagRef join from being
@@ -135,20 +117,18 @@ public partial class TagGenerator_E2 : XppObjectBase
                         currTagRef.RefRecId = 0L;
                         currTagRef.Update();
                         PredefinedFunctions.ttscommit();
-                        num++;
+                        clearedLinks++;
                     }
                 }
                 // Deletes every link for this tag definition whose RefRecId is 0, including
                 // zero-reference links that already existed before this call, not only the ones
                 // cleared above.
                 tagRef.Find(tagRef.__tablehandle());
-                TagRef_E2 entity20 = tagRef;
-                binNode restriction12 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity20, TagRef_E2.__k_TagRefId_ID), new valueNode(tagDefinition.RecId), 18);
-                TagRef_E2 entity21 = tagRef;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction12, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entity21, TagRef_E2.__k_RefRecId_ID), new valueNode(0), 18), 13), tagRef);
+                binNode restriction12 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_TagRefId_ID), new valueNode(tagDefinition.RecId), 18);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(restriction12, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefRecId_ID), new valueNode(0), 18), 13), tagRef);
                 tagRef.DeleteAll();
             }
-            if (bbe != null)
+            if (removeCopiedDuplicatesPostHandler != null)
             {
                 // The post-handler reuses prePostArgs, which is created only when a pre- or
                 // post-handler exists at entry, so this is reached only with a non-null
@@ -157,7 +137,7 @@ public partial class TagGenerator_E2 : XppObjectBase
                 prePostArgs.setArg("_isCopy", _isCopy);
                 prePostArgs.setArg("_skipDupCheck", _skipDupCheck);
                 prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                bbe(prePostArgs);
+                removeCopiedDuplicatesPostHandler(prePostArgs);
             }
         }
         finally
@@ -173,8 +153,8 @@ public partial class TagGenerator_E2 : XppObjectBase
             // point are skipped.
             tagRef?.dispose();
             docuTagRef?.dispose();
-            ((Common)docuRef)?.dispose();
-            ((Common)origDocuRef)?.dispose();
+            docuRef?.dispose();
+            origDocuRef?.dispose();
         }
     }
 
@@ -183,34 +163,34 @@ public partial class TagGenerator_E2 : XppObjectBase
     private static void createBaseDocuRefTagsAsync(
         [In] object[] @params,
         [In] string _cacheKey,
-        [In][DefaultParameterValue(true)] bool e,
-        [In][DefaultParameterValue(true)] bool i)
+        [In][DefaultParameterValue(true)] bool useDefaultParams,
+        [In][DefaultParameterValue(true)] bool useDefaultCacheKey)
     {
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createBaseDocuRefTagsAsync", 976u);
-            // e and i are true when the caller omitted the parameter, so the defaults apply: an
-            // empty container and the base population key.
-            if (e)
+            // useDefaultParams and useDefaultCacheKey are true when the caller omitted the
+            // parameter, so the defaults apply: an empty container and the base population key.
+            if (useDefaultParams)
             {
                 @params = ContainerHelper.connull;
             }
-            if (i)
+            if (useDefaultCacheKey)
             {
                 _cacheKey = TagConstants_E2.TagBasePopulationKey;
             }
             CancellationTokenSource cancellationTokenSource = new CancellationTokenSource();
-            SysGlobalObjectCache val = new SysGlobalObjectCache();
-            bool flag = false;
+            SysGlobalObjectCache cache = new SysGlobalObjectCache();
+            bool found = false;
             object[] cacheKeyContainer = new object[1];
             PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(_cacheKey), 0, cacheKeyContainer);
-            object[] array = val.find(TagConstants_E2.TagBasePopulationGlobalCacheScope, cacheKeyContainer);
+            object[] cachedValue = cache.find(TagConstants_E2.TagBasePopulationGlobalCacheScope, cacheKeyContainer);
             // The cached entry's first element is read as a flag; no cache entry gives false,
             // which allows the start.
-            flag = CastHelper.ToBoolean(PredefinedFunctions.qpeek(array, 1));
+            found = CastHelper.ToBoolean(PredefinedFunctions.qpeek(cachedValue, 1));
             // The background creation starts only for the base population key; any other key
             // returns without doing anything, even when nothing is cached.
-            if (!flag && EqualHelper.Equal(_cacheKey, TagConstants_E2.TagBasePopulationKey))
+            if (!found && EqualHelper.Equal(_cacheKey, TagConstants_E2.TagBasePopulationKey))
             {
                 Global.info("Base Reference Tags initializing");
                 // The job runs createBaseTagsAsync on a background session and reports back
@@ -262,25 +242,25 @@ public partial class TagGenerator_E2 : XppObjectBase
         {
             try
             {
-                if (bee() == null)
+                if (getCreateBaseTagsAsyncFuncStack() == null)
                 {
-                    bef(new System.Collections.Generic.Stack<int>());
+                    setCreateBaseTagsAsyncFuncStack(new System.Collections.Generic.Stack<int>());
                 }
-                bee().Push(0);
-                return TagGenerator_E2.TagGenerator_E2CoCHelper.crq(null, @params, cancellationToken);
+                getCreateBaseTagsAsyncFuncStack().Push(0);
+                return TagGenerator_E2.TagGenerator_E2CoCHelper.callCreateBaseTagsAsync(null, @params, cancellationToken);
             }
             finally
             {
                 // The stack is cleared when the outermost call unwinds, so the next top-level call
                 // starts with a new stack.
-                bee().Pop();
-                if (bee().Count <= 0)
+                getCreateBaseTagsAsyncFuncStack().Pop();
+                if (getCreateBaseTagsAsyncFuncStack().Count <= 0)
                 {
-                    bef(null);
+                    setCreateBaseTagsAsyncFuncStack(null);
                 }
             }
         }
         // With no extensions registered, the base implementation runs directly.
-        return bct(@params, cancellationToken);
+        return createBaseTagsAsyncInternal(@params, cancellationToken);
     }
 }

@@ -20,11 +20,11 @@ namespace Dynamics.AX.Application
         /// </param>
         [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
-        public static void bcm(
+        public static void generateDocRefTagsAsyncCore(
             [global::System.Runtime.InteropServices.InAttribute()] object[] @params,
             [global::System.Runtime.InteropServices.InAttribute()] string _cacheKey,
-            [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e,
-            [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool i)
+            [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefaultParams,
+            [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefaultCacheKey)
         {
             bool publisherScopeEntered = false; Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = null;
             try
@@ -34,14 +34,14 @@ namespace Dynamics.AX.Application
                 // Pre and post handlers share one args object, so it is built when either handler
                 // exists. The post block below reads args, which stays null unless this branch
                 // ran.
-                if (bar != null || bas != null)
+                if (generateDocRefTagsAsyncPreHandler != null || generateDocRefTagsAsyncPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bar != null)
+                    if (generateDocRefTagsAsyncPreHandler != null)
                     {
                         args.addArg(@"params", @params);
                         args.addArg(@"_cacheKey", _cacheKey);
-                        bar(args);
+                        generateDocRefTagsAsyncPreHandler(args);
                         // A pre handler may replace params and _cacheKey, so both are read back
                         // before the cache key is built. The key used below is the one the handler
                         // returned.
@@ -80,12 +80,12 @@ namespace Dynamics.AX.Application
                 }
                 // The post handler runs whether or not work was queued, and it sees the params and
                 // _cacheKey values as they were after the pre handler.
-                if (bas != null)
+                if (generateDocRefTagsAsyncPostHandler != null)
                 {
                     args.setArg(@"params", @params);
                     args.setArg(@"_cacheKey", _cacheKey);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    bas(args);
+                    generateDocRefTagsAsyncPostHandler(args);
                 }
             }
             finally
@@ -106,36 +106,36 @@ namespace Dynamics.AX.Application
             [global::System.Runtime.InteropServices.InAttribute()] object[] @params,
             [global::System.Runtime.InteropServices.InAttribute()] global::System.Threading.CancellationToken cancellationToken)
         {
-            // When no chain-of-command extensions are registered, the call goes straight to bcn
-            // with no stack bookkeeping.
+            // When no chain-of-command extensions are registered, the call goes straight to
+            // generateDocuRefTagsAsyncSingle_Parent with no stack bookkeeping.
             if (TagGenerator_E2CoCHelper.generateDocuRefTagsAsyncSingleList.Count <= 0)
             {
-                return TagGenerator_E2.bcn( @params, cancellationToken);
+                return TagGenerator_E2.generateDocuRefTagsAsyncSingle_Parent( @params, cancellationToken);
             }
             try
             {
-                if (TagGenerator_E2.bds() == null)
+                if (TagGenerator_E2.getGenerateDocuRefTagsAsyncSingleFuncStack() == null)
                 {
-                    TagGenerator_E2.bdt(new global::System.Collections.Generic.Stack<int>());
+                    TagGenerator_E2.setGenerateDocuRefTagsAsyncSingleFuncStack(new global::System.Collections.Generic.Stack<int>());
                 }
                 // The stack counts nested calls into the extension chain. It is created on first
                 // use and cleared when the outermost call returns, so recursion shares one stack.
-                TagGenerator_E2.bds().Push(0);
-                return TagGenerator_E2CoCHelper.crk(null, @params, cancellationToken);
+                TagGenerator_E2.getGenerateDocuRefTagsAsyncSingleFuncStack().Push(0);
+                return TagGenerator_E2CoCHelper.callGenerateDocuRefTagsAsyncSingle(null, @params, cancellationToken);
             }
             finally
             {
                 // The pop sits in finally so an exception from an extension still keeps the push
                 // and pop counts balanced.
-                TagGenerator_E2.bds().Pop();
-                if (TagGenerator_E2.bds().Count <= 0)
+                TagGenerator_E2.getGenerateDocuRefTagsAsyncSingleFuncStack().Pop();
+                if (TagGenerator_E2.getGenerateDocuRefTagsAsyncSingleFuncStack().Count <= 0)
                 {
-                    TagGenerator_E2.bdt(null);
+                    TagGenerator_E2.setGenerateDocuRefTagsAsyncSingleFuncStack(null);
                 }
             }
         }
 
-        public static object[] bcn(
+        public static object[] generateDocuRefTagsAsyncSingle_Parent(
             [global::System.Runtime.InteropServices.InAttribute()] object[] @params,
             [global::System.Runtime.InteropServices.InAttribute()] global::System.Threading.CancellationToken cancellationToken)
         {
@@ -145,14 +145,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::generateDocuRefTagsAsyncSingle", 689);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:TagGenerator_E2.generateDocuRefTagsAsyncSingle", 2, @"Fenvaza");
-                if (bat != null || bau != null)
+                if (generateDocuRefTagsAsyncSinglePreHandler != null || generateDocuRefTagsAsyncSinglePostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bat != null)
+                    if (generateDocuRefTagsAsyncSinglePreHandler != null)
                     {
                         args.addArg(@"params", @params);
                         args.addArg(@"cancellationToken", cancellationToken);
-                        bat(args);
+                        generateDocuRefTagsAsyncSinglePreHandler(args);
                         @params = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(args.getArg(@"params"));
                         object cancellationTokenArg = args.getArg(@"cancellationToken");
                         // A pre handler may swap the token. A null argument is cast straight to
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
                     result = new object[1];
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(errorMessage), 0, result);
                 }
-                if (bau != null)
+                if (generateDocuRefTagsAsyncSinglePostHandler != null)
                 {
                     args.setArg(@"params", @params);
                     args.setArg(@"cancellationToken", cancellationToken);
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
                     // A post handler can replace the returned container, and whatever it sets back
                     // is what this method returns.
                     args.setReturnValue(result);
-                    bau(args);
+                    generateDocuRefTagsAsyncSinglePostHandler(args);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(args.getReturnValue());
                 }
             }
@@ -275,29 +275,29 @@ namespace Dynamics.AX.Application
         {
             if (TagGenerator_E2CoCHelper.processAsyncDataExecutionResultList.Count <= 0)
             {
-                TagGenerator_E2.bco( taskResult);
+                TagGenerator_E2.processAsyncDataExecutionResult_Parent( taskResult);
                 return;
             }
             try
             {
-                if (TagGenerator_E2.bdu() == null)
+                if (TagGenerator_E2.getProcessAsyncDataExecutionResultFuncStack() == null)
                 {
-                    TagGenerator_E2.bdv(new global::System.Collections.Generic.Stack<int>());
+                    TagGenerator_E2.setProcessAsyncDataExecutionResultFuncStack(new global::System.Collections.Generic.Stack<int>());
                 }
-                TagGenerator_E2.bdu().Push(0);
-                TagGenerator_E2CoCHelper.crl(null, taskResult);
+                TagGenerator_E2.getProcessAsyncDataExecutionResultFuncStack().Push(0);
+                TagGenerator_E2CoCHelper.callProcessAsyncDataExecutionResult(null, taskResult);
             }
             finally
             {
-                TagGenerator_E2.bdu().Pop();
-                if (TagGenerator_E2.bdu().Count <= 0)
+                TagGenerator_E2.getProcessAsyncDataExecutionResultFuncStack().Pop();
+                if (TagGenerator_E2.getProcessAsyncDataExecutionResultFuncStack().Count <= 0)
                 {
-                    TagGenerator_E2.bdv(null);
+                    TagGenerator_E2.setProcessAsyncDataExecutionResultFuncStack(null);
                 }
             }
         }
 
-        public static void bco(
+        public static void processAsyncDataExecutionResult_Parent(
             [global::System.Runtime.InteropServices.InAttribute()] AsyncTaskResult taskResult)
         {
             bool publisherScopeEntered = false; Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = null;
@@ -305,13 +305,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::processAsyncDataExecutionResult", 718);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:TagGenerator_E2.processAsyncDataExecutionResult", 2, @"Fenvaza");
-                if (bav != null || baw != null)
+                if (processAsyncDataExecutionResultPreHandler != null || processAsyncDataExecutionResultPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bav != null)
+                    if (processAsyncDataExecutionResultPreHandler != null)
                     {
                         args.addArg(@"taskResult", taskResult);
-                        bav(args);
+                        processAsyncDataExecutionResultPreHandler(args);
                         taskResult = (AsyncTaskResult)(args.getArg(@"taskResult"));
                     }
                 }
@@ -338,11 +338,11 @@ namespace Dynamics.AX.Application
                         Global.error(theException.Message);
                     }
                 }
-                if (baw != null)
+                if (processAsyncDataExecutionResultPostHandler != null)
                 {
                     args.setArg(@"taskResult", taskResult);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    baw(args);
+                    processAsyncDataExecutionResultPostHandler(args);
                 }
             }
             finally
@@ -363,28 +363,28 @@ namespace Dynamics.AX.Application
         {
             if (TagGenerator_E2CoCHelper.createDocTagsAsyncList.Count <= 0)
             {
-                return TagGenerator_E2.bcp( @params, cancellationToken);
+                return TagGenerator_E2.createDocTagsAsync_Parent( @params, cancellationToken);
             }
             try
             {
-                if (TagGenerator_E2.bdw() == null)
+                if (TagGenerator_E2.getCreateDocTagsAsyncFuncStack() == null)
                 {
-                    TagGenerator_E2.bdx(new global::System.Collections.Generic.Stack<int>());
+                    TagGenerator_E2.setCreateDocTagsAsyncFuncStack(new global::System.Collections.Generic.Stack<int>());
                 }
-                TagGenerator_E2.bdw().Push(0);
-                return TagGenerator_E2CoCHelper.crm(null, @params, cancellationToken);
+                TagGenerator_E2.getCreateDocTagsAsyncFuncStack().Push(0);
+                return TagGenerator_E2CoCHelper.callCreateDocTagsAsync(null, @params, cancellationToken);
             }
             finally
             {
-                TagGenerator_E2.bdw().Pop();
-                if (TagGenerator_E2.bdw().Count <= 0)
+                TagGenerator_E2.getCreateDocTagsAsyncFuncStack().Pop();
+                if (TagGenerator_E2.getCreateDocTagsAsyncFuncStack().Count <= 0)
                 {
-                    TagGenerator_E2.bdx(null);
+                    TagGenerator_E2.setCreateDocTagsAsyncFuncStack(null);
                 }
             }
         }
 
-        public static object[] bcp(
+        public static object[] createDocTagsAsync_Parent(
             [global::System.Runtime.InteropServices.InAttribute()] object[] @params,
             [global::System.Runtime.InteropServices.InAttribute()] global::System.Threading.CancellationToken cancellationToken)
         {
@@ -394,14 +394,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::createDocTagsAsync", 746);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:TagGenerator_E2.createDocTagsAsync", 2, @"Fenvaza");
-                if (bax != null || bay != null)
+                if (createDocTagsAsyncPreHandler != null || createDocTagsAsyncPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bax != null)
+                    if (createDocTagsAsyncPreHandler != null)
                     {
                         args.addArg(@"params", @params);
                         args.addArg(@"cancellationToken", cancellationToken);
-                        bax(args);
+                        createDocTagsAsyncPreHandler(args);
                         @params = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(args.getArg(@"params"));
                         object cancellationTokenArg = args.getArg(@"cancellationToken");
                         cancellationToken = cancellationTokenArg != null ? (System.Threading.CancellationToken)System.Convert.ChangeType(cancellationTokenArg, typeof(System.Threading.CancellationToken)) : (System.Threading.CancellationToken)cancellationTokenArg;
@@ -459,13 +459,13 @@ namespace Dynamics.AX.Application
                 }
                 result = new object[1];
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(nullMessage), 0, result);
-                if (bay != null)
+                if (createDocTagsAsyncPostHandler != null)
                 {
                     args.setArg(@"params", @params);
                     args.setArg(@"cancellationToken", cancellationToken);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    bay(args);
+                    createDocTagsAsyncPostHandler(args);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(args.getReturnValue());
                 }
             }
@@ -488,28 +488,28 @@ namespace Dynamics.AX.Application
         {
             if (TagGenerator_E2CoCHelper.createDocTagsAsyncSingleList.Count <= 0)
             {
-                return TagGenerator_E2.bcq( @params, cancellationToken);
+                return TagGenerator_E2.createDocTagsAsyncSingle_Parent( @params, cancellationToken);
             }
             try
             {
-                if (TagGenerator_E2.bdy() == null)
+                if (TagGenerator_E2.getCreateDocTagsAsyncSingleFuncStack() == null)
                 {
-                    TagGenerator_E2.bdz(new global::System.Collections.Generic.Stack<int>());
+                    TagGenerator_E2.setCreateDocTagsAsyncSingleFuncStack(new global::System.Collections.Generic.Stack<int>());
                 }
-                TagGenerator_E2.bdy().Push(0);
-                return TagGenerator_E2CoCHelper.crn(null, @params, cancellationToken);
+                TagGenerator_E2.getCreateDocTagsAsyncSingleFuncStack().Push(0);
+                return TagGenerator_E2CoCHelper.callCreateDocTagsAsyncSingle(null, @params, cancellationToken);
             }
             finally
             {
-                TagGenerator_E2.bdy().Pop();
-                if (TagGenerator_E2.bdy().Count <= 0)
+                TagGenerator_E2.getCreateDocTagsAsyncSingleFuncStack().Pop();
+                if (TagGenerator_E2.getCreateDocTagsAsyncSingleFuncStack().Count <= 0)
                 {
-                    TagGenerator_E2.bdz(null);
+                    TagGenerator_E2.setCreateDocTagsAsyncSingleFuncStack(null);
                 }
             }
         }
 
-        public static object[] bcq(
+        public static object[] createDocTagsAsyncSingle_Parent(
             [global::System.Runtime.InteropServices.InAttribute()] object[] @params,
             [global::System.Runtime.InteropServices.InAttribute()] global::System.Threading.CancellationToken cancellationToken)
         {
@@ -519,14 +519,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::createDocTagsAsyncSingle", 765);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:TagGenerator_E2.createDocTagsAsyncSingle", 2, @"Fenvaza");
-                if (baz != null || bba != null)
+                if (createDocTagsAsyncSinglePreHandler != null || createDocTagsAsyncSinglePostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (baz != null)
+                    if (createDocTagsAsyncSinglePreHandler != null)
                     {
                         args.addArg(@"params", @params);
                         args.addArg(@"cancellationToken", cancellationToken);
-                        baz(args);
+                        createDocTagsAsyncSinglePreHandler(args);
                         @params = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(args.getArg(@"params"));
                         object cancellationTokenArg = args.getArg(@"cancellationToken");
                         cancellationToken = cancellationTokenArg != null ? (System.Threading.CancellationToken)System.Convert.ChangeType(cancellationTokenArg, typeof(System.Threading.CancellationToken)) : (System.Threading.CancellationToken)cancellationTokenArg;
@@ -568,13 +568,13 @@ namespace Dynamics.AX.Application
                 // returns the null message and the result handler shows nothing.
                 result = new object[1];
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(nullMessage), 0, result);
-                if (bba != null)
+                if (createDocTagsAsyncSinglePostHandler != null)
                 {
                     args.setArg(@"params", @params);
                     args.setArg(@"cancellationToken", cancellationToken);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    bba(args);
+                    createDocTagsAsyncSinglePostHandler(args);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(args.getReturnValue());
                 }
             }
