@@ -40,33 +40,33 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_FeatureIdx_Idx_ID;
 
-        public static XppPrePostDelegate pp;
+        public static XppPrePostDelegate findPreHandler;
 
-        public static XppPrePostDelegate pq;
+        public static XppPrePostDelegate findPostHandler;
 
-        public static XppPrePostDelegate pr;
+        public static XppPrePostDelegate updatePreHandler;
 
-        public static XppPrePostDelegate ps;
+        public static XppPrePostDelegate updatePostHandler;
 
-        public static XppPrePostDelegate pt;
+        public static XppPrePostDelegate insertPreHandler;
 
-        public static XppPrePostDelegate pu;
+        public static XppPrePostDelegate insertPostHandler;
 
-        public static XppPrePostDelegate pv;
+        public static XppPrePostDelegate initTablesPreHandler;
 
-        public static XppPrePostDelegate pw;
+        public static XppPrePostDelegate initTablesPostHandler;
 
-        public static XppPrePostDelegate px;
+        public static XppPrePostDelegate findorCreatePreHandler;
 
-        public static XppPrePostDelegate py;
+        public static XppPrePostDelegate findorCreatePostHandler;
 
-        public static XppPrePostDelegate pz;
+        public static XppPrePostDelegate deletePreHandler;
 
-        public static XppPrePostDelegate qa;
+        public static XppPrePostDelegate deletePostHandler;
 
-        public static XppPrePostDelegate qb;
+        public static XppPrePostDelegate modifiedFieldPreHandler;
 
-        public static XppPrePostDelegate qc;
+        public static XppPrePostDelegate modifiedFieldPostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocStacks;
@@ -301,14 +301,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::find", 17u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.find", 2, "Fenvaza");
-                if (DragDropTagSetupTable_E2.pp != null || DragDropTagSetupTable_E2.pq != null)
+                if (DragDropTagSetupTable_E2.findPreHandler != null || DragDropTagSetupTable_E2.findPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (DragDropTagSetupTable_E2.pp != null)
+                    if (DragDropTagSetupTable_E2.findPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_table", EdtHelper.GetEdtStringTruncated(_table, "TableName"));
                         xppPrePostArgs.addArg("_forupdate", _forupdate);
-                        DragDropTagSetupTable_E2.pp(xppPrePostArgs);
+                        DragDropTagSetupTable_E2.findPreHandler(xppPrePostArgs);
                         _table = CastHelper.ObjectToString(xppPrePostArgs.getArg("_table"));
                         _forupdate = CastHelper.ToBoolean(xppPrePostArgs.getArg("_forupdate"));
                     }
@@ -323,13 +323,13 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)dragDropTagSetupTable_E3, DragDropTagSetupTable_E2.__k_TableName_ID), (exprNode)new valueNode(_table), 18), (Common)dragDropTagSetupTable_E2);
                 dragDropTagSetupTable_E2.EndFind();
                 dragDropTagSetupTable_E = dragDropTagSetupTable_E2;
-                if (DragDropTagSetupTable_E2.pq != null)
+                if (DragDropTagSetupTable_E2.findPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_table", _table);
                     xppPrePostArgs.setArg("_forupdate", _forupdate);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(dragDropTagSetupTable_E2);
-                    DragDropTagSetupTable_E2.pq(xppPrePostArgs);
+                    DragDropTagSetupTable_E2.findPostHandler(xppPrePostArgs);
                     object obj = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
                     if (obj == null)
                     {
@@ -392,20 +392,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::update", 24u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.update", 2, "Fenvaza");
-                if (DragDropTagSetupTable_E2.pr != null || DragDropTagSetupTable_E2.ps != null)
+                if (DragDropTagSetupTable_E2.updatePreHandler != null || DragDropTagSetupTable_E2.updatePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DragDropTagSetupTable_E2.pr != null)
+                    if (DragDropTagSetupTable_E2.updatePreHandler != null)
                     {
-                        DragDropTagSetupTable_E2.pr(xppPrePostArgs);
+                        DragDropTagSetupTable_E2.updatePreHandler(xppPrePostArgs);
                     }
                 }
                 this.forceSetupUpdateCache();
                 ((Common)(this)).Update();
-                if (DragDropTagSetupTable_E2.ps != null)
+                if (DragDropTagSetupTable_E2.updatePostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DragDropTagSetupTable_E2.ps(xppPrePostArgs);
+                    DragDropTagSetupTable_E2.updatePostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -491,20 +491,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::insert", 96u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.insert", 2, "Fenvaza");
-                if (DragDropTagSetupTable_E2.pt != null || DragDropTagSetupTable_E2.pu != null)
+                if (DragDropTagSetupTable_E2.insertPreHandler != null || DragDropTagSetupTable_E2.insertPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DragDropTagSetupTable_E2.pt != null)
+                    if (DragDropTagSetupTable_E2.insertPreHandler != null)
                     {
-                        DragDropTagSetupTable_E2.pt(xppPrePostArgs);
+                        DragDropTagSetupTable_E2.insertPreHandler(xppPrePostArgs);
                     }
                 }
                 ((Common)(this)).Insert();
                 this.forceSetupUpdateCache();
-                if (DragDropTagSetupTable_E2.pu != null)
+                if (DragDropTagSetupTable_E2.insertPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DragDropTagSetupTable_E2.pu(xppPrePostArgs);
+                    DragDropTagSetupTable_E2.insertPostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -550,19 +550,19 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::initTables", 102u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.initTables", 2, "Fenvaza");
-                if (DragDropTagSetupTable_E2.pv != null || DragDropTagSetupTable_E2.pw != null)
+                if (DragDropTagSetupTable_E2.initTablesPreHandler != null || DragDropTagSetupTable_E2.initTablesPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DragDropTagSetupTable_E2.pv != null)
+                    if (DragDropTagSetupTable_E2.initTablesPreHandler != null)
                     {
-                        DragDropTagSetupTable_E2.pv(xppPrePostArgs);
+                        DragDropTagSetupTable_E2.initTablesPreHandler(xppPrePostArgs);
                     }
                 }
                 TagGenerator_E2.initializeBaseTableSetup();
-                if (DragDropTagSetupTable_E2.pw != null)
+                if (DragDropTagSetupTable_E2.initTablesPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DragDropTagSetupTable_E2.pw(xppPrePostArgs);
+                    DragDropTagSetupTable_E2.initTablesPostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -618,16 +618,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::findorCreate", 117u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.findorCreate", 2, "Fenvaza");
-                if (DragDropTagSetupTable_E2.px != null || DragDropTagSetupTable_E2.py != null)
+                if (DragDropTagSetupTable_E2.findorCreatePreHandler != null || DragDropTagSetupTable_E2.findorCreatePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (DragDropTagSetupTable_E2.px != null)
+                    if (DragDropTagSetupTable_E2.findorCreatePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_table", EdtHelper.GetEdtStringTruncated(_table, "TableName"));
                         xppPrePostArgs.addArg("_usetags", _usetags);
                         xppPrePostArgs.addArg("_copyFrom", _copyFrom);
                         xppPrePostArgs.addArg("_copyTo", _copyTo);
-                        DragDropTagSetupTable_E2.px(xppPrePostArgs);
+                        DragDropTagSetupTable_E2.findorCreatePreHandler(xppPrePostArgs);
                         _table = CastHelper.ObjectToString(xppPrePostArgs.getArg("_table"));
                         _usetags = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_usetags"));
                         _copyFrom = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_copyFrom"));
@@ -645,7 +645,7 @@ namespace Dynamics.AX.Application
                     dragDropTagSetupTable_E2.insert();
                 }
                 dragDropTagSetupTable_E = dragDropTagSetupTable_E2;
-                if (DragDropTagSetupTable_E2.py != null)
+                if (DragDropTagSetupTable_E2.findorCreatePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_table", _table);
                     xppPrePostArgs.setArg("_usetags", _usetags);
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setArg("_copyTo", _copyTo);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(dragDropTagSetupTable_E2);
-                    DragDropTagSetupTable_E2.py(xppPrePostArgs);
+                    DragDropTagSetupTable_E2.findorCreatePostHandler(xppPrePostArgs);
                     object obj = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
                     if (obj == null)
                     {
@@ -716,20 +716,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::delete", 123u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.delete", 2, "Fenvaza");
-                if (DragDropTagSetupTable_E2.pz != null || DragDropTagSetupTable_E2.qa != null)
+                if (DragDropTagSetupTable_E2.deletePreHandler != null || DragDropTagSetupTable_E2.deletePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DragDropTagSetupTable_E2.pz != null)
+                    if (DragDropTagSetupTable_E2.deletePreHandler != null)
                     {
-                        DragDropTagSetupTable_E2.pz(xppPrePostArgs);
+                        DragDropTagSetupTable_E2.deletePreHandler(xppPrePostArgs);
                     }
                 }
                 this.forceSetupUpdateCache();
                 ((Common)(this)).Delete();
-                if (DragDropTagSetupTable_E2.qa != null)
+                if (DragDropTagSetupTable_E2.deletePostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DragDropTagSetupTable_E2.qa(xppPrePostArgs);
+                    DragDropTagSetupTable_E2.deletePostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -775,13 +775,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::modifiedField", 143u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.modifiedField", 2, "Fenvaza");
-                if (DragDropTagSetupTable_E2.qb != null || DragDropTagSetupTable_E2.qc != null)
+                if (DragDropTagSetupTable_E2.modifiedFieldPreHandler != null || DragDropTagSetupTable_E2.modifiedFieldPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DragDropTagSetupTable_E2.qb != null)
+                    if (DragDropTagSetupTable_E2.modifiedFieldPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_fieldId", _fieldId);
-                        DragDropTagSetupTable_E2.qb(xppPrePostArgs);
+                        DragDropTagSetupTable_E2.modifiedFieldPreHandler(xppPrePostArgs);
                         _fieldId = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_fieldId"));
                     }
                 }
@@ -795,11 +795,11 @@ namespace Dynamics.AX.Application
                         this.CopyTo = NoYes.No;
                     }
                 }
-                if (DragDropTagSetupTable_E2.qc != null)
+                if (DragDropTagSetupTable_E2.modifiedFieldPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_fieldId", _fieldId);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DragDropTagSetupTable_E2.qc(xppPrePostArgs);
+                    DragDropTagSetupTable_E2.modifiedFieldPostHandler(xppPrePostArgs);
                 }
             }
             finally
