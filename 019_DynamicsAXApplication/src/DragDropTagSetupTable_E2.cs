@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return DragDropTagSetupTable_E2.qe(_table, _forupdate, _static);
+            return DragDropTagSetupTable_E2.findImplementation(_table, _forupdate, _static);
         }
 
         [DebuggerHidden]
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
             return DragDropTagSetupTable_E2.find(_table, _forupdate, false);
         }
 
-        public static DragDropTagSetupTable_E2 qe(
+        public static DragDropTagSetupTable_E2 findImplementation(
                 [In()] string _table, 
                 [In()] bool _forupdate, 
                 [In()] [DefaultParameterValue(true)] bool _static)
@@ -381,10 +381,10 @@ namespace Dynamics.AX.Application
                 }
                 return;
             }
-            this.qf();
+            this.updateImplementation();
         }
 
-        public void qf()
+        public void updateImplementation()
         {
             bool flag = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
@@ -480,10 +480,10 @@ namespace Dynamics.AX.Application
                 }
                 return;
             }
-            this.qg();
+            this.insertImplementation();
         }
 
-        public void qg()
+        public void insertImplementation()
         {
             bool flag = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
@@ -539,10 +539,10 @@ namespace Dynamics.AX.Application
                 }
                 return;
             }
-            this.qh();
+            this.initTablesImplementation();
         }
 
-        public void qh()
+        public void initTablesImplementation()
         {
             bool flag = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
@@ -602,10 +602,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return DragDropTagSetupTable_E2.qi(_table, _usetags, _copyFrom, _copyTo);
+            return DragDropTagSetupTable_E2.findorCreateImplementation(_table, _usetags, _copyFrom, _copyTo);
         }
 
-        public static DragDropTagSetupTable_E2 qi(
+        public static DragDropTagSetupTable_E2 findorCreateImplementation(
                 [In()] string _table, 
                 [In()] NoYes _usetags, 
                 [In()] NoYes _copyFrom, 
@@ -705,10 +705,10 @@ namespace Dynamics.AX.Application
                 }
                 return;
             }
-            this.qj();
+            this.deleteImplementation();
         }
 
-        public void qj()
+        public void deleteImplementation()
         {
             bool flag = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
@@ -764,10 +764,10 @@ namespace Dynamics.AX.Application
                 }
                 return;
             }
-            this.qk(_fieldId);
+            this.modifiedFieldImplementation(_fieldId);
         }
 
-        public void qk([In()] int _fieldId)
+        public void modifiedFieldImplementation([In()] int _fieldId)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
@@ -908,7 +908,7 @@ namespace Dynamics.AX.Application
                     stack3.Push(num + 1);
                     return next(text, flag);
                 }
-                return DragDropTagSetupTable_E2.qe(arg0, arg1, _static);
+                return DragDropTagSetupTable_E2.findImplementation(arg0, arg1, _static);
             }
 
             [DebuggerHidden]
@@ -926,7 +926,7 @@ namespace Dynamics.AX.Application
                     {
                         stack2.Pop();
                         stack2.Push(num);
-                        instance.qf();
+                        instance.updateImplementation();
                     }
                     else
                     {
@@ -940,7 +940,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    instance.qf();
+                    instance.updateImplementation();
                 }
             }
 
@@ -959,7 +959,7 @@ namespace Dynamics.AX.Application
                     {
                         stack2.Pop();
                         stack2.Push(num);
-                        instance.qg();
+                        instance.insertImplementation();
                     }
                     else
                     {
@@ -973,7 +973,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    instance.qg();
+                    instance.insertImplementation();
                 }
             }
 
@@ -992,7 +992,7 @@ namespace Dynamics.AX.Application
                     {
                         stack2.Pop();
                         stack2.Push(num);
-                        instance.qh();
+                        instance.initTablesImplementation();
                     }
                     else
                     {
@@ -1006,7 +1006,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    instance.qh();
+                    instance.initTablesImplementation();
                 }
             }
 
@@ -1028,7 +1028,7 @@ namespace Dynamics.AX.Application
                     stack3.Push(num + 1);
                     return next(text, @if, @if2, @if3);
                 }
-                return DragDropTagSetupTable_E2.qi(arg0, arg1, arg2, arg3);
+                return DragDropTagSetupTable_E2.findorCreateImplementation(arg0, arg1, arg2, arg3);
             }
 
             [DebuggerHidden]
@@ -1046,7 +1046,7 @@ namespace Dynamics.AX.Application
                     {
                         stack2.Pop();
                         stack2.Push(num);
-                        instance.qj();
+                        instance.deleteImplementation();
                     }
                     else
                     {
@@ -1060,7 +1060,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    instance.qj();
+                    instance.deleteImplementation();
                 }
             }
 
@@ -1079,7 +1079,7 @@ namespace Dynamics.AX.Application
                     {
                         stack2.Pop();
                         stack2.Push(num);
-                        instance.qk(arg0);
+                        instance.modifiedFieldImplementation(arg0);
                     }
                     else
                     {
@@ -1094,7 +1094,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    instance.qk(arg0);
+                    instance.modifiedFieldImplementation(arg0);
                 }
             }
         }
