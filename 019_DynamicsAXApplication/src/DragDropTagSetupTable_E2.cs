@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
                         DragDropTagSetupTable_E2.qo(new Stack<int>());
                     }
                     DragDropTagSetupTable_E2.qn().Push(0);
-                    return DragDropTagSetupTable_E2CoCHelper.cgz(null, _table, _forupdate, _static);
+                    return DragDropTagSetupTable_E2CoCHelper.nextFind(null, _table, _forupdate, _static);
                 }
                 finally
                 {
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.getCoCStack("update");
                     stack.Push(0);
-                    DragDropTagSetupTable_E2CoCHelper.cha(this);
+                    DragDropTagSetupTable_E2CoCHelper.nextUpdate(this);
                 }
                 finally
                 {
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.getCoCStack("insert");
                     stack.Push(0);
-                    DragDropTagSetupTable_E2CoCHelper.chb(this);
+                    DragDropTagSetupTable_E2CoCHelper.nextInsert(this);
                 }
                 finally
                 {
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.getCoCStack("initTables");
                     stack.Push(0);
-                    DragDropTagSetupTable_E2CoCHelper.chc(this);
+                    DragDropTagSetupTable_E2CoCHelper.nextInitTables(this);
                 }
                 finally
                 {
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
                         DragDropTagSetupTable_E2.qq(new Stack<int>());
                     }
                     DragDropTagSetupTable_E2.qp().Push(0);
-                    return DragDropTagSetupTable_E2CoCHelper.chd(null, _table, _usetags, _copyFrom, _copyTo);
+                    return DragDropTagSetupTable_E2CoCHelper.nextFindorCreate(null, _table, _usetags, _copyFrom, _copyTo);
                 }
                 finally
                 {
@@ -693,7 +693,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.getCoCStack("delete");
                     stack.Push(0);
-                    DragDropTagSetupTable_E2CoCHelper.che(this);
+                    DragDropTagSetupTable_E2CoCHelper.nextDelete(this);
                 }
                 finally
                 {
@@ -752,7 +752,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.getCoCStack("modifiedField");
                     stack.Push(0);
-                    DragDropTagSetupTable_E2CoCHelper.chf(this, _fieldId);
+                    DragDropTagSetupTable_E2CoCHelper.nextModifiedField(this, _fieldId);
                 }
                 finally
                 {
@@ -893,7 +893,7 @@ namespace Dynamics.AX.Application
             public static List<Type> modifiedFieldTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static DragDropTagSetupTable_E2 cgz(DragDropTagSetupTable_E2 instance, string arg0, bool arg1, bool _static)
+            public static DragDropTagSetupTable_E2 nextFind(DragDropTagSetupTable_E2 instance, string arg0, bool arg1, bool _static)
             {
                 Stack<int> stack = DragDropTagSetupTable_E2.qn();
                 Stack<int> stack2 = stack;
@@ -912,7 +912,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void cha(DragDropTagSetupTable_E2 instance)
+            public static void nextUpdate(DragDropTagSetupTable_E2 instance)
             {
                 Stack<int> stack = instance.getCoCStack("update");
                 Stack<int> stack2 = stack;
@@ -945,7 +945,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void chb(DragDropTagSetupTable_E2 instance)
+            public static void nextInsert(DragDropTagSetupTable_E2 instance)
             {
                 Stack<int> stack = instance.getCoCStack("insert");
                 Stack<int> stack2 = stack;
@@ -978,7 +978,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void chc(DragDropTagSetupTable_E2 instance)
+            public static void nextInitTables(DragDropTagSetupTable_E2 instance)
             {
                 Stack<int> stack = instance.getCoCStack("initTables");
                 Stack<int> stack2 = stack;
@@ -1011,7 +1011,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DragDropTagSetupTable_E2 chd(DragDropTagSetupTable_E2 instance, string arg0, NoYes arg1, NoYes arg2, NoYes arg3)
+            public static DragDropTagSetupTable_E2 nextFindorCreate(DragDropTagSetupTable_E2 instance, string arg0, NoYes arg1, NoYes arg2, NoYes arg3)
             {
                 Stack<int> stack = DragDropTagSetupTable_E2.qp();
                 Stack<int> stack2 = stack;
@@ -1032,7 +1032,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void che(DragDropTagSetupTable_E2 instance)
+            public static void nextDelete(DragDropTagSetupTable_E2 instance)
             {
                 Stack<int> stack = instance.getCoCStack("delete");
                 Stack<int> stack2 = stack;
@@ -1065,7 +1065,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void chf(DragDropTagSetupTable_E2 instance, int arg0)
+            public static void nextModifiedField(DragDropTagSetupTable_E2 instance, int arg0)
             {
                 Stack<int> stack = instance.getCoCStack("modifiedField");
                 Stack<int> stack2 = stack;
