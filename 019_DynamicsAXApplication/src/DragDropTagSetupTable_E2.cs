@@ -255,19 +255,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (DragDropTagSetupTable_E2.qn() == null)
+                    if (DragDropTagSetupTable_E2.getFindStack() == null)
                     {
-                        DragDropTagSetupTable_E2.qo(new Stack<int>());
+                        DragDropTagSetupTable_E2.setFindStack(new Stack<int>());
                     }
-                    DragDropTagSetupTable_E2.qn().Push(0);
+                    DragDropTagSetupTable_E2.getFindStack().Push(0);
                     return DragDropTagSetupTable_E2CoCHelper.nextFind(null, _table, _forupdate, _static);
                 }
                 finally
                 {
-                    DragDropTagSetupTable_E2.qn().Pop();
-                    if (DragDropTagSetupTable_E2.qn().Count <= 0)
+                    DragDropTagSetupTable_E2.getFindStack().Pop();
+                    if (DragDropTagSetupTable_E2.getFindStack().Count <= 0)
                     {
-                        DragDropTagSetupTable_E2.qo(null);
+                        DragDropTagSetupTable_E2.setFindStack(null);
                     }
                 }
             }
@@ -586,19 +586,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (DragDropTagSetupTable_E2.qp() == null)
+                    if (DragDropTagSetupTable_E2.getFindorCreateStack() == null)
                     {
-                        DragDropTagSetupTable_E2.qq(new Stack<int>());
+                        DragDropTagSetupTable_E2.setFindorCreateStack(new Stack<int>());
                     }
-                    DragDropTagSetupTable_E2.qp().Push(0);
+                    DragDropTagSetupTable_E2.getFindorCreateStack().Push(0);
                     return DragDropTagSetupTable_E2CoCHelper.nextFindorCreate(null, _table, _usetags, _copyFrom, _copyTo);
                 }
                 finally
                 {
-                    DragDropTagSetupTable_E2.qp().Pop();
-                    if (DragDropTagSetupTable_E2.qp().Count <= 0)
+                    DragDropTagSetupTable_E2.getFindorCreateStack().Pop();
+                    if (DragDropTagSetupTable_E2.getFindorCreateStack().Count <= 0)
                     {
-                        DragDropTagSetupTable_E2.qq(null);
+                        DragDropTagSetupTable_E2.setFindorCreateStack(null);
                     }
                 }
             }
@@ -834,25 +834,25 @@ namespace Dynamics.AX.Application
         }
 
         [SpecialName]
-        public static Stack<int> qn()
+        public static Stack<int> getFindStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DragDropTagSetupTable_E2).TypeHandle.Value, 1));
         }
 
         [SpecialName]
-        public static void qo(Stack<int> value)
+        public static void setFindStack(Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DragDropTagSetupTable_E2).TypeHandle.Value, 1), value);
         }
 
         [SpecialName]
-        public static Stack<int> qp()
+        public static Stack<int> getFindorCreateStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DragDropTagSetupTable_E2).TypeHandle.Value, 2));
         }
 
         [SpecialName]
-        public static void qq(Stack<int> value)
+        public static void setFindorCreateStack(Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DragDropTagSetupTable_E2).TypeHandle.Value, 2), value);
         }
@@ -895,7 +895,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DragDropTagSetupTable_E2 nextFind(DragDropTagSetupTable_E2 instance, string arg0, bool arg1, bool _static)
             {
-                Stack<int> stack = DragDropTagSetupTable_E2.qn();
+                Stack<int> stack = DragDropTagSetupTable_E2.getFindStack();
                 Stack<int> stack2 = stack;
                 if (stack != null && DragDropTagSetupTable_E2CoCHelper.findList != null && stack2.Count != 0 && stack2.Peek() < DragDropTagSetupTable_E2CoCHelper.findList.Count)
                 {
@@ -1013,7 +1013,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DragDropTagSetupTable_E2 nextFindorCreate(DragDropTagSetupTable_E2 instance, string arg0, NoYes arg1, NoYes arg2, NoYes arg3)
             {
-                Stack<int> stack = DragDropTagSetupTable_E2.qp();
+                Stack<int> stack = DragDropTagSetupTable_E2.getFindorCreateStack();
                 Stack<int> stack2 = stack;
                 if (stack != null && DragDropTagSetupTable_E2CoCHelper.findorCreateList != null && stack2.Count != 0 && stack2.Peek() < DragDropTagSetupTable_E2CoCHelper.findorCreateList.Count)
                 {
