@@ -868,27 +868,27 @@ namespace Dynamics.AX.Application
 
         public class DragDropTagSetupTable_E2CoCHelper
         {
-            public static List<a> findList = new List<a>(4);
+            public static List<FindDelegate> findList = new List<FindDelegate>(4);
 
-            public static List<b> updateList = new List<b>(4);
+            public static List<UpdateDelegate> updateList = new List<UpdateDelegate>(4);
 
             public static List<Type> updateTypeList = new List<Type>(4);
 
-            public static List<c> insertList = new List<c>(4);
+            public static List<InsertDelegate> insertList = new List<InsertDelegate>(4);
 
             public static List<Type> insertTypeList = new List<Type>(4);
 
-            public static List<d> initTablesList = new List<d>(4);
+            public static List<InitTablesDelegate> initTablesList = new List<InitTablesDelegate>(4);
 
             public static List<Type> initTablesTypeList = new List<Type>(4);
 
-            public static List<f> findorCreateList = new List<f>(4);
+            public static List<FindorCreateDelegate> findorCreateList = new List<FindorCreateDelegate>(4);
 
-            public static List<g> deleteList = new List<g>(4);
+            public static List<DeleteDelegate> deleteList = new List<DeleteDelegate>(4);
 
             public static List<Type> deleteTypeList = new List<Type>(4);
 
-            public static List<h> modifiedFieldList = new List<h>(4);
+            public static List<ModifiedFieldDelegate> modifiedFieldList = new List<ModifiedFieldDelegate>(4);
 
             public static List<Type> modifiedFieldTypeList = new List<Type>(4);
 
@@ -900,7 +900,7 @@ namespace Dynamics.AX.Application
                 if (stack != null && DragDropTagSetupTable_E2CoCHelper.findList != null && stack2.Count != 0 && stack2.Peek() < DragDropTagSetupTable_E2CoCHelper.findList.Count)
                 {
                     int num = stack2.Peek();
-                    a next = DragDropTagSetupTable_E2CoCHelper.findList[num];
+                    FindDelegate next = DragDropTagSetupTable_E2CoCHelper.findList[num];
                     string text = arg0;
                     bool flag = arg1;
                     var stack3 = stack2;
@@ -930,7 +930,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        b next = DragDropTagSetupTable_E2CoCHelper.updateList[num];
+                        UpdateDelegate next = DragDropTagSetupTable_E2CoCHelper.updateList[num];
                         DragDropTagSetupTable_E2 p = instance;
                         var stack3 = stack2;
                         stack3.Pop();
@@ -963,7 +963,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        c next = DragDropTagSetupTable_E2CoCHelper.insertList[num];
+                        InsertDelegate next = DragDropTagSetupTable_E2CoCHelper.insertList[num];
                         DragDropTagSetupTable_E2 p = instance;
                         var stack3 = stack2;
                         stack3.Pop();
@@ -996,7 +996,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        d next = DragDropTagSetupTable_E2CoCHelper.initTablesList[num];
+                        InitTablesDelegate next = DragDropTagSetupTable_E2CoCHelper.initTablesList[num];
                         DragDropTagSetupTable_E2 p = instance;
                         var stack3 = stack2;
                         stack3.Pop();
@@ -1018,7 +1018,7 @@ namespace Dynamics.AX.Application
                 if (stack != null && DragDropTagSetupTable_E2CoCHelper.findorCreateList != null && stack2.Count != 0 && stack2.Peek() < DragDropTagSetupTable_E2CoCHelper.findorCreateList.Count)
                 {
                     int num = stack2.Peek();
-                    f next = DragDropTagSetupTable_E2CoCHelper.findorCreateList[num];
+                    FindorCreateDelegate next = DragDropTagSetupTable_E2CoCHelper.findorCreateList[num];
                     string text = arg0;
                     NoYes @if = arg1;
                     NoYes @if2 = arg2;
@@ -1050,7 +1050,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        g next = DragDropTagSetupTable_E2CoCHelper.deleteList[num];
+                        DeleteDelegate next = DragDropTagSetupTable_E2CoCHelper.deleteList[num];
                         DragDropTagSetupTable_E2 p = instance;
                         var stack3 = stack2;
                         stack3.Pop();
@@ -1083,7 +1083,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        h next = DragDropTagSetupTable_E2CoCHelper.modifiedFieldList[num];
+                        ModifiedFieldDelegate next = DragDropTagSetupTable_E2CoCHelper.modifiedFieldList[num];
                         DragDropTagSetupTable_E2 p = instance;
                         int p2 = arg0;
                         var stack3 = stack2;
@@ -1298,18 +1298,18 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void b(DragDropTagSetupTable_E2 p0);
+        public delegate void UpdateDelegate(DragDropTagSetupTable_E2 p0);
 
-        public delegate DragDropTagSetupTable_E2 a(string p0, bool p1);
+        public delegate DragDropTagSetupTable_E2 FindDelegate(string p0, bool p1);
 
-        public delegate DragDropTagSetupTable_E2 f(string p0, NoYes p1, NoYes p2, NoYes p3);
+        public delegate DragDropTagSetupTable_E2 FindorCreateDelegate(string p0, NoYes p1, NoYes p2, NoYes p3);
 
-        public delegate void d(DragDropTagSetupTable_E2 p0);
+        public delegate void InitTablesDelegate(DragDropTagSetupTable_E2 p0);
 
-        public delegate void c(DragDropTagSetupTable_E2 p0);
+        public delegate void InsertDelegate(DragDropTagSetupTable_E2 p0);
 
-        public delegate void h(DragDropTagSetupTable_E2 p0, int p1);
+        public delegate void ModifiedFieldDelegate(DragDropTagSetupTable_E2 p0, int p1);
 
-        public delegate void g(DragDropTagSetupTable_E2 p0);
+        public delegate void DeleteDelegate(DragDropTagSetupTable_E2 p0);
     }
 }
