@@ -245,9 +245,9 @@ namespace Dynamics.AX.Application
         public static DragDropTagSetupTable_E2 find(
                 [In()] string _table, 
                 [In()] bool _forupdate, 
-                [In()] [DefaultParameterValue(true)] bool _static)
+                [In()] [DefaultParameterValue(true)] bool __forupdate_sentinel)
         {
-            if (_static)
+            if (__forupdate_sentinel)
             {
                 _forupdate = false;
             }
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
                         DragDropTagSetupTable_E2.setFindStack(new Stack<int>());
                     }
                     DragDropTagSetupTable_E2.getFindStack().Push(0);
-                    return DragDropTagSetupTable_E2CoCHelper.nextFind(null, _table, _forupdate, _static);
+                    return DragDropTagSetupTable_E2CoCHelper.nextFind(null, _table, _forupdate, __forupdate_sentinel);
                 }
                 finally
                 {
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return DragDropTagSetupTable_E2.findImplementation(_table, _forupdate, _static);
+            return DragDropTagSetupTable_E2.findImplementation(_table, _forupdate, __forupdate_sentinel);
         }
 
         [DebuggerHidden]
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
         public static DragDropTagSetupTable_E2 findImplementation(
                 [In()] string _table, 
                 [In()] bool _forupdate, 
-                [In()] [DefaultParameterValue(true)] bool _static)
+                [In()] [DefaultParameterValue(true)] bool __forupdate_sentinel)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
@@ -893,7 +893,7 @@ namespace Dynamics.AX.Application
             public static List<Type> modifiedFieldTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static DragDropTagSetupTable_E2 nextFind(DragDropTagSetupTable_E2 instance, string arg0, bool arg1, bool _static)
+            public static DragDropTagSetupTable_E2 nextFind(DragDropTagSetupTable_E2 instance, string arg0, bool arg1, bool __forupdate_sentinel)
             {
                 Stack<int> stack = DragDropTagSetupTable_E2.getFindStack();
                 Stack<int> stack2 = stack;
@@ -908,7 +908,7 @@ namespace Dynamics.AX.Application
                     stack3.Push(num + 1);
                     return next(text, flag);
                 }
-                return DragDropTagSetupTable_E2.findImplementation(arg0, arg1, _static);
+                return DragDropTagSetupTable_E2.findImplementation(arg0, arg1, __forupdate_sentinel);
             }
 
             [DebuggerHidden]
@@ -1120,9 +1120,9 @@ namespace Dynamics.AX.Application
                 this.owner = p;
             }
 
-            public void updateCacheEntry([In()] bool _value, [In()] string _key, [In()] [DefaultParameterValue(true)] bool _static)
+            public void updateCacheEntry([In()] bool _value, [In()] string _key, [In()] [DefaultParameterValue(true)] bool __key_sentinel)
             {
-                if (_static)
+                if (__key_sentinel)
                 {
                     _key = this.featurekey;
                 }
