@@ -66,8 +66,8 @@ namespace Tests
             List<string> reached = new List<string>();
             XppPrePostDelegate onActivate = a => reached.Add("onActivate " + ((FormRun)a.getArg("formRun")).name());
             XppPrePostDelegate notesReSearch = a => reached.Add("docu_reSearch " + ((FormRun)a.getArg("formRun")).name());
-            FormNoteHelper_E2.arx += onActivate;
-            FormNoteHelper_E2.arv += notesReSearch;
+            FormNoteHelper_E2.Info_onActivatePreHandler += onActivate;
+            FormNoteHelper_E2.docu_reSearchSubscriberPreHandler += notesReSearch;
             try
             {
                 host.Run("insert PurchTable as po PurchId=PO1");
@@ -76,8 +76,8 @@ namespace Tests
             }
             finally
             {
-                FormNoteHelper_E2.arx -= onActivate;
-                FormNoteHelper_E2.arv -= notesReSearch;
+                FormNoteHelper_E2.Info_onActivatePreHandler -= onActivate;
+                FormNoteHelper_E2.docu_reSearchSubscriberPreHandler -= notesReSearch;
             }
             Assert.Contains("onActivate PurchTable", reached);
             Assert.Contains("docu_reSearch PurchTable", reached);

@@ -19,13 +19,13 @@ namespace Dynamics.AX.Application
         public static void ApplyFormPart(XppPrePostArgs args)
         {
             XppPrePostArgs args2 = null;
-            if ((FormNoteHelper_E2.arp != null) || (FormNoteHelper_E2.arq != null))
+            if ((FormNoteHelper_E2.ApplyFormPartPreHandler != null) || (FormNoteHelper_E2.ApplyFormPartPostHandler != null))
             {
                 args2 = new XppPrePostArgs((object)null);
-                if (FormNoteHelper_E2.arp != null)
+                if (FormNoteHelper_E2.ApplyFormPartPreHandler != null)
                 {
                     args2.addArg("args", args);
-                    FormNoteHelper_E2.arp(args2);
+                    FormNoteHelper_E2.ApplyFormPartPreHandler(args2);
                     args = ((XppPrePostArgs)args2.getArg("args"));
                 }
             }
@@ -147,11 +147,11 @@ namespace Dynamics.AX.Application
                 }
                 break;
             }
-            if ((FormNoteHelper_E2.arq != null))
+            if ((FormNoteHelper_E2.ApplyFormPartPostHandler != null))
             {
                 args2.setArg("args", args);
                 args2.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                FormNoteHelper_E2.arq(args2);
+                FormNoteHelper_E2.ApplyFormPartPostHandler(args2);
             }
         }
 
@@ -427,13 +427,13 @@ namespace Dynamics.AX.Application
         public static void asa(XppPrePostArgs args)
         {
             XppPrePostArgs args2 = null;
-            if ((FormNoteHelper_E2.arr != null) || (FormNoteHelper_E2.ars != null))
+            if ((FormNoteHelper_E2.postInitPreHandler != null) || (FormNoteHelper_E2.postInitPostHandler != null))
             {
                 args2 = new XppPrePostArgs((object)null);
-                if (FormNoteHelper_E2.arr != null)
+                if (FormNoteHelper_E2.postInitPreHandler != null)
                 {
                     args2.addArg("args", args);
-                    FormNoteHelper_E2.arr(args2);
+                    FormNoteHelper_E2.postInitPreHandler(args2);
                     args = ((XppPrePostArgs)args2.getArg("args"));
                 }
             }
@@ -467,11 +467,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            if ((FormNoteHelper_E2.ars != null))
+            if ((FormNoteHelper_E2.postInitPostHandler != null))
             {
                 args2.setArg("args", args);
                 args2.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                FormNoteHelper_E2.ars(args2);
+                FormNoteHelper_E2.postInitPostHandler(args2);
             }
         }
 
@@ -506,12 +506,12 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs args = null;
             bool _expandFactPane;
-            if ((FormNoteHelper_E2.art != null) || (FormNoteHelper_E2.aru != null))
+            if ((FormNoteHelper_E2.shouldExpandFactPanePreHandler != null) || (FormNoteHelper_E2.shouldExpandFactPanePostHandler != null))
             {
                 args = new XppPrePostArgs((object)null);
-                if (FormNoteHelper_E2.art != null)
+                if (FormNoteHelper_E2.shouldExpandFactPanePreHandler != null)
                 {
-                    FormNoteHelper_E2.art(args);
+                    FormNoteHelper_E2.shouldExpandFactPanePreHandler(args);
                 }
             }
             if (SysTaskRecorder.isRecording())
@@ -542,11 +542,11 @@ namespace Dynamics.AX.Application
                     _expandFactPane = true;
                 }
             }
-            if ((FormNoteHelper_E2.aru != null))
+            if ((FormNoteHelper_E2.shouldExpandFactPanePostHandler != null))
             {
                 args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(_expandFactPane);
-                FormNoteHelper_E2.aru(args);
+                FormNoteHelper_E2.shouldExpandFactPanePostHandler(args);
                 _expandFactPane = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
             }
             return _expandFactPane;
@@ -634,13 +634,13 @@ namespace Dynamics.AX.Application
             XppPrePostArgs args = null;
             FormRun _formRun;
             string _formName;
-            if ((FormNoteHelper_E2.arv != null) || (FormNoteHelper_E2.arw != null))
+            if ((FormNoteHelper_E2.docu_reSearchSubscriberPreHandler != null) || (FormNoteHelper_E2.docu_reSearchSubscriberPostHandler != null))
             {
                 args = new XppPrePostArgs((object)null);
-                if (FormNoteHelper_E2.arv != null)
+                if (FormNoteHelper_E2.docu_reSearchSubscriberPreHandler != null)
                 {
                     args.addArg("formRun", formRun);
-                    FormNoteHelper_E2.arv(args);
+                    FormNoteHelper_E2.docu_reSearchSubscriberPreHandler(args);
                     formRun = ((FormRun)args.getArg("formRun"));
                 }
             }
@@ -650,11 +650,11 @@ namespace Dynamics.AX.Application
             {
                 FormRun_ettachnotes_Extension.DocuSelect_Notes_E2(formRun);
             }
-            if ((FormNoteHelper_E2.arw != null))
+            if ((FormNoteHelper_E2.docu_reSearchSubscriberPostHandler != null))
             {
                 args.setArg("formRun", formRun);
                 args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                FormNoteHelper_E2.arw(args);
+                FormNoteHelper_E2.docu_reSearchSubscriberPostHandler(args);
             }
         }
 
@@ -690,38 +690,38 @@ namespace Dynamics.AX.Application
         public static void asd(FormRun formRun, Info info)
         {
             XppPrePostArgs args = null;
-            if ((FormNoteHelper_E2.arx != null) || (FormNoteHelper_E2.ary != null))
+            if ((FormNoteHelper_E2.Info_onActivatePreHandler != null) || (FormNoteHelper_E2.Info_onActivatePostHandler != null))
             {
                 args = new XppPrePostArgs((object)null);
-                if (FormNoteHelper_E2.arx != null)
+                if (FormNoteHelper_E2.Info_onActivatePreHandler != null)
                 {
                     args.addArg("formRun", formRun);
                     args.addArg("info", info);
-                    FormNoteHelper_E2.arx(args);
+                    FormNoteHelper_E2.Info_onActivatePreHandler(args);
                     formRun = ((FormRun)args.getArg("formRun"));
                     info = ((Info)args.getArg("info"));
                 }
             }
-            if ((FormNoteHelper_E2.ary != null))
+            if ((FormNoteHelper_E2.Info_onActivatePostHandler != null))
             {
                 args.setArg("formRun", formRun);
                 args.setArg("info", info);
                 args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                FormNoteHelper_E2.ary(args);
+                FormNoteHelper_E2.Info_onActivatePostHandler(args);
             }
         }
 
         public static readonly int __k_FormNoteHelper_E2Id;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate arp;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate arq;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate arr;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ars;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate art;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aru;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate arv;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate arw;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate arx;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ary;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ApplyFormPartPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ApplyFormPartPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postInitPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postInitPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate shouldExpandFactPanePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate shouldExpandFactPanePostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate docu_reSearchSubscriberPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate docu_reSearchSubscriberPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate Info_onActivatePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate Info_onActivatePostHandler;
         private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> cocStacks;
         public class FormNoteHelper_E2CoCHelper
         {
