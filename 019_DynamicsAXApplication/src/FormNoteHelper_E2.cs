@@ -421,10 +421,10 @@ namespace Dynamics.AX.Application
                 }
                 return;
             }
-            FormNoteHelper_E2.asa(args);
+            FormNoteHelper_E2.postInitImplementation(args);
         }
 
-        public static void asa(XppPrePostArgs args)
+        public static void postInitImplementation(XppPrePostArgs args)
         {
             XppPrePostArgs args2 = null;
             if ((FormNoteHelper_E2.postInitPreHandler != null) || (FormNoteHelper_E2.postInitPostHandler != null))
@@ -499,10 +499,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return FormNoteHelper_E2.asb();
+            return FormNoteHelper_E2.shouldExpandFactPaneImplementation();
         }
 
-        public static bool asb()
+        public static bool shouldExpandFactPaneImplementation()
         {
             XppPrePostArgs args = null;
             bool _expandFactPane;
@@ -626,10 +626,10 @@ namespace Dynamics.AX.Application
                 }
                 return;
             }
-            FormNoteHelper_E2.asc(formRun);
+            FormNoteHelper_E2.docu_reSearchSubscriberImplementation(formRun);
         }
 
-        public static void asc(FormRun formRun)
+        public static void docu_reSearchSubscriberImplementation(FormRun formRun)
         {
             XppPrePostArgs args = null;
             FormRun _formRun;
@@ -684,10 +684,10 @@ namespace Dynamics.AX.Application
                 }
                 return;
             }
-            FormNoteHelper_E2.asd(formRun, info);
+            FormNoteHelper_E2.Info_onActivateImplementation(formRun, info);
         }
 
-        public static void asd(FormRun formRun, Info info)
+        public static void Info_onActivateImplementation(FormRun formRun, Info info)
         {
             XppPrePostArgs args = null;
             if ((FormNoteHelper_E2.Info_onActivatePreHandler != null) || (FormNoteHelper_E2.Info_onActivatePostHandler != null))
@@ -748,7 +748,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                FormNoteHelper_E2.asa(arg0);
+                FormNoteHelper_E2.postInitImplementation(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -769,7 +769,7 @@ namespace Dynamics.AX.Application
                         return flag;
                     }
                 }
-                bool flag2 = FormNoteHelper_E2.asb();
+                bool flag2 = FormNoteHelper_E2.shouldExpandFactPaneImplementation();
                 return flag2;
             }
 
@@ -791,7 +791,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                FormNoteHelper_E2.asc(arg0);
+                FormNoteHelper_E2.docu_reSearchSubscriberImplementation(arg0);
             }
 
             public static void cpl(FormNoteHelper_E2 instance, FormRun arg0, Info arg1)
@@ -813,7 +813,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                FormNoteHelper_E2.asd(arg0, arg1);
+                FormNoteHelper_E2.Info_onActivateImplementation(arg0, arg1);
             }
         }
         
