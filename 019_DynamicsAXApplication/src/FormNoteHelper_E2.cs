@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
                 cocStack.Push(0);
                 try
                 {
-                    FormNoteHelper_E2CoCHelper.cpi(null, args);
+                    FormNoteHelper_E2CoCHelper.nextPostInit(null, args);
                 }
                 finally
                 {
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
                 cocStack.Push(0);
                 try
                 {
-                    return FormNoteHelper_E2CoCHelper.cpj(null);
+                    return FormNoteHelper_E2CoCHelper.nextShouldExpandFactPane(null);
                 }
                 finally
                 {
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application
                 cocStack.Push(0);
                 try
                 {
-                    FormNoteHelper_E2CoCHelper.cpk(null, formRun);
+                    FormNoteHelper_E2CoCHelper.nextDocu_reSearchSubscriber(null, formRun);
                 }
                 finally
                 {
@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application
                 cocStack.Push(0);
                 try
                 {
-                    FormNoteHelper_E2CoCHelper.cpl(null, formRun, info);
+                    FormNoteHelper_E2CoCHelper.nextInfo_onActivate(null, formRun, info);
                 }
                 finally
                 {
@@ -730,7 +730,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<FormNoteHelper_E2.hq> docu_reSearchSubscriberList = new System.Collections.Generic.List<FormNoteHelper_E2.hq>(4);
             public static System.Collections.Generic.List<FormNoteHelper_E2.hr> Info_onActivateList = new System.Collections.Generic.List<FormNoteHelper_E2.hr>(4);
 
-            public static void cpi(FormNoteHelper_E2 instance, Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs arg0)
+            public static void nextPostInit(FormNoteHelper_E2 instance, Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs arg0)
             {
                 System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asg();
                 System.Collections.Generic.Stack<int> cocStack2 = cocStack;
@@ -752,7 +752,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool cpj(FormNoteHelper_E2 instance)
+            public static bool nextShouldExpandFactPane(FormNoteHelper_E2 instance)
             {
                 System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asi();
                 System.Collections.Generic.Stack<int> cocStack2 = cocStack;
@@ -773,7 +773,7 @@ namespace Dynamics.AX.Application
                 return flag2;
             }
 
-            public static void cpk(FormNoteHelper_E2 instance, FormRun arg0)
+            public static void nextDocu_reSearchSubscriber(FormNoteHelper_E2 instance, FormRun arg0)
             {
                 System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.ask();
                 System.Collections.Generic.Stack<int> cocStack2 = cocStack;
@@ -794,7 +794,7 @@ namespace Dynamics.AX.Application
                 FormNoteHelper_E2.docu_reSearchSubscriberImplementation(arg0);
             }
 
-            public static void cpl(FormNoteHelper_E2 instance, FormRun arg0, Info arg1)
+            public static void nextInfo_onActivate(FormNoteHelper_E2 instance, FormRun arg0, Info arg1)
             {
                 System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asm();
                 System.Collections.Generic.Stack<int> cocStack2 = cocStack;
