@@ -400,11 +400,11 @@ namespace Dynamics.AX.Application
         {
             if (FormNoteHelper_E2CoCHelper.postInitList.Count >= 1)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asg();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getPostInitStack();
                 if (cocStack == null)
                 {
-                    FormNoteHelper_E2.ash(new System.Collections.Generic.Stack<int>());
-                    cocStack = FormNoteHelper_E2.asg();
+                    FormNoteHelper_E2.setPostInitStack(new System.Collections.Generic.Stack<int>());
+                    cocStack = FormNoteHelper_E2.getPostInitStack();
                 }
                 cocStack.Push(0);
                 try
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                     cocStack.Pop();
                     if (cocStack.Count == 0)
                     {
-                        FormNoteHelper_E2.ash(null);
+                        FormNoteHelper_E2.setPostInitStack(null);
                     }
                 }
                 return;
@@ -479,11 +479,11 @@ namespace Dynamics.AX.Application
         {
             if (FormNoteHelper_E2CoCHelper.shouldExpandFactPaneList.Count >= 1)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asi();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getShouldExpandFactPaneStack();
                 if (cocStack == null)
                 {
-                    FormNoteHelper_E2.asj(new System.Collections.Generic.Stack<int>());
-                    cocStack = FormNoteHelper_E2.asi();
+                    FormNoteHelper_E2.setShouldExpandFactPaneStack(new System.Collections.Generic.Stack<int>());
+                    cocStack = FormNoteHelper_E2.getShouldExpandFactPaneStack();
                 }
                 cocStack.Push(0);
                 try
@@ -495,7 +495,7 @@ namespace Dynamics.AX.Application
                     cocStack.Pop();
                     if (cocStack.Count == 0)
                     {
-                        FormNoteHelper_E2.asj(null);
+                        FormNoteHelper_E2.setShouldExpandFactPaneStack(null);
                     }
                 }
             }
@@ -605,11 +605,11 @@ namespace Dynamics.AX.Application
         {
             if (FormNoteHelper_E2CoCHelper.docu_reSearchSubscriberList.Count >= 1)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.ask();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getDocu_reSearchSubscriberStack();
                 if (cocStack == null)
                 {
-                    FormNoteHelper_E2.asl(new System.Collections.Generic.Stack<int>());
-                    cocStack = FormNoteHelper_E2.ask();
+                    FormNoteHelper_E2.setDocu_reSearchSubscriberStack(new System.Collections.Generic.Stack<int>());
+                    cocStack = FormNoteHelper_E2.getDocu_reSearchSubscriberStack();
                 }
                 cocStack.Push(0);
                 try
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application
                     cocStack.Pop();
                     if (cocStack.Count == 0)
                     {
-                        FormNoteHelper_E2.asl(null);
+                        FormNoteHelper_E2.setDocu_reSearchSubscriberStack(null);
                     }
                 }
                 return;
@@ -663,11 +663,11 @@ namespace Dynamics.AX.Application
         {
             if (FormNoteHelper_E2CoCHelper.Info_onActivateList.Count >= 1)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asm();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getInfo_onActivateStack();
                 if (cocStack == null)
                 {
-                    FormNoteHelper_E2.asn(new System.Collections.Generic.Stack<int>());
-                    cocStack = FormNoteHelper_E2.asm();
+                    FormNoteHelper_E2.setInfo_onActivateStack(new System.Collections.Generic.Stack<int>());
+                    cocStack = FormNoteHelper_E2.getInfo_onActivateStack();
                 }
                 cocStack.Push(0);
                 try
@@ -679,7 +679,7 @@ namespace Dynamics.AX.Application
                     cocStack.Pop();
                     if (cocStack.Count == 0)
                     {
-                        FormNoteHelper_E2.asn(null);
+                        FormNoteHelper_E2.setInfo_onActivateStack(null);
                     }
                 }
                 return;
@@ -732,7 +732,7 @@ namespace Dynamics.AX.Application
 
             public static void nextPostInit(FormNoteHelper_E2 instance, Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs arg0)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asg();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getPostInitStack();
                 System.Collections.Generic.Stack<int> cocStack2 = cocStack;
                 if (cocStack != null && FormNoteHelper_E2CoCHelper.postInitList != null && cocStack2.Count != 0)
                 {
@@ -754,7 +754,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool nextShouldExpandFactPane(FormNoteHelper_E2 instance)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asi();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getShouldExpandFactPaneStack();
                 System.Collections.Generic.Stack<int> cocStack2 = cocStack;
                 if (cocStack != null && FormNoteHelper_E2CoCHelper.shouldExpandFactPaneList != null && cocStack2.Count != 0)
                 {
@@ -775,7 +775,7 @@ namespace Dynamics.AX.Application
 
             public static void nextDocu_reSearchSubscriber(FormNoteHelper_E2 instance, FormRun arg0)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.ask();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getDocu_reSearchSubscriberStack();
                 System.Collections.Generic.Stack<int> cocStack2 = cocStack;
                 if (cocStack != null && FormNoteHelper_E2CoCHelper.docu_reSearchSubscriberList != null && cocStack2.Count != 0)
                 {
@@ -796,7 +796,7 @@ namespace Dynamics.AX.Application
 
             public static void nextInfo_onActivate(FormNoteHelper_E2 instance, FormRun arg0, Info arg1)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asm();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getInfo_onActivateStack();
                 System.Collections.Generic.Stack<int> cocStack2 = cocStack;
                 if (cocStack != null && FormNoteHelper_E2CoCHelper.Info_onActivateList != null && cocStack2.Count != 0)
                 {
@@ -841,42 +841,42 @@ namespace Dynamics.AX.Application
         
         public delegate void hr(FormRun p0, Info p1);
         
-        public static System.Collections.Generic.Stack<int> asg()
+        public static System.Collections.Generic.Stack<int> getPostInitStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 1));
         }
         
-        public static void ash(System.Collections.Generic.Stack<int> value)
+        public static void setPostInitStack(System.Collections.Generic.Stack<int> value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 1), value);
         }
         
-        public static System.Collections.Generic.Stack<int> asi()
+        public static System.Collections.Generic.Stack<int> getShouldExpandFactPaneStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 2));
         }
         
-        public static void asj(System.Collections.Generic.Stack<int> value)
+        public static void setShouldExpandFactPaneStack(System.Collections.Generic.Stack<int> value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 2), value);
         }
         
-        public static System.Collections.Generic.Stack<int> ask()
+        public static System.Collections.Generic.Stack<int> getDocu_reSearchSubscriberStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 3));
         }
         
-        public static void asl(System.Collections.Generic.Stack<int> value)
+        public static void setDocu_reSearchSubscriberStack(System.Collections.Generic.Stack<int> value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 3), value);
         }
         
-        public static System.Collections.Generic.Stack<int> asm()
+        public static System.Collections.Generic.Stack<int> getInfo_onActivateStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 4));
         }
         
-        public static void asn(System.Collections.Generic.Stack<int> value)
+        public static void setInfo_onActivateStack(System.Collections.Generic.Stack<int> value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 4), value);
         }
