@@ -725,10 +725,10 @@ namespace Dynamics.AX.Application
         private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> cocStacks;
         public class FormNoteHelper_E2CoCHelper
         {
-            public static System.Collections.Generic.List<FormNoteHelper_E2.ho> postInitList = new System.Collections.Generic.List<FormNoteHelper_E2.ho>(4);
-            public static System.Collections.Generic.List<FormNoteHelper_E2.hp> shouldExpandFactPaneList = new System.Collections.Generic.List<FormNoteHelper_E2.hp>(4);
-            public static System.Collections.Generic.List<FormNoteHelper_E2.hq> docu_reSearchSubscriberList = new System.Collections.Generic.List<FormNoteHelper_E2.hq>(4);
-            public static System.Collections.Generic.List<FormNoteHelper_E2.hr> Info_onActivateList = new System.Collections.Generic.List<FormNoteHelper_E2.hr>(4);
+            public static System.Collections.Generic.List<FormNoteHelper_E2.PostInitDelegate> postInitList = new System.Collections.Generic.List<FormNoteHelper_E2.PostInitDelegate>(4);
+            public static System.Collections.Generic.List<FormNoteHelper_E2.ShouldExpandFactPaneDelegate> shouldExpandFactPaneList = new System.Collections.Generic.List<FormNoteHelper_E2.ShouldExpandFactPaneDelegate>(4);
+            public static System.Collections.Generic.List<FormNoteHelper_E2.Docu_reSearchSubscriberDelegate> docu_reSearchSubscriberList = new System.Collections.Generic.List<FormNoteHelper_E2.Docu_reSearchSubscriberDelegate>(4);
+            public static System.Collections.Generic.List<FormNoteHelper_E2.Info_onActivateDelegate> Info_onActivateList = new System.Collections.Generic.List<FormNoteHelper_E2.Info_onActivateDelegate>(4);
 
             public static void nextPostInit(FormNoteHelper_E2 instance, Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs arg0)
             {
@@ -739,7 +739,7 @@ namespace Dynamics.AX.Application
                     int num = cocStack2.Peek();
                     if (num < FormNoteHelper_E2CoCHelper.postInitList.Count)
                     {
-                        FormNoteHelper_E2.ho func = FormNoteHelper_E2CoCHelper.postInitList[num];
+                        FormNoteHelper_E2.PostInitDelegate func = FormNoteHelper_E2CoCHelper.postInitList[num];
                         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _arg0 = arg0;
                         System.Collections.Generic.Stack<int> stack = cocStack2;
                         stack.Pop();
@@ -761,7 +761,7 @@ namespace Dynamics.AX.Application
                     int num = cocStack2.Peek();
                     if (num < FormNoteHelper_E2CoCHelper.shouldExpandFactPaneList.Count)
                     {
-                        FormNoteHelper_E2.hp func = FormNoteHelper_E2CoCHelper.shouldExpandFactPaneList[num];
+                        FormNoteHelper_E2.ShouldExpandFactPaneDelegate func = FormNoteHelper_E2CoCHelper.shouldExpandFactPaneList[num];
                         System.Collections.Generic.Stack<int> stack = cocStack2;
                         stack.Pop();
                         stack.Push(num + 1);
@@ -782,7 +782,7 @@ namespace Dynamics.AX.Application
                     int num = cocStack2.Peek();
                     if (num < FormNoteHelper_E2CoCHelper.docu_reSearchSubscriberList.Count)
                     {
-                        FormNoteHelper_E2.hq func = FormNoteHelper_E2CoCHelper.docu_reSearchSubscriberList[num];
+                        FormNoteHelper_E2.Docu_reSearchSubscriberDelegate func = FormNoteHelper_E2CoCHelper.docu_reSearchSubscriberList[num];
                         FormRun _arg0 = arg0;
                         System.Collections.Generic.Stack<int> stack = cocStack2;
                         stack.Pop();
@@ -803,7 +803,7 @@ namespace Dynamics.AX.Application
                     int num = cocStack2.Peek();
                     if (num < FormNoteHelper_E2CoCHelper.Info_onActivateList.Count)
                     {
-                        FormNoteHelper_E2.hr func = FormNoteHelper_E2CoCHelper.Info_onActivateList[num];
+                        FormNoteHelper_E2.Info_onActivateDelegate func = FormNoteHelper_E2CoCHelper.Info_onActivateList[num];
                         FormRun _arg0 = arg0;
                         Info _arg1 = arg1;
                         System.Collections.Generic.Stack<int> stack = cocStack2;
@@ -833,13 +833,13 @@ namespace Dynamics.AX.Application
             cocStacks.Remove(p);
         }
         
-        public delegate void hq(FormRun p0);
+        public delegate void Docu_reSearchSubscriberDelegate(FormRun p0);
         
-        public delegate void ho(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs p0);
+        public delegate void PostInitDelegate(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs p0);
         
-        public delegate bool hp();
+        public delegate bool ShouldExpandFactPaneDelegate();
         
-        public delegate void hr(FormRun p0, Info p1);
+        public delegate void Info_onActivateDelegate(FormRun p0, Info p1);
         
         public static System.Collections.Generic.Stack<int> getPostInitStack()
         {
