@@ -50,8 +50,8 @@ namespace Dynamics.AX.Application
         {
             return __HostToExtensionMap__.GetOrCreateValue(_this);
         }
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate atk;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate atl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initPostHandler;
         
         public static void init(
                      [In] Dynamics.AX.Application.Forms.DocuParameters _this)
@@ -67,12 +67,12 @@ namespace Dynamics.AX.Application
                 #endregion
                 
                 // Pre-Handler Event Handlers
-                if ((atk != null) || (atl != null))
+                if ((initPreHandler != null) || (initPostHandler != null))
                 {
                     instance__ = new XppPrePostArgs(_this);
-                    if ((atk != null))
+                    if ((initPreHandler != null))
                     {
-                        atk(instance__);
+                        initPreHandler(instance__);
                     }
                 }
                 
@@ -107,10 +107,10 @@ namespace Dynamics.AX.Application
                 showHideControls_E2(_this);
                 
                 // Post-Handler Event Handlers
-                if ((atl != null))
+                if ((initPostHandler != null))
                 {
                     instance__.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    atl(instance__);
+                    initPostHandler(instance__);
                 }
             }
             finally
@@ -122,8 +122,8 @@ namespace Dynamics.AX.Application
                 #endregion
             }
         }
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate atm;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate atn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate showHideControls_E2PreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate showHideControls_E2PostHandler;
         
         public static void showHideControls_E2(
                      [In] Dynamics.AX.Application.Forms.DocuParameters _this)
@@ -139,12 +139,12 @@ namespace Dynamics.AX.Application
                 #endregion
                 
                 // Pre-Handler Event Handlers
-                if ((atm != null) || (atn != null))
+                if ((showHideControls_E2PreHandler != null) || (showHideControls_E2PostHandler != null))
                 {
                     instance__ = new XppPrePostArgs(_this);
-                    if ((atm != null))
+                    if ((showHideControls_E2PreHandler != null))
                     {
-                        atm(instance__);
+                        showHideControls_E2PreHandler(instance__);
                     }
                 }
                 
@@ -162,10 +162,10 @@ namespace Dynamics.AX.Application
                 }
                 
                 // Post-Handler Event Handlers
-                if ((atn != null))
+                if ((showHideControls_E2PostHandler != null))
                 {
                     instance__.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    atn(instance__);
+                    showHideControls_E2PostHandler(instance__);
                 }
             }
             finally
@@ -177,8 +177,8 @@ namespace Dynamics.AX.Application
                 #endregion
             }
         }
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ato;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate atp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate BasicDocuLinks_OnModifiedPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate BasicDocuLinks_OnModifiedPostHandler;
         
         [FormDataFieldEventHandler("BasicDocuLinks", FormDataFieldEventType.Modified)]
         public static void BasicDocuLinks_OnModified(
@@ -197,14 +197,14 @@ namespace Dynamics.AX.Application
                 #endregion
                 
                 // Pre-Handler Event Handlers
-                if ((ato != null) || (atp != null))
+                if ((BasicDocuLinks_OnModifiedPreHandler != null) || (BasicDocuLinks_OnModifiedPostHandler != null))
                 {
                     instance__ = new XppPrePostArgs(_this);
-                    if ((ato != null))
+                    if ((BasicDocuLinks_OnModifiedPreHandler != null))
                     {
                         instance__.addArg(@"sender", sender);
                         instance__.addArg(@"e", e);
-                        ato(instance__);
+                        BasicDocuLinks_OnModifiedPreHandler(instance__);
                         sender = (FormDataObject)(instance__.getArg(@"sender"));
                         e = (FormDataFieldEventArgs)(instance__.getArg(@"e"));
                     }
@@ -213,12 +213,12 @@ namespace Dynamics.AX.Application
                 showHideControls_E2(_this);
                 
                 // Post-Handler Event Handlers
-                if ((atp != null))
+                if ((BasicDocuLinks_OnModifiedPostHandler != null))
                 {
                     instance__.setArg(@"sender", sender);
                     instance__.setArg(@"e", e);
                     instance__.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    atp(instance__);
+                    BasicDocuLinks_OnModifiedPostHandler(instance__);
                 }
             }
             finally
@@ -235,8 +235,8 @@ namespace Dynamics.AX.Application
         {
             BasicDocuLinks_OnModified(((Dynamics.AX.Application.Forms.DocuParameters)(sender.datasource().formRun())), sender, e);
         }
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate atq;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate atr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate GetLatestVersion_OnClickedPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate GetLatestVersion_OnClickedPostHandler;
         
         [FormControlEventHandler("GetLatestVersion", FormControlEventType.Clicked)]
         public static void GetLatestVersion_OnClicked(
@@ -254,14 +254,14 @@ namespace Dynamics.AX.Application
                 #endregion
                 
                 // Pre-Handler Event Handlers
-                if ((atq != null) || (atr != null))
+                if ((GetLatestVersion_OnClickedPreHandler != null) || (GetLatestVersion_OnClickedPostHandler != null))
                 {
                     instance__ = new XppPrePostArgs(null);
-                    if ((atq != null))
+                    if ((GetLatestVersion_OnClickedPreHandler != null))
                     {
                         instance__.addArg(@"sender", sender);
                         instance__.addArg(@"e", e);
-                        atq(instance__);
+                        GetLatestVersion_OnClickedPreHandler(instance__);
                         sender = (FormControl)(instance__.getArg(@"sender"));
                         e = (FormControlEventArgs)(instance__.getArg(@"e"));
                     }
@@ -271,12 +271,12 @@ namespace Dynamics.AX.Application
                 browserToLaunch.navigate(DragDropHelper_E2.ettachDownloadURL, true);
                 
                 // Post-Handler Event Handlers
-                if ((atr != null))
+                if ((GetLatestVersion_OnClickedPostHandler != null))
                 {
                     instance__.setArg(@"sender", sender);
                     instance__.setArg(@"e", e);
                     instance__.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    atr(instance__);
+                    GetLatestVersion_OnClickedPostHandler(instance__);
                 }
             }
             finally
