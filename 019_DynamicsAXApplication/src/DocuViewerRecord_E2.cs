@@ -19,8 +19,8 @@ namespace Dynamics.AX.Application
         public long recId;
         public string base64Thumb;
         public string name;
-        public static XppPrePostDelegate adp;
-        public static XppPrePostDelegate adq;
+        public static XppPrePostDelegate parmNamePreHandler;
+        public static XppPrePostDelegate parmNamePostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> activeCoCStacks;
         [DebuggerHidden]
@@ -63,13 +63,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DocuViewerRecord_E2.xpp", "Dynamics.AX.Application.DocuViewerRecord_E2::parmName", 11u);
                 XppInfoLogState = ManagedSessionState.EnterPublisherScope(@"class:DocuViewerRecord_E2.parmName", 2, "Fenvaza");
-                if (adp != null || adq != null)
+                if (parmNamePreHandler != null || parmNamePostHandler != null)
                 {
                     preParams = new XppPrePostArgs(this);
-                    if (adp != null) { preParams.addArg("_v", _v); adp(preParams); _v = CastHelper.ObjectToString(preParams.getArg("_v")); }
+                    if (parmNamePreHandler != null) { preParams.addArg("_v", _v); parmNamePreHandler(preParams); _v = CastHelper.ObjectToString(preParams.getArg("_v")); }
                 }
                 name = _v; XppReturnValue = name;
-                if (adq != null) { preParams.setArg("_v", _v); preParams.setCalledWhen(XppEventHandlerCalledWhen.Post); preParams.setReturnValue(XppReturnValue); adq(preParams); XppReturnValue = CastHelper.ObjectToString(preParams.getReturnValue()); }
+                if (parmNamePostHandler != null) { preParams.setArg("_v", _v); preParams.setCalledWhen(XppEventHandlerCalledWhen.Post); preParams.setReturnValue(XppReturnValue); parmNamePostHandler(preParams); XppReturnValue = CastHelper.ObjectToString(preParams.getReturnValue()); }
             }
             finally
             {
