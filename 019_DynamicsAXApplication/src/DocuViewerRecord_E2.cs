@@ -49,10 +49,10 @@ namespace Dynamics.AX.Application
         {
             if (aedInternal) _v = name;
             if (DocuViewerRecord_E2CoCHelper.parmNameList.Count > 0) { Stack<int> stack__ = default(Stack<int>); try { stack__ = __CoC_Get_ActiveCoCStack("parmName"); stack__.Push(0); return DocuViewerRecord_E2CoCHelper.clr(this, _v, aedInternal); } finally { stack__.Pop(); if (stack__.Count <= 0) __CoC_Remove_ActiveCoCStack("parmName"); } }
-            return ads(_v, aedInternal);
+            return parmNameImplementation(_v, aedInternal);
         }
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public string ads(
+        public string parmNameImplementation(
             [In] string _v,
             [In, DefaultParameterValue(true)] bool aedInternal)
         {
@@ -202,14 +202,14 @@ namespace Dynamics.AX.Application
                     if (CoCMethodIndex < parmNameList.Count)
                     {
                         while (CoCMethodIndex < parmNameTypeList.Count && !(instance.GetType().Equals(parmNameTypeList[CoCMethodIndex]) || instance.GetType().IsSubclassOf(parmNameTypeList[CoCMethodIndex]))) { CoCMethodIndex++; }
-                        if (CoCMethodIndex >= parmNameList.Count) { stack.Pop(); stack.Push(CoCMethodIndex); return instance.ads(arg0, aedInternal); }
+                        if (CoCMethodIndex >= parmNameList.Count) { stack.Pop(); stack.Push(CoCMethodIndex); return instance.parmNameImplementation(arg0, aedInternal); }
                         var next = parmNameList[CoCMethodIndex];
                         stack.Pop();
                         stack.Push(CoCMethodIndex + 1);
                         return next(instance, arg0);
                     }
                 }
-                return instance.ads(arg0, aedInternal);
+                return instance.parmNameImplementation(arg0, aedInternal);
             }
         }
         public delegate string dx(DocuViewerRecord_E2 p0, string p1);
