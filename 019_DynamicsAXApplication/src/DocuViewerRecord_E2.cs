@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
             [In, DefaultParameterValue(true)] bool aedInternal)
         {
             if (aedInternal) _v = name;
-            if (DocuViewerRecord_E2CoCHelper.parmNameList.Count > 0) { Stack<int> stack__ = default(Stack<int>); try { stack__ = __CoC_Get_ActiveCoCStack("parmName"); stack__.Push(0); return DocuViewerRecord_E2CoCHelper.clr(this, _v, aedInternal); } finally { stack__.Pop(); if (stack__.Count <= 0) __CoC_Remove_ActiveCoCStack("parmName"); } }
+            if (DocuViewerRecord_E2CoCHelper.parmNameList.Count > 0) { Stack<int> stack__ = default(Stack<int>); try { stack__ = __CoC_Get_ActiveCoCStack("parmName"); stack__.Push(0); return DocuViewerRecord_E2CoCHelper.nextParmName(this, _v, aedInternal); } finally { stack__.Pop(); if (stack__.Count <= 0) __CoC_Remove_ActiveCoCStack("parmName"); } }
             return parmNameImplementation(_v, aedInternal);
         }
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
             public static List<dx> parmNameList = new List<dx>(4);
             public static List<Type> parmNameTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static string clr(DocuViewerRecord_E2 instance, string arg0, bool aedInternal)
+            public static string nextParmName(DocuViewerRecord_E2 instance, string arg0, bool aedInternal)
             {
                 Stack<int> stack__ = instance.__CoC_Get_ActiveCoCStack("parmName"); Stack<int> stack = stack__;
                 if (stack__ != null && parmNameList != null && stack.Count != 0)
