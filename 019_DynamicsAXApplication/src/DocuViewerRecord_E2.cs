@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
         internal object __Extensions { get { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DocuViewerRecord_E2), this); } }
         public class DocuViewerRecord_E2CoCHelper
         {
-            public static List<dx> parmNameList = new List<dx>(4);
+            public static List<ParmNameDelegate> parmNameList = new List<ParmNameDelegate>(4);
             public static List<Type> parmNameTypeList = new List<Type>(4);
             [DebuggerHidden]
             public static string nextParmName(DocuViewerRecord_E2 instance, string arg0, bool aedInternal)
@@ -212,6 +212,6 @@ namespace Dynamics.AX.Application
                 return instance.parmNameImplementation(arg0, aedInternal);
             }
         }
-        public delegate string dx(DocuViewerRecord_E2 p0, string p1);
+        public delegate string ParmNameDelegate(DocuViewerRecord_E2 p0, string p1);
     }
 }
