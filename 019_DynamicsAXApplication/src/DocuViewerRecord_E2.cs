@@ -45,16 +45,16 @@ namespace Dynamics.AX.Application
         protected override bool __shouldCallNew(Type x) { return x == typeof(DocuViewerRecord_E2); }
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod(), DebuggerHidden()]
         public virtual string parmName([In] string _v,
-            [In, DefaultParameterValue(true)] bool aedInternal)
+            [In, DefaultParameterValue(true)] bool __v_sentinel)
         {
-            if (aedInternal) _v = name;
-            if (DocuViewerRecord_E2CoCHelper.parmNameList.Count > 0) { Stack<int> stack__ = default(Stack<int>); try { stack__ = __CoC_Get_ActiveCoCStack("parmName"); stack__.Push(0); return DocuViewerRecord_E2CoCHelper.nextParmName(this, _v, aedInternal); } finally { stack__.Pop(); if (stack__.Count <= 0) __CoC_Remove_ActiveCoCStack("parmName"); } }
-            return parmNameImplementation(_v, aedInternal);
+            if (__v_sentinel) _v = name;
+            if (DocuViewerRecord_E2CoCHelper.parmNameList.Count > 0) { Stack<int> stack__ = default(Stack<int>); try { stack__ = __CoC_Get_ActiveCoCStack("parmName"); stack__.Push(0); return DocuViewerRecord_E2CoCHelper.nextParmName(this, _v, __v_sentinel); } finally { stack__.Pop(); if (stack__.Count <= 0) __CoC_Remove_ActiveCoCStack("parmName"); } }
+            return parmNameImplementation(_v, __v_sentinel);
         }
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
         public string parmNameImplementation(
             [In] string _v,
-            [In, DefaultParameterValue(true)] bool aedInternal)
+            [In, DefaultParameterValue(true)] bool __v_sentinel)
         {
             XppPrePostArgs preParams = default(XppPrePostArgs);
             bool XppInfoLogState = false;
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
             public static List<ParmNameDelegate> parmNameList = new List<ParmNameDelegate>(4);
             public static List<Type> parmNameTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static string nextParmName(DocuViewerRecord_E2 instance, string arg0, bool aedInternal)
+            public static string nextParmName(DocuViewerRecord_E2 instance, string arg0, bool __v_sentinel)
             {
                 Stack<int> stack__ = instance.__CoC_Get_ActiveCoCStack("parmName"); Stack<int> stack = stack__;
                 if (stack__ != null && parmNameList != null && stack.Count != 0)
@@ -202,14 +202,14 @@ namespace Dynamics.AX.Application
                     if (CoCMethodIndex < parmNameList.Count)
                     {
                         while (CoCMethodIndex < parmNameTypeList.Count && !(instance.GetType().Equals(parmNameTypeList[CoCMethodIndex]) || instance.GetType().IsSubclassOf(parmNameTypeList[CoCMethodIndex]))) { CoCMethodIndex++; }
-                        if (CoCMethodIndex >= parmNameList.Count) { stack.Pop(); stack.Push(CoCMethodIndex); return instance.parmNameImplementation(arg0, aedInternal); }
+                        if (CoCMethodIndex >= parmNameList.Count) { stack.Pop(); stack.Push(CoCMethodIndex); return instance.parmNameImplementation(arg0, __v_sentinel); }
                         var next = parmNameList[CoCMethodIndex];
                         stack.Pop();
                         stack.Push(CoCMethodIndex + 1);
                         return next(instance, arg0);
                     }
                 }
-                return instance.parmNameImplementation(arg0, aedInternal);
+                return instance.parmNameImplementation(arg0, __v_sentinel);
             }
         }
         public delegate string ParmNameDelegate(DocuViewerRecord_E2 p0, string p1);
