@@ -128,9 +128,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
-        public static Dynamics.AX.Application.DragDropFormSetup_E2 findByFormName([System.Runtime.InteropServices.In()] System.String _FormName, [System.Runtime.InteropServices.In()] bool _forUpdate, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useLegacyDBSync)
+        public static Dynamics.AX.Application.DragDropFormSetup_E2 findByFormName([System.Runtime.InteropServices.In()] System.String _FormName, [System.Runtime.InteropServices.In()] bool _forUpdate, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __forUpdate_sentinel)
         {
-            if (useLegacyDBSync)
+            if (__forUpdate_sentinel)
             {
                 _forUpdate = false;
             }
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
                     Dynamics.AX.Application.DragDropFormSetup_E2.getFindByFormNameHistory().Push(0);
                     return (DragDropFormSetup_E2CoCHelper.callNextFindByFormName(null, _FormName
                             , _forUpdate
-                            , useLegacyDBSync)
+                            , __forUpdate_sentinel)
                         );
                 }
                 finally
@@ -162,9 +162,9 @@ namespace Dynamics.AX.Application
             {
                 return DragDropFormSetup_E2CoCHelper.findByFormNameOverride != null ? DragDropFormSetup_E2CoCHelper.findByFormNameOverride(_FormName
                             , _forUpdate
-                            , useLegacyDBSync) : Dynamics.AX.Application.DragDropFormSetup_E2.findByFormNameImpl(_FormName
+                            , __forUpdate_sentinel) : Dynamics.AX.Application.DragDropFormSetup_E2.findByFormNameImpl(_FormName
                             , _forUpdate
-                            , useLegacyDBSync);
+                            , __forUpdate_sentinel);
             }
         }
 
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
             return findByFormName(_FormName, _forUpdate, false);
         }
 
-        public static Dynamics.AX.Application.DragDropFormSetup_E2 findByFormNameImpl([System.Runtime.InteropServices.In()] System.String _FormName, [System.Runtime.InteropServices.In()] bool _forUpdate, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useLegacyDBSync)
+        public static Dynamics.AX.Application.DragDropFormSetup_E2 findByFormNameImpl([System.Runtime.InteropServices.In()] System.String _FormName, [System.Runtime.InteropServices.In()] bool _forUpdate, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __forUpdate_sentinel)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool _isPublisherScopeEntered = false;
