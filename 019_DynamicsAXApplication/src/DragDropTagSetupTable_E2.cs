@@ -277,8 +277,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public static DragDropTagSetupTable_E2 find([In()] string _table)
         {
-            bool @static = default(bool);
-            return DragDropTagSetupTable_E2.find(_table, @static, true);
+            return DragDropTagSetupTable_E2.find(_table, default(bool), true);
         }
 
         [DebuggerHidden]
@@ -319,8 +318,7 @@ namespace Dynamics.AX.Application
                 dragDropTagSetupTable_E2.Find(dragDropTagSetupTable_E2.__tablehandle());
                 dragDropTagSetupTable_E2.Index(DragDropTagSetupTable_E2.__k_FeatureIdx_Idx_ID);
                 dragDropTagSetupTable_E2.FirstOnly();
-                DragDropTagSetupTable_E2 dragDropTagSetupTable_E3 = dragDropTagSetupTable_E2;
-                PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)dragDropTagSetupTable_E3, DragDropTagSetupTable_E2.__k_TableName_ID), (exprNode)new valueNode(_table), 18), (Common)dragDropTagSetupTable_E2);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dragDropTagSetupTable_E2, DragDropTagSetupTable_E2.__k_TableName_ID), new valueNode(_table), 18), dragDropTagSetupTable_E2);
                 dragDropTagSetupTable_E2.EndFind();
                 dragDropTagSetupTable_E = dragDropTagSetupTable_E2;
                 if (DragDropTagSetupTable_E2.findPostHandler != null)
@@ -364,7 +362,7 @@ namespace Dynamics.AX.Application
         {
             if (DragDropTagSetupTable_E2CoCHelper.updateList.Count > 0)
             {
-                Stack<int> stack = (Stack<int>)null;
+                Stack<int> stack = null;
                 try
                 {
                     stack = this.getCoCStack("update");
@@ -463,7 +461,7 @@ namespace Dynamics.AX.Application
         {
             if (DragDropTagSetupTable_E2CoCHelper.insertList.Count > 0)
             {
-                Stack<int> stack = (Stack<int>)null;
+                Stack<int> stack = null;
                 try
                 {
                     stack = this.getCoCStack("insert");
@@ -522,7 +520,7 @@ namespace Dynamics.AX.Application
         {
             if (DragDropTagSetupTable_E2CoCHelper.initTablesList.Count > 0)
             {
-                Stack<int> stack = (Stack<int>)null;
+                Stack<int> stack = null;
                 try
                 {
                     stack = this.getCoCStack("initTables");
@@ -688,7 +686,7 @@ namespace Dynamics.AX.Application
         {
             if (DragDropTagSetupTable_E2CoCHelper.deleteList.Count > 0)
             {
-                Stack<int> stack = (Stack<int>)null;
+                Stack<int> stack = null;
                 try
                 {
                     stack = this.getCoCStack("delete");
@@ -747,7 +745,7 @@ namespace Dynamics.AX.Application
         {
             if (DragDropTagSetupTable_E2CoCHelper.modifiedFieldList.Count > 0)
             {
-                Stack<int> stack = (Stack<int>)null;
+                Stack<int> stack = null;
                 try
                 {
                     stack = this.getCoCStack("modifiedField");
