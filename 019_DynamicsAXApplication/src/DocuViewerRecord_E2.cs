@@ -19,8 +19,8 @@ namespace Dynamics.AX.Application
         public long recId;
         public string base64Thumb;
         public string name;
-        public static XppPrePostDelegate adp;
-        public static XppPrePostDelegate adq;
+        public static XppPrePostDelegate parmNamePreHandler;
+        public static XppPrePostDelegate parmNamePostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> activeCoCStacks;
         [DebuggerHidden]
@@ -45,16 +45,16 @@ namespace Dynamics.AX.Application
         protected override bool __shouldCallNew(Type x) { return x == typeof(DocuViewerRecord_E2); }
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod(), DebuggerHidden()]
         public virtual string parmName([In] string _v,
-            [In, DefaultParameterValue(true)] bool aedInternal)
+            [In, DefaultParameterValue(true)] bool __v_sentinel)
         {
-            if (aedInternal) _v = name;
-            if (DocuViewerRecord_E2CoCHelper.parmNameList.Count > 0) { Stack<int> stack__ = default(Stack<int>); try { stack__ = __CoC_Get_ActiveCoCStack("parmName"); stack__.Push(0); return DocuViewerRecord_E2CoCHelper.clr(this, _v, aedInternal); } finally { stack__.Pop(); if (stack__.Count <= 0) __CoC_Remove_ActiveCoCStack("parmName"); } }
-            return ads(_v, aedInternal);
+            if (__v_sentinel) _v = name;
+            if (DocuViewerRecord_E2CoCHelper.parmNameList.Count > 0) { Stack<int> stack__ = default(Stack<int>); try { stack__ = __CoC_Get_ActiveCoCStack("parmName"); stack__.Push(0); return DocuViewerRecord_E2CoCHelper.nextParmName(this, _v, __v_sentinel); } finally { stack__.Pop(); if (stack__.Count <= 0) __CoC_Remove_ActiveCoCStack("parmName"); } }
+            return parmNameImplementation(_v, __v_sentinel);
         }
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public string ads(
+        public string parmNameImplementation(
             [In] string _v,
-            [In, DefaultParameterValue(true)] bool aedInternal)
+            [In, DefaultParameterValue(true)] bool __v_sentinel)
         {
             XppPrePostArgs preParams = default(XppPrePostArgs);
             bool XppInfoLogState = false;
@@ -63,13 +63,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DocuViewerRecord_E2.xpp", "Dynamics.AX.Application.DocuViewerRecord_E2::parmName", 11u);
                 XppInfoLogState = ManagedSessionState.EnterPublisherScope(@"class:DocuViewerRecord_E2.parmName", 2, "Fenvaza");
-                if (adp != null || adq != null)
+                if (parmNamePreHandler != null || parmNamePostHandler != null)
                 {
                     preParams = new XppPrePostArgs(this);
-                    if (adp != null) { preParams.addArg("_v", _v); adp(preParams); _v = CastHelper.ObjectToString(preParams.getArg("_v")); }
+                    if (parmNamePreHandler != null) { preParams.addArg("_v", _v); parmNamePreHandler(preParams); _v = CastHelper.ObjectToString(preParams.getArg("_v")); }
                 }
                 name = _v; XppReturnValue = name;
-                if (adq != null) { preParams.setArg("_v", _v); preParams.setCalledWhen(XppEventHandlerCalledWhen.Post); preParams.setReturnValue(XppReturnValue); adq(preParams); XppReturnValue = CastHelper.ObjectToString(preParams.getReturnValue()); }
+                if (parmNamePostHandler != null) { preParams.setArg("_v", _v); preParams.setCalledWhen(XppEventHandlerCalledWhen.Post); preParams.setReturnValue(XppReturnValue); parmNamePostHandler(preParams); XppReturnValue = CastHelper.ObjectToString(preParams.getReturnValue()); }
             }
             finally
             {
@@ -190,10 +190,10 @@ namespace Dynamics.AX.Application
         internal object __Extensions { get { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DocuViewerRecord_E2), this); } }
         public class DocuViewerRecord_E2CoCHelper
         {
-            public static List<dx> parmNameList = new List<dx>(4);
+            public static List<ParmNameDelegate> parmNameList = new List<ParmNameDelegate>(4);
             public static List<Type> parmNameTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static string clr(DocuViewerRecord_E2 instance, string arg0, bool aedInternal)
+            public static string nextParmName(DocuViewerRecord_E2 instance, string arg0, bool __v_sentinel)
             {
                 Stack<int> stack__ = instance.__CoC_Get_ActiveCoCStack("parmName"); Stack<int> stack = stack__;
                 if (stack__ != null && parmNameList != null && stack.Count != 0)
@@ -202,16 +202,16 @@ namespace Dynamics.AX.Application
                     if (CoCMethodIndex < parmNameList.Count)
                     {
                         while (CoCMethodIndex < parmNameTypeList.Count && !(instance.GetType().Equals(parmNameTypeList[CoCMethodIndex]) || instance.GetType().IsSubclassOf(parmNameTypeList[CoCMethodIndex]))) { CoCMethodIndex++; }
-                        if (CoCMethodIndex >= parmNameList.Count) { stack.Pop(); stack.Push(CoCMethodIndex); return instance.ads(arg0, aedInternal); }
+                        if (CoCMethodIndex >= parmNameList.Count) { stack.Pop(); stack.Push(CoCMethodIndex); return instance.parmNameImplementation(arg0, __v_sentinel); }
                         var next = parmNameList[CoCMethodIndex];
                         stack.Pop();
                         stack.Push(CoCMethodIndex + 1);
                         return next(instance, arg0);
                     }
                 }
-                return instance.ads(arg0, aedInternal);
+                return instance.parmNameImplementation(arg0, __v_sentinel);
             }
         }
-        public delegate string dx(DocuViewerRecord_E2 p0, string p1);
+        public delegate string ParmNameDelegate(DocuViewerRecord_E2 p0, string p1);
     }
 }

@@ -40,33 +40,33 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_FeatureIdx_Idx_ID;
 
-        public static XppPrePostDelegate pp;
+        public static XppPrePostDelegate findPreHandler;
 
-        public static XppPrePostDelegate pq;
+        public static XppPrePostDelegate findPostHandler;
 
-        public static XppPrePostDelegate pr;
+        public static XppPrePostDelegate updatePreHandler;
 
-        public static XppPrePostDelegate ps;
+        public static XppPrePostDelegate updatePostHandler;
 
-        public static XppPrePostDelegate pt;
+        public static XppPrePostDelegate insertPreHandler;
 
-        public static XppPrePostDelegate pu;
+        public static XppPrePostDelegate insertPostHandler;
 
-        public static XppPrePostDelegate pv;
+        public static XppPrePostDelegate initTablesPreHandler;
 
-        public static XppPrePostDelegate pw;
+        public static XppPrePostDelegate initTablesPostHandler;
 
-        public static XppPrePostDelegate px;
+        public static XppPrePostDelegate findorCreatePreHandler;
 
-        public static XppPrePostDelegate py;
+        public static XppPrePostDelegate findorCreatePostHandler;
 
-        public static XppPrePostDelegate pz;
+        public static XppPrePostDelegate deletePreHandler;
 
-        public static XppPrePostDelegate qa;
+        public static XppPrePostDelegate deletePostHandler;
 
-        public static XppPrePostDelegate qb;
+        public static XppPrePostDelegate modifiedFieldPreHandler;
 
-        public static XppPrePostDelegate qc;
+        public static XppPrePostDelegate modifiedFieldPostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocStacks;
@@ -245,9 +245,9 @@ namespace Dynamics.AX.Application
         public static DragDropTagSetupTable_E2 find(
                 [In()] string _table, 
                 [In()] bool _forupdate, 
-                [In()] [DefaultParameterValue(true)] bool _static)
+                [In()] [DefaultParameterValue(true)] bool __forupdate_sentinel)
         {
-            if (_static)
+            if (__forupdate_sentinel)
             {
                 _forupdate = false;
             }
@@ -255,30 +255,29 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (DragDropTagSetupTable_E2.qn() == null)
+                    if (DragDropTagSetupTable_E2.getFindStack() == null)
                     {
-                        DragDropTagSetupTable_E2.qo(new Stack<int>());
+                        DragDropTagSetupTable_E2.setFindStack(new Stack<int>());
                     }
-                    DragDropTagSetupTable_E2.qn().Push(0);
-                    return DragDropTagSetupTable_E2CoCHelper.cgz(null, _table, _forupdate, _static);
+                    DragDropTagSetupTable_E2.getFindStack().Push(0);
+                    return DragDropTagSetupTable_E2CoCHelper.nextFind(null, _table, _forupdate, __forupdate_sentinel);
                 }
                 finally
                 {
-                    DragDropTagSetupTable_E2.qn().Pop();
-                    if (DragDropTagSetupTable_E2.qn().Count <= 0)
+                    DragDropTagSetupTable_E2.getFindStack().Pop();
+                    if (DragDropTagSetupTable_E2.getFindStack().Count <= 0)
                     {
-                        DragDropTagSetupTable_E2.qo(null);
+                        DragDropTagSetupTable_E2.setFindStack(null);
                     }
                 }
             }
-            return DragDropTagSetupTable_E2.qe(_table, _forupdate, _static);
+            return DragDropTagSetupTable_E2.findImplementation(_table, _forupdate, __forupdate_sentinel);
         }
 
         [DebuggerHidden]
         public static DragDropTagSetupTable_E2 find([In()] string _table)
         {
-            bool @static = default(bool);
-            return DragDropTagSetupTable_E2.find(_table, @static, true);
+            return DragDropTagSetupTable_E2.find(_table, default(bool), true);
         }
 
         [DebuggerHidden]
@@ -289,10 +288,10 @@ namespace Dynamics.AX.Application
             return DragDropTagSetupTable_E2.find(_table, _forupdate, false);
         }
 
-        public static DragDropTagSetupTable_E2 qe(
+        public static DragDropTagSetupTable_E2 findImplementation(
                 [In()] string _table, 
                 [In()] bool _forupdate, 
-                [In()] [DefaultParameterValue(true)] bool _static)
+                [In()] [DefaultParameterValue(true)] bool __forupdate_sentinel)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
@@ -301,14 +300,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::find", 17u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.find", 2, "Fenvaza");
-                if (DragDropTagSetupTable_E2.pp != null || DragDropTagSetupTable_E2.pq != null)
+                if (DragDropTagSetupTable_E2.findPreHandler != null || DragDropTagSetupTable_E2.findPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (DragDropTagSetupTable_E2.pp != null)
+                    if (DragDropTagSetupTable_E2.findPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_table", EdtHelper.GetEdtStringTruncated(_table, "TableName"));
                         xppPrePostArgs.addArg("_forupdate", _forupdate);
-                        DragDropTagSetupTable_E2.pp(xppPrePostArgs);
+                        DragDropTagSetupTable_E2.findPreHandler(xppPrePostArgs);
                         _table = CastHelper.ObjectToString(xppPrePostArgs.getArg("_table"));
                         _forupdate = CastHelper.ToBoolean(xppPrePostArgs.getArg("_forupdate"));
                     }
@@ -319,17 +318,16 @@ namespace Dynamics.AX.Application
                 dragDropTagSetupTable_E2.Find(dragDropTagSetupTable_E2.__tablehandle());
                 dragDropTagSetupTable_E2.Index(DragDropTagSetupTable_E2.__k_FeatureIdx_Idx_ID);
                 dragDropTagSetupTable_E2.FirstOnly();
-                DragDropTagSetupTable_E2 dragDropTagSetupTable_E3 = dragDropTagSetupTable_E2;
-                PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)dragDropTagSetupTable_E3, DragDropTagSetupTable_E2.__k_TableName_ID), (exprNode)new valueNode(_table), 18), (Common)dragDropTagSetupTable_E2);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dragDropTagSetupTable_E2, DragDropTagSetupTable_E2.__k_TableName_ID), new valueNode(_table), 18), dragDropTagSetupTable_E2);
                 dragDropTagSetupTable_E2.EndFind();
                 dragDropTagSetupTable_E = dragDropTagSetupTable_E2;
-                if (DragDropTagSetupTable_E2.pq != null)
+                if (DragDropTagSetupTable_E2.findPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_table", _table);
                     xppPrePostArgs.setArg("_forupdate", _forupdate);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(dragDropTagSetupTable_E2);
-                    DragDropTagSetupTable_E2.pq(xppPrePostArgs);
+                    DragDropTagSetupTable_E2.findPostHandler(xppPrePostArgs);
                     object obj = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
                     if (obj == null)
                     {
@@ -364,12 +362,12 @@ namespace Dynamics.AX.Application
         {
             if (DragDropTagSetupTable_E2CoCHelper.updateList.Count > 0)
             {
-                Stack<int> stack = (Stack<int>)null;
+                Stack<int> stack = null;
                 try
                 {
                     stack = this.getCoCStack("update");
                     stack.Push(0);
-                    DragDropTagSetupTable_E2CoCHelper.cha(this);
+                    DragDropTagSetupTable_E2CoCHelper.nextUpdate(this);
                 }
                 finally
                 {
@@ -381,10 +379,10 @@ namespace Dynamics.AX.Application
                 }
                 return;
             }
-            this.qf();
+            this.updateImplementation();
         }
 
-        public void qf()
+        public void updateImplementation()
         {
             bool flag = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
@@ -392,20 +390,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::update", 24u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.update", 2, "Fenvaza");
-                if (DragDropTagSetupTable_E2.pr != null || DragDropTagSetupTable_E2.ps != null)
+                if (DragDropTagSetupTable_E2.updatePreHandler != null || DragDropTagSetupTable_E2.updatePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DragDropTagSetupTable_E2.pr != null)
+                    if (DragDropTagSetupTable_E2.updatePreHandler != null)
                     {
-                        DragDropTagSetupTable_E2.pr(xppPrePostArgs);
+                        DragDropTagSetupTable_E2.updatePreHandler(xppPrePostArgs);
                     }
                 }
                 this.forceSetupUpdateCache();
                 ((Common)(this)).Update();
-                if (DragDropTagSetupTable_E2.ps != null)
+                if (DragDropTagSetupTable_E2.updatePostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DragDropTagSetupTable_E2.ps(xppPrePostArgs);
+                    DragDropTagSetupTable_E2.updatePostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -463,12 +461,12 @@ namespace Dynamics.AX.Application
         {
             if (DragDropTagSetupTable_E2CoCHelper.insertList.Count > 0)
             {
-                Stack<int> stack = (Stack<int>)null;
+                Stack<int> stack = null;
                 try
                 {
                     stack = this.getCoCStack("insert");
                     stack.Push(0);
-                    DragDropTagSetupTable_E2CoCHelper.chb(this);
+                    DragDropTagSetupTable_E2CoCHelper.nextInsert(this);
                 }
                 finally
                 {
@@ -480,10 +478,10 @@ namespace Dynamics.AX.Application
                 }
                 return;
             }
-            this.qg();
+            this.insertImplementation();
         }
 
-        public void qg()
+        public void insertImplementation()
         {
             bool flag = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
@@ -491,20 +489,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::insert", 96u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.insert", 2, "Fenvaza");
-                if (DragDropTagSetupTable_E2.pt != null || DragDropTagSetupTable_E2.pu != null)
+                if (DragDropTagSetupTable_E2.insertPreHandler != null || DragDropTagSetupTable_E2.insertPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DragDropTagSetupTable_E2.pt != null)
+                    if (DragDropTagSetupTable_E2.insertPreHandler != null)
                     {
-                        DragDropTagSetupTable_E2.pt(xppPrePostArgs);
+                        DragDropTagSetupTable_E2.insertPreHandler(xppPrePostArgs);
                     }
                 }
                 ((Common)(this)).Insert();
                 this.forceSetupUpdateCache();
-                if (DragDropTagSetupTable_E2.pu != null)
+                if (DragDropTagSetupTable_E2.insertPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DragDropTagSetupTable_E2.pu(xppPrePostArgs);
+                    DragDropTagSetupTable_E2.insertPostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -522,12 +520,12 @@ namespace Dynamics.AX.Application
         {
             if (DragDropTagSetupTable_E2CoCHelper.initTablesList.Count > 0)
             {
-                Stack<int> stack = (Stack<int>)null;
+                Stack<int> stack = null;
                 try
                 {
                     stack = this.getCoCStack("initTables");
                     stack.Push(0);
-                    DragDropTagSetupTable_E2CoCHelper.chc(this);
+                    DragDropTagSetupTable_E2CoCHelper.nextInitTables(this);
                 }
                 finally
                 {
@@ -539,10 +537,10 @@ namespace Dynamics.AX.Application
                 }
                 return;
             }
-            this.qh();
+            this.initTablesImplementation();
         }
 
-        public void qh()
+        public void initTablesImplementation()
         {
             bool flag = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
@@ -550,19 +548,19 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::initTables", 102u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.initTables", 2, "Fenvaza");
-                if (DragDropTagSetupTable_E2.pv != null || DragDropTagSetupTable_E2.pw != null)
+                if (DragDropTagSetupTable_E2.initTablesPreHandler != null || DragDropTagSetupTable_E2.initTablesPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DragDropTagSetupTable_E2.pv != null)
+                    if (DragDropTagSetupTable_E2.initTablesPreHandler != null)
                     {
-                        DragDropTagSetupTable_E2.pv(xppPrePostArgs);
+                        DragDropTagSetupTable_E2.initTablesPreHandler(xppPrePostArgs);
                     }
                 }
                 TagGenerator_E2.initializeBaseTableSetup();
-                if (DragDropTagSetupTable_E2.pw != null)
+                if (DragDropTagSetupTable_E2.initTablesPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DragDropTagSetupTable_E2.pw(xppPrePostArgs);
+                    DragDropTagSetupTable_E2.initTablesPostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -586,26 +584,26 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (DragDropTagSetupTable_E2.qp() == null)
+                    if (DragDropTagSetupTable_E2.getFindorCreateStack() == null)
                     {
-                        DragDropTagSetupTable_E2.qq(new Stack<int>());
+                        DragDropTagSetupTable_E2.setFindorCreateStack(new Stack<int>());
                     }
-                    DragDropTagSetupTable_E2.qp().Push(0);
-                    return DragDropTagSetupTable_E2CoCHelper.chd(null, _table, _usetags, _copyFrom, _copyTo);
+                    DragDropTagSetupTable_E2.getFindorCreateStack().Push(0);
+                    return DragDropTagSetupTable_E2CoCHelper.nextFindorCreate(null, _table, _usetags, _copyFrom, _copyTo);
                 }
                 finally
                 {
-                    DragDropTagSetupTable_E2.qp().Pop();
-                    if (DragDropTagSetupTable_E2.qp().Count <= 0)
+                    DragDropTagSetupTable_E2.getFindorCreateStack().Pop();
+                    if (DragDropTagSetupTable_E2.getFindorCreateStack().Count <= 0)
                     {
-                        DragDropTagSetupTable_E2.qq(null);
+                        DragDropTagSetupTable_E2.setFindorCreateStack(null);
                     }
                 }
             }
-            return DragDropTagSetupTable_E2.qi(_table, _usetags, _copyFrom, _copyTo);
+            return DragDropTagSetupTable_E2.findorCreateImplementation(_table, _usetags, _copyFrom, _copyTo);
         }
 
-        public static DragDropTagSetupTable_E2 qi(
+        public static DragDropTagSetupTable_E2 findorCreateImplementation(
                 [In()] string _table, 
                 [In()] NoYes _usetags, 
                 [In()] NoYes _copyFrom, 
@@ -618,16 +616,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::findorCreate", 117u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.findorCreate", 2, "Fenvaza");
-                if (DragDropTagSetupTable_E2.px != null || DragDropTagSetupTable_E2.py != null)
+                if (DragDropTagSetupTable_E2.findorCreatePreHandler != null || DragDropTagSetupTable_E2.findorCreatePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (DragDropTagSetupTable_E2.px != null)
+                    if (DragDropTagSetupTable_E2.findorCreatePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_table", EdtHelper.GetEdtStringTruncated(_table, "TableName"));
                         xppPrePostArgs.addArg("_usetags", _usetags);
                         xppPrePostArgs.addArg("_copyFrom", _copyFrom);
                         xppPrePostArgs.addArg("_copyTo", _copyTo);
-                        DragDropTagSetupTable_E2.px(xppPrePostArgs);
+                        DragDropTagSetupTable_E2.findorCreatePreHandler(xppPrePostArgs);
                         _table = CastHelper.ObjectToString(xppPrePostArgs.getArg("_table"));
                         _usetags = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_usetags"));
                         _copyFrom = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_copyFrom"));
@@ -645,7 +643,7 @@ namespace Dynamics.AX.Application
                     dragDropTagSetupTable_E2.insert();
                 }
                 dragDropTagSetupTable_E = dragDropTagSetupTable_E2;
-                if (DragDropTagSetupTable_E2.py != null)
+                if (DragDropTagSetupTable_E2.findorCreatePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_table", _table);
                     xppPrePostArgs.setArg("_usetags", _usetags);
@@ -653,7 +651,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setArg("_copyTo", _copyTo);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(dragDropTagSetupTable_E2);
-                    DragDropTagSetupTable_E2.py(xppPrePostArgs);
+                    DragDropTagSetupTable_E2.findorCreatePostHandler(xppPrePostArgs);
                     object obj = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
                     if (obj == null)
                     {
@@ -688,12 +686,12 @@ namespace Dynamics.AX.Application
         {
             if (DragDropTagSetupTable_E2CoCHelper.deleteList.Count > 0)
             {
-                Stack<int> stack = (Stack<int>)null;
+                Stack<int> stack = null;
                 try
                 {
                     stack = this.getCoCStack("delete");
                     stack.Push(0);
-                    DragDropTagSetupTable_E2CoCHelper.che(this);
+                    DragDropTagSetupTable_E2CoCHelper.nextDelete(this);
                 }
                 finally
                 {
@@ -705,10 +703,10 @@ namespace Dynamics.AX.Application
                 }
                 return;
             }
-            this.qj();
+            this.deleteImplementation();
         }
 
-        public void qj()
+        public void deleteImplementation()
         {
             bool flag = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
@@ -716,20 +714,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::delete", 123u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.delete", 2, "Fenvaza");
-                if (DragDropTagSetupTable_E2.pz != null || DragDropTagSetupTable_E2.qa != null)
+                if (DragDropTagSetupTable_E2.deletePreHandler != null || DragDropTagSetupTable_E2.deletePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DragDropTagSetupTable_E2.pz != null)
+                    if (DragDropTagSetupTable_E2.deletePreHandler != null)
                     {
-                        DragDropTagSetupTable_E2.pz(xppPrePostArgs);
+                        DragDropTagSetupTable_E2.deletePreHandler(xppPrePostArgs);
                     }
                 }
                 this.forceSetupUpdateCache();
                 ((Common)(this)).Delete();
-                if (DragDropTagSetupTable_E2.qa != null)
+                if (DragDropTagSetupTable_E2.deletePostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DragDropTagSetupTable_E2.qa(xppPrePostArgs);
+                    DragDropTagSetupTable_E2.deletePostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -747,12 +745,12 @@ namespace Dynamics.AX.Application
         {
             if (DragDropTagSetupTable_E2CoCHelper.modifiedFieldList.Count > 0)
             {
-                Stack<int> stack = (Stack<int>)null;
+                Stack<int> stack = null;
                 try
                 {
                     stack = this.getCoCStack("modifiedField");
                     stack.Push(0);
-                    DragDropTagSetupTable_E2CoCHelper.chf(this, _fieldId);
+                    DragDropTagSetupTable_E2CoCHelper.nextModifiedField(this, _fieldId);
                 }
                 finally
                 {
@@ -764,10 +762,10 @@ namespace Dynamics.AX.Application
                 }
                 return;
             }
-            this.qk(_fieldId);
+            this.modifiedFieldImplementation(_fieldId);
         }
 
-        public void qk([In()] int _fieldId)
+        public void modifiedFieldImplementation([In()] int _fieldId)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
@@ -775,13 +773,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxTable_DragDropTagSetupTable_E2.xpp", "Dynamics.AX.Application.DragDropTagSetupTable_E2::modifiedField", 143u);
                 flag = ManagedSessionState.EnterPublisherScope("table:DragDropTagSetupTable_E2.modifiedField", 2, "Fenvaza");
-                if (DragDropTagSetupTable_E2.qb != null || DragDropTagSetupTable_E2.qc != null)
+                if (DragDropTagSetupTable_E2.modifiedFieldPreHandler != null || DragDropTagSetupTable_E2.modifiedFieldPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (DragDropTagSetupTable_E2.qb != null)
+                    if (DragDropTagSetupTable_E2.modifiedFieldPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_fieldId", _fieldId);
-                        DragDropTagSetupTable_E2.qb(xppPrePostArgs);
+                        DragDropTagSetupTable_E2.modifiedFieldPreHandler(xppPrePostArgs);
                         _fieldId = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_fieldId"));
                     }
                 }
@@ -795,11 +793,11 @@ namespace Dynamics.AX.Application
                         this.CopyTo = NoYes.No;
                     }
                 }
-                if (DragDropTagSetupTable_E2.qc != null)
+                if (DragDropTagSetupTable_E2.modifiedFieldPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_fieldId", _fieldId);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DragDropTagSetupTable_E2.qc(xppPrePostArgs);
+                    DragDropTagSetupTable_E2.modifiedFieldPostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -834,25 +832,25 @@ namespace Dynamics.AX.Application
         }
 
         [SpecialName]
-        public static Stack<int> qn()
+        public static Stack<int> getFindStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DragDropTagSetupTable_E2).TypeHandle.Value, 1));
         }
 
         [SpecialName]
-        public static void qo(Stack<int> value)
+        public static void setFindStack(Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DragDropTagSetupTable_E2).TypeHandle.Value, 1), value);
         }
 
         [SpecialName]
-        public static Stack<int> qp()
+        public static Stack<int> getFindorCreateStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DragDropTagSetupTable_E2).TypeHandle.Value, 2));
         }
 
         [SpecialName]
-        public static void qq(Stack<int> value)
+        public static void setFindorCreateStack(Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DragDropTagSetupTable_E2).TypeHandle.Value, 2), value);
         }
@@ -868,39 +866,39 @@ namespace Dynamics.AX.Application
 
         public class DragDropTagSetupTable_E2CoCHelper
         {
-            public static List<a> findList = new List<a>(4);
+            public static List<FindDelegate> findList = new List<FindDelegate>(4);
 
-            public static List<b> updateList = new List<b>(4);
+            public static List<UpdateDelegate> updateList = new List<UpdateDelegate>(4);
 
             public static List<Type> updateTypeList = new List<Type>(4);
 
-            public static List<c> insertList = new List<c>(4);
+            public static List<InsertDelegate> insertList = new List<InsertDelegate>(4);
 
             public static List<Type> insertTypeList = new List<Type>(4);
 
-            public static List<d> initTablesList = new List<d>(4);
+            public static List<InitTablesDelegate> initTablesList = new List<InitTablesDelegate>(4);
 
             public static List<Type> initTablesTypeList = new List<Type>(4);
 
-            public static List<f> findorCreateList = new List<f>(4);
+            public static List<FindorCreateDelegate> findorCreateList = new List<FindorCreateDelegate>(4);
 
-            public static List<g> deleteList = new List<g>(4);
+            public static List<DeleteDelegate> deleteList = new List<DeleteDelegate>(4);
 
             public static List<Type> deleteTypeList = new List<Type>(4);
 
-            public static List<h> modifiedFieldList = new List<h>(4);
+            public static List<ModifiedFieldDelegate> modifiedFieldList = new List<ModifiedFieldDelegate>(4);
 
             public static List<Type> modifiedFieldTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static DragDropTagSetupTable_E2 cgz(DragDropTagSetupTable_E2 instance, string arg0, bool arg1, bool _static)
+            public static DragDropTagSetupTable_E2 nextFind(DragDropTagSetupTable_E2 instance, string arg0, bool arg1, bool __forupdate_sentinel)
             {
-                Stack<int> stack = DragDropTagSetupTable_E2.qn();
+                Stack<int> stack = DragDropTagSetupTable_E2.getFindStack();
                 Stack<int> stack2 = stack;
                 if (stack != null && DragDropTagSetupTable_E2CoCHelper.findList != null && stack2.Count != 0 && stack2.Peek() < DragDropTagSetupTable_E2CoCHelper.findList.Count)
                 {
                     int num = stack2.Peek();
-                    a next = DragDropTagSetupTable_E2CoCHelper.findList[num];
+                    FindDelegate next = DragDropTagSetupTable_E2CoCHelper.findList[num];
                     string text = arg0;
                     bool flag = arg1;
                     var stack3 = stack2;
@@ -908,11 +906,11 @@ namespace Dynamics.AX.Application
                     stack3.Push(num + 1);
                     return next(text, flag);
                 }
-                return DragDropTagSetupTable_E2.qe(arg0, arg1, _static);
+                return DragDropTagSetupTable_E2.findImplementation(arg0, arg1, __forupdate_sentinel);
             }
 
             [DebuggerHidden]
-            public static void cha(DragDropTagSetupTable_E2 instance)
+            public static void nextUpdate(DragDropTagSetupTable_E2 instance)
             {
                 Stack<int> stack = instance.getCoCStack("update");
                 Stack<int> stack2 = stack;
@@ -926,11 +924,11 @@ namespace Dynamics.AX.Application
                     {
                         stack2.Pop();
                         stack2.Push(num);
-                        instance.qf();
+                        instance.updateImplementation();
                     }
                     else
                     {
-                        b next = DragDropTagSetupTable_E2CoCHelper.updateList[num];
+                        UpdateDelegate next = DragDropTagSetupTable_E2CoCHelper.updateList[num];
                         DragDropTagSetupTable_E2 p = instance;
                         var stack3 = stack2;
                         stack3.Pop();
@@ -940,12 +938,12 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    instance.qf();
+                    instance.updateImplementation();
                 }
             }
 
             [DebuggerHidden]
-            public static void chb(DragDropTagSetupTable_E2 instance)
+            public static void nextInsert(DragDropTagSetupTable_E2 instance)
             {
                 Stack<int> stack = instance.getCoCStack("insert");
                 Stack<int> stack2 = stack;
@@ -959,11 +957,11 @@ namespace Dynamics.AX.Application
                     {
                         stack2.Pop();
                         stack2.Push(num);
-                        instance.qg();
+                        instance.insertImplementation();
                     }
                     else
                     {
-                        c next = DragDropTagSetupTable_E2CoCHelper.insertList[num];
+                        InsertDelegate next = DragDropTagSetupTable_E2CoCHelper.insertList[num];
                         DragDropTagSetupTable_E2 p = instance;
                         var stack3 = stack2;
                         stack3.Pop();
@@ -973,12 +971,12 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    instance.qg();
+                    instance.insertImplementation();
                 }
             }
 
             [DebuggerHidden]
-            public static void chc(DragDropTagSetupTable_E2 instance)
+            public static void nextInitTables(DragDropTagSetupTable_E2 instance)
             {
                 Stack<int> stack = instance.getCoCStack("initTables");
                 Stack<int> stack2 = stack;
@@ -992,11 +990,11 @@ namespace Dynamics.AX.Application
                     {
                         stack2.Pop();
                         stack2.Push(num);
-                        instance.qh();
+                        instance.initTablesImplementation();
                     }
                     else
                     {
-                        d next = DragDropTagSetupTable_E2CoCHelper.initTablesList[num];
+                        InitTablesDelegate next = DragDropTagSetupTable_E2CoCHelper.initTablesList[num];
                         DragDropTagSetupTable_E2 p = instance;
                         var stack3 = stack2;
                         stack3.Pop();
@@ -1006,19 +1004,19 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    instance.qh();
+                    instance.initTablesImplementation();
                 }
             }
 
             [DebuggerHidden]
-            public static DragDropTagSetupTable_E2 chd(DragDropTagSetupTable_E2 instance, string arg0, NoYes arg1, NoYes arg2, NoYes arg3)
+            public static DragDropTagSetupTable_E2 nextFindorCreate(DragDropTagSetupTable_E2 instance, string arg0, NoYes arg1, NoYes arg2, NoYes arg3)
             {
-                Stack<int> stack = DragDropTagSetupTable_E2.qp();
+                Stack<int> stack = DragDropTagSetupTable_E2.getFindorCreateStack();
                 Stack<int> stack2 = stack;
                 if (stack != null && DragDropTagSetupTable_E2CoCHelper.findorCreateList != null && stack2.Count != 0 && stack2.Peek() < DragDropTagSetupTable_E2CoCHelper.findorCreateList.Count)
                 {
                     int num = stack2.Peek();
-                    f next = DragDropTagSetupTable_E2CoCHelper.findorCreateList[num];
+                    FindorCreateDelegate next = DragDropTagSetupTable_E2CoCHelper.findorCreateList[num];
                     string text = arg0;
                     NoYes @if = arg1;
                     NoYes @if2 = arg2;
@@ -1028,11 +1026,11 @@ namespace Dynamics.AX.Application
                     stack3.Push(num + 1);
                     return next(text, @if, @if2, @if3);
                 }
-                return DragDropTagSetupTable_E2.qi(arg0, arg1, arg2, arg3);
+                return DragDropTagSetupTable_E2.findorCreateImplementation(arg0, arg1, arg2, arg3);
             }
 
             [DebuggerHidden]
-            public static void che(DragDropTagSetupTable_E2 instance)
+            public static void nextDelete(DragDropTagSetupTable_E2 instance)
             {
                 Stack<int> stack = instance.getCoCStack("delete");
                 Stack<int> stack2 = stack;
@@ -1046,11 +1044,11 @@ namespace Dynamics.AX.Application
                     {
                         stack2.Pop();
                         stack2.Push(num);
-                        instance.qj();
+                        instance.deleteImplementation();
                     }
                     else
                     {
-                        g next = DragDropTagSetupTable_E2CoCHelper.deleteList[num];
+                        DeleteDelegate next = DragDropTagSetupTable_E2CoCHelper.deleteList[num];
                         DragDropTagSetupTable_E2 p = instance;
                         var stack3 = stack2;
                         stack3.Pop();
@@ -1060,12 +1058,12 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    instance.qj();
+                    instance.deleteImplementation();
                 }
             }
 
             [DebuggerHidden]
-            public static void chf(DragDropTagSetupTable_E2 instance, int arg0)
+            public static void nextModifiedField(DragDropTagSetupTable_E2 instance, int arg0)
             {
                 Stack<int> stack = instance.getCoCStack("modifiedField");
                 Stack<int> stack2 = stack;
@@ -1079,11 +1077,11 @@ namespace Dynamics.AX.Application
                     {
                         stack2.Pop();
                         stack2.Push(num);
-                        instance.qk(arg0);
+                        instance.modifiedFieldImplementation(arg0);
                     }
                     else
                     {
-                        h next = DragDropTagSetupTable_E2CoCHelper.modifiedFieldList[num];
+                        ModifiedFieldDelegate next = DragDropTagSetupTable_E2CoCHelper.modifiedFieldList[num];
                         DragDropTagSetupTable_E2 p = instance;
                         int p2 = arg0;
                         var stack3 = stack2;
@@ -1094,7 +1092,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    instance.qk(arg0);
+                    instance.modifiedFieldImplementation(arg0);
                 }
             }
         }
@@ -1120,9 +1118,9 @@ namespace Dynamics.AX.Application
                 this.owner = p;
             }
 
-            public void updateCacheEntry([In()] bool _value, [In()] string _key, [In()] [DefaultParameterValue(true)] bool _static)
+            public void updateCacheEntry([In()] bool _value, [In()] string _key, [In()] [DefaultParameterValue(true)] bool __key_sentinel)
             {
-                if (_static)
+                if (__key_sentinel)
                 {
                     _key = this.featurekey;
                 }
@@ -1298,18 +1296,18 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void b(DragDropTagSetupTable_E2 p0);
+        public delegate void UpdateDelegate(DragDropTagSetupTable_E2 p0);
 
-        public delegate DragDropTagSetupTable_E2 a(string p0, bool p1);
+        public delegate DragDropTagSetupTable_E2 FindDelegate(string p0, bool p1);
 
-        public delegate DragDropTagSetupTable_E2 f(string p0, NoYes p1, NoYes p2, NoYes p3);
+        public delegate DragDropTagSetupTable_E2 FindorCreateDelegate(string p0, NoYes p1, NoYes p2, NoYes p3);
 
-        public delegate void d(DragDropTagSetupTable_E2 p0);
+        public delegate void InitTablesDelegate(DragDropTagSetupTable_E2 p0);
 
-        public delegate void c(DragDropTagSetupTable_E2 p0);
+        public delegate void InsertDelegate(DragDropTagSetupTable_E2 p0);
 
-        public delegate void h(DragDropTagSetupTable_E2 p0, int p1);
+        public delegate void ModifiedFieldDelegate(DragDropTagSetupTable_E2 p0, int p1);
 
-        public delegate void g(DragDropTagSetupTable_E2 p0);
+        public delegate void DeleteDelegate(DragDropTagSetupTable_E2 p0);
     }
 }

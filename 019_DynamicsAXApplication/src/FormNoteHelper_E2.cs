@@ -19,13 +19,13 @@ namespace Dynamics.AX.Application
         public static void ApplyFormPart(XppPrePostArgs args)
         {
             XppPrePostArgs args2 = null;
-            if ((FormNoteHelper_E2.arp != null) || (FormNoteHelper_E2.arq != null))
+            if ((FormNoteHelper_E2.ApplyFormPartPreHandler != null) || (FormNoteHelper_E2.ApplyFormPartPostHandler != null))
             {
                 args2 = new XppPrePostArgs((object)null);
-                if (FormNoteHelper_E2.arp != null)
+                if (FormNoteHelper_E2.ApplyFormPartPreHandler != null)
                 {
                     args2.addArg("args", args);
-                    FormNoteHelper_E2.arp(args2);
+                    FormNoteHelper_E2.ApplyFormPartPreHandler(args2);
                     args = ((XppPrePostArgs)args2.getArg("args"));
                 }
             }
@@ -147,11 +147,11 @@ namespace Dynamics.AX.Application
                 }
                 break;
             }
-            if ((FormNoteHelper_E2.arq != null))
+            if ((FormNoteHelper_E2.ApplyFormPartPostHandler != null))
             {
                 args2.setArg("args", args);
                 args2.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                FormNoteHelper_E2.arq(args2);
+                FormNoteHelper_E2.ApplyFormPartPostHandler(args2);
             }
         }
 
@@ -400,40 +400,40 @@ namespace Dynamics.AX.Application
         {
             if (FormNoteHelper_E2CoCHelper.postInitList.Count >= 1)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asg();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getPostInitStack();
                 if (cocStack == null)
                 {
-                    FormNoteHelper_E2.ash(new System.Collections.Generic.Stack<int>());
-                    cocStack = FormNoteHelper_E2.asg();
+                    FormNoteHelper_E2.setPostInitStack(new System.Collections.Generic.Stack<int>());
+                    cocStack = FormNoteHelper_E2.getPostInitStack();
                 }
                 cocStack.Push(0);
                 try
                 {
-                    FormNoteHelper_E2CoCHelper.cpi(null, args);
+                    FormNoteHelper_E2CoCHelper.nextPostInit(null, args);
                 }
                 finally
                 {
                     cocStack.Pop();
                     if (cocStack.Count == 0)
                     {
-                        FormNoteHelper_E2.ash(null);
+                        FormNoteHelper_E2.setPostInitStack(null);
                     }
                 }
                 return;
             }
-            FormNoteHelper_E2.asa(args);
+            FormNoteHelper_E2.postInitImplementation(args);
         }
 
-        public static void asa(XppPrePostArgs args)
+        public static void postInitImplementation(XppPrePostArgs args)
         {
             XppPrePostArgs args2 = null;
-            if ((FormNoteHelper_E2.arr != null) || (FormNoteHelper_E2.ars != null))
+            if ((FormNoteHelper_E2.postInitPreHandler != null) || (FormNoteHelper_E2.postInitPostHandler != null))
             {
                 args2 = new XppPrePostArgs((object)null);
-                if (FormNoteHelper_E2.arr != null)
+                if (FormNoteHelper_E2.postInitPreHandler != null)
                 {
                     args2.addArg("args", args);
-                    FormNoteHelper_E2.arr(args2);
+                    FormNoteHelper_E2.postInitPreHandler(args2);
                     args = ((XppPrePostArgs)args2.getArg("args"));
                 }
             }
@@ -467,11 +467,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            if ((FormNoteHelper_E2.ars != null))
+            if ((FormNoteHelper_E2.postInitPostHandler != null))
             {
                 args2.setArg("args", args);
                 args2.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                FormNoteHelper_E2.ars(args2);
+                FormNoteHelper_E2.postInitPostHandler(args2);
             }
         }
 
@@ -479,39 +479,39 @@ namespace Dynamics.AX.Application
         {
             if (FormNoteHelper_E2CoCHelper.shouldExpandFactPaneList.Count >= 1)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asi();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getShouldExpandFactPaneStack();
                 if (cocStack == null)
                 {
-                    FormNoteHelper_E2.asj(new System.Collections.Generic.Stack<int>());
-                    cocStack = FormNoteHelper_E2.asi();
+                    FormNoteHelper_E2.setShouldExpandFactPaneStack(new System.Collections.Generic.Stack<int>());
+                    cocStack = FormNoteHelper_E2.getShouldExpandFactPaneStack();
                 }
                 cocStack.Push(0);
                 try
                 {
-                    return FormNoteHelper_E2CoCHelper.cpj(null);
+                    return FormNoteHelper_E2CoCHelper.nextShouldExpandFactPane(null);
                 }
                 finally
                 {
                     cocStack.Pop();
                     if (cocStack.Count == 0)
                     {
-                        FormNoteHelper_E2.asj(null);
+                        FormNoteHelper_E2.setShouldExpandFactPaneStack(null);
                     }
                 }
             }
-            return FormNoteHelper_E2.asb();
+            return FormNoteHelper_E2.shouldExpandFactPaneImplementation();
         }
 
-        public static bool asb()
+        public static bool shouldExpandFactPaneImplementation()
         {
             XppPrePostArgs args = null;
             bool _expandFactPane;
-            if ((FormNoteHelper_E2.art != null) || (FormNoteHelper_E2.aru != null))
+            if ((FormNoteHelper_E2.shouldExpandFactPanePreHandler != null) || (FormNoteHelper_E2.shouldExpandFactPanePostHandler != null))
             {
                 args = new XppPrePostArgs((object)null);
-                if (FormNoteHelper_E2.art != null)
+                if (FormNoteHelper_E2.shouldExpandFactPanePreHandler != null)
                 {
-                    FormNoteHelper_E2.art(args);
+                    FormNoteHelper_E2.shouldExpandFactPanePreHandler(args);
                 }
             }
             if (SysTaskRecorder.isRecording())
@@ -542,11 +542,11 @@ namespace Dynamics.AX.Application
                     _expandFactPane = true;
                 }
             }
-            if ((FormNoteHelper_E2.aru != null))
+            if ((FormNoteHelper_E2.shouldExpandFactPanePostHandler != null))
             {
                 args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(_expandFactPane);
-                FormNoteHelper_E2.aru(args);
+                FormNoteHelper_E2.shouldExpandFactPanePostHandler(args);
                 _expandFactPane = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
             }
             return _expandFactPane;
@@ -605,42 +605,42 @@ namespace Dynamics.AX.Application
         {
             if (FormNoteHelper_E2CoCHelper.docu_reSearchSubscriberList.Count >= 1)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.ask();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getDocu_reSearchSubscriberStack();
                 if (cocStack == null)
                 {
-                    FormNoteHelper_E2.asl(new System.Collections.Generic.Stack<int>());
-                    cocStack = FormNoteHelper_E2.ask();
+                    FormNoteHelper_E2.setDocu_reSearchSubscriberStack(new System.Collections.Generic.Stack<int>());
+                    cocStack = FormNoteHelper_E2.getDocu_reSearchSubscriberStack();
                 }
                 cocStack.Push(0);
                 try
                 {
-                    FormNoteHelper_E2CoCHelper.cpk(null, formRun);
+                    FormNoteHelper_E2CoCHelper.nextDocu_reSearchSubscriber(null, formRun);
                 }
                 finally
                 {
                     cocStack.Pop();
                     if (cocStack.Count == 0)
                     {
-                        FormNoteHelper_E2.asl(null);
+                        FormNoteHelper_E2.setDocu_reSearchSubscriberStack(null);
                     }
                 }
                 return;
             }
-            FormNoteHelper_E2.asc(formRun);
+            FormNoteHelper_E2.docu_reSearchSubscriberImplementation(formRun);
         }
 
-        public static void asc(FormRun formRun)
+        public static void docu_reSearchSubscriberImplementation(FormRun formRun)
         {
             XppPrePostArgs args = null;
             FormRun _formRun;
             string _formName;
-            if ((FormNoteHelper_E2.arv != null) || (FormNoteHelper_E2.arw != null))
+            if ((FormNoteHelper_E2.docu_reSearchSubscriberPreHandler != null) || (FormNoteHelper_E2.docu_reSearchSubscriberPostHandler != null))
             {
                 args = new XppPrePostArgs((object)null);
-                if (FormNoteHelper_E2.arv != null)
+                if (FormNoteHelper_E2.docu_reSearchSubscriberPreHandler != null)
                 {
                     args.addArg("formRun", formRun);
-                    FormNoteHelper_E2.arv(args);
+                    FormNoteHelper_E2.docu_reSearchSubscriberPreHandler(args);
                     formRun = ((FormRun)args.getArg("formRun"));
                 }
             }
@@ -650,11 +650,11 @@ namespace Dynamics.AX.Application
             {
                 FormRun_ettachnotes_Extension.DocuSelect_Notes_E2(formRun);
             }
-            if ((FormNoteHelper_E2.arw != null))
+            if ((FormNoteHelper_E2.docu_reSearchSubscriberPostHandler != null))
             {
                 args.setArg("formRun", formRun);
                 args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                FormNoteHelper_E2.arw(args);
+                FormNoteHelper_E2.docu_reSearchSubscriberPostHandler(args);
             }
         }
 
@@ -663,83 +663,83 @@ namespace Dynamics.AX.Application
         {
             if (FormNoteHelper_E2CoCHelper.Info_onActivateList.Count >= 1)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asm();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getInfo_onActivateStack();
                 if (cocStack == null)
                 {
-                    FormNoteHelper_E2.asn(new System.Collections.Generic.Stack<int>());
-                    cocStack = FormNoteHelper_E2.asm();
+                    FormNoteHelper_E2.setInfo_onActivateStack(new System.Collections.Generic.Stack<int>());
+                    cocStack = FormNoteHelper_E2.getInfo_onActivateStack();
                 }
                 cocStack.Push(0);
                 try
                 {
-                    FormNoteHelper_E2CoCHelper.cpl(null, formRun, info);
+                    FormNoteHelper_E2CoCHelper.nextInfo_onActivate(null, formRun, info);
                 }
                 finally
                 {
                     cocStack.Pop();
                     if (cocStack.Count == 0)
                     {
-                        FormNoteHelper_E2.asn(null);
+                        FormNoteHelper_E2.setInfo_onActivateStack(null);
                     }
                 }
                 return;
             }
-            FormNoteHelper_E2.asd(formRun, info);
+            FormNoteHelper_E2.Info_onActivateImplementation(formRun, info);
         }
 
-        public static void asd(FormRun formRun, Info info)
+        public static void Info_onActivateImplementation(FormRun formRun, Info info)
         {
             XppPrePostArgs args = null;
-            if ((FormNoteHelper_E2.arx != null) || (FormNoteHelper_E2.ary != null))
+            if ((FormNoteHelper_E2.Info_onActivatePreHandler != null) || (FormNoteHelper_E2.Info_onActivatePostHandler != null))
             {
                 args = new XppPrePostArgs((object)null);
-                if (FormNoteHelper_E2.arx != null)
+                if (FormNoteHelper_E2.Info_onActivatePreHandler != null)
                 {
                     args.addArg("formRun", formRun);
                     args.addArg("info", info);
-                    FormNoteHelper_E2.arx(args);
+                    FormNoteHelper_E2.Info_onActivatePreHandler(args);
                     formRun = ((FormRun)args.getArg("formRun"));
                     info = ((Info)args.getArg("info"));
                 }
             }
-            if ((FormNoteHelper_E2.ary != null))
+            if ((FormNoteHelper_E2.Info_onActivatePostHandler != null))
             {
                 args.setArg("formRun", formRun);
                 args.setArg("info", info);
                 args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                FormNoteHelper_E2.ary(args);
+                FormNoteHelper_E2.Info_onActivatePostHandler(args);
             }
         }
 
         public static readonly int __k_FormNoteHelper_E2Id;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate arp;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate arq;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate arr;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ars;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate art;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aru;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate arv;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate arw;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate arx;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ary;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ApplyFormPartPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ApplyFormPartPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postInitPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postInitPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate shouldExpandFactPanePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate shouldExpandFactPanePostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate docu_reSearchSubscriberPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate docu_reSearchSubscriberPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate Info_onActivatePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate Info_onActivatePostHandler;
         private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> cocStacks;
         public class FormNoteHelper_E2CoCHelper
         {
-            public static System.Collections.Generic.List<FormNoteHelper_E2.ho> postInitList = new System.Collections.Generic.List<FormNoteHelper_E2.ho>(4);
-            public static System.Collections.Generic.List<FormNoteHelper_E2.hp> shouldExpandFactPaneList = new System.Collections.Generic.List<FormNoteHelper_E2.hp>(4);
-            public static System.Collections.Generic.List<FormNoteHelper_E2.hq> docu_reSearchSubscriberList = new System.Collections.Generic.List<FormNoteHelper_E2.hq>(4);
-            public static System.Collections.Generic.List<FormNoteHelper_E2.hr> Info_onActivateList = new System.Collections.Generic.List<FormNoteHelper_E2.hr>(4);
+            public static System.Collections.Generic.List<FormNoteHelper_E2.PostInitDelegate> postInitList = new System.Collections.Generic.List<FormNoteHelper_E2.PostInitDelegate>(4);
+            public static System.Collections.Generic.List<FormNoteHelper_E2.ShouldExpandFactPaneDelegate> shouldExpandFactPaneList = new System.Collections.Generic.List<FormNoteHelper_E2.ShouldExpandFactPaneDelegate>(4);
+            public static System.Collections.Generic.List<FormNoteHelper_E2.Docu_reSearchSubscriberDelegate> docu_reSearchSubscriberList = new System.Collections.Generic.List<FormNoteHelper_E2.Docu_reSearchSubscriberDelegate>(4);
+            public static System.Collections.Generic.List<FormNoteHelper_E2.Info_onActivateDelegate> Info_onActivateList = new System.Collections.Generic.List<FormNoteHelper_E2.Info_onActivateDelegate>(4);
 
-            public static void cpi(FormNoteHelper_E2 instance, Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs arg0)
+            public static void nextPostInit(FormNoteHelper_E2 instance, Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs arg0)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asg();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getPostInitStack();
                 System.Collections.Generic.Stack<int> cocStack2 = cocStack;
                 if (cocStack != null && FormNoteHelper_E2CoCHelper.postInitList != null && cocStack2.Count != 0)
                 {
                     int num = cocStack2.Peek();
                     if (num < FormNoteHelper_E2CoCHelper.postInitList.Count)
                     {
-                        FormNoteHelper_E2.ho func = FormNoteHelper_E2CoCHelper.postInitList[num];
+                        FormNoteHelper_E2.PostInitDelegate func = FormNoteHelper_E2CoCHelper.postInitList[num];
                         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _arg0 = arg0;
                         System.Collections.Generic.Stack<int> stack = cocStack2;
                         stack.Pop();
@@ -748,20 +748,20 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                FormNoteHelper_E2.asa(arg0);
+                FormNoteHelper_E2.postInitImplementation(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool cpj(FormNoteHelper_E2 instance)
+            public static bool nextShouldExpandFactPane(FormNoteHelper_E2 instance)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asi();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getShouldExpandFactPaneStack();
                 System.Collections.Generic.Stack<int> cocStack2 = cocStack;
                 if (cocStack != null && FormNoteHelper_E2CoCHelper.shouldExpandFactPaneList != null && cocStack2.Count != 0)
                 {
                     int num = cocStack2.Peek();
                     if (num < FormNoteHelper_E2CoCHelper.shouldExpandFactPaneList.Count)
                     {
-                        FormNoteHelper_E2.hp func = FormNoteHelper_E2CoCHelper.shouldExpandFactPaneList[num];
+                        FormNoteHelper_E2.ShouldExpandFactPaneDelegate func = FormNoteHelper_E2CoCHelper.shouldExpandFactPaneList[num];
                         System.Collections.Generic.Stack<int> stack = cocStack2;
                         stack.Pop();
                         stack.Push(num + 1);
@@ -769,20 +769,20 @@ namespace Dynamics.AX.Application
                         return flag;
                     }
                 }
-                bool flag2 = FormNoteHelper_E2.asb();
+                bool flag2 = FormNoteHelper_E2.shouldExpandFactPaneImplementation();
                 return flag2;
             }
 
-            public static void cpk(FormNoteHelper_E2 instance, FormRun arg0)
+            public static void nextDocu_reSearchSubscriber(FormNoteHelper_E2 instance, FormRun arg0)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.ask();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getDocu_reSearchSubscriberStack();
                 System.Collections.Generic.Stack<int> cocStack2 = cocStack;
                 if (cocStack != null && FormNoteHelper_E2CoCHelper.docu_reSearchSubscriberList != null && cocStack2.Count != 0)
                 {
                     int num = cocStack2.Peek();
                     if (num < FormNoteHelper_E2CoCHelper.docu_reSearchSubscriberList.Count)
                     {
-                        FormNoteHelper_E2.hq func = FormNoteHelper_E2CoCHelper.docu_reSearchSubscriberList[num];
+                        FormNoteHelper_E2.Docu_reSearchSubscriberDelegate func = FormNoteHelper_E2CoCHelper.docu_reSearchSubscriberList[num];
                         FormRun _arg0 = arg0;
                         System.Collections.Generic.Stack<int> stack = cocStack2;
                         stack.Pop();
@@ -791,19 +791,19 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                FormNoteHelper_E2.asc(arg0);
+                FormNoteHelper_E2.docu_reSearchSubscriberImplementation(arg0);
             }
 
-            public static void cpl(FormNoteHelper_E2 instance, FormRun arg0, Info arg1)
+            public static void nextInfo_onActivate(FormNoteHelper_E2 instance, FormRun arg0, Info arg1)
             {
-                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.asm();
+                System.Collections.Generic.Stack<int> cocStack = FormNoteHelper_E2.getInfo_onActivateStack();
                 System.Collections.Generic.Stack<int> cocStack2 = cocStack;
                 if (cocStack != null && FormNoteHelper_E2CoCHelper.Info_onActivateList != null && cocStack2.Count != 0)
                 {
                     int num = cocStack2.Peek();
                     if (num < FormNoteHelper_E2CoCHelper.Info_onActivateList.Count)
                     {
-                        FormNoteHelper_E2.hr func = FormNoteHelper_E2CoCHelper.Info_onActivateList[num];
+                        FormNoteHelper_E2.Info_onActivateDelegate func = FormNoteHelper_E2CoCHelper.Info_onActivateList[num];
                         FormRun _arg0 = arg0;
                         Info _arg1 = arg1;
                         System.Collections.Generic.Stack<int> stack = cocStack2;
@@ -813,7 +813,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                FormNoteHelper_E2.asd(arg0, arg1);
+                FormNoteHelper_E2.Info_onActivateImplementation(arg0, arg1);
             }
         }
         
@@ -833,50 +833,50 @@ namespace Dynamics.AX.Application
             cocStacks.Remove(p);
         }
         
-        public delegate void hq(FormRun p0);
+        public delegate void Docu_reSearchSubscriberDelegate(FormRun p0);
         
-        public delegate void ho(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs p0);
+        public delegate void PostInitDelegate(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs p0);
         
-        public delegate bool hp();
+        public delegate bool ShouldExpandFactPaneDelegate();
         
-        public delegate void hr(FormRun p0, Info p1);
+        public delegate void Info_onActivateDelegate(FormRun p0, Info p1);
         
-        public static System.Collections.Generic.Stack<int> asg()
+        public static System.Collections.Generic.Stack<int> getPostInitStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 1));
         }
         
-        public static void ash(System.Collections.Generic.Stack<int> value)
+        public static void setPostInitStack(System.Collections.Generic.Stack<int> value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 1), value);
         }
         
-        public static System.Collections.Generic.Stack<int> asi()
+        public static System.Collections.Generic.Stack<int> getShouldExpandFactPaneStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 2));
         }
         
-        public static void asj(System.Collections.Generic.Stack<int> value)
+        public static void setShouldExpandFactPaneStack(System.Collections.Generic.Stack<int> value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 2), value);
         }
         
-        public static System.Collections.Generic.Stack<int> ask()
+        public static System.Collections.Generic.Stack<int> getDocu_reSearchSubscriberStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 3));
         }
         
-        public static void asl(System.Collections.Generic.Stack<int> value)
+        public static void setDocu_reSearchSubscriberStack(System.Collections.Generic.Stack<int> value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 3), value);
         }
         
-        public static System.Collections.Generic.Stack<int> asm()
+        public static System.Collections.Generic.Stack<int> getInfo_onActivateStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 4));
         }
         
-        public static void asn(System.Collections.Generic.Stack<int> value)
+        public static void setInfo_onActivateStack(System.Collections.Generic.Stack<int> value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(FormNoteHelper_E2).TypeHandle.Value.ToInt64(), 4), value);
         }
