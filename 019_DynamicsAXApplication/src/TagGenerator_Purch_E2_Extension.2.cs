@@ -9,12 +9,12 @@ namespace Dynamics.AX.Application
     public sealed partial class TagGenerator_Purch_E2_Extension : XppObjectBase
     {
         /// <summary>
-        /// Tags a purchase requisition between the aty and atz calls. Nothing is passed on to other
+        /// Tags a purchase requisition between the createPurchReqTableRelationsPreHandler and createPurchReqTableRelationsPostHandler calls. Nothing is passed on to other
         /// records from here.
         /// </summary>
         public static void createPurchReqTableRelations_Wrapped([In] TagGenerator_E2 @this, [In] PurchReqTable _purchReqTable)
         {
-            // args stays null unless aty or atz is set, so no argument object is built when no
+            // args stays null unless createPurchReqTableRelationsPreHandler or createPurchReqTableRelationsPostHandler is set, so no argument object is built when no
             // handler is attached.
             XppPrePostArgs args = default;
             bool flag = false;
@@ -24,15 +24,15 @@ namespace Dynamics.AX.Application
                 // flag is true only when the publisher scope was entered, so the finally block
                 // leaves the scope only in that case, including when a step throws.
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.createPurchReqTableRelations", 2, "Fenvaza");
-                if (aty != null || atz != null)
+                if (createPurchReqTableRelationsPreHandler != null || createPurchReqTableRelationsPostHandler != null)
                 {
                     args = new XppPrePostArgs(@this);
-                    if (aty != null)
+                    if (createPurchReqTableRelationsPreHandler != null)
                     {
                         args.addArg("_purchReqTable", _purchReqTable);
-                        aty(args);
+                        createPurchReqTableRelationsPreHandler(args);
                         object common = CastHelper.ObjectToCommon(args.getArg("_purchReqTable"));
-                        // When aty hands back null or a bare Common instead of a concrete table
+                        // When createPurchReqTableRelationsPreHandler hands back null or a bare Common instead of a concrete table
                         // buffer, the parameter is replaced by an empty PurchReqTable with a null
                         // cursor, and the steps below then run on that empty record rather than on
                         // the one passed in.
@@ -48,17 +48,17 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The tag is created from the requisition and then linked by RecId to
-                // @this.cursor. atz runs only after both steps return without throwing.
+                // @this.cursor. createPurchReqTableRelationsPostHandler runs only after both steps return without throwing.
                 TagDefinition_E2 tagDefinition_E = TagDefinition_E2.createTagFromRecord((Common)_purchReqTable);
                 TagRef_E2.LinkTagRefToRecord(tagDefinition_E.RecId, @this.cursor);
-                if (atz != null)
+                if (createPurchReqTableRelationsPostHandler != null)
                 {
-                    // args is non-null here because atz being set already made the block above
+                    // args is non-null here because createPurchReqTableRelationsPostHandler being set already made the block above
                     // create it. The post call sees the record as it stands after any replacement
-                    // by aty.
+                    // by createPurchReqTableRelationsPreHandler.
                     args.setArg("_purchReqTable", _purchReqTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    atz(args);
+                    createPurchReqTableRelationsPostHandler(args);
                 }
             }
             finally
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Passes a purchase order line's tag to its order header, between the aua and aub calls.
+        /// Passes a purchase order line's tag to its order header, between the createPurchLineRelationsPreHandler and createPurchLineRelationsPostHandler calls.
         /// </summary>
         public static void createPurchLineRelations_Wrapped([In] TagGenerator_E2 @this, [In] PurchLine _purchLine)
         {
@@ -123,13 +123,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::createPurchLineRelations", 114U);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.createPurchLineRelations", 2, "Fenvaza");
-                if (aua != null || aub != null)
+                if (createPurchLineRelationsPreHandler != null || createPurchLineRelationsPostHandler != null)
                 {
                     args = new XppPrePostArgs(@this);
-                    if (aua != null)
+                    if (createPurchLineRelationsPreHandler != null)
                     {
                         args.addArg("_purchLine", _purchLine);
-                        aua(args);
+                        createPurchLineRelationsPreHandler(args);
                         object common = CastHelper.ObjectToCommon(args.getArg("_purchLine"));
                         if (common != null && common.GetType() != typeof(Common) && common is Common record)
                         {
@@ -153,11 +153,11 @@ namespace Dynamics.AX.Application
                     // throw makes a null @this fail before the call.
                     createPurchTableRelations((tagGenerator_E2_Extension != null) ? tagGenerator_E2_Extension : throw new NullReferenceException(), purchTable);
                 }
-                if (aub != null)
+                if (createPurchLineRelationsPostHandler != null)
                 {
                     args.setArg("_purchLine", _purchLine);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    aub(args);
+                    createPurchLineRelationsPostHandler(args);
                 }
             }
             finally
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Tags a purchase order header, then passes the tag to the vendors on its order and
-        /// invoice accounts, between the auc and aud calls.
+        /// invoice accounts, between the createPurchTableRelationsPreHandler and createPurchTableRelationsPostHandler calls.
         /// </summary>
         public static void createPurchTableRelations_Wrapped([In] TagGenerator_E2 @this, [In] PurchTable _purchTable)
         {
@@ -215,13 +215,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::createPurchTableRelations", 126U);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.createPurchTableRelations", 2, "Fenvaza");
-                if (auc != null || aud != null)
+                if (createPurchTableRelationsPreHandler != null || createPurchTableRelationsPostHandler != null)
                 {
                     args = new XppPrePostArgs(@this);
-                    if (auc != null)
+                    if (createPurchTableRelationsPreHandler != null)
                     {
                         args.addArg("_purchTable", _purchTable);
-                        auc(args);
+                        createPurchTableRelationsPreHandler(args);
                         object common = CastHelper.ObjectToCommon(args.getArg("_purchTable"));
                         if (common != null && common.GetType() != typeof(Common) && common is Common record)
                         {
@@ -248,11 +248,11 @@ namespace Dynamics.AX.Application
                 {
                     @this.createVendTableRelations(_purchTable.vendTable_InvoiceAccount());
                 }
-                if (aud != null)
+                if (createPurchTableRelationsPostHandler != null)
                 {
                     args.setArg("_purchTable", _purchTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    aud(args);
+                    createPurchTableRelationsPostHandler(args);
                 }
             }
             finally
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Tags a vendor invoice line and passes the tag up to its invoice header and across to its
-        /// purchase order line, between the aue and auf calls.
+        /// purchase order line, between the createVendInvoiceLineRelationsPreHandler and createVendInvoiceLineRelationsPostHandler calls.
         /// </summary>
         public static void createVendInvoiceLineRelations_Wrapped([In] TagGenerator_E2 @this, [In] VendInvoiceInfoLine _invoiceLine)
         {
@@ -308,13 +308,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::createVendInvoiceLineRelations", 141U);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.createVendInvoiceLineRelations", 2, "Fenvaza");
-                if (aue != null || auf != null)
+                if (createVendInvoiceLineRelationsPreHandler != null || createVendInvoiceLineRelationsPostHandler != null)
                 {
                     args = new XppPrePostArgs(@this);
-                    if (aue != null)
+                    if (createVendInvoiceLineRelationsPreHandler != null)
                     {
                         args.addArg("_invoiceLine", _invoiceLine);
-                        aue(args);
+                        createVendInvoiceLineRelationsPreHandler(args);
                         object common = CastHelper.ObjectToCommon(args.getArg("_invoiceLine"));
                         if (common != null && common.GetType() != typeof(Common) && common is Common record)
                         {
@@ -345,11 +345,11 @@ namespace Dynamics.AX.Application
                     TagGenerator_E2 tagGenerator_E2_2 = @this;
                     createPurchLineRelations((tagGenerator_E2_2 != null) ? tagGenerator_E2_2 : throw new NullReferenceException(), _invoiceLine.purchLine());
                 }
-                if (auf != null)
+                if (createVendInvoiceLineRelationsPostHandler != null)
                 {
                     args.setArg("_invoiceLine", _invoiceLine);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    auf(args);
+                    createVendInvoiceLineRelationsPostHandler(args);
                 }
             }
             finally
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Tags a vendor invoice header and passes the tag to its purchase order header, between
-        /// the aug and auh calls.
+        /// the createVendInvoiceTableRelationsPreHandler and createVendInvoiceTableRelationsPostHandler calls.
         /// </summary>
         public static void createVendInvoiceTableRelations_Wrapped([In] TagGenerator_E2 @this, [In] VendInvoiceInfoTable _invoiceTable)
         {
@@ -405,13 +405,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::createVendInvoiceTableRelations", 151U);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.createVendInvoiceTableRelations", 2, "Fenvaza");
-                if (aug != null || auh != null)
+                if (createVendInvoiceTableRelationsPreHandler != null || createVendInvoiceTableRelationsPostHandler != null)
                 {
                     args = new XppPrePostArgs(@this);
-                    if (aug != null)
+                    if (createVendInvoiceTableRelationsPreHandler != null)
                     {
                         args.addArg("_invoiceTable", _invoiceTable);
-                        aug(args);
+                        createVendInvoiceTableRelationsPreHandler(args);
                         object common = CastHelper.ObjectToCommon(args.getArg("_invoiceTable"));
                         if (common != null && common.GetType() != typeof(Common) && common is Common record)
                         {
@@ -433,11 +433,11 @@ namespace Dynamics.AX.Application
                     TagGenerator_E2 tagGenerator_E2_Extension = @this;
                     createPurchTableRelations((tagGenerator_E2_Extension != null) ? tagGenerator_E2_Extension : throw new NullReferenceException(), _invoiceTable.purchTable());
                 }
-                if (auh != null)
+                if (createVendInvoiceTableRelationsPostHandler != null)
                 {
                     args.setArg("_invoiceTable", _invoiceTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    auh(args);
+                    createVendInvoiceTableRelationsPostHandler(args);
                 }
             }
             finally
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Tags a packing slip line, passes the tag to its journal header and, when the feature
-        /// check allows it, to its purchase order line, between the aui and auj calls.
+        /// check allows it, to its purchase order line, between the createVendPackingSlipTransRelationsPreHandler and createVendPackingSlipTransRelationsPostHandler calls.
         /// </summary>
         public static void createVendPackingSlipTransRelations_Wrapped([In] TagGenerator_E2 @this, [In] VendPackingSlipTrans _packSlipTrans)
         {
@@ -493,13 +493,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::createVendPackingSlipTransRelations", 174U);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.createVendPackingSlipTransRelations", 2, "Fenvaza");
-                if (aui != null || auj != null)
+                if (createVendPackingSlipTransRelationsPreHandler != null || createVendPackingSlipTransRelationsPostHandler != null)
                 {
                     args = new XppPrePostArgs(@this);
-                    if (aui != null)
+                    if (createVendPackingSlipTransRelationsPreHandler != null)
                     {
                         args.addArg("_packSlipTrans", _packSlipTrans);
-                        aui(args);
+                        createVendPackingSlipTransRelationsPreHandler(args);
                         object common = CastHelper.ObjectToCommon(args.getArg("_packSlipTrans"));
                         if (common != null && common.GetType() != typeof(Common) && common is Common record)
                         {
@@ -537,11 +537,11 @@ namespace Dynamics.AX.Application
                         TagGenerator_E2.removeCopiedDuplicates(_packSlipTrans.purchLine(), CastHelper.ToBoolean(0));
                     }
                 }
-                if (auj != null)
+                if (createVendPackingSlipTransRelationsPostHandler != null)
                 {
                     args.setArg("_packSlipTrans", _packSlipTrans);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    auj(args);
+                    createVendPackingSlipTransRelationsPostHandler(args);
                 }
             }
             finally

@@ -14,16 +14,16 @@ namespace Dynamics.AX.Application
                 VendPackingSlipJour _packslipJour)
         {
             // Stays null when neither handler is registered. The post block below only
-            // dereferences it when aul is set, and in that case this object has been created.
+            // dereferences it when createVendPackSlipJourRelationsPostHandler is set, and in that case this object has been created.
             XppPrePostArgs                     xppPrePostArgs = null;
 
-            if (TagGenerator_Purch_E2_Extension.auk != null || TagGenerator_Purch_E2_Extension.aul != null)
+            if (TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelationsPreHandler != null || TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelationsPostHandler != null)
             {
                 xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(_this);
-                if (TagGenerator_Purch_E2_Extension.auk != null)
+                if (TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelationsPreHandler != null)
                 {
                     xppPrePostArgs.addArg("_packslipJour", _packslipJour);
-                    TagGenerator_Purch_E2_Extension.auk.Invoke(xppPrePostArgs);
+                    TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelationsPreHandler.Invoke(xppPrePostArgs);
                     // A pre handler may replace the journal argument. When the value it leaves is
                     // not a concrete table record, the rest of the method runs on an empty record
                     // with a null cursor instead of the caller's record.
@@ -53,11 +53,11 @@ namespace Dynamics.AX.Application
                 TagGenerator_E2.removeCopiedDuplicates(_packslipJour, false);
                 TagGenerator_E2.removeCopiedDuplicates(_packslipJour.purchTable(), false);
             }
-            if (TagGenerator_Purch_E2_Extension.aul != null)
+            if (TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelationsPostHandler != null)
             {
                 xppPrePostArgs.setArg("_packslipJour", _packslipJour);
                 xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                TagGenerator_Purch_E2_Extension.aul.Invoke(xppPrePostArgs);
+                TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelationsPostHandler.Invoke(xppPrePostArgs);
             }
         }
 
@@ -95,14 +95,14 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs xppPrePostArgs = null;
 
-            if (TagGenerator_Purch_E2_Extension.aum != null || TagGenerator_Purch_E2_Extension.aun != null)
+            if (TagGenerator_Purch_E2_Extension.copyToPurchReqTablePreHandler != null || TagGenerator_Purch_E2_Extension.copyToPurchReqTablePostHandler != null)
             {
                 xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(_this);
                 
-                if (TagGenerator_Purch_E2_Extension.aum != null)
+                if (TagGenerator_Purch_E2_Extension.copyToPurchReqTablePreHandler != null)
                 {
                     xppPrePostArgs.addArg("_purchReqTable", _purchReqTable);
-                    TagGenerator_Purch_E2_Extension.aum.Invoke(xppPrePostArgs);
+                    TagGenerator_Purch_E2_Extension.copyToPurchReqTablePreHandler.Invoke(xppPrePostArgs);
                     Common purchReqTableArg = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_purchReqTable")) as Common;
                     if (purchReqTableArg != null && purchReqTableArg.GetType() != typeof(Common))
                     {
@@ -137,11 +137,11 @@ namespace Dynamics.AX.Application
                 }
             } 
             
-            if (TagGenerator_Purch_E2_Extension.aun != null)
+            if (TagGenerator_Purch_E2_Extension.copyToPurchReqTablePostHandler != null)
             {
                 xppPrePostArgs.setArg("_purchReqTable", _purchReqTable);
                 xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                TagGenerator_Purch_E2_Extension.aun.Invoke(xppPrePostArgs);
+                TagGenerator_Purch_E2_Extension.copyToPurchReqTablePostHandler.Invoke(xppPrePostArgs);
             }
         }
 

@@ -13,13 +13,13 @@ namespace Dynamics.AX.Application
 			{
 				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::copyToPurchLine", 329u);
 				publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.copyToPurchLine", 2, "Fenvaza");
-				if (auo != null || aup != null)
+				if (copyToPurchLinePreHandler != null || copyToPurchLinePostHandler != null)
 				{
 					xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)@this);
-					if (auo != null)
+					if (copyToPurchLinePreHandler != null)
 					{
 						xppPrePostArgs.addArg("_purchLine", (object)_purchLine);
-						auo(xppPrePostArgs);
+						copyToPurchLinePreHandler(xppPrePostArgs);
 						object returnedArg = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon((object)xppPrePostArgs.getArg("_purchLine"));
 						global::Microsoft.Dynamics.Ax.Xpp.Common returnedRecord = returnedArg as global::Microsoft.Dynamics.Ax.Xpp.Common;
 						global::Dynamics.AX.Application.PurchLine returnedPurchLine;
@@ -203,11 +203,11 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				if (aup != null)
+				if (copyToPurchLinePostHandler != null)
 				{
 					xppPrePostArgs.setArg("_purchLine", (object)_purchLine);
 					xppPrePostArgs.setCalledWhen((global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen)1);
-					aup(xppPrePostArgs);
+					copyToPurchLinePostHandler(xppPrePostArgs);
 				}
 			}
 			finally

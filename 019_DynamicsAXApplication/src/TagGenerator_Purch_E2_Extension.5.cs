@@ -60,16 +60,16 @@ namespace Dynamics.AX.Application
                 // The scope flag is recorded so that finally leaves only a scope that was actually
                 // entered.
                 scopeInitialized = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.copyToVendPackingSlipTrans", 2, "Fenvaza");
-                if (((aus != null)
-                            || (aut != null)))
+                if (((copyToVendPackingSlipTransPreHandler != null)
+                            || (copyToVendPackingSlipTransPostHandler != null)))
                 {
-                    // The args object exists only when aus or aut is set. The post step below is
+                    // The args object exists only when copyToVendPackingSlipTransPreHandler or copyToVendPackingSlipTransPostHandler is set. The post step below is
                     // reached only in that case, so it never touches a null args object.
                     callingArgs = new XppPrePostArgs(_this);
-                    if ((aus != null))
+                    if ((copyToVendPackingSlipTransPreHandler != null))
                     {
                         callingArgs.addArg("_packSlipTrans", _packSlipTrans);
-                        aus(callingArgs);
+                        copyToVendPackingSlipTransPreHandler(callingArgs);
                         object p_1 = CastHelper.ObjectToCommon(callingArgs.getArg("_packSlipTrans"));
                         // The returned argument is accepted only if it is a table buffer of a more
                         // specific type than the bare Common. A null or a plain Common is replaced
@@ -98,13 +98,13 @@ namespace Dynamics.AX.Application
                     // onto a line that may already carry the same tags.
                     TagGenerator_E2.removeCopiedDuplicates(_packSlipTrans, false);
                 }
-                if ((aut != null))
+                if ((copyToVendPackingSlipTransPostHandler != null))
                 {
                     // The possibly replaced buffer is written back, so the after step sees the
                     // record the copy actually used.
                     callingArgs.setArg("_packSlipTrans", _packSlipTrans);
                     callingArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    aut(callingArgs);
+                    copyToVendPackingSlipTransPostHandler(callingArgs);
                 }
             }
             finally
@@ -160,14 +160,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::copyToVendPackingSlipJour", 480);
                 scopeInitialized = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.copyToVendPackingSlipJour", 2, "Fenvaza");
-                if (((auu != null)
-                            || (auv != null)))
+                if (((copyToVendPackingSlipJourPreHandler != null)
+                            || (copyToVendPackingSlipJourPostHandler != null)))
                 {
                     callingArgs = new XppPrePostArgs(_this);
-                    if ((auu != null))
+                    if ((copyToVendPackingSlipJourPreHandler != null))
                     {
                         callingArgs.addArg("_packslipJour", _packslipJour);
-                        auu(callingArgs);
+                        copyToVendPackingSlipJourPreHandler(callingArgs);
                         object p_1 = CastHelper.ObjectToCommon(callingArgs.getArg("_packslipJour"));
                         // Only a typed table buffer is accepted back from the argument. Anything
                         // else becomes a null-cursor VendPackingSlipJour.
@@ -194,11 +194,11 @@ namespace Dynamics.AX.Application
                     TagGenerator_E2.removeCopiedDuplicates(_packslipJour, false);
                 }
 
-                if ((auv != null))
+                if ((copyToVendPackingSlipJourPostHandler != null))
                 {
                     callingArgs.setArg("_packslipJour", _packslipJour);
                     callingArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    auv(callingArgs);
+                    copyToVendPackingSlipJourPostHandler(callingArgs);
                 }
             }
             finally
@@ -253,14 +253,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::copyToVendInvoiceLine", 487);
                 scopeInitialized = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.copyToVendInvoiceLine", 2, "Fenvaza");
-                if (((auw != null)
-                            || (aux != null)))
+                if (((copyToVendInvoiceLinePreHandler != null)
+                            || (copyToVendInvoiceLinePostHandler != null)))
                 {
                     callingArgs = new XppPrePostArgs(_this);
-                    if ((auw != null))
+                    if ((copyToVendInvoiceLinePreHandler != null))
                     {
                         callingArgs.addArg("_invoiceLine", _invoiceLine);
-                        auw(callingArgs);
+                        copyToVendInvoiceLinePreHandler(callingArgs);
                         object p_1 = CastHelper.ObjectToCommon(callingArgs.getArg("_invoiceLine"));
                         // A null or untyped argument yields a null-cursor VendInvoiceInfoLine
                         // rather than an exception.
@@ -281,11 +281,11 @@ namespace Dynamics.AX.Application
                 // flags are set to.
                 PurchLine pLine = _invoiceLine.purchLine();
                 TagRef_E2.copyTags(pLine, _invoiceLine);
-                if ((aux != null))
+                if ((copyToVendInvoiceLinePostHandler != null))
                 {
                     callingArgs.setArg("_invoiceLine", _invoiceLine);
                     callingArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    aux(callingArgs);
+                    copyToVendInvoiceLinePostHandler(callingArgs);
                 }
             }
             finally
@@ -340,14 +340,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::copyToVendInvoiceTable", 494);
                 scopeInitialized = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.copyToVendInvoiceTable", 2, "Fenvaza");
-                if (((auy != null)
-                            || (auz != null)))
+                if (((copyToVendInvoiceTablePreHandler != null)
+                            || (copyToVendInvoiceTablePostHandler != null)))
                 {
                     callingArgs = new XppPrePostArgs(_this);
-                    if ((auy != null))
+                    if ((copyToVendInvoiceTablePreHandler != null))
                     {
                         callingArgs.addArg("_invoiceTable", _invoiceTable);
-                        auy(callingArgs);
+                        copyToVendInvoiceTablePreHandler(callingArgs);
                         object p_1 = CastHelper.ObjectToCommon(callingArgs.getArg("_invoiceTable"));
                         Microsoft.Dynamics.Ax.Xpp.Common common = ((p_1 != null)
                                     && ((p_1.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))) ? p_1 as Microsoft.Dynamics.Ax.Xpp.Common : null;
@@ -365,11 +365,11 @@ namespace Dynamics.AX.Application
                 // If the buffer has a null cursor, this lookup runs on an empty record.
                 PurchTable pTable = _invoiceTable.purchTable();
                 TagRef_E2.copyTags(pTable, _invoiceTable);
-                if ((auz != null))
+                if ((copyToVendInvoiceTablePostHandler != null))
                 {
                     callingArgs.setArg("_invoiceTable", _invoiceTable);
                     callingArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    auz(callingArgs);
+                    copyToVendInvoiceTablePostHandler(callingArgs);
                 }
             }
             finally
@@ -424,14 +424,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::copyToVendTrans", 502);
                 scopeInitialized = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.copyToVendTrans", 2, "Fenvaza");
-                if (((ava != null)
-                            || (avb != null)))
+                if (((copyToVendTransPreHandler != null)
+                            || (copyToVendTransPostHandler != null)))
                 {
                     callingArgs = new XppPrePostArgs(_this);
-                    if ((ava != null))
+                    if ((copyToVendTransPreHandler != null))
                     {
                         callingArgs.addArg("_vendTrans", _vendTrans);
-                        ava(callingArgs);
+                        copyToVendTransPreHandler(callingArgs);
                         object p_1 = CastHelper.ObjectToCommon(callingArgs.getArg("_vendTrans"));
                         // Only a typed table buffer is kept. Otherwise the transaction becomes a
                         // null-cursor VendTrans.
@@ -452,11 +452,11 @@ namespace Dynamics.AX.Application
                 // journal already carries.
                 VendInvoiceJour pInvoiceJour = _vendTrans.vendInvoiceJour();
                 TagRef_E2.copyTags(pInvoiceJour, _vendTrans);
-                if ((avb != null))
+                if ((copyToVendTransPostHandler != null))
                 {
                     callingArgs.setArg("_vendTrans", _vendTrans);
                     callingArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    avb(callingArgs);
+                    copyToVendTransPostHandler(callingArgs);
                 }
             }
             finally
@@ -480,14 +480,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::baseTableList", 520);
                 scopeInitialized = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.baseTableList", 2, "Fenvaza");
-                if (((avc != null)
-                            || (avd != null)))
+                if (((baseTableListPreHandler != null)
+                            || (baseTableListPostHandler != null)))
                 {
                     // There is no instance, so the args are built with a null target.
                     callingArgs = new XppPrePostArgs(null);
-                    if ((avc != null))
+                    if ((baseTableListPreHandler != null))
                     {
-                        avc(callingArgs);
+                        baseTableListPreHandler(callingArgs);
                     }
                 }
                 // The inherited list is built first and purchasing tables are added after it, so
@@ -503,13 +503,13 @@ namespace Dynamics.AX.Application
                 retVal.addEnd(PurchLine.__k_PurchLineId);
                 retVal.addEnd(PurchReqTable.__k_PurchReqTableId);
                 retVal.addEnd(PurchReqLine.__k_PurchReqLineId);
-                if ((avd != null))
+                if ((baseTableListPostHandler != null))
                 {
                     callingArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // An after step may replace the list, and the replacement is what gets
                     // returned.
                     callingArgs.setReturnValue(retVal);
-                    avd(callingArgs);
+                    baseTableListPostHandler(callingArgs);
                     retVal = (List)callingArgs.getReturnValue();
                 }
                 return retVal;
@@ -535,13 +535,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::defaultFeatures", 534);
                 scopeInitialized = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.defaultFeatures", 2, "Fenvaza");
-                if (((ave != null)
-                            || (avf != null)))
+                if (((defaultFeaturesPreHandler != null)
+                            || (defaultFeaturesPostHandler != null)))
                 {
                     callingArgs = new XppPrePostArgs(null);
-                    if ((ave != null))
+                    if ((defaultFeaturesPreHandler != null))
                     {
-                        ave(callingArgs);
+                        defaultFeaturesPreHandler(callingArgs);
                     }
                 }
                 // The inherited defaults come first, and the purchasing keys are added on top.
@@ -550,11 +550,11 @@ namespace Dynamics.AX.Application
                 // keys default to 0.
                 Map_Extension.add(retVal, "VendPackingSlip", 0);
                 Map_Extension.add(retVal, "purchReq2Purch", 0);
-                if ((avf != null))
+                if ((defaultFeaturesPostHandler != null))
                 {
                     callingArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     callingArgs.setReturnValue(retVal);
-                    avf(callingArgs);
+                    defaultFeaturesPostHandler(callingArgs);
                     // The returned map is whatever the after step left in the args.
                     retVal = (Map)callingArgs.getReturnValue();
                 }

@@ -22,46 +22,46 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         static System.Runtime.CompilerServices.ConditionalWeakTable<TagGenerator_E2, TagGenerator_Purch_E2_Extension> __HostToExtensionMap__;
 
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ats;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate att;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate atu;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate atv;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate atw;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate atx;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aty;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate atz;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aua;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aub;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate auc;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aud;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aue;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate auf;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aug;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate auh;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aui;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate auj;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate auk;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aul;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aum;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aun;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate auo;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aup;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate auq;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aur;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aus;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aut;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate auu;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate auv;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate auw;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aux;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate auy;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate auz;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ava;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate avb;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate avc;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate avd;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ave;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate avf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createRelationsPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createRelationsPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyTagRelationsPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyTagRelationsPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createPurchReqLineRelationsPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createPurchReqLineRelationsPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createPurchReqTableRelationsPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createPurchReqTableRelationsPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createPurchLineRelationsPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createPurchLineRelationsPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createPurchTableRelationsPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createPurchTableRelationsPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createVendInvoiceLineRelationsPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createVendInvoiceLineRelationsPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createVendInvoiceTableRelationsPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createVendInvoiceTableRelationsPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createVendPackingSlipTransRelationsPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createVendPackingSlipTransRelationsPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createVendPackSlipJourRelationsPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createVendPackSlipJourRelationsPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToPurchReqTablePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToPurchReqTablePostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToPurchLinePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToPurchLinePostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToPurchTablePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToPurchTablePostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToVendPackingSlipTransPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToVendPackingSlipTransPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToVendPackingSlipJourPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToVendPackingSlipJourPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToVendInvoiceLinePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToVendInvoiceLinePostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToVendInvoiceTablePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToVendInvoiceTablePostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToVendTransPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate copyToVendTransPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate baseTableListPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate baseTableListPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate defaultFeaturesPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate defaultFeaturesPostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Dictionary<string, Stack<int>> avg;
@@ -107,12 +107,12 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_Purch_E2_Extension.xpp", @"Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::createRelations", (uint)41u);
 
                 e = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.createRelations", 0x2, "Fenvaza");
-                if (ats != null || att != null)
+                if (createRelationsPreHandler != null || createRelationsPostHandler != null)
                 {
                     i = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
-                    if (ats != null)
+                    if (createRelationsPreHandler != null)
                     {
-                        ats(i);
+                        createRelationsPreHandler(i);
                     }
                 }
                 TagGenerator_E2.TagGenerator_E2CoCHelper.cqw(@this);
@@ -253,10 +253,10 @@ namespace Dynamics.AX.Application
 
                     TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelations(@this, vendPackSlipJour);
                 }
-                if (att != null)
+                if (createRelationsPostHandler != null)
                 {
                     i.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    att(i);
+                    createRelationsPostHandler(i);
                 }
                 
                 return;
@@ -278,12 +278,12 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_Purch_E2_Extension.xpp", @"Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::copyTagRelations", (uint)85u);
 
                 e = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.copyTagRelations", 0x2, "Fenvaza");
-                if (atu != null || atv != null)
+                if (copyTagRelationsPreHandler != null || copyTagRelationsPostHandler != null)
                 {
                     i = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
-                    if (atu != null)
+                    if (copyTagRelationsPreHandler != null)
                     {
-                        atu(i);
+                        copyTagRelationsPreHandler(i);
                     }
                 }
                 TagGenerator_E2.TagGenerator_E2CoCHelper.cqx(@this);
@@ -427,10 +427,10 @@ namespace Dynamics.AX.Application
                         TagGenerator_Purch_E2_Extension.copyToVendTrans(@this, vendTrans);
                     }
                 }
-                if (atv != null)
+                if (copyTagRelationsPostHandler != null)
                 {
                     i.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    atv(i);
+                    copyTagRelationsPostHandler(i);
                 }                
                 return;
             }
@@ -480,13 +480,13 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_Purch_E2_Extension.xpp", @"Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::createPurchReqLineRelations", (uint)95u);
 
                 e = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.createPurchReqLineRelations", 0x2, "Fenvaza");
-                if (atw != null || atx != null)
+                if (createPurchReqLineRelationsPreHandler != null || createPurchReqLineRelationsPostHandler != null)
                 {
                     i = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
-                    if (atw != null)
+                    if (createPurchReqLineRelationsPreHandler != null)
                     {
                         i.addArg("_purchReqLine", _purchReqLine);
-                        atw(i);
+                        createPurchReqLineRelationsPreHandler(i);
                         Microsoft.Dynamics.Ax.Xpp.Common purchReqLineArg = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(i.getArg("_purchReqLine")) as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (purchReqLineArg != null && purchReqLineArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
@@ -505,11 +505,11 @@ namespace Dynamics.AX.Application
                     if (@this == null) { throw new System.NullReferenceException(); }
                     TagGenerator_Purch_E2_Extension.createPurchReqTableRelations(@this, purchReqTable);
                 }
-                if (atx != null)
+                if (createPurchReqLineRelationsPostHandler != null)
                 {
                     i.setArg("_purchReqLine", _purchReqLine);
                     i.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    atx(i);
+                    createPurchReqLineRelationsPostHandler(i);
                 }                
                 return;
             }
