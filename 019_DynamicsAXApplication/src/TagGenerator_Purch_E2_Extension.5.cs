@@ -577,27 +577,27 @@ namespace Dynamics.AX.Application
         private Stack<int> getOrCreateStack(string methodName)
         {
             // The dictionary is created lazily, so it is null until the first chained call.
-            if (avg == null)
+            if (callStacks == null)
             {
-                avg = new Dictionary<string, Stack<int>>();
+                callStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if (avg.TryGetValue(methodName, out stack))
+            if (callStacks.TryGetValue(methodName, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            avg.Add(methodName, stack);
+            callStacks.Add(methodName, stack);
             return stack;
         }
         
         /// <summary>
-        /// This expects avg to be non-null. It is called only after getOrCreateStack has run for
+        /// This expects callStacks to be non-null. It is called only after getOrCreateStack has run for
         /// the same name.
         /// </summary>
         private void removeStack(string methodName)
         {
-            avg.Remove(methodName);
+            callStacks.Remove(methodName);
         }
     }
 }

@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate defaultFeaturesPostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        Dictionary<string, Stack<int>> avg;
+        Dictionary<string, Stack<int>> callStacks;
 
         [System.Diagnostics.DebuggerHidden]
         public TagGenerator_Purch_E2_Extension()
