@@ -5,14 +5,6 @@ namespace Dynamics.AX.Application
 
     public sealed partial class TagGenerator_Purch_E2_Extension : XppObjectBase
     {
-        private Stack<int> avx(string m) { return this.getOrCreateStack(m); }
-        private void avy(string m) { this.removeStack(m); }
-        private Stack<int> XppCoCSkippedInvocationTrackerGetOrCreate(string m) { return this.getOrCreateStack(m); }
-        private void XppCoCSkippedInvocationTrackerRemove(string m) { this.removeStack(m); }
-        private Stack<int> __beginMethodExecution(string m) { return this.getOrCreateStack(m); }
-        private void __endMethodExecution(string m) { this.removeStack(m); }
-        private Stack<int> getCoCHandlerStack(string m) { return this.getOrCreateStack(m); }
-
         public static void avi(TagGenerator_E2 t, PurchReqTable r) { createPurchReqTableRelations_Wrapped(t, r); }
         public static void createPurchReqLineRelationsCore(TagGenerator_E2 t, PurchReqLine r) { avh(t, r); }
         public static void createPurchReqTableRelationsCore(TagGenerator_E2 t, PurchReqTable r) { createPurchReqTableRelations_Wrapped(t, r); }

@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
                 Stack<int> xppCoCSkippedInvocationTracker = default(Stack<int>);
                 try
                 {
-                    xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).XppCoCSkippedInvocationTrackerGetOrCreate("createPurchLineRelations");
+                    xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).getOrCreateStack("createPurchLineRelations");
                     xppCoCSkippedInvocationTracker.Push(0);
                     TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createPurchLineRelations_Logic(@this, _purchLine);
                 }
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
                     xppCoCSkippedInvocationTracker.Pop();
                     if (xppCoCSkippedInvocationTracker.Count <= 0)
                     {
-                        __GetExtensionFromHost__(@this).XppCoCSkippedInvocationTrackerRemove("createPurchLineRelations");
+                        __GetExtensionFromHost__(@this).removeStack("createPurchLineRelations");
                     }
                 }
             }
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                 Stack<int> xppCoCSkippedInvocationTracker = default(Stack<int>);
                 try
                 {
-                    xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).XppCoCSkippedInvocationTrackerGetOrCreate("createPurchTableRelations");
+                    xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).getOrCreateStack("createPurchTableRelations");
                     xppCoCSkippedInvocationTracker.Push(0);
                     TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createPurchTableRelations_Logic(@this, _purchTable);
                 }
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
                     xppCoCSkippedInvocationTracker.Pop();
                     if (xppCoCSkippedInvocationTracker.Count <= 0)
                     {
-                        __GetExtensionFromHost__(@this).XppCoCSkippedInvocationTrackerRemove("createPurchTableRelations");
+                        __GetExtensionFromHost__(@this).removeStack("createPurchTableRelations");
                     }
                 }
             }
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                 Stack<int> xppCoCSkippedInvocationTracker = default(Stack<int>);
                 try
                 {
-                    xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).XppCoCSkippedInvocationTrackerGetOrCreate("createVendInvoiceLineRelations");
+                    xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).getOrCreateStack("createVendInvoiceLineRelations");
                     xppCoCSkippedInvocationTracker.Push(0);
                     TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createVendInvoiceLineRelations_Logic(@this, _invoiceLine);
                 }
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
                     xppCoCSkippedInvocationTracker.Pop();
                     if (xppCoCSkippedInvocationTracker.Count <= 0)
                     {
-                        __GetExtensionFromHost__(@this).XppCoCSkippedInvocationTrackerRemove("createVendInvoiceLineRelations");
+                        __GetExtensionFromHost__(@this).removeStack("createVendInvoiceLineRelations");
                     }
                 }
             }
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
                 Stack<int> xppCoCSkippedInvocationTracker = default(Stack<int>);
                 try
                 {
-                    xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).XppCoCSkippedInvocationTrackerGetOrCreate("createVendInvoiceTableRelations");
+                    xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).getOrCreateStack("createVendInvoiceTableRelations");
                     xppCoCSkippedInvocationTracker.Push(0);
                     TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createVendInvoiceTableRelations_Logic(@this, _invoiceTable);
                 }
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
                     xppCoCSkippedInvocationTracker.Pop();
                     if (xppCoCSkippedInvocationTracker.Count <= 0)
                     {
-                        __GetExtensionFromHost__(@this).XppCoCSkippedInvocationTrackerRemove("createVendInvoiceTableRelations");
+                        __GetExtensionFromHost__(@this).removeStack("createVendInvoiceTableRelations");
                     }
                 }
             }
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                 Stack<int> xppCoCSkippedInvocationTracker = default(Stack<int>);
                 try
                 {
-                    xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).XppCoCSkippedInvocationTrackerGetOrCreate("createVendPackingSlipTransRelations");
+                    xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).getOrCreateStack("createVendPackingSlipTransRelations");
                     xppCoCSkippedInvocationTracker.Push(0);
                     TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createVendPackingSlipTransRelations_Logic(@this, _packSlipTrans);
                 }
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
                     xppCoCSkippedInvocationTracker.Pop();
                     if (xppCoCSkippedInvocationTracker.Count <= 0)
                     {
-                        __GetExtensionFromHost__(@this).XppCoCSkippedInvocationTrackerRemove("createVendPackingSlipTransRelations");
+                        __GetExtensionFromHost__(@this).removeStack("createVendPackingSlipTransRelations");
                     }
                 }
             }
@@ -570,7 +570,7 @@ namespace Dynamics.AX.Application
                 Stack<int> xppCoCSkippedInvocationTracker = default(Stack<int>);
                 try
                 {
-                    xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).XppCoCSkippedInvocationTrackerGetOrCreate("createVendPackSlipJourRelations");
+                    xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).getOrCreateStack("createVendPackSlipJourRelations");
                     xppCoCSkippedInvocationTracker.Push(0);
                     TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createVendPackSlipJourRelations_Logic(@this, _packslipJour);
                 }
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
                     xppCoCSkippedInvocationTracker.Pop();
                     if (xppCoCSkippedInvocationTracker.Count <= 0)
                     {
-                        __GetExtensionFromHost__(@this).XppCoCSkippedInvocationTrackerRemove("createVendPackSlipJourRelations");
+                        __GetExtensionFromHost__(@this).removeStack("createVendPackSlipJourRelations");
                     }
                 }
             }

@@ -68,21 +68,21 @@ namespace Dynamics.AX.Application
         {
             // When chain-of-command wrappers are registered, the call goes through them; otherwise
             // it goes straight to the body. The stack counts nested entries so
-            // __endMethodExecution runs only when the outermost call returns, and the finally
+            // removeStack runs only when the outermost call returns, and the finally
             // ensures the pop even if a wrapper throws.
             if (TagGenerator_Purch_E2_ExtensionCoCHelper.copyToPurchReqTableList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> stack = null;
                 try
                 {
-                    stack = __GetExtensionFromHost__(_this).__beginMethodExecution("copyToPurchReqTable");
+                    stack = __GetExtensionFromHost__(_this).getOrCreateStack("copyToPurchReqTable");
                     stack.Push(0);
                     TagGenerator_Purch_E2_ExtensionCoCHelper.copyToPurchReqTableCallBack_0(_this, _purchReqTable);
                 }
                 finally
                 {
                     stack.Pop();
-                    if (stack.Count <= 0) __GetExtensionFromHost__(_this).__endMethodExecution("copyToPurchReqTable");
+                    if (stack.Count <= 0) __GetExtensionFromHost__(_this).removeStack("copyToPurchReqTable");
                 }
             }
             else
@@ -157,14 +157,14 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = null;
                 try
                 {
-                    stack = __GetExtensionFromHost__(_this).__beginMethodExecution("copyToPurchLine");
+                    stack = __GetExtensionFromHost__(_this).getOrCreateStack("copyToPurchLine");
                     stack.Push(0);
                     TagGenerator_Purch_E2_ExtensionCoCHelper.copyToPurchLineCallBack_0(_this, _purchLine);
                 }
                 finally
                 {
                     stack.Pop();
-                    if (stack.Count <= 0) __GetExtensionFromHost__(_this).__endMethodExecution("copyToPurchLine");
+                    if (stack.Count <= 0) __GetExtensionFromHost__(_this).removeStack("copyToPurchLine");
                 }
             }
             else

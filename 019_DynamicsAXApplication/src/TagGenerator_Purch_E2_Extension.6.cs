@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
                 // Each method name selects its own stack, so handler positions for different
                 // methods do not interfere. The stack is held by the extension attached to this
                 // generator instance, not shared between instances.
-                Stack<int> extensionHandlerStack = TagGenerator_Purch_E2_Extension.__GetExtensionFromHost__(instance).getCoCHandlerStack(methodName);
+                Stack<int> extensionHandlerStack = TagGenerator_Purch_E2_Extension.__GetExtensionFromHost__(instance).getOrCreateStack(methodName);
                 // A missing or empty stack means no handler chain is running for this method, so
                 // the caller falls back to the standard behaviour.
                 if (extensionHandlerStack == null || handlers == null || extensionHandlerStack.Count == 0)

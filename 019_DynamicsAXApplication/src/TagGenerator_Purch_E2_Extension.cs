@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
                 Stack<int> purchasisation365ExtensionPostPrePatternStack = default;
                 try
                 {
-                    purchasisation365ExtensionPostPrePatternStack = __GetExtensionFromHost__(@this).avx("createPurchReqLineRelations");
+                    purchasisation365ExtensionPostPrePatternStack = __GetExtensionFromHost__(@this).getOrCreateStack("createPurchReqLineRelations");
                     purchasisation365ExtensionPostPrePatternStack.Push(0);
                     TagGenerator_Purch_E2_ExtensionCoCHelper.cpp( @this,_purchReqLine);
                 }
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
                     purchasisation365ExtensionPostPrePatternStack.Pop();
                     if(purchasisation365ExtensionPostPrePatternStack.Count <= 0)
                     {
-                        __GetExtensionFromHost__(@this).avy("createPurchReqLineRelations");
+                        __GetExtensionFromHost__(@this).removeStack("createPurchReqLineRelations");
                     }
                 }
             }
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
                 Stack<int> purchasisation365ExtensionPostPrePatternStack = default;
                 try
                 {
-                    purchasisation365ExtensionPostPrePatternStack = __GetExtensionFromHost__(@this).avx("createPurchReqTableRelations");
+                    purchasisation365ExtensionPostPrePatternStack = __GetExtensionFromHost__(@this).getOrCreateStack("createPurchReqTableRelations");
                     purchasisation365ExtensionPostPrePatternStack.Push(0);
                     TagGenerator_Purch_E2_ExtensionCoCHelper.cpq( @this,_purchReqTable);
                 }
@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application
                     purchasisation365ExtensionPostPrePatternStack.Pop();
                     if(purchasisation365ExtensionPostPrePatternStack.Count <= 0)
                     {
-                        __GetExtensionFromHost__(@this).avy("createPurchReqTableRelations");
+                        __GetExtensionFromHost__(@this).removeStack("createPurchReqTableRelations");
                     }
                 }
             }
