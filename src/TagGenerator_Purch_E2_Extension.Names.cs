@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     public sealed partial class TagGenerator_Purch_E2_Extension : XppObjectBase
     {
         public static void avi(TagGenerator_E2 t, PurchReqTable r) { createPurchReqTableRelations_Wrapped(t, r); }
-        public static void createPurchReqLineRelationsCore(TagGenerator_E2 t, PurchReqLine r) { avh(t, r); }
+        public static void createPurchReqLineRelationsCore(TagGenerator_E2 t, PurchReqLine r) { createPurchReqLineRelations_Wrapped(t, r); }
         public static void createPurchReqTableRelationsCore(TagGenerator_E2 t, PurchReqTable r) { createPurchReqTableRelations_Wrapped(t, r); }
         public static void createPurchLineRelationsCore(TagGenerator_E2 t, PurchLine r) { createPurchLineRelations_Wrapped(t, r); }
         public static void createPurchTableRelationsCore(TagGenerator_E2 t, PurchTable r) { createPurchTableRelations_Wrapped(t, r); }
@@ -15,8 +15,7 @@ namespace Dynamics.AX.Application
         public static void createVendPackingSlipTransRelationsCore(TagGenerator_E2 t, VendPackingSlipTrans r) { createVendPackingSlipTransRelations_Wrapped(t, r); }
         public static void createVendPackSlipJourRelationsCore(TagGenerator_E2 t, VendPackingSlipJour r) { createVendPackSlipJourRelations_Wrapped(t, r); }
         public static void copyToPurchReqTableCore(TagGenerator_E2 t, PurchReqTable r) { copyToPurchReqTableNext_110(t, r); }
-        public static void copyToPurchLineNext_110(TagGenerator_E2 t, PurchLine r) { avq(t, r); }
-        public static void copyToPurchLineCore(TagGenerator_E2 t, PurchLine r) { avq(t, r); }
+        public static void copyToPurchLineCore(TagGenerator_E2 t, PurchLine r) { copyToPurchLineNext_110(t, r); }
         public static void copyToPurchTableCore(TagGenerator_E2 t, PurchTable r) { copyToPurchTable(t, r); }
         public static void copyToVendPackingSlipTransCore(TagGenerator_E2 t, VendPackingSlipTrans r) { copyToVendPackingSlipTransCoCHandlerPrePost(t, r); }
         public static void copyToVendPackingSlipJourCore(TagGenerator_E2 t, VendPackingSlipJour r) { copyToVendPackingSlipJourCoCHandlerPrePost(t, r); }

@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 	public sealed partial class TagGenerator_Purch_E2_Extension
 		: global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 	{
-		public static void avq([global::System.Runtime.InteropServices.In] TagGenerator_E2 @this, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.PurchLine _purchLine)
+		public static void copyToPurchLineNext_110([global::System.Runtime.InteropServices.In] TagGenerator_E2 @this, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.PurchLine _purchLine)
 		{
 			global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 			global::Dynamics.AX.Application.DocuRef docuRef = null;

@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
         {
             if(TagGenerator_Purch_E2_ExtensionCoCHelper.createPurchReqLineRelationsList.Count <= 0)
             {
-                TagGenerator_Purch_E2_Extension.avh( @this,_purchReqLine);
+                TagGenerator_Purch_E2_Extension.createPurchReqLineRelations_Wrapped( @this,_purchReqLine);
             }
             else 
             {
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
         }
 
 
-        public static void avh([System.Runtime.InteropServices.InAttribute()] TagGenerator_E2 @this, [System.Runtime.InteropServices.InAttribute()] PurchReqLine _purchReqLine)
+        public static void createPurchReqLineRelations_Wrapped([System.Runtime.InteropServices.InAttribute()] TagGenerator_E2 @this, [System.Runtime.InteropServices.InAttribute()] PurchReqLine _purchReqLine)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs i = default;
             bool e = default;
