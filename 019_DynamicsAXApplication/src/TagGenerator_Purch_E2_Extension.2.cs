@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                 {
                     xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).getOrCreateStack("createPurchLineRelations");
                     xppCoCSkippedInvocationTracker.Push(0);
-                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createPurchLineRelations_Logic(@this, _purchLine);
+                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createPurchLineRelations(@this, _purchLine);
                 }
                 finally
                 {
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
                 {
                     xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).getOrCreateStack("createPurchTableRelations");
                     xppCoCSkippedInvocationTracker.Push(0);
-                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createPurchTableRelations_Logic(@this, _purchTable);
+                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createPurchTableRelations(@this, _purchTable);
                 }
                 finally
                 {
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                 {
                     xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).getOrCreateStack("createVendInvoiceLineRelations");
                     xppCoCSkippedInvocationTracker.Push(0);
-                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createVendInvoiceLineRelations_Logic(@this, _invoiceLine);
+                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createVendInvoiceLineRelations(@this, _invoiceLine);
                 }
                 finally
                 {
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                 {
                     xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).getOrCreateStack("createVendInvoiceTableRelations");
                     xppCoCSkippedInvocationTracker.Push(0);
-                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createVendInvoiceTableRelations_Logic(@this, _invoiceTable);
+                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createVendInvoiceTableRelations(@this, _invoiceTable);
                 }
                 finally
                 {
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
                 {
                     xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).getOrCreateStack("createVendPackingSlipTransRelations");
                     xppCoCSkippedInvocationTracker.Push(0);
-                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createVendPackingSlipTransRelations_Logic(@this, _packSlipTrans);
+                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createVendPackingSlipTransRelations(@this, _packSlipTrans);
                 }
                 finally
                 {
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
                 {
                     xppCoCSkippedInvocationTracker = __GetExtensionFromHost__(@this).getOrCreateStack("createVendPackSlipJourRelations");
                     xppCoCSkippedInvocationTracker.Push(0);
-                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createVendPackSlipJourRelations_Logic(@this, _packslipJour);
+                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createVendPackSlipJourRelations(@this, _packslipJour);
                 }
                 finally
                 {

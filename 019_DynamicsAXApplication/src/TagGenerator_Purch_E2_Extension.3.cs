@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = __GetExtensionFromHost__(_this).getOrCreateStack("copyToPurchReqTable");
                     stack.Push(0);
-                    TagGenerator_Purch_E2_ExtensionCoCHelper.copyToPurchReqTableCallBack_0(_this, _purchReqTable);
+                    TagGenerator_Purch_E2_ExtensionCoCHelper.copyToPurchReqTable(_this, _purchReqTable);
                 }
                 finally
                 {
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = __GetExtensionFromHost__(_this).getOrCreateStack("copyToPurchLine");
                     stack.Push(0);
-                    TagGenerator_Purch_E2_ExtensionCoCHelper.copyToPurchLineCallBack_0(_this, _purchLine);
+                    TagGenerator_Purch_E2_ExtensionCoCHelper.copyToPurchLine(_this, _purchLine);
                 }
                 finally
                 {

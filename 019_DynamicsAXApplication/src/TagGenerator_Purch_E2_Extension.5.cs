@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
                     // to 2, and its pop leaves 1, so the stack is kept until the outer call pops
                     // to 0.
                     stack.Push(0);
-                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.copyToVendPackingSlipTransCoCHandlerCoC(_this, _packSlipTrans);
+                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.copyToVendPackingSlipTrans(_this, _packSlipTrans);
                 }
                 finally
                 {
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = __GetExtensionFromHost__(_this).getOrCreateStack("copyToVendPackingSlipJour");
                     stack.Push(0);
-                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.copyToVendPackingSlipJourCoCHandlerCoC(_this, _packslipJour);
+                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.copyToVendPackingSlipJour(_this, _packslipJour);
                 }
                 finally
                 {
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = __GetExtensionFromHost__(_this).getOrCreateStack("copyToVendInvoiceLine");
                     stack.Push(0);
-                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.copyToVendInvoiceLineCoCHandlerCoC(_this, _invoiceLine);
+                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.copyToVendInvoiceLine(_this, _invoiceLine);
                 }
                 finally
                 {
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = __GetExtensionFromHost__(_this).getOrCreateStack("copyToVendInvoiceTable");
                     stack.Push(0);
-                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.copyToVendInvoiceTableCoCHandlerCoC(_this, _invoiceTable);
+                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.copyToVendInvoiceTable(_this, _invoiceTable);
                 }
                 finally
                 {
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = __GetExtensionFromHost__(_this).getOrCreateStack("copyToVendTrans");
                     stack.Push(0);
-                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.copyToVendTransCoCHandlerCoC(_this, _vendTrans);
+                    TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.copyToVendTrans(_this, _vendTrans);
                 }
                 finally
                 {

@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Dispatches each tag step to handlers registered for the generator's type in list order.
-        /// When none applies, it falls back to the matching Core method of the extension.
+        /// When none applies, it falls back to the matching body method of the extension.
         /// </summary>
         public partial class TagGenerator_Purch_E2_ExtensionCoCHelper
         {
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached only once every applicable handler has been used up, or when none is
                 // registered.
-                TagGenerator_Purch_E2_Extension.createPurchReqLineRelationsCore(instance, PurchReqLine);
+                TagGenerator_Purch_E2_Extension.createPurchReqLineRelations_Wrapped(instance, PurchReqLine);
             }
 
             [DebuggerHidden]
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
                     createPurchReqTableRelationsList[index](instance, PurchReqTable);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.createPurchReqTableRelationsCore(instance, PurchReqTable);
+                TagGenerator_Purch_E2_Extension.createPurchReqTableRelations_Wrapped(instance, PurchReqTable);
             }
 
             [DebuggerHidden]
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
                     createPurchLineRelationsList[index](instance, PurchLine);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.createPurchLineRelationsCore(instance, PurchLine);
+                TagGenerator_Purch_E2_Extension.createPurchLineRelations_Wrapped(instance, PurchLine);
             }
 
             [DebuggerHidden]
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                     createPurchTableRelationsList[index](instance, PurchTable);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.createPurchTableRelationsCore(instance, PurchTable);
+                TagGenerator_Purch_E2_Extension.createPurchTableRelations_Wrapped(instance, PurchTable);
             }
 
             [DebuggerHidden]
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
                     createVendInvoiceLineRelationsList[index](instance, VendInvoiceInfoLine);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.createVendInvoiceLineRelationsCore(instance, VendInvoiceInfoLine);
+                TagGenerator_Purch_E2_Extension.createVendInvoiceLineRelations_Wrapped(instance, VendInvoiceInfoLine);
             }
 
             [DebuggerHidden]
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
                     createVendInvoiceTableRelationsList[index](instance, VendInvoiceInfoTable);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.createVendInvoiceTableRelationsCore(instance, VendInvoiceInfoTable);
+                TagGenerator_Purch_E2_Extension.createVendInvoiceTableRelations_Wrapped(instance, VendInvoiceInfoTable);
             }
 
             [DebuggerHidden]
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
                     createVendPackingSlipTransRelationsList[index](instance, VendPackingSlipTrans);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.createVendPackingSlipTransRelationsCore(instance, VendPackingSlipTrans);
+                TagGenerator_Purch_E2_Extension.createVendPackingSlipTransRelations_Wrapped(instance, VendPackingSlipTrans);
             }
 
             [DebuggerHidden]
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
                     createVendPackSlipJourRelationsList[index](instance, VendPackingSlipJour);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelationsCore(instance, VendPackingSlipJour);
+                TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelations_Wrapped(instance, VendPackingSlipJour);
             }
 
             [DebuggerHidden]
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
                     copyToPurchReqTableList[index](instance, copyFromPurchReqTable);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.copyToPurchReqTableCore(instance, copyFromPurchReqTable);
+                TagGenerator_Purch_E2_Extension.copyToPurchReqTableNext_110(instance, copyFromPurchReqTable);
             }
 
             [DebuggerHidden]
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
                     copyToPurchLineList[index](instance, copyFromPurchLine);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.copyToPurchLineCore(instance, copyFromPurchLine);
+                TagGenerator_Purch_E2_Extension.copyToPurchLineNext_110(instance, copyFromPurchLine);
             }
 
             [DebuggerHidden]
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                     copyToPurchTableList[index](instance, copyFromPurchTable);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.copyToPurchTableCore(instance, copyFromPurchTable);
+                TagGenerator_Purch_E2_Extension.copyToPurchTable(instance, copyFromPurchTable);
             }
 
             [DebuggerHidden]
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                     copyToVendPackingSlipTransList[index](instance, _vendPackingSlipTrans);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.copyToVendPackingSlipTransCore(instance, _vendPackingSlipTrans);
+                TagGenerator_Purch_E2_Extension.copyToVendPackingSlipTransCoCHandlerPrePost(instance, _vendPackingSlipTrans);
             }
 
             [DebuggerHidden]
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                     copyToVendPackingSlipJourList[index](instance, _VendPackingSlipJour);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.copyToVendPackingSlipJourCore(instance, _VendPackingSlipJour);
+                TagGenerator_Purch_E2_Extension.copyToVendPackingSlipJourCoCHandlerPrePost(instance, _VendPackingSlipJour);
             }
 
             [DebuggerHidden]
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
                     copyToVendInvoiceLineList[index](instance, _vendInvoiceInfoLine);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.copyToVendInvoiceLineCore(instance, _vendInvoiceInfoLine);
+                TagGenerator_Purch_E2_Extension.copyToVendInvoiceLineCoCHandlerPrePost(instance, _vendInvoiceInfoLine);
             }
 
             [DebuggerHidden]
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                     copyToVendInvoiceTableList[index](instance, _vendInvoiceInfoTable);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.copyToVendInvoiceTableCore(instance, _vendInvoiceInfoTable);
+                TagGenerator_Purch_E2_Extension.copyToVendInvoiceTableCoCHandlerPrePost(instance, _vendInvoiceInfoTable);
             }
 
             [DebuggerHidden]
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
                     copyToVendTransList[index](instance, _vendTrans);
                     return;
                 }
-                TagGenerator_Purch_E2_Extension.copyToVendTransCore(instance, _vendTrans);
+                TagGenerator_Purch_E2_Extension.copyToVendTransCoCHandlerPrePost(instance, _vendTrans);
             }
             #endregion
         }

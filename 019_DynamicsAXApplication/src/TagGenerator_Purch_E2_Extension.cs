@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
                 {
                     purchasisation365ExtensionPostPrePatternStack = __GetExtensionFromHost__(@this).getOrCreateStack("createPurchReqLineRelations");
                     purchasisation365ExtensionPostPrePatternStack.Push(0);
-                    TagGenerator_Purch_E2_ExtensionCoCHelper.cpp( @this,_purchReqLine);
+                    TagGenerator_Purch_E2_ExtensionCoCHelper.createPurchReqLineRelations( @this,_purchReqLine);
                 }
                 finally
                 {
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
         {
             if(TagGenerator_Purch_E2_ExtensionCoCHelper.createPurchReqTableRelationsList.Count <= 0)
             {
-                TagGenerator_Purch_E2_Extension.avi( @this,_purchReqTable);
+                TagGenerator_Purch_E2_Extension.createPurchReqTableRelations_Wrapped( @this,_purchReqTable);
             }
             else 
             {
@@ -535,7 +535,7 @@ namespace Dynamics.AX.Application
                 {
                     purchasisation365ExtensionPostPrePatternStack = __GetExtensionFromHost__(@this).getOrCreateStack("createPurchReqTableRelations");
                     purchasisation365ExtensionPostPrePatternStack.Push(0);
-                    TagGenerator_Purch_E2_ExtensionCoCHelper.cpq( @this,_purchReqTable);
+                    TagGenerator_Purch_E2_ExtensionCoCHelper.createPurchReqTableRelations( @this,_purchReqTable);
                 }
                 finally
                 {
