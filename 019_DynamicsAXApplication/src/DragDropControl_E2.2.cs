@@ -17,13 +17,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::RefreshDocuContext", 157u);
                 publisherScoped = ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.RefreshDocuContext", 2, "Fenvaza");
-                if (preEventHandler05 != null || postEventHandler05 != null)
+                if (RefreshDocuContextPreHandler != null || RefreshDocuContextPostHandler != null)
                 {
                     preParms = new XppPrePostArgs(this);
-                    if (preEventHandler05 != null)
+                    if (RefreshDocuContextPreHandler != null)
                     {
                         preParms.addArg("_controlName", _controlName);
-                        preEventHandler05(preParms);
+                        RefreshDocuContextPreHandler(preParms);
                         _controlName = CastHelper.ObjectToString(preParms.getArg("_controlName"));
                     }
                 }
@@ -56,11 +56,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                if (postEventHandler05 != null)
+                if (RefreshDocuContextPostHandler != null)
                 {
                     preParms.setArg("_controlName", _controlName);
                     preParms.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    postEventHandler05(preParms);
+                    RefreshDocuContextPostHandler(preParms);
                 }
             }
             finally
@@ -191,20 +191,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::applyBuild", 220u);
                 publisherScoped = ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.applyBuild", 2, "Fenvaza");
-                if (preEventHandler06 != null || postEventHandler06 != null)
+                if (applyBuildPreHandler != null || applyBuildPostHandler != null)
                 {
                     preParms = new XppPrePostArgs(this);
-                    if (preEventHandler06 != null)
+                    if (applyBuildPreHandler != null)
                     {
-                        preEventHandler06(preParms);
+                        applyBuildPreHandler(preParms);
                     }
                 }
                 base.applyBuild();
                 this.setFormName();
-                if (postEventHandler06 != null)
+                if (applyBuildPostHandler != null)
                 {
                     preParms.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    postEventHandler06(preParms);
+                    applyBuildPostHandler(preParms);
                 }
             }
             finally
@@ -252,12 +252,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::setFormName", 235u);
                 publisherScoped = ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.setFormName", 2, "Fenvaza");
-                if (preEventHandler07 != null || postEventHandler07 != null)
+                if (setFormNamePreHandler != null || setFormNamePostHandler != null)
                 {
                     preParms = new XppPrePostArgs(this);
-                    if (preEventHandler07 != null)
+                    if (setFormNamePreHandler != null)
                     {
-                        preEventHandler07(preParms);
+                        setFormNamePreHandler(preParms);
                     }
                 }
                 FormRun formRun_;
@@ -272,10 +272,10 @@ namespace Dynamics.AX.Application
                 {
                     this.parmFormName(CastHelper.ObjectToString(XppObjectBase.MakeReflectionCallOnObjectType(caller, "name", new object[0])));
                 }
-                if (postEventHandler07 != null)
+                if (setFormNamePostHandler != null)
                 {
                     preParms.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    postEventHandler07(preParms);
+                    setFormNamePostHandler(preParms);
                 }
             }
             finally

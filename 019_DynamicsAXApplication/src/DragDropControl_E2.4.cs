@@ -45,16 +45,16 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::attachDocument", 1089u);
                 var_enterScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.attachDocument", 2, "Fenvaza");
                 // Run 'pre' event handlers
-                if ((preEventHandler08 != null) || (postEventHandler08 != null))
+                if ((attachDocumentPreHandler != null) || (attachDocumentPostHandler != null))
                 {
                     var_xppPrePostArgs = new XppPrePostArgs(this);
-                    if (preEventHandler08 != null)
+                    if (attachDocumentPreHandler != null)
                     {
                         var_xppPrePostArgs.addArg("_stream", _stream);
                         var_xppPrePostArgs.addArg("_fileName", _fileName);
                         var_xppPrePostArgs.addArg("_controlName", _controlName);
                         var_xppPrePostArgs.addArg("_uniqueId", _uniqueId);
-                        preEventHandler08(var_xppPrePostArgs);
+                        attachDocumentPreHandler(var_xppPrePostArgs);
                         _stream = (Stream)var_xppPrePostArgs.getArg("_stream");
                         _fileName = CastHelper.ObjectToString(var_xppPrePostArgs.getArg("_fileName"));
                         _controlName = CastHelper.ObjectToString(var_xppPrePostArgs.getArg("_controlName"));
@@ -228,17 +228,17 @@ namespace Dynamics.AX.Application
                         Global.info(PredefinedFunctions.strfmt("Uploaded File '%1'", new object[] { _fileName }));
                     }
                 }
-                // var_xppPrePostArgs is created only when preEventHandler08 or postEventHandler08 is set, so it is not null
+                // var_xppPrePostArgs is created only when attachDocumentPreHandler or attachDocumentPostHandler is set, so it is not null
                 // here. The post handler sees the arguments as they are after any changes made by
                 // the pre handler and the file name cleanup.
-                if (postEventHandler08 != null)
+                if (attachDocumentPostHandler != null)
                 {
                     var_xppPrePostArgs.setArg("_stream", _stream);
                     var_xppPrePostArgs.setArg("_fileName", _fileName);
                     var_xppPrePostArgs.setArg("_controlName", _controlName);
                     var_xppPrePostArgs.setArg("_uniqueId", _uniqueId);
                     var_xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    postEventHandler08(var_xppPrePostArgs);
+                    attachDocumentPostHandler(var_xppPrePostArgs);
                 }
             }
             finally
@@ -480,13 +480,13 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::overrideDocuType", 1306u);
                 var_enterScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.overrideDocuType", 2, "Fenvaza");
                 // Run 'pre' event handlers
-                if ((preEventHandler09 != null) || (postEventHandler09 != null))
+                if ((overrideDocuTypePreHandler != null) || (overrideDocuTypePostHandler != null))
                 {
                     var_xppPrePostArgs = new XppPrePostArgs(this);
-                    if (preEventHandler09 != null)
+                    if (overrideDocuTypePreHandler != null)
                     {
                         var_xppPrePostArgs.addArg("_docuTypeId", EdtHelper.GetEdtStringTruncated(_docuTypeId, "DocuTypeId"));
-                        preEventHandler09(var_xppPrePostArgs);
+                        overrideDocuTypePreHandler(var_xppPrePostArgs);
                         _docuTypeId = CastHelper.ObjectToString(var_xppPrePostArgs.getArg("_docuTypeId"));
                     }
                 }
@@ -533,14 +533,14 @@ namespace Dynamics.AX.Application
                     result = _docuTypeId;
                 }
 
-                if (postEventHandler09 != null)
+                if (overrideDocuTypePostHandler != null)
                 {
                     // The post handler gets the incoming ID after the pre handler's changes, and
                     // the return value is set separately.
                     var_xppPrePostArgs.setArg("_docuTypeId", _docuTypeId);
                     var_xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     var_xppPrePostArgs.setReturnValue(result);
-                    postEventHandler09(var_xppPrePostArgs);
+                    overrideDocuTypePostHandler(var_xppPrePostArgs);
                     result = CastHelper.ObjectToString(var_xppPrePostArgs.getReturnValue());
                 }
             }

@@ -22,15 +22,15 @@ namespace Dynamics.AX.Application
                 // Pre and post handler arguments share one args object, which is created only when
                 // at least one handler exists. The post branch relies on it having been created
                 // here.
-                if ((object) DragDropControl_E2.preEventHandler10 != null || (object) DragDropControl_E2.postEventHandler10 != null)
+                if ((object) DragDropControl_E2.createDocuRefFromDataSourcePreHandler != null || (object) DragDropControl_E2.createDocuRefFromDataSourcePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.preEventHandler10 != null)
+                    if ((object) DragDropControl_E2.createDocuRefFromDataSourcePreHandler != null)
                     {
                         prePostArgs.addArg("fds", fds);
                         prePostArgs.addArg("_fileName", _fileName);
-                        DragDropControl_E2.preEventHandler10(prePostArgs);
+                        DragDropControl_E2.createDocuRefFromDataSourcePreHandler(prePostArgs);
                         // The pre handler may replace both arguments, so the values read back here
                         // are the ones passed on.
                         fds = (FormDataSource) prePostArgs.getArg("fds");
@@ -46,13 +46,13 @@ namespace Dynamics.AX.Application
                 docuRef = this.createDocuRefFromCommon(cursor, _fileName, false);
                 result = docuRef;
 
-                if ((object) DragDropControl_E2.postEventHandler10 != null)
+                if ((object) DragDropControl_E2.createDocuRefFromDataSourcePostHandler != null)
                 {
                     prePostArgs.setArg("fds", fds);
                     prePostArgs.setArg("_fileName", _fileName);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    DragDropControl_E2.postEventHandler10(prePostArgs);
+                    DragDropControl_E2.createDocuRefFromDataSourcePostHandler(prePostArgs);
                     object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
                     // A return value that is exactly the base Common type, or null, is treated as
                     // empty, and the result becomes a DocuRef with a null cursor instead of null.
@@ -124,13 +124,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::initDocuRef", 1324u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.initDocuRef", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.preEventHandler11 != null || (object) DragDropControl_E2.postEventHandler11 != null)
+                if ((object) DragDropControl_E2.initDocuRefPreHandler != null || (object) DragDropControl_E2.initDocuRefPostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((object) DragDropControl_E2.preEventHandler11 != null)
+                    if ((object) DragDropControl_E2.initDocuRefPreHandler != null)
                     {
                         prePostArgs.addArg("_docuref", _docuref);
-                        DragDropControl_E2.preEventHandler11(prePostArgs);
+                        DragDropControl_E2.initDocuRefPreHandler(prePostArgs);
                         object argValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getArg("_docuref"));
                         // This follows the same rule as the return value: a handler that clears
                         // _docuref leaves an empty DocuRef with a null cursor, never null.
@@ -150,12 +150,12 @@ namespace Dynamics.AX.Application
                 // only from handlers or extensions.
                 DocuRef docuref = _docuref;
 
-                if ((object) DragDropControl_E2.postEventHandler11 != null)
+                if ((object) DragDropControl_E2.initDocuRefPostHandler != null)
                 {
                     prePostArgs.setArg("_docuref", _docuref);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(docuref);
-                    DragDropControl_E2.postEventHandler11(prePostArgs);
+                    DragDropControl_E2.initDocuRefPostHandler(prePostArgs);
                     object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
                     Microsoft.Dynamics.Ax.Xpp.Common returnCommon = (returnValue != null && returnValue.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)) ? returnValue as Microsoft.Dynamics.Ax.Xpp.Common : null;
                     if (returnCommon != null)
@@ -226,15 +226,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::createDocuRefFromCommon", 1375u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.createDocuRefFromCommon", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.preEventHandler12 != null || (object) DragDropControl_E2.postEventHandler12 != null)
+                if ((object) DragDropControl_E2.createDocuRefFromCommonPreHandler != null || (object) DragDropControl_E2.createDocuRefFromCommonPostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.preEventHandler12 != null)
+                    if ((object) DragDropControl_E2.createDocuRefFromCommonPreHandler != null)
                     {
                         prePostArgs.addArg("record", record);
                         prePostArgs.addArg("_fileName", _fileName);
-                        DragDropControl_E2.preEventHandler12(prePostArgs);
+                        DragDropControl_E2.createDocuRefFromCommonPreHandler(prePostArgs);
 
                         // Unlike the checks on return values, any non-null Common from the pre
                         // handler is accepted here. A null becomes an empty Common with a null
@@ -320,13 +320,13 @@ namespace Dynamics.AX.Application
                 dr.insert();
                 result = dr;
 
-                if ((object) DragDropControl_E2.postEventHandler12 != null)
+                if ((object) DragDropControl_E2.createDocuRefFromCommonPostHandler != null)
                 {
                     prePostArgs.setArg("record", record);
                     prePostArgs.setArg("_fileName", _fileName);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    DragDropControl_E2.postEventHandler12(prePostArgs);
+                    DragDropControl_E2.createDocuRefFromCommonPostHandler(prePostArgs);
                     object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
                     Microsoft.Dynamics.Ax.Xpp.Common returnCommon = (returnValue != null && returnValue.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)) ? returnValue as Microsoft.Dynamics.Ax.Xpp.Common : null;
                     if (returnCommon != null)
@@ -393,22 +393,22 @@ namespace Dynamics.AX.Application
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.finalize", 2, "Fenvaza");
                 // The args object exists only when a pre or post handler is registered, and the
                 // post handler uses the same instance.
-                if ((object) DragDropControl_E2.preEventHandler13 != null || (object) DragDropControl_E2.postEventHandler13 != null)
+                if ((object) DragDropControl_E2.finalizePreHandler != null || (object) DragDropControl_E2.finalizePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.preEventHandler13 != null)
+                    if ((object) DragDropControl_E2.finalizePreHandler != null)
                     {
-                        DragDropControl_E2.preEventHandler13(prePostArgs);
+                        DragDropControl_E2.finalizePreHandler(prePostArgs);
                     }
                 }
 
                 Global.info("finalize");
 
-                if ((object) DragDropControl_E2.postEventHandler13 != null)
+                if ((object) DragDropControl_E2.finalizePostHandler != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    DragDropControl_E2.postEventHandler13(prePostArgs);
+                    DragDropControl_E2.finalizePostHandler(prePostArgs);
                 }
             }
             finally
@@ -460,16 +460,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::setFileUploadStrategyInstance", 1418u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.setFileUploadStrategyInstance", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.preEventHandler14 != null || (object) DragDropControl_E2.postEventHandler14 != null)
+                if ((object) DragDropControl_E2.setFileUploadStrategyInstancePreHandler != null || (object) DragDropControl_E2.setFileUploadStrategyInstancePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.preEventHandler14 != null)
+                    if ((object) DragDropControl_E2.setFileUploadStrategyInstancePreHandler != null)
                     {
                         // The pre handler receives the truncated class name, and its result is
                         // truncated again further down.
                         prePostArgs.addArg("baseFileUploadStrategyClassName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(baseFileUploadStrategyClassName, (string) "ClassName"));
-                        DragDropControl_E2.preEventHandler14(prePostArgs);
+                        DragDropControl_E2.setFileUploadStrategyInstancePreHandler(prePostArgs);
                         baseFileUploadStrategyClassName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("baseFileUploadStrategyClassName"));
                     }
                 }
@@ -522,13 +522,13 @@ namespace Dynamics.AX.Application
                     this.isFileTypesFilterValid(this.checkSubFileTypesAccepted(baseFileUploadStrategy.allowedFileTypes(), this.fileTypesAccepted()));
                 }
 
-                if ((object) DragDropControl_E2.postEventHandler14 != null)
+                if ((object) DragDropControl_E2.setFileUploadStrategyInstancePostHandler != null)
                 {
                     // The post handler receives the name after truncation and any change made by
                     // the pre handler, whether or not the strategy was valid.
                     prePostArgs.setArg("baseFileUploadStrategyClassName", baseFileUploadStrategyClassName);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    DragDropControl_E2.postEventHandler14(prePostArgs);
+                    DragDropControl_E2.setFileUploadStrategyInstancePostHandler(prePostArgs);
                 }
             }
             finally
@@ -585,14 +585,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::getUploadedFile", 1438u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.getUploadedFile", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.preEventHandler15 != null || (object) DragDropControl_E2.postEventHandler15 != null)
+                if ((object) DragDropControl_E2.getUploadedFilePreHandler != null || (object) DragDropControl_E2.getUploadedFilePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.preEventHandler15 != null)
+                    if ((object) DragDropControl_E2.getUploadedFilePreHandler != null)
                     {
                         prePostArgs.addArg("_deleteFile", _deleteFile);
-                        DragDropControl_E2.preEventHandler15(prePostArgs);
+                        DragDropControl_E2.getUploadedFilePreHandler(prePostArgs);
                         _deleteFile = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(prePostArgs.getArg("_deleteFile"));
                     }
                 }
@@ -616,14 +616,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if ((object) DragDropControl_E2.postEventHandler15 != null)
+                if ((object) DragDropControl_E2.getUploadedFilePostHandler != null)
                 {
                     // The post handler sees the _deleteFile value actually used, including any
                     // change made by the pre handler.
                     prePostArgs.setArg("_deleteFile", _deleteFile);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    DragDropControl_E2.postEventHandler15(prePostArgs);
+                    DragDropControl_E2.getUploadedFilePostHandler(prePostArgs);
                     // The post handler's return value always replaces the stream, so a handler
                     // that returns nothing turns a valid result into null.
                     result = (Stream) prePostArgs.getReturnValue();

@@ -27,26 +27,26 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.OnUploadCompletedE2", 2, "Fenvaza");
 
                 // The args object is built only when a pre or post handler exists, and the post
-                // block below relies on it having been built here whenever postEventHandler16 is set.
-                if (preEventHandler16 != null || postEventHandler16 != null)
+                // block below relies on it having been built here whenever OnUploadCompletedE2PostHandler is set.
+                if (OnUploadCompletedE2PreHandler != null || OnUploadCompletedE2PostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (preEventHandler16 != null)
+                    if (OnUploadCompletedE2PreHandler != null)
                     {
-                        preEventHandler16.Invoke(xppPrePostArgs);
+                        OnUploadCompletedE2PreHandler.Invoke(xppPrePostArgs);
                     }
                 }
 
                 // This method is called when uploaded is completed
                 this.OnUploadCompleted();
 
-                if (postEventHandler16 != null)
+                if (OnUploadCompletedE2PostHandler != null)
                 {
                     // The same args object the pre handler received is switched to post mode and
                     // reused, so anything the pre handler stored on it is visible to the post
                     // handler.
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    postEventHandler16.Invoke(xppPrePostArgs);
+                    OnUploadCompletedE2PostHandler.Invoke(xppPrePostArgs);
                 }
             }
             finally
@@ -112,13 +112,13 @@ namespace Dynamics.AX.Application
                 XppTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::fileNameE2", 1509u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.fileNameE2", 2, "Fenvaza");
 
-                if (preEventHandler17 != null || postEventHandler17 != null)
+                if (fileNameE2PreHandler != null || fileNameE2PostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (preEventHandler17 != null)
+                    if (fileNameE2PreHandler != null)
                     {
                         xppPrePostArgs.addArg("_value", _value);
-                        preEventHandler17.Invoke(xppPrePostArgs);
+                        fileNameE2PreHandler.Invoke(xppPrePostArgs);
                         // The pre handler may replace the incoming value, so the replaced value is
                         // what gets stored and passed on.
                         _value = xppPrePostArgs.getArg("_value");
@@ -180,12 +180,12 @@ namespace Dynamics.AX.Application
                 // so on a set it reflects whatever setValueOrBinding stored.
                 returnValue = CastHelper.ObjectToString(this.fileNameProperty.parmValue());
 
-                if (postEventHandler17 != null)
+                if (fileNameE2PostHandler != null)
                 {
                     xppPrePostArgs.setArg("_value", _value);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
-                    postEventHandler17.Invoke(xppPrePostArgs);
+                    fileNameE2PostHandler.Invoke(xppPrePostArgs);
                     returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -283,13 +283,13 @@ namespace Dynamics.AX.Application
                 XppTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::fileUploadResultE2", 1563u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.fileUploadResultE2", 2, "Fenvaza");
 
-                if (preEventHandler18 != null || postEventHandler18 != null)
+                if (fileUploadResultE2PreHandler != null || fileUploadResultE2PostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (preEventHandler18 != null)
+                    if (fileUploadResultE2PreHandler != null)
                     {
                         xppPrePostArgs.addArg("_value", _value);
-                        preEventHandler18.Invoke(xppPrePostArgs);
+                        fileUploadResultE2PreHandler.Invoke(xppPrePostArgs);
                         _value = xppPrePostArgs.getArg("_value");
                     }
                 }
@@ -340,12 +340,12 @@ namespace Dynamics.AX.Application
 
                 returnValue = CastHelper.ObjectToString(this.fileUploadResultProperty.parmValue());
 
-                if (postEventHandler18 != null)
+                if (fileUploadResultE2PostHandler != null)
                 {
                     xppPrePostArgs.setArg("_value", _value);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
-                    postEventHandler18.Invoke(xppPrePostArgs);
+                    fileUploadResultE2PostHandler.Invoke(xppPrePostArgs);
                     returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -394,13 +394,13 @@ namespace Dynamics.AX.Application
                     _value = this.maxFileSizeInMegaBytesProperty.parmValue();
                 }
 
-                if (preEventHandler19 != null || postEventHandler19 != null)
+                if (maxFileSizePreHandler != null || maxFileSizePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (preEventHandler19 != null)
+                    if (maxFileSizePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_value", _value);
-                        preEventHandler19.Invoke(xppPrePostArgs);
+                        maxFileSizePreHandler.Invoke(xppPrePostArgs);
                         _value = xppPrePostArgs.getArg("_value");
                     }
                 }
@@ -421,12 +421,12 @@ namespace Dynamics.AX.Application
                     returnValue = limitedMaxFileSize;
                 }
 
-                if (postEventHandler19 != null)
+                if (maxFileSizePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_value", _value);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
-                    postEventHandler19.Invoke(xppPrePostArgs);
+                    maxFileSizePostHandler.Invoke(xppPrePostArgs);
                     // A post handler can replace the licence-based limit, so the value returned is
                     // whatever it leaves as the return value, converted back to a real.
                     returnValue = CastHelper.ObjectToReal(xppPrePostArgs.getReturnValue());
@@ -480,12 +480,12 @@ namespace Dynamics.AX.Application
                 XppTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::OnUploadAttemptStarted", 1644u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.OnUploadAttemptStarted", 2, "Fenvaza");
 
-                if (preEventHandler20 != null || postEventHandler20 != null)
+                if (OnUploadAttemptStartedPreHandler != null || OnUploadAttemptStartedPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (preEventHandler20 != null)
+                    if (OnUploadAttemptStartedPreHandler != null)
                     {
-                        preEventHandler20.Invoke(xppPrePostArgs);
+                        OnUploadAttemptStartedPreHandler.Invoke(xppPrePostArgs);
                     }
                 }
 
@@ -529,10 +529,10 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (postEventHandler20 != null)
+                if (OnUploadAttemptStartedPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    postEventHandler20.Invoke(xppPrePostArgs);
+                    OnUploadAttemptStartedPostHandler.Invoke(xppPrePostArgs);
                 }
             }
             finally
