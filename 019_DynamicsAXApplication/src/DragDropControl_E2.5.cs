@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     public partial class DragDropControl_E2 : FileUpload
     {
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public DocuRef createDocuRefFromDataSourceImpl(FormDataSource fds, string _fileName, bool e = true)
+        public DocuRef createDocuRefFromDataSourceImpl(FormDataSource fds, string _fileName, bool _defaultFileName = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -183,9 +183,9 @@ namespace Dynamics.AX.Application
         
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public virtual DocuRef createDocuRefFromCommon(Microsoft.Dynamics.Ax.Xpp.Common record, string _fileName, bool e = true)
+        public virtual DocuRef createDocuRefFromCommon(Microsoft.Dynamics.Ax.Xpp.Common record, string _fileName, bool _defaultFileName = true)
         {
-            if(e)
+            if(_defaultFileName)
             {
                 _fileName = "";
             }
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
             // only when at least one is registered.
             if(DragDropControl_E2CoCHelper.createDocuRefFromCommonList.Count <= 0)
             {
-                return this.createDocuRefFromCommon_Original(record, _fileName, e);
+                return this.createDocuRefFromCommon_Original(record, _fileName, _defaultFileName);
             }
 
             Stack<int> cs = default(Stack<int>);
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
             {
                 cs = this.getChainOfCommandStack("createDocuRefFromCommon");
                 cs.Push(0);
-                return DragDropControl_E2.DragDropControl_E2CoCHelper.createDocuRefFromCommon(this, record, _fileName, e);
+                return DragDropControl_E2.DragDropControl_E2CoCHelper.createDocuRefFromCommon(this, record, _fileName, _defaultFileName);
             }
             finally
             {
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public DocuRef createDocuRefFromCommon_Original(Microsoft.Dynamics.Ax.Xpp.Common record, string _fileName, bool e = true)
+        public DocuRef createDocuRefFromCommon_Original(Microsoft.Dynamics.Ax.Xpp.Common record, string _fileName, bool _defaultFileName = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             DocuRef existingDocuRef = default(DocuRef);
@@ -543,9 +543,9 @@ namespace Dynamics.AX.Application
         
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override Stream getUploadedFile(bool _deleteFile, bool e = true)
+        public override Stream getUploadedFile(bool _deleteFile, bool _defaultDeleteFile = true)
         {
-            if(e)
+            if(_defaultDeleteFile)
             {
                 _deleteFile = false;
             }
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application
             // the value the caller passed.
             if(DragDropControl_E2CoCHelper.getUploadedFileList.Count <= 0)
             {
-                return this.getUploadedFile_Original(_deleteFile, e);
+                return this.getUploadedFile_Original(_deleteFile, _defaultDeleteFile);
             }
 
             Stack<int> cs = default(Stack<int>);
@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application
             {
                 cs = this.getChainOfCommandStack("getUploadedFile");
                 cs.Push(0);
-                return DragDropControl_E2.DragDropControl_E2CoCHelper.getUploadedFile(this, _deleteFile, e);
+                return DragDropControl_E2.DragDropControl_E2CoCHelper.getUploadedFile(this, _deleteFile, _defaultDeleteFile);
             }
             finally
             {
@@ -575,7 +575,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public Stream getUploadedFile_Original(bool _deleteFile, bool e = true)
+        public Stream getUploadedFile_Original(bool _deleteFile, bool _defaultDeleteFile = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool publisherScopeEntered = false;
