@@ -486,25 +486,25 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 		
-		private System.Collections.Generic.Stack<int> getChainStack(string e)
+		private System.Collections.Generic.Stack<int> getChainStack(string methodName)
 		{
 			if (this.chainStacks == null)
 			{
 				this.chainStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
 			}
 			System.Collections.Generic.Stack<int> result;
-			if (this.chainStacks.TryGetValue(e, out result))
+			if (this.chainStacks.TryGetValue(methodName, out result))
 			{
 				return result;
 			}
 			result = new System.Collections.Generic.Stack<int>();
-			this.chainStacks.Add(e, result);
+			this.chainStacks.Add(methodName, result);
 			return result;
 		}
 		
-		private void removeChainStack(string e)
+		private void removeChainStack(string methodName)
 		{
-			this.chainStacks.Remove(e);
+			this.chainStacks.Remove(methodName);
 		}
 	}
 }
