@@ -310,7 +310,7 @@ namespace Tests
             Assert.Equal(new[] { "DragDropFormPart_E2" }, PartsOf("LedgerJournalTransDaily"));
             FormRun part = HostForms.Parts(HostForms.Find("LedgerJournalTransDaily")).Single();
             DragDropControl_E2 control = (DragDropControl_E2)HostForms.Control(part, "DragDropControl_E21");
-            Assert.Equal("LedgerJournalTransDaily", control.parmFormName());
+            Assert.Equal("LedgerJournalTransDaily", control.parmFormName(null, true));
             // The part stands on the form's record: the journal line.
             Assert.Equal(host.Record("line").RecId, ((FormDataSource)part.dataSource("Common")).cursor().RecId);
         }

@@ -1075,12 +1075,12 @@ namespace Dynamics.AX.Application.Forms
                     )
                     {
                         this.DragDropControl_E21.enabled(false);
-                        this.DragDropControl_E21.parmDocCursorEnabled(0);
+                        this.DragDropControl_E21.parmDocCursorEnabled(0, false);
                     }
                     else
                     {
                         this.DragDropControl_E21.enabled(true);
-                        this.DragDropControl_E21.parmDocCursorEnabled(1);
+                        this.DragDropControl_E21.parmDocCursorEnabled(1, false);
                     }
                 }
 

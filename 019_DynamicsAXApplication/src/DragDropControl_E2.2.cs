@@ -266,11 +266,11 @@ namespace Dynamics.AX.Application
                 caller = formRun_.args().caller();
                 if (!TrueFalseHelper.TrueFalse(caller))
                 {
-                    this.parmFormName(this.formRun().name());
+                    this.parmFormName(this.formRun().name(), false);
                 }
                 else
                 {
-                    this.parmFormName(CastHelper.ObjectToString(XppObjectBase.MakeReflectionCallOnObjectType(caller, "name", new object[0])));
+                    this.parmFormName(CastHelper.ObjectToString(XppObjectBase.MakeReflectionCallOnObjectType(caller, "name", new object[0])), false);
                 }
                 if (setFormNamePostHandler != null)
                 {

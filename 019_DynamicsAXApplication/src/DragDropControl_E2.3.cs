@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
                     // Nothing is attached unless the record has a non-zero RecId.
                     if (TrueFalseHelper.TrueFalse(formRecord.RecId))
                     {
-                        uploadDocuRef = this.createDocuRefFromCommon(formRecord, _fileName);
+                        uploadDocuRef = this.createDocuRefFromCommon(formRecord, _fileName, false);
                         docuAction = (DocuActionFile)DocuAction.newDocuRef(uploadDocuRef);
                         fileNameWithoutExt = PredefinedFunctions.GetNullString();
                         fileExt = PredefinedFunctions.GetNullString();

@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
                             }
                         }
 
-                        DocuRef newDocuRef = this.createDocuRefFromCommon(docuRecord, _fileName);
+                        DocuRef newDocuRef = this.createDocuRefFromCommon(docuRecord, _fileName, false);
 
                         // Make sure the specified doc type exists.
                         if (!DocuType.exist(newDocuRef.TypeId))
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                     Common docuRecord = DragDropDocTable_E2.find(_uniqueId);
                     if (TrueFalseHelper.TrueFalse(docuRecord.RecId))
                     {
-                        DocuRef newDocuRef = this.createDocuRefFromCommon(docuRecord, _fileName);
+                        DocuRef newDocuRef = this.createDocuRefFromCommon(docuRecord, _fileName, false);
                         DocuActionFile docuAction = (DocuActionFile)DocuAction.newDocuRef(newDocuRef);
 
                         string fileExt = PredefinedFunctions.GetNullString();

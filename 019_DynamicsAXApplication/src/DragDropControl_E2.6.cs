@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
                                         resultConfigItf.parmFileUploadStrategy(fileUploadStrategyitf);
                                     }
                                 }
-                                this.attachDocument(baseFileUploadResult.openResult(), baseFileUploadResult.getFileName());
+                                this.attachDocument(baseFileUploadResult.openResult(), baseFileUploadResult.getFileName(), "", "", true, true);
                             }
                         }
                     }
@@ -622,63 +622,63 @@ namespace Dynamics.AX.Application
         {
             // The string from form metadata is converted to a string value before it is passed to
             // parmFormName, and the input string is returned unchanged.
-            this.parmFormName(CastHelper.ObjectToString(FormControlUtil.convertStrToValue(Microsoft.Dynamics.Ax.Xpp.Types.String, _value, 0)));
+            this.parmFormName(CastHelper.ObjectToString(FormControlUtil.convertStrToValue(Microsoft.Dynamics.Ax.Xpp.Types.String, _value, 0)), false);
             return _value;
         }
 
         public string __parmFormName()
         {
-            return FormControlUtil.convertValueToStr(Microsoft.Dynamics.Ax.Xpp.Types.String, this.parmFormName(), 0);
+            return FormControlUtil.convertValueToStr(Microsoft.Dynamics.Ax.Xpp.Types.String, this.parmFormName(null, true), 0);
         }
 
         public string __parmDocCursorEnabled(string _value)
         {
             // The metadata string is converted to an integer before it is applied; the getter
             // below turns the current value back into a string.
-            this.parmDocCursorEnabled(CastHelper.ObjectToInt(FormControlUtil.convertStrToValue(Microsoft.Dynamics.Ax.Xpp.Types.Integer, _value, 0)));
+            this.parmDocCursorEnabled(CastHelper.ObjectToInt(FormControlUtil.convertStrToValue(Microsoft.Dynamics.Ax.Xpp.Types.Integer, _value, 0)), false);
             return _value;
         }
 
         public string __parmDocCursorEnabled()
         {
-            return FormControlUtil.convertValueToStr(Microsoft.Dynamics.Ax.Xpp.Types.Integer, this.parmDocCursorEnabled(), 0);
+            return FormControlUtil.convertValueToStr(Microsoft.Dynamics.Ax.Xpp.Types.Integer, this.parmDocCursorEnabled(0, true), 0);
         }
 
         public string __parmColumnDropEnabled(string _value)
         {
-            this.parmColumnDropEnabled(CastHelper.ObjectToInt(FormControlUtil.convertStrToValue(Microsoft.Dynamics.Ax.Xpp.Types.Integer, _value, 0)));
+            this.parmColumnDropEnabled(CastHelper.ObjectToInt(FormControlUtil.convertStrToValue(Microsoft.Dynamics.Ax.Xpp.Types.Integer, _value, 0)), false);
             return _value;
         }
 
         public string __parmColumnDropEnabled()
         {
-            return FormControlUtil.convertValueToStr(Microsoft.Dynamics.Ax.Xpp.Types.Integer, this.parmColumnDropEnabled(), 0);
+            return FormControlUtil.convertValueToStr(Microsoft.Dynamics.Ax.Xpp.Types.Integer, this.parmColumnDropEnabled(0, true), 0);
         }
 
         public string __fileNameE2(string _value)
         {
             // Goes through fileNameE2 as a set, so SharePoint preparation and any chain extensions
             // run just as they do for a set from code.
-            this.fileNameE2(FormControlUtil.convertStrToValue(Microsoft.Dynamics.Ax.Xpp.Types.String, _value, 0));
+            this.fileNameE2(FormControlUtil.convertStrToValue(Microsoft.Dynamics.Ax.Xpp.Types.String, _value, 0), false);
             return _value;
         }
 
         public string __fileNameE2()
         {
-            return FormControlUtil.convertValueToStr(Microsoft.Dynamics.Ax.Xpp.Types.String, this.fileNameE2(), 0);
+            return FormControlUtil.convertValueToStr(Microsoft.Dynamics.Ax.Xpp.Types.String, this.fileNameE2(null, true), 0);
         }
 
         public string __fileUploadResultE2(string _value)
         {
             // Goes through fileUploadResultE2 as a set, so storing a successful result string also
             // attaches the document.
-            this.fileUploadResultE2(FormControlUtil.convertStrToValue(Microsoft.Dynamics.Ax.Xpp.Types.String, _value, 0));
+            this.fileUploadResultE2(FormControlUtil.convertStrToValue(Microsoft.Dynamics.Ax.Xpp.Types.String, _value, 0), false);
             return _value;
         }
 
         public string __fileUploadResultE2()
         {
-            return FormControlUtil.convertValueToStr(Microsoft.Dynamics.Ax.Xpp.Types.String, this.fileUploadResultE2(), 0);
+            return FormControlUtil.convertValueToStr(Microsoft.Dynamics.Ax.Xpp.Types.String, this.fileUploadResultE2(null, true), 0);
         }
 
         ///<summary>

@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
                                 {
                                     // name is invoked by reflection, so any caller object type is
                                     // accepted, as long as it answers to name.
-                                    dragDropControl.parmFormName(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.XppObjectBase.MakeReflectionCallOnObjectType(caller, "name", new object[0])));
+                                    dragDropControl.parmFormName(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.XppObjectBase.MakeReflectionCallOnObjectType(caller, "name", new object[0])), false);
                                 }
                                 dragDropControlFound = true;
                             }
