@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(purchReqLine, PurchReqLine.__k_PurchReqTable_ID),
                         new valueNode(_purchReqTable.RecId),
-                        18),
+                        OpEqual),
                     purchReqLine);
                 
                 while (purchReqLine.NextRec())
