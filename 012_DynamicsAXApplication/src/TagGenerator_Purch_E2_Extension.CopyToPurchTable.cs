@@ -40,15 +40,15 @@ namespace Dynamics.AX.Application
                     PurchLine purchLine = new PurchLine();
 
                     // Requisitions the order lines were created from
-                    ((Common)purchReqTable).Search(purchReqTable.__tablehandle());
-                    ((Common)purchLine).Join(0, purchReqTable, purchLine.__tablehandle());
+                    purchReqTable.Search(purchReqTable.__tablehandle());
+                    purchLine.Join(0, purchReqTable, purchLine.__tablehandle());
                     // The join only tests that a matching order line exists, so it fetches just
                     // the key fields of the line instead of the whole record.
                     FieldList existsFields = new FieldList();
                     existsFields.Add(PredefinedFunctions.Fieldname2id(purchLine.__tablehandle(), "TableId"), 0);
                     existsFields.Add(PredefinedFunctions.Fieldname2id(purchLine.__tablehandle(), "RecId"), 0);
                     existsFields.Add(PredefinedFunctions.Fieldname2id(purchLine.__tablehandle(), "DataAreaId"), 0);
-                    ((Common)purchLine).AggregationList(existsFields);
+                    purchLine.AggregationList(existsFields);
                     condition = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(purchLine, PurchLine.__k_PurchId_ID),
                         new valueNode(_purchTable.PurchId),
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
                         OpAnd);
                     PredefinedFunctions.Where(condition, purchLine);
 
-                    while (((Common)purchReqTable).NextRec())
+                    while (purchReqTable.NextRec())
                     {
                         tagDefPurchReq = TagDefinition_E2.findFromRecord(purchReqTable);
 
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
                                     new valueNode(tagDefPurchReq.RecId),
                                     OpEqual),
                                 tagRef);
-                            ((Common)docuRef1).Join(0, tagRef, docuRef1.__tablehandle());
+                            docuRef1.Join(0, tagRef, docuRef1.__tablehandle());
                             condition = PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(docuRef1, PredefinedFunctions.Fieldname2id(docuRef1.__tablehandle(), "RecId")),
                                 PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefRecId_ID),
@@ -109,8 +109,8 @@ namespace Dynamics.AX.Application
                             while (tagRef.NextRec())
                             {
                                 // Already copied to the order header?
-                                ((Common)docuRef2).Find(docuRef2.__tablehandle());
-                                ((Common)docuRef2).FirstOnly();
+                                docuRef2.Find(docuRef2.__tablehandle());
+                                docuRef2.FirstOnly();
                                 condition = PredefinedFunctions.newBinNode(
                                     PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefTableId_ID),
                                     new valueNode(PurchTable.__k_PurchTableId),
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                                     condition,
                                     PredefinedFunctions.newBinNode(
                                         PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefRecId_ID),
-                                        new valueNode(((Common)_purchTable).RecId),
+                                        new valueNode(_purchTable.RecId),
                                         OpEqual),
                                     OpAnd);
                                 // A copy counts as present when its company is the order's company
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                                     PredefinedFunctions.newBinNode(
                                         PredefinedFunctions.newBinNode(
                                             PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefCompanyId_ID),
-                                            new valueNode(((Common)_purchTable).dataAreaId),
+                                            new valueNode(_purchTable.dataAreaId),
                                             OpEqual),
                                         PredefinedFunctions.newBinNode(
                                             PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefCompanyId_ID),
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
                                         OpEqual),
                                     OpAnd);
                                 PredefinedFunctions.Where(condition, docuRef2);
-                                ((Common)docuRef2).EndFind();
+                                docuRef2.EndFind();
 
                                 // The line check runs only when no copy was found on the header,
                                 // so docuRef2 stays filled from the header search whenever the
@@ -171,8 +171,8 @@ namespace Dynamics.AX.Application
                                 if (!TrueFalseHelper.TrueFalse(docuRef2))
                                 {
                                     // Already copied to the order line?
-                                    ((Common)docuRef2).Find(docuRef2.__tablehandle());
-                                    ((Common)docuRef2).FirstOnly();
+                                    docuRef2.Find(docuRef2.__tablehandle());
+                                    docuRef2.FirstOnly();
                                     condition = PredefinedFunctions.newBinNode(
                                         PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefTableId_ID),
                                         new valueNode(PurchLine.__k_PurchLineId),
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
                                         condition,
                                         PredefinedFunctions.newBinNode(
                                             PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefRecId_ID),
-                                            new valueNode(((Common)purchLine).RecId),
+                                            new valueNode(purchLine.RecId),
                                             OpEqual),
                                         OpAnd);
                                     condition = PredefinedFunctions.newBinNode(
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
                                         PredefinedFunctions.newBinNode(
                                             PredefinedFunctions.newBinNode(
                                                 PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefCompanyId_ID),
-                                                new valueNode(((Common)purchLine).dataAreaId),
+                                                new valueNode(purchLine.dataAreaId),
                                                 OpEqual),
                                             PredefinedFunctions.newBinNode(
                                                 PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefCompanyId_ID),
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                                             OpEqual),
                                         OpAnd);
                                     PredefinedFunctions.Where(condition, docuRef2);
-                                    ((Common)docuRef2).EndFind();
+                                    docuRef2.EndFind();
                                 }
 
                                 // The tag is linked only when no copy of the same name and type
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
                     }
 
                     // Only Lines created from ReqTable
-                    ((Common)purchLine).Search(purchLine.__tablehandle());
+                    purchLine.Search(purchLine.__tablehandle());
                     condition = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(purchLine, PurchLine.__k_PurchId_ID),
                         new valueNode(_purchTable.PurchId),
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
                         OpAnd);
                     PredefinedFunctions.Where(condition, purchLine);
 
-                    while (((Common)purchLine).NextRec())
+                    while (purchLine.NextRec())
                     {
                         tagDefPurchReq = TagDefinition_E2.findFromRecord(purchLine);
 
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
                                     new valueNode(tagDefPurchReq.RecId),
                                     OpEqual),
                                 tagRef);
-                            ((Common)docuRef1).Join(0, tagRef, docuRef1.__tablehandle());
+                            docuRef1.Join(0, tagRef, docuRef1.__tablehandle());
                             condition = PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(docuRef1, PredefinedFunctions.Fieldname2id(docuRef1.__tablehandle(), "RecId")),
                                 PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefRecId_ID),
@@ -298,8 +298,8 @@ namespace Dynamics.AX.Application
                             while (tagRef.NextRec())
                             {
                                 // Already copied to the order header?
-                                ((Common)docuRef2).Find(docuRef2.__tablehandle());
-                                ((Common)docuRef2).FirstOnly();
+                                docuRef2.Find(docuRef2.__tablehandle());
+                                docuRef2.FirstOnly();
                                 condition = PredefinedFunctions.newBinNode(
                                     PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefTableId_ID),
                                     new valueNode(PurchTable.__k_PurchTableId),
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
                                     condition,
                                     PredefinedFunctions.newBinNode(
                                         PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefRecId_ID),
-                                        new valueNode(((Common)_purchTable).RecId),
+                                        new valueNode(_purchTable.RecId),
                                         OpEqual),
                                     OpAnd);
                                 condition = PredefinedFunctions.newBinNode(
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
                                     PredefinedFunctions.newBinNode(
                                         PredefinedFunctions.newBinNode(
                                             PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefCompanyId_ID),
-                                            new valueNode(((Common)_purchTable).dataAreaId),
+                                            new valueNode(_purchTable.dataAreaId),
                                             OpEqual),
                                         PredefinedFunctions.newBinNode(
                                             PredefinedFunctions.newFieldExpr(docuRef2, DocuRef.__k_RefCompanyId_ID),
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
                                         OpEqual),
                                     OpAnd);
                                 PredefinedFunctions.Where(condition, docuRef2);
-                                ((Common)docuRef2).EndFind();
+                                docuRef2.EndFind();
 
                                 if (!TrueFalseHelper.TrueFalse(docuRef2))
                                 {

@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             _packSlipTrans = new VendPackingSlipTrans();
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)_packSlipTrans).SetNullCursor();
+                            _packSlipTrans.SetNullCursor();
                         }
                     }
                 }
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             _packslipJour = new VendPackingSlipJour();
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)_packslipJour).SetNullCursor();
+                            _packslipJour.SetNullCursor();
                         }
                     }
                 }
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             _invoiceLine = new VendInvoiceInfoLine();
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)_invoiceLine).SetNullCursor();
+                            _invoiceLine.SetNullCursor();
                         }
                     }
                 }
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             _invoiceTable = new VendInvoiceInfoTable();
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)_invoiceTable).SetNullCursor();
+                            _invoiceTable.SetNullCursor();
                         }
                     }
                 }
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             _vendTrans = new VendTrans();
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)_vendTrans).SetNullCursor();
+                            _vendTrans.SetNullCursor();
                         }
                     }
                 }

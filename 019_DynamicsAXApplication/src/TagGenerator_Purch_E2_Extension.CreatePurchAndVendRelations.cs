@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
                 }
                 // The tag is created from the requisition and then linked by RecId to
                 // @this.cursor. createPurchReqTableRelationsPostHandler runs only after both steps return without throwing.
-                TagDefinition_E2 tagDefinition_E = TagDefinition_E2.createTagFromRecord((Common)_purchReqTable);
+                TagDefinition_E2 tagDefinition_E = TagDefinition_E2.createTagFromRecord(_purchReqTable);
                 TagRef_E2.LinkTagRefToRecord(tagDefinition_E.RecId, @this.cursor);
                 if (createPurchReqTableRelationsPostHandler != null)
                 {
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
                 }
                 // The header is tagged before its vendors, so the header keeps its own tag even
                 // when neither vendor qualifies for propagation.
-                TagDefinition_E2 tagDefinition_E = TagDefinition_E2.createTagFromRecord((Common)_purchTable);
+                TagDefinition_E2 tagDefinition_E = TagDefinition_E2.createTagFromRecord(_purchTable);
                 TagRef_E2.LinkTagRefToRecord(tagDefinition_E.RecId, @this.cursor);
                 // The order account and the invoice account are checked separately. When both name
                 // the same vendor, that vendor is handed to createVendTableRelations twice.
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
                     TagGenerator_E2 tagGenerator_E2_Extension = @this;
                     createVendInvoiceTableRelations((tagGenerator_E2_Extension != null) ? tagGenerator_E2_Extension : throw new NullReferenceException(), vendInvoiceInfoTable);
                 }
-                TagDefinition_E2 tagDefinition_E = TagDefinition_E2.createTagFromRecord((Common)_invoiceLine);
+                TagDefinition_E2 tagDefinition_E = TagDefinition_E2.createTagFromRecord(_invoiceLine);
                 TagRef_E2.LinkTagRefToRecord(tagDefinition_E.RecId, @this.cursor);
                 // Invoice lines with no purchase order line behind them skip propagation.
                 // purchLine() is read once for the check and again for the call.
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                TagDefinition_E2 tagDefinition_E = TagDefinition_E2.createTagFromRecord((Common)_invoiceTable);
+                TagDefinition_E2 tagDefinition_E = TagDefinition_E2.createTagFromRecord(_invoiceTable);
                 TagRef_E2.LinkTagRefToRecord(tagDefinition_E.RecId, @this.cursor);
                 // An invoice header without a purchase order record is still tagged, but its tag
                 // goes no further.
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application
                     TagGenerator_E2 tagGenerator_E2_Extension = @this;
                     createVendPackSlipJourRelations((tagGenerator_E2_Extension != null) ? tagGenerator_E2_Extension : throw new NullReferenceException(), vendPackingSlipJour);
                 }
-                TagDefinition_E2 tagDefinition_E = TagDefinition_E2.createTagFromRecord((Common)_packSlipTrans);
+                TagDefinition_E2 tagDefinition_E = TagDefinition_E2.createTagFromRecord(_packSlipTrans);
                 TagRef_E2.LinkTagRefToRecord(tagDefinition_E.RecId, @this.cursor);
                 // Propagation from the packing slip line to its purchase order line runs only when
                 // the VendPackingSlip feature check passes. The line's own tag and its journal
