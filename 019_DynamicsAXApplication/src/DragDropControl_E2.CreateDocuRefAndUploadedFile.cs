@@ -22,11 +22,11 @@ namespace Dynamics.AX.Application
                 // Pre and post handler arguments share one args object, which is created only when
                 // at least one handler exists. The post branch relies on it having been created
                 // here.
-                if ((object) DragDropControl_E2.createDocuRefFromDataSourcePreHandler != null || (object) DragDropControl_E2.createDocuRefFromDataSourcePostHandler != null)
+                if (DragDropControl_E2.createDocuRefFromDataSourcePreHandler != null || DragDropControl_E2.createDocuRefFromDataSourcePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.createDocuRefFromDataSourcePreHandler != null)
+                    if (DragDropControl_E2.createDocuRefFromDataSourcePreHandler != null)
                     {
                         prePostArgs.addArg("fds", fds);
                         prePostArgs.addArg("_fileName", _fileName);
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
                 docuRef = this.createDocuRefFromCommon(cursor, _fileName, false);
                 result = docuRef;
 
-                if ((object) DragDropControl_E2.createDocuRefFromDataSourcePostHandler != null)
+                if (DragDropControl_E2.createDocuRefFromDataSourcePostHandler != null)
                 {
                     prePostArgs.setArg("fds", fds);
                     prePostArgs.setArg("_fileName", _fileName);
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         result = new DocuRef();
-                        ((Microsoft.Dynamics.Ax.Xpp.Common) result).SetNullCursor();
+                        result.SetNullCursor();
                     }
                 }
             }
@@ -124,10 +124,10 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::initDocuRef", 1324u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.initDocuRef", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.initDocuRefPreHandler != null || (object) DragDropControl_E2.initDocuRefPostHandler != null)
+                if (DragDropControl_E2.initDocuRefPreHandler != null || DragDropControl_E2.initDocuRefPostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((object) DragDropControl_E2.initDocuRefPreHandler != null)
+                    if (DragDropControl_E2.initDocuRefPreHandler != null)
                     {
                         prePostArgs.addArg("_docuref", _docuref);
                         DragDropControl_E2.initDocuRefPreHandler(prePostArgs);
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             _docuref = new DocuRef();
-                            ((Microsoft.Dynamics.Ax.Xpp.Common) _docuref).SetNullCursor();
+                            _docuref.SetNullCursor();
                         }
                     }
                 }
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
                 // only from handlers or extensions.
                 DocuRef docuref = _docuref;
 
-                if ((object) DragDropControl_E2.initDocuRefPostHandler != null)
+                if (DragDropControl_E2.initDocuRefPostHandler != null)
                 {
                     prePostArgs.setArg("_docuref", _docuref);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         docuref = new DocuRef();
-                        ((Microsoft.Dynamics.Ax.Xpp.Common) docuref).SetNullCursor();
+                        docuref.SetNullCursor();
                     }
                 }
                 result = docuref;
@@ -226,11 +226,11 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::createDocuRefFromCommon", 1375u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.createDocuRefFromCommon", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.createDocuRefFromCommonPreHandler != null || (object) DragDropControl_E2.createDocuRefFromCommonPostHandler != null)
+                if (DragDropControl_E2.createDocuRefFromCommonPreHandler != null || DragDropControl_E2.createDocuRefFromCommonPostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.createDocuRefFromCommonPreHandler != null)
+                    if (DragDropControl_E2.createDocuRefFromCommonPreHandler != null)
                     {
                         prePostArgs.addArg("record", record);
                         prePostArgs.addArg("_fileName", _fileName);
@@ -270,32 +270,32 @@ namespace Dynamics.AX.Application
                 dr.RefRecId = record.RecId;
                 // The company id and name are truncated to their field types, so a long file name
                 // is cut to the Description length and the insert does not fail.
-                dr.RefCompanyId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated((string) record.dataAreaId, (string) "SelectableDataArea");
-                dr.Name = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_fileName, (string) "Description");
+                dr.RefCompanyId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(record.dataAreaId, "SelectableDataArea");
+                dr.Name = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_fileName, "Description");
 
                 // The default-attachment lookup runs only when this feature string is enabled.
                 // When it is off, DefaultAttachment keeps whatever initDocuRef left on the buffer.
                 if (DragDropHelper_E2.checkFeatureStr("findDefaultAttachmentEnabledDocuRef"))
                 {
-                    ((Microsoft.Dynamics.Ax.Xpp.Common) existingDocuRef).Find(existingDocuRef.__tablehandle());
+                    existingDocuRef.Find(existingDocuRef.__tablehandle());
                     Microsoft.Dynamics.Ax.Xpp.FieldList fieldList = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                    int recIdFieldId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(existingDocuRef.__tablehandle(), (string) "RecId");
+                    int recIdFieldId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(existingDocuRef.__tablehandle(), "RecId");
                     // Only RecId is fetched, because the lookup needs to know whether a row
                     // exists, not its contents.
                     fieldList.Add(recIdFieldId, 0);
-                    ((Microsoft.Dynamics.Ax.Xpp.Common) existingDocuRef).AggregationList(fieldList);
+                    existingDocuRef.AggregationList(fieldList);
                     // The lookup filters on the RefTableId, RefRecId and RefCompanyId just copied
                     // onto dr, plus the DefaultAttachment field. For that reason these assignments
                     // must stay above this block.
-                    Microsoft.Dynamics.Ax.Xpp.binNode tableIdCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)existingDocuRef, DocuRef.__k_RefTableId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(dr.RefTableId), 18);
-                    Microsoft.Dynamics.Ax.Xpp.binNode recIdCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)tableIdCondition, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)existingDocuRef, DocuRef.__k_RefRecId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(dr.RefRecId), 18), 13);
-                    Microsoft.Dynamics.Ax.Xpp.binNode companyCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)recIdCondition, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)existingDocuRef, DocuRef.__k_RefCompanyId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(dr.RefCompanyId), 18), 13);
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)companyCondition, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)existingDocuRef, DocuRef.__k_DefaultAttachment_ID), 13), (Microsoft.Dynamics.Ax.Xpp.Common)existingDocuRef);
-                    ((Microsoft.Dynamics.Ax.Xpp.Common) existingDocuRef).EndFind();
+                    Microsoft.Dynamics.Ax.Xpp.binNode tableIdCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(existingDocuRef, DocuRef.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(dr.RefTableId), 18);
+                    Microsoft.Dynamics.Ax.Xpp.binNode recIdCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(tableIdCondition, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(existingDocuRef, DocuRef.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(dr.RefRecId), 18), 13);
+                    Microsoft.Dynamics.Ax.Xpp.binNode companyCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(recIdCondition, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(existingDocuRef, DocuRef.__k_RefCompanyId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(dr.RefCompanyId), 18), 13);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(companyCondition, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(existingDocuRef, DocuRef.__k_DefaultAttachment_ID), 13), existingDocuRef);
+                    existingDocuRef.EndFind();
                     // The default flag is set only when no matching DocuRef was found, so the
                     // first attachment on a record becomes the default and later ones leave the
                     // existing default in place.
-                    if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common) existingDocuRef))
+                    if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(existingDocuRef))
                     {
                         dr.DefaultAttachment = Microsoft.Dynamics.Ax.Xpp.NoYes.Yes;
                     }
@@ -305,22 +305,22 @@ namespace Dynamics.AX.Application
                 // first the control's docuType, then a type resolved from the record if that is
                 // not empty, and finally overrideDocuType. Reordering them changes which source
                 // wins.
-                dr.TypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated((string) docuType, (string) "DocuTypeId");
+                dr.TypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(docuType, "DocuTypeId");
             
-                string resolvedTypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(DocuTypeRelation_E2.resolvedDocuTypeIdFromCursor(record), (string) "DocuTypeId");
+                string resolvedTypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(DocuTypeRelation_E2.resolvedDocuTypeIdFromCursor(record), "DocuTypeId");
 
                 if (!string.IsNullOrEmpty(resolvedTypeId))
                 {
-                    dr.TypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(resolvedTypeId, (string) "DocuTypeId");
+                    dr.TypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(resolvedTypeId, "DocuTypeId");
                 }
 
-                dr.TypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(this.overrideDocuType(dr.TypeId), (string) "DocuTypeId");
+                dr.TypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(this.overrideDocuType(dr.TypeId), "DocuTypeId");
                 // The row is inserted before the post handler runs, so a handler that replaces the
                 // return value cannot stop the insert.
                 dr.insert();
                 result = dr;
 
-                if ((object) DragDropControl_E2.createDocuRefFromCommonPostHandler != null)
+                if (DragDropControl_E2.createDocuRefFromCommonPostHandler != null)
                 {
                     prePostArgs.setArg("record", record);
                     prePostArgs.setArg("_fileName", _fileName);
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         result = new DocuRef();
-                        ((Microsoft.Dynamics.Ax.Xpp.Common) result).SetNullCursor();
+                        result.SetNullCursor();
                     }
                 }
             }
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DragDropControl_E2.createDocuRefFromCommon", 2, "Fenvaza");
                 }
 
-                ((Microsoft.Dynamics.Ax.Xpp.Common) existingDocuRef)?.dispose();
+                existingDocuRef?.dispose();
             }
             return result;
         }
@@ -393,11 +393,11 @@ namespace Dynamics.AX.Application
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.finalize", 2, "Fenvaza");
                 // The args object exists only when a pre or post handler is registered, and the
                 // post handler uses the same instance.
-                if ((object) DragDropControl_E2.finalizePreHandler != null || (object) DragDropControl_E2.finalizePostHandler != null)
+                if (DragDropControl_E2.finalizePreHandler != null || DragDropControl_E2.finalizePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.finalizePreHandler != null)
+                    if (DragDropControl_E2.finalizePreHandler != null)
                     {
                         DragDropControl_E2.finalizePreHandler(prePostArgs);
                     }
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
 
                 Global.info("finalize");
 
-                if ((object) DragDropControl_E2.finalizePostHandler != null)
+                if (DragDropControl_E2.finalizePostHandler != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     DragDropControl_E2.finalizePostHandler(prePostArgs);
@@ -460,15 +460,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::setFileUploadStrategyInstance", 1418u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.setFileUploadStrategyInstance", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.setFileUploadStrategyInstancePreHandler != null || (object) DragDropControl_E2.setFileUploadStrategyInstancePostHandler != null)
+                if (DragDropControl_E2.setFileUploadStrategyInstancePreHandler != null || DragDropControl_E2.setFileUploadStrategyInstancePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.setFileUploadStrategyInstancePreHandler != null)
+                    if (DragDropControl_E2.setFileUploadStrategyInstancePreHandler != null)
                     {
                         // The pre handler receives the truncated class name, and its result is
                         // truncated again further down.
-                        prePostArgs.addArg("baseFileUploadStrategyClassName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(baseFileUploadStrategyClassName, (string) "ClassName"));
+                        prePostArgs.addArg("baseFileUploadStrategyClassName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(baseFileUploadStrategyClassName, "ClassName"));
                         DragDropControl_E2.setFileUploadStrategyInstancePreHandler(prePostArgs);
                         baseFileUploadStrategyClassName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("baseFileUploadStrategyClassName"));
                     }
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
                 bool strategyValid = true;
                 // The class name is truncated to the ClassName type before lookup, in the same way
                 // as the copy handed to the pre handler.
-                baseFileUploadStrategyClassName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(baseFileUploadStrategyClassName, (string) "ClassName");
+                baseFileUploadStrategyClassName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(baseFileUploadStrategyClassName, "ClassName");
                 // The strategy is cleared first, so a name that cannot be resolved leaves no
                 // strategy from an earlier call in place.
                 baseFileUploadStrategy = null;
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
                     this.isFileTypesFilterValid(this.checkSubFileTypesAccepted(baseFileUploadStrategy.allowedFileTypes(), this.fileTypesAccepted()));
                 }
 
-                if ((object) DragDropControl_E2.setFileUploadStrategyInstancePostHandler != null)
+                if (DragDropControl_E2.setFileUploadStrategyInstancePostHandler != null)
                 {
                     // The post handler receives the name after truncation and any change made by
                     // the pre handler, whether or not the strategy was valid.
@@ -585,11 +585,11 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::getUploadedFile", 1438u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.getUploadedFile", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.getUploadedFilePreHandler != null || (object) DragDropControl_E2.getUploadedFilePostHandler != null)
+                if (DragDropControl_E2.getUploadedFilePreHandler != null || DragDropControl_E2.getUploadedFilePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.getUploadedFilePreHandler != null)
+                    if (DragDropControl_E2.getUploadedFilePreHandler != null)
                     {
                         prePostArgs.addArg("_deleteFile", _deleteFile);
                         DragDropControl_E2.getUploadedFilePreHandler(prePostArgs);
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if ((object) DragDropControl_E2.getUploadedFilePostHandler != null)
+                if (DragDropControl_E2.getUploadedFilePostHandler != null)
                 {
                     // The post handler sees the _deleteFile value actually used, including any
                     // change made by the pre handler.
