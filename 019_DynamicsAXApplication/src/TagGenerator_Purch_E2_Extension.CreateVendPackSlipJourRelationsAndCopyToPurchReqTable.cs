@@ -14,16 +14,16 @@ namespace Dynamics.AX.Application
                 VendPackingSlipJour _packslipJour)
         {
             // Stays null when neither handler is registered. The post block below only
-            // dereferences it when aul is set, and in that case this object has been created.
+            // dereferences it when createVendPackSlipJourRelationsPostHandler is set, and in that case this object has been created.
             XppPrePostArgs                     xppPrePostArgs = null;
 
-            if (TagGenerator_Purch_E2_Extension.auk != null || TagGenerator_Purch_E2_Extension.aul != null)
+            if (TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelationsPreHandler != null || TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelationsPostHandler != null)
             {
                 xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(_this);
-                if (TagGenerator_Purch_E2_Extension.auk != null)
+                if (TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelationsPreHandler != null)
                 {
                     xppPrePostArgs.addArg("_packslipJour", _packslipJour);
-                    TagGenerator_Purch_E2_Extension.auk.Invoke(xppPrePostArgs);
+                    TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelationsPreHandler.Invoke(xppPrePostArgs);
                     // A pre handler may replace the journal argument. When the value it leaves is
                     // not a concrete table record, the rest of the method runs on an empty record
                     // with a null cursor instead of the caller's record.
@@ -53,11 +53,11 @@ namespace Dynamics.AX.Application
                 TagGenerator_E2.removeCopiedDuplicates(_packslipJour, false);
                 TagGenerator_E2.removeCopiedDuplicates(_packslipJour.purchTable(), false);
             }
-            if (TagGenerator_Purch_E2_Extension.aul != null)
+            if (TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelationsPostHandler != null)
             {
                 xppPrePostArgs.setArg("_packslipJour", _packslipJour);
                 xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                TagGenerator_Purch_E2_Extension.aul.Invoke(xppPrePostArgs);
+                TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelationsPostHandler.Invoke(xppPrePostArgs);
             }
         }
 
@@ -68,21 +68,21 @@ namespace Dynamics.AX.Application
         {
             // When chain-of-command wrappers are registered, the call goes through them; otherwise
             // it goes straight to the body. The stack counts nested entries so
-            // __endMethodExecution runs only when the outermost call returns, and the finally
+            // removeStack runs only when the outermost call returns, and the finally
             // ensures the pop even if a wrapper throws.
             if (TagGenerator_Purch_E2_ExtensionCoCHelper.copyToPurchReqTableList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> stack = null;
                 try
                 {
-                    stack = __GetExtensionFromHost__(_this).__beginMethodExecution("copyToPurchReqTable");
+                    stack = __GetExtensionFromHost__(_this).getOrCreateStack("copyToPurchReqTable");
                     stack.Push(0);
-                    TagGenerator_Purch_E2_ExtensionCoCHelper.copyToPurchReqTableCallBack_0(_this, _purchReqTable);
+                    TagGenerator_Purch_E2_ExtensionCoCHelper.copyToPurchReqTable(_this, _purchReqTable);
                 }
                 finally
                 {
                     stack.Pop();
-                    if (stack.Count <= 0) __GetExtensionFromHost__(_this).__endMethodExecution("copyToPurchReqTable");
+                    if (stack.Count <= 0) __GetExtensionFromHost__(_this).removeStack("copyToPurchReqTable");
                 }
             }
             else
@@ -95,14 +95,14 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs xppPrePostArgs = null;
 
-            if (TagGenerator_Purch_E2_Extension.aum != null || TagGenerator_Purch_E2_Extension.aun != null)
+            if (TagGenerator_Purch_E2_Extension.copyToPurchReqTablePreHandler != null || TagGenerator_Purch_E2_Extension.copyToPurchReqTablePostHandler != null)
             {
                 xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(_this);
                 
-                if (TagGenerator_Purch_E2_Extension.aum != null)
+                if (TagGenerator_Purch_E2_Extension.copyToPurchReqTablePreHandler != null)
                 {
                     xppPrePostArgs.addArg("_purchReqTable", _purchReqTable);
-                    TagGenerator_Purch_E2_Extension.aum.Invoke(xppPrePostArgs);
+                    TagGenerator_Purch_E2_Extension.copyToPurchReqTablePreHandler.Invoke(xppPrePostArgs);
                     Common purchReqTableArg = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_purchReqTable")) as Common;
                     if (purchReqTableArg != null && purchReqTableArg.GetType() != typeof(Common))
                     {
@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(purchReqLine, PurchReqLine.__k_PurchReqTable_ID),
                         new valueNode(_purchReqTable.RecId),
-                        18),
+                        OpEqual),
                     purchReqLine);
                 
                 while (purchReqLine.NextRec())
@@ -137,11 +137,11 @@ namespace Dynamics.AX.Application
                 }
             } 
             
-            if (TagGenerator_Purch_E2_Extension.aun != null)
+            if (TagGenerator_Purch_E2_Extension.copyToPurchReqTablePostHandler != null)
             {
                 xppPrePostArgs.setArg("_purchReqTable", _purchReqTable);
                 xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                TagGenerator_Purch_E2_Extension.aun.Invoke(xppPrePostArgs);
+                TagGenerator_Purch_E2_Extension.copyToPurchReqTablePostHandler.Invoke(xppPrePostArgs);
             }
         }
 
@@ -157,14 +157,14 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = null;
                 try
                 {
-                    stack = __GetExtensionFromHost__(_this).__beginMethodExecution("copyToPurchLine");
+                    stack = __GetExtensionFromHost__(_this).getOrCreateStack("copyToPurchLine");
                     stack.Push(0);
-                    TagGenerator_Purch_E2_ExtensionCoCHelper.copyToPurchLineCallBack_0(_this, _purchLine);
+                    TagGenerator_Purch_E2_ExtensionCoCHelper.copyToPurchLine(_this, _purchLine);
                 }
                 finally
                 {
                     stack.Pop();
-                    if (stack.Count <= 0) __GetExtensionFromHost__(_this).__endMethodExecution("copyToPurchLine");
+                    if (stack.Count <= 0) __GetExtensionFromHost__(_this).removeStack("copyToPurchLine");
                 }
             }
             else

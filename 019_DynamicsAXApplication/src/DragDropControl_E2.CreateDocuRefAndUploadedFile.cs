@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     public partial class DragDropControl_E2 : FileUpload
     {
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public DocuRef createDocuRefFromDataSourceImpl(FormDataSource fds, string _fileName, bool e = true)
+        public DocuRef createDocuRefFromDataSourceImpl(FormDataSource fds, string _fileName, bool _defaultFileName = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -22,15 +22,15 @@ namespace Dynamics.AX.Application
                 // Pre and post handler arguments share one args object, which is created only when
                 // at least one handler exists. The post branch relies on it having been created
                 // here.
-                if ((object) DragDropControl_E2.preEventHandler10 != null || (object) DragDropControl_E2.postEventHandler10 != null)
+                if (DragDropControl_E2.createDocuRefFromDataSourcePreHandler != null || DragDropControl_E2.createDocuRefFromDataSourcePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.preEventHandler10 != null)
+                    if (DragDropControl_E2.createDocuRefFromDataSourcePreHandler != null)
                     {
                         prePostArgs.addArg("fds", fds);
                         prePostArgs.addArg("_fileName", _fileName);
-                        DragDropControl_E2.preEventHandler10(prePostArgs);
+                        DragDropControl_E2.createDocuRefFromDataSourcePreHandler(prePostArgs);
                         // The pre handler may replace both arguments, so the values read back here
                         // are the ones passed on.
                         fds = (FormDataSource) prePostArgs.getArg("fds");
@@ -46,13 +46,13 @@ namespace Dynamics.AX.Application
                 docuRef = this.createDocuRefFromCommon(cursor, _fileName, false);
                 result = docuRef;
 
-                if ((object) DragDropControl_E2.postEventHandler10 != null)
+                if (DragDropControl_E2.createDocuRefFromDataSourcePostHandler != null)
                 {
                     prePostArgs.setArg("fds", fds);
                     prePostArgs.setArg("_fileName", _fileName);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    DragDropControl_E2.postEventHandler10(prePostArgs);
+                    DragDropControl_E2.createDocuRefFromDataSourcePostHandler(prePostArgs);
                     object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
                     // A return value that is exactly the base Common type, or null, is treated as
                     // empty, and the result becomes a DocuRef with a null cursor instead of null.
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         result = new DocuRef();
-                        ((Microsoft.Dynamics.Ax.Xpp.Common) result).SetNullCursor();
+                        result.SetNullCursor();
                     }
                 }
             }
@@ -124,13 +124,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::initDocuRef", 1324u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.initDocuRef", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.preEventHandler11 != null || (object) DragDropControl_E2.postEventHandler11 != null)
+                if (DragDropControl_E2.initDocuRefPreHandler != null || DragDropControl_E2.initDocuRefPostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((object) DragDropControl_E2.preEventHandler11 != null)
+                    if (DragDropControl_E2.initDocuRefPreHandler != null)
                     {
                         prePostArgs.addArg("_docuref", _docuref);
-                        DragDropControl_E2.preEventHandler11(prePostArgs);
+                        DragDropControl_E2.initDocuRefPreHandler(prePostArgs);
                         object argValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getArg("_docuref"));
                         // This follows the same rule as the return value: a handler that clears
                         // _docuref leaves an empty DocuRef with a null cursor, never null.
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             _docuref = new DocuRef();
-                            ((Microsoft.Dynamics.Ax.Xpp.Common) _docuref).SetNullCursor();
+                            _docuref.SetNullCursor();
                         }
                     }
                 }
@@ -150,12 +150,12 @@ namespace Dynamics.AX.Application
                 // only from handlers or extensions.
                 DocuRef docuref = _docuref;
 
-                if ((object) DragDropControl_E2.postEventHandler11 != null)
+                if (DragDropControl_E2.initDocuRefPostHandler != null)
                 {
                     prePostArgs.setArg("_docuref", _docuref);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(docuref);
-                    DragDropControl_E2.postEventHandler11(prePostArgs);
+                    DragDropControl_E2.initDocuRefPostHandler(prePostArgs);
                     object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
                     Microsoft.Dynamics.Ax.Xpp.Common returnCommon = (returnValue != null && returnValue.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)) ? returnValue as Microsoft.Dynamics.Ax.Xpp.Common : null;
                     if (returnCommon != null)
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         docuref = new DocuRef();
-                        ((Microsoft.Dynamics.Ax.Xpp.Common) docuref).SetNullCursor();
+                        docuref.SetNullCursor();
                     }
                 }
                 result = docuref;
@@ -183,9 +183,9 @@ namespace Dynamics.AX.Application
         
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public virtual DocuRef createDocuRefFromCommon(Microsoft.Dynamics.Ax.Xpp.Common record, string _fileName, bool e = true)
+        public virtual DocuRef createDocuRefFromCommon(Microsoft.Dynamics.Ax.Xpp.Common record, string _fileName, bool _defaultFileName = true)
         {
-            if(e)
+            if(_defaultFileName)
             {
                 _fileName = "";
             }
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
             // only when at least one is registered.
             if(DragDropControl_E2CoCHelper.createDocuRefFromCommonList.Count <= 0)
             {
-                return this.createDocuRefFromCommon_Original(record, _fileName, e);
+                return this.createDocuRefFromCommon_Original(record, _fileName, _defaultFileName);
             }
 
             Stack<int> cs = default(Stack<int>);
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
             {
                 cs = this.getChainOfCommandStack("createDocuRefFromCommon");
                 cs.Push(0);
-                return DragDropControl_E2.DragDropControl_E2CoCHelper.createDocuRefFromCommon(this, record, _fileName, e);
+                return DragDropControl_E2.DragDropControl_E2CoCHelper.createDocuRefFromCommon(this, record, _fileName, _defaultFileName);
             }
             finally
             {
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public DocuRef createDocuRefFromCommon_Original(Microsoft.Dynamics.Ax.Xpp.Common record, string _fileName, bool e = true)
+        public DocuRef createDocuRefFromCommon_Original(Microsoft.Dynamics.Ax.Xpp.Common record, string _fileName, bool _defaultFileName = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             DocuRef existingDocuRef = default(DocuRef);
@@ -226,15 +226,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::createDocuRefFromCommon", 1375u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.createDocuRefFromCommon", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.preEventHandler12 != null || (object) DragDropControl_E2.postEventHandler12 != null)
+                if (DragDropControl_E2.createDocuRefFromCommonPreHandler != null || DragDropControl_E2.createDocuRefFromCommonPostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.preEventHandler12 != null)
+                    if (DragDropControl_E2.createDocuRefFromCommonPreHandler != null)
                     {
                         prePostArgs.addArg("record", record);
                         prePostArgs.addArg("_fileName", _fileName);
-                        DragDropControl_E2.preEventHandler12(prePostArgs);
+                        DragDropControl_E2.createDocuRefFromCommonPreHandler(prePostArgs);
 
                         // Unlike the checks on return values, any non-null Common from the pre
                         // handler is accepted here. A null becomes an empty Common with a null
@@ -270,32 +270,32 @@ namespace Dynamics.AX.Application
                 dr.RefRecId = record.RecId;
                 // The company id and name are truncated to their field types, so a long file name
                 // is cut to the Description length and the insert does not fail.
-                dr.RefCompanyId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated((string) record.dataAreaId, (string) "SelectableDataArea");
-                dr.Name = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_fileName, (string) "Description");
+                dr.RefCompanyId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(record.dataAreaId, "SelectableDataArea");
+                dr.Name = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_fileName, "Description");
 
                 // The default-attachment lookup runs only when this feature string is enabled.
                 // When it is off, DefaultAttachment keeps whatever initDocuRef left on the buffer.
                 if (DragDropHelper_E2.checkFeatureStr("findDefaultAttachmentEnabledDocuRef"))
                 {
-                    ((Microsoft.Dynamics.Ax.Xpp.Common) existingDocuRef).Find(existingDocuRef.__tablehandle());
+                    existingDocuRef.Find(existingDocuRef.__tablehandle());
                     Microsoft.Dynamics.Ax.Xpp.FieldList fieldList = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                    int recIdFieldId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(existingDocuRef.__tablehandle(), (string) "RecId");
+                    int recIdFieldId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(existingDocuRef.__tablehandle(), "RecId");
                     // Only RecId is fetched, because the lookup needs to know whether a row
                     // exists, not its contents.
                     fieldList.Add(recIdFieldId, 0);
-                    ((Microsoft.Dynamics.Ax.Xpp.Common) existingDocuRef).AggregationList(fieldList);
+                    existingDocuRef.AggregationList(fieldList);
                     // The lookup filters on the RefTableId, RefRecId and RefCompanyId just copied
                     // onto dr, plus the DefaultAttachment field. For that reason these assignments
                     // must stay above this block.
-                    Microsoft.Dynamics.Ax.Xpp.binNode tableIdCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)existingDocuRef, DocuRef.__k_RefTableId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(dr.RefTableId), 18);
-                    Microsoft.Dynamics.Ax.Xpp.binNode recIdCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)tableIdCondition, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)existingDocuRef, DocuRef.__k_RefRecId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(dr.RefRecId), 18), 13);
-                    Microsoft.Dynamics.Ax.Xpp.binNode companyCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)recIdCondition, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)existingDocuRef, DocuRef.__k_RefCompanyId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(dr.RefCompanyId), 18), 13);
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)companyCondition, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)existingDocuRef, DocuRef.__k_DefaultAttachment_ID), 13), (Microsoft.Dynamics.Ax.Xpp.Common)existingDocuRef);
-                    ((Microsoft.Dynamics.Ax.Xpp.Common) existingDocuRef).EndFind();
+                    Microsoft.Dynamics.Ax.Xpp.binNode tableIdCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(existingDocuRef, DocuRef.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(dr.RefTableId), 18);
+                    Microsoft.Dynamics.Ax.Xpp.binNode recIdCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(tableIdCondition, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(existingDocuRef, DocuRef.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(dr.RefRecId), 18), 13);
+                    Microsoft.Dynamics.Ax.Xpp.binNode companyCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(recIdCondition, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(existingDocuRef, DocuRef.__k_RefCompanyId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(dr.RefCompanyId), 18), 13);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(companyCondition, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(existingDocuRef, DocuRef.__k_DefaultAttachment_ID), 13), existingDocuRef);
+                    existingDocuRef.EndFind();
                     // The default flag is set only when no matching DocuRef was found, so the
                     // first attachment on a record becomes the default and later ones leave the
                     // existing default in place.
-                    if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common) existingDocuRef))
+                    if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(existingDocuRef))
                     {
                         dr.DefaultAttachment = Microsoft.Dynamics.Ax.Xpp.NoYes.Yes;
                     }
@@ -305,28 +305,28 @@ namespace Dynamics.AX.Application
                 // first the control's docuType, then a type resolved from the record if that is
                 // not empty, and finally overrideDocuType. Reordering them changes which source
                 // wins.
-                dr.TypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated((string) docuType, (string) "DocuTypeId");
+                dr.TypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(docuType, "DocuTypeId");
             
-                string resolvedTypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(DocuTypeRelation_E2.resolvedDocuTypeIdFromCursor(record), (string) "DocuTypeId");
+                string resolvedTypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(DocuTypeRelation_E2.resolvedDocuTypeIdFromCursor(record), "DocuTypeId");
 
                 if (!string.IsNullOrEmpty(resolvedTypeId))
                 {
-                    dr.TypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(resolvedTypeId, (string) "DocuTypeId");
+                    dr.TypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(resolvedTypeId, "DocuTypeId");
                 }
 
-                dr.TypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(this.overrideDocuType(dr.TypeId), (string) "DocuTypeId");
+                dr.TypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(this.overrideDocuType(dr.TypeId), "DocuTypeId");
                 // The row is inserted before the post handler runs, so a handler that replaces the
                 // return value cannot stop the insert.
                 dr.insert();
                 result = dr;
 
-                if ((object) DragDropControl_E2.postEventHandler12 != null)
+                if (DragDropControl_E2.createDocuRefFromCommonPostHandler != null)
                 {
                     prePostArgs.setArg("record", record);
                     prePostArgs.setArg("_fileName", _fileName);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    DragDropControl_E2.postEventHandler12(prePostArgs);
+                    DragDropControl_E2.createDocuRefFromCommonPostHandler(prePostArgs);
                     object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
                     Microsoft.Dynamics.Ax.Xpp.Common returnCommon = (returnValue != null && returnValue.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)) ? returnValue as Microsoft.Dynamics.Ax.Xpp.Common : null;
                     if (returnCommon != null)
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         result = new DocuRef();
-                        ((Microsoft.Dynamics.Ax.Xpp.Common) result).SetNullCursor();
+                        result.SetNullCursor();
                     }
                 }
             }
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DragDropControl_E2.createDocuRefFromCommon", 2, "Fenvaza");
                 }
 
-                ((Microsoft.Dynamics.Ax.Xpp.Common) existingDocuRef)?.dispose();
+                existingDocuRef?.dispose();
             }
             return result;
         }
@@ -393,22 +393,22 @@ namespace Dynamics.AX.Application
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.finalize", 2, "Fenvaza");
                 // The args object exists only when a pre or post handler is registered, and the
                 // post handler uses the same instance.
-                if ((object) DragDropControl_E2.preEventHandler13 != null || (object) DragDropControl_E2.postEventHandler13 != null)
+                if (DragDropControl_E2.finalizePreHandler != null || DragDropControl_E2.finalizePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.preEventHandler13 != null)
+                    if (DragDropControl_E2.finalizePreHandler != null)
                     {
-                        DragDropControl_E2.preEventHandler13(prePostArgs);
+                        DragDropControl_E2.finalizePreHandler(prePostArgs);
                     }
                 }
 
                 Global.info("finalize");
 
-                if ((object) DragDropControl_E2.postEventHandler13 != null)
+                if (DragDropControl_E2.finalizePostHandler != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    DragDropControl_E2.postEventHandler13(prePostArgs);
+                    DragDropControl_E2.finalizePostHandler(prePostArgs);
                 }
             }
             finally
@@ -460,16 +460,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::setFileUploadStrategyInstance", 1418u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.setFileUploadStrategyInstance", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.preEventHandler14 != null || (object) DragDropControl_E2.postEventHandler14 != null)
+                if (DragDropControl_E2.setFileUploadStrategyInstancePreHandler != null || DragDropControl_E2.setFileUploadStrategyInstancePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.preEventHandler14 != null)
+                    if (DragDropControl_E2.setFileUploadStrategyInstancePreHandler != null)
                     {
                         // The pre handler receives the truncated class name, and its result is
                         // truncated again further down.
-                        prePostArgs.addArg("baseFileUploadStrategyClassName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(baseFileUploadStrategyClassName, (string) "ClassName"));
-                        DragDropControl_E2.preEventHandler14(prePostArgs);
+                        prePostArgs.addArg("baseFileUploadStrategyClassName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(baseFileUploadStrategyClassName, "ClassName"));
+                        DragDropControl_E2.setFileUploadStrategyInstancePreHandler(prePostArgs);
                         baseFileUploadStrategyClassName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("baseFileUploadStrategyClassName"));
                     }
                 }
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
                 bool strategyValid = true;
                 // The class name is truncated to the ClassName type before lookup, in the same way
                 // as the copy handed to the pre handler.
-                baseFileUploadStrategyClassName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(baseFileUploadStrategyClassName, (string) "ClassName");
+                baseFileUploadStrategyClassName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(baseFileUploadStrategyClassName, "ClassName");
                 // The strategy is cleared first, so a name that cannot be resolved leaves no
                 // strategy from an earlier call in place.
                 baseFileUploadStrategy = null;
@@ -522,13 +522,13 @@ namespace Dynamics.AX.Application
                     this.isFileTypesFilterValid(this.checkSubFileTypesAccepted(baseFileUploadStrategy.allowedFileTypes(), this.fileTypesAccepted()));
                 }
 
-                if ((object) DragDropControl_E2.postEventHandler14 != null)
+                if (DragDropControl_E2.setFileUploadStrategyInstancePostHandler != null)
                 {
                     // The post handler receives the name after truncation and any change made by
                     // the pre handler, whether or not the strategy was valid.
                     prePostArgs.setArg("baseFileUploadStrategyClassName", baseFileUploadStrategyClassName);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    DragDropControl_E2.postEventHandler14(prePostArgs);
+                    DragDropControl_E2.setFileUploadStrategyInstancePostHandler(prePostArgs);
                 }
             }
             finally
@@ -543,9 +543,9 @@ namespace Dynamics.AX.Application
         
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override Stream getUploadedFile(bool _deleteFile, bool e = true)
+        public override Stream getUploadedFile(bool _deleteFile, bool _defaultDeleteFile = true)
         {
-            if(e)
+            if(_defaultDeleteFile)
             {
                 _deleteFile = false;
             }
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application
             // the value the caller passed.
             if(DragDropControl_E2CoCHelper.getUploadedFileList.Count <= 0)
             {
-                return this.getUploadedFile_Original(_deleteFile, e);
+                return this.getUploadedFile_Original(_deleteFile, _defaultDeleteFile);
             }
 
             Stack<int> cs = default(Stack<int>);
@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application
             {
                 cs = this.getChainOfCommandStack("getUploadedFile");
                 cs.Push(0);
-                return DragDropControl_E2.DragDropControl_E2CoCHelper.getUploadedFile(this, _deleteFile, e);
+                return DragDropControl_E2.DragDropControl_E2CoCHelper.getUploadedFile(this, _deleteFile, _defaultDeleteFile);
             }
             finally
             {
@@ -575,7 +575,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public Stream getUploadedFile_Original(bool _deleteFile, bool e = true)
+        public Stream getUploadedFile_Original(bool _deleteFile, bool _defaultDeleteFile = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -585,14 +585,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropControl_E2.xpp", "Dynamics.AX.Application.DragDropControl_E2::getUploadedFile", 1438u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropControl_E2.getUploadedFile", 2, "Fenvaza");
-                if ((object) DragDropControl_E2.preEventHandler15 != null || (object) DragDropControl_E2.postEventHandler15 != null)
+                if (DragDropControl_E2.getUploadedFilePreHandler != null || DragDropControl_E2.getUploadedFilePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if ((object) DragDropControl_E2.preEventHandler15 != null)
+                    if (DragDropControl_E2.getUploadedFilePreHandler != null)
                     {
                         prePostArgs.addArg("_deleteFile", _deleteFile);
-                        DragDropControl_E2.preEventHandler15(prePostArgs);
+                        DragDropControl_E2.getUploadedFilePreHandler(prePostArgs);
                         _deleteFile = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(prePostArgs.getArg("_deleteFile"));
                     }
                 }
@@ -616,14 +616,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if ((object) DragDropControl_E2.postEventHandler15 != null)
+                if (DragDropControl_E2.getUploadedFilePostHandler != null)
                 {
                     // The post handler sees the _deleteFile value actually used, including any
                     // change made by the pre handler.
                     prePostArgs.setArg("_deleteFile", _deleteFile);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    DragDropControl_E2.postEventHandler15(prePostArgs);
+                    DragDropControl_E2.getUploadedFilePostHandler(prePostArgs);
                     // The post handler's return value always replaces the stream, so a handler
                     // that returns nothing turns a valid result into null.
                     result = (Stream) prePostArgs.getReturnValue();
