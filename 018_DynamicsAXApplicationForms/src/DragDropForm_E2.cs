@@ -12,11 +12,11 @@ namespace Dynamics.AX.Application.Forms
     public class DragDropForm_E2 : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int cs;
-        public static XppPrePostDelegate ct;
-        public static XppPrePostDelegate cu;
+        public static readonly int classId;
+        public static XppPrePostDelegate initPreHandler;
+        public static XppPrePostDelegate initPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> cv;
+        private Dictionary<string, Stack<int>> callStacks;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private PowerBIConfig _PowerBIConfig;
         public FormDataSource PowerBIConfig_ds;
@@ -65,12 +65,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return DragDropForm_E2.cs;
+            return DragDropForm_E2.classId;
         }
 
         public override int kernelhandle()
         {
-            return DragDropForm_E2.cs;
+            return DragDropForm_E2.classId;
         }
 
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                cs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+                classId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.DragDropForm_E2");
             }
             catch (Exception ex)
@@ -89,13 +89,13 @@ namespace Dynamics.AX.Application.Forms
 
         public class DragDropForm_E2CoCHelper
         {
-            public static List<z> initList = new List<z>(4);
+            public static List<InitDelegate> initList = new List<InitDelegate>(4);
             public static List<Type> initTypeList = new List<Type>(4);
 
         [DebuggerHidden]
-        public static void mq(DragDropForm_E2 instance)
+        public static void nextInit(DragDropForm_E2 instance)
         {
-            var initStack = instance.cx("init");
+            var initStack = instance.getCallStack("init");
             Stack<int> @_resultStack = initStack;
             if (initStack != null && initList != null && _resultStack.Count != 0)
             {
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         _resultStack.Pop();
                         _resultStack.Push(index);
-                        instance.cw();
+                        instance.initImplementation();
                         return;
                     }
                     var @delegate = initList[index];
@@ -126,11 +126,11 @@ namespace Dynamics.AX.Application.Forms
                     return;
                 }
             }
-            instance.cw();
+            instance.initImplementation();
         }
         }
 
-        public delegate void z(DragDropForm_E2 p0);
+        public delegate void InitDelegate(DragDropForm_E2 p0);
 
         [DebuggerHidden]
         public override void init()
@@ -140,24 +140,24 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> initStack = null;
                 try
                 {
-                    initStack = this.cx("init");
+                    initStack = this.getCallStack("init");
                     initStack.Push(0);
-                    DragDropForm_E2CoCHelper.mq(this);
+                    DragDropForm_E2CoCHelper.nextInit(this);
                 }
                 finally
                 {
                     initStack.Pop();
                     if (initStack.Count <= 0)
                     {
-                        this.cy("init");
+                        this.removeCallStack("init");
                     }
                 }
                 return;
             }
-            this.cw();
+            this.initImplementation();
         }
 
-        public void cw()
+        public void initImplementation()
         {
             var _trace_guard = false;
             //PrePostVariables
@@ -174,12 +174,12 @@ namespace Dynamics.AX.Application.Forms
                     {
                         DragDropForm_E2.__InitializeExtDesign(this);
                     }
-                    if (DragDropForm_E2.ct != null || DragDropForm_E2.cu != null)
+                    if (DragDropForm_E2.initPreHandler != null || DragDropForm_E2.initPostHandler != null)
                     {
                         ___Args = new XppPrePostArgs(this);
-                        if (DragDropForm_E2.ct != null)
+                        if (DragDropForm_E2.initPreHandler != null)
                         {
-                            DragDropForm_E2.ct(___Args);
+                            DragDropForm_E2.initPreHandler(___Args);
                         }
                     }
                     base.init();
@@ -187,10 +187,10 @@ namespace Dynamics.AX.Application.Forms
 
                     SysQuery.findOrCreateRange(qbds1, Dynamics.AX.Application.DocuRef.__k_RefTableId_ID).value(SysQuery.value(Dynamics.AX.Application.PowerBIConfig.__k_PowerBIConfigId));
 
-                    if (DragDropForm_E2.cu != null)
+                    if (DragDropForm_E2.initPostHandler != null)
                     {
                         ___Args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                        DragDropForm_E2.cu(___Args);
+                        DragDropForm_E2.initPostHandler(___Args);
                     }
                 }
                 finally
@@ -308,27 +308,27 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Stack<int> cx(string key)
+        private Stack<int> getCallStack(string key)
         {
-            if (cv == null)
+            if (callStacks == null)
             {
-                cv = new Dictionary<string, Stack<int>>();
+                callStacks = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> stack;
-            if (cv.TryGetValue(key, out stack))
+            if (callStacks.TryGetValue(key, out stack))
             {
                 return stack;
             }
 
             stack = new Stack<int>();
-            cv.Add(key, stack);
+            callStacks.Add(key, stack);
             return stack;
         }
 
-        private void cy(string key)
+        private void removeCallStack(string key)
         {
-            cv.Remove(key);
+            callStacks.Remove(key);
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
