@@ -56,12 +56,12 @@ namespace Dynamics.AX.Application.Forms
         {
             // Both handles return the class id of FormRun taken in the static constructor, so this
             // form answers as a plain FormRun.
-            return cz;
+            return classId;
         }
 
         public override int kernelhandle()
         {
-            return cz;
+            return classId;
         }
 
 
@@ -111,14 +111,14 @@ namespace Dynamics.AX.Application.Forms
         private xArgs xArgs;
         private static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> dc;
+        private Dictionary<string, Stack<int>> callStacks;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.DocuTypeRelation_E2 _DocuTypeRelation_E2;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _DocuTypeRelation_E2_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _DocuTypeRelation_E2_qr;
-        public static XppPrePostDelegate db;
+        public static XppPrePostDelegate initPostHandler;
         public FormDataSource DocuTypeRelation_E2_ds;
         public FormFunctionButtonControl DocuTypeColumnRelation_E2;
 

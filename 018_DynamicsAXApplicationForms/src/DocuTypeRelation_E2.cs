@@ -12,36 +12,36 @@ namespace Dynamics.AX.Application.Forms
     public partial class DocuTypeRelation_E2 : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int cz;
-        public static XppPrePostDelegate da;
+        public static readonly int classId;
+        public static XppPrePostDelegate initPreHandler;
 
         [DebuggerHidden]
         public override void init()
         {
             if (Dynamics.AX.Application.Forms.DocuTypeRelation_E2.DocuTypeRelation_E2CoCHelper.initList.Count > 0)
             {
-                Stack<int> stack = this.de("init");
+                Stack<int> stack = this.getCallStack("init");
                 stack.Push(0);
                 try
                 {
-                    Dynamics.AX.Application.Forms.DocuTypeRelation_E2.DocuTypeRelation_E2CoCHelper.lv(this);
+                    Dynamics.AX.Application.Forms.DocuTypeRelation_E2.DocuTypeRelation_E2CoCHelper.nextInit(this);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.df("init");
+                        this.removeCallStack("init");
                     }
                 }
             }
             else
             {
-                this.dd();
+                this.initImplementation();
             }
         }
 
-        public void dd()
+        public void initImplementation()
         {
             bool flag = false;
             try
@@ -56,20 +56,20 @@ namespace Dynamics.AX.Application.Forms
                     {
                         Dynamics.AX.Application.Forms.DocuTypeRelation_E2.__InitializeExtDesign(this);
                     }
-                    if (da != null || db != null)
+                    if (initPreHandler != null || initPostHandler != null)
                     {
                         e = new XppPrePostArgs(this);
-                        if (da != null)
+                        if (initPreHandler != null)
                         {
-                            da(e);
+                            initPreHandler(e);
                         }
                     }
                     base.init();
                     this.DocuTypeColumnRelation_E2.visible(DragDropHelper_E2.checkFeature(Dynamics.AX.Application.DragDropFeature_E2.ColumnRelation));
-                    if (db != null)
+                    if (initPostHandler != null)
                     {
                         e.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        db(e);
+                        initPostHandler(e);
                     }
                 }
                 finally
@@ -136,25 +136,25 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Stack<int> de(string A_0)
+        private Stack<int> getCallStack(string A_0)
         {
             Stack<int> stack;
-            if (this.dc == null)
+            if (this.callStacks == null)
             {
-                this.dc = new Dictionary<string, Stack<int>>();
+                this.callStacks = new Dictionary<string, Stack<int>>();
             }
-            if (this.dc.TryGetValue(A_0, out stack))
+            if (this.callStacks.TryGetValue(A_0, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            this.dc.Add(A_0, stack);
+            this.callStacks.Add(A_0, stack);
             return stack;
         }
 
-        private void df(string A_0)
+        private void removeCallStack(string A_0)
         {
-            this.dc.Remove(A_0);
+            this.callStacks.Remove(A_0);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                Dynamics.AX.Application.Forms.DocuTypeRelation_E2.cz = PredefinedFunctions.ClassName2Id("FormRun");
+                Dynamics.AX.Application.Forms.DocuTypeRelation_E2.classId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.DocuTypeRelation_E2");
             }
             catch (Exception exception1)
@@ -252,9 +252,9 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public static void lv(DocuTypeRelation_E2 instance)
+            public static void nextInit(DocuTypeRelation_E2 instance)
             {
-                Stack<int> stack = instance.de("init");
+                Stack<int> stack = instance.getCallStack("init");
                 Stack<int> stack2 = stack;
                 if ((stack != null) && (initList != null) && (stack2.Count != 0))
                 {
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application.Forms
                         stack2.Push(num);
                     }
                 }
-                instance.dd();
+                instance.initImplementation();
             }
         }
     }
