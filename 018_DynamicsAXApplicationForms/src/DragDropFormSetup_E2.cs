@@ -12,9 +12,9 @@ namespace Dynamics.AX.Application.Forms
     public class DragDropFormSetup_E2 : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int bx;
-        public static XppPrePostDelegate bz;
-        public static XppPrePostDelegate ca;
+        public static readonly int classId;
+        public static XppPrePostDelegate initPreHandler;
+        public static XppPrePostDelegate initPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocStacks;
         public int focusCnt;
@@ -46,12 +46,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return bx;
+            return classId;
         }
 
         public override int kernelhandle()
         {
-            return bx;
+            return classId;
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                bx = PredefinedFunctions.ClassName2Id("FormRun");
+                classId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.DragDropFormSetup_E2");
             }
             catch (Exception exception)
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if (DragDropFormSetup_E2CoCHelper.initList.Count <= 0)
             {
-                this.cc();
+                this.initImplementation();
                 return;
             }
             Stack<int> cocExecuteCode = null;
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 cocExecuteCode = this.getCocStack("init");
                 cocExecuteCode.Push(0);
-                DragDropFormSetup_E2CoCHelper.mm(this);
+                DragDropFormSetup_E2CoCHelper.nextInit(this);
             }
             finally
             {
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public void cc()
+        public void initImplementation()
         {
             bool flag = false;
             XppPrePostArgs args = null;
@@ -109,20 +109,20 @@ namespace Dynamics.AX.Application.Forms
                     {
                         __InitializeExtDesign(this);
                     }
-                    if ((bz != null) || (ca != null))
+                    if ((initPreHandler != null) || (initPostHandler != null))
                     {
                         args = new XppPrePostArgs(this);
-                        if (bz != null)
+                        if (initPreHandler != null)
                         {
-                            bz(args);
+                            initPreHandler(args);
                         }
                     }
                     base.init();
                     FormNameHelper_E2.runFormNameAsync(ContainerHelper.connull);
-                    if (ca != null)
+                    if (initPostHandler != null)
                     {
                         args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        ca(args);
+                        initPostHandler(args);
                     }
                 }
                 finally
@@ -598,11 +598,11 @@ namespace Dynamics.AX.Application.Forms
 
         public class DragDropFormSetup_E2CoCHelper
         {
-            public static List<DragDropFormSetup_E2.u> initList = new List<DragDropFormSetup_E2.u>(4);
+            public static List<DragDropFormSetup_E2.InitDelegate> initList = new List<DragDropFormSetup_E2.InitDelegate>(4);
             public static List<Type> initTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static void mm(DragDropFormSetup_E2 instance)
+            public static void nextInit(DragDropFormSetup_E2 instance)
             {
                 Stack<int> cocStackForNextExecution = instance.getCocStack("init");
                 if (cocStackForNextExecution != null && (initList != null) && (cocStackForNextExecution.Count != 0))
@@ -626,10 +626,10 @@ namespace Dynamics.AX.Application.Forms
                         cocStackForNextExecution.Push(i);
                     }
                 }
-                instance.cc();
+                instance.initImplementation();
             }
         }
 
-        public delegate void u(DragDropFormSetup_E2 p0);
+        public delegate void InitDelegate(DragDropFormSetup_E2 p0);
     }
 }
