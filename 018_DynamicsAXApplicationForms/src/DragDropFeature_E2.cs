@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int dg;
+        public static readonly int classId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private DragDropFeatureTable_E2 _DragDropFeatureTable_E2;
         public FormDataSource DragDropFeatureTable_E2_ds;
@@ -104,12 +104,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return DragDropFeature_E2.dg;
+            return DragDropFeature_E2.classId;
         }
 
         public override int kernelhandle()
         {
-            return DragDropFeature_E2.dg;
+            return DragDropFeature_E2.classId;
         }
 
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                DragDropFeature_E2.dg = PredefinedFunctions.ClassName2Id("FormRun");
+                DragDropFeature_E2.classId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.DragDropFeature_E2");
             }
             catch (Exception exc)

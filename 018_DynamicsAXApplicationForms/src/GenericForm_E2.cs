@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     public class GenericForm_E2 : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int dh;
+        public static readonly int classId;
 
         public Form form;
         public GenericForm_E2 element;
@@ -33,12 +33,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return GenericForm_E2.dh;
+            return GenericForm_E2.classId;
         }
 
         public override int kernelhandle()
         {
-            return GenericForm_E2.dh;
+            return GenericForm_E2.classId;
         }
 
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                GenericForm_E2.dh = PredefinedFunctions.ClassName2Id("FormRun");
+                GenericForm_E2.classId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.GenericForm_E2");
             }
             catch (Exception exc)

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
     public class TagDefinition_E2 : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        new public static readonly int lu;
+        new public static readonly int classId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.TagDefinition_E2 _TagDefinition_E2;
         public FormDataSource TagDefinition_E2_ds;
@@ -42,12 +42,12 @@ namespace Dynamics.AX.Application.Forms
         
         public override int handle()
         {
-            return TagDefinition_E2.lu;
+            return TagDefinition_E2.classId;
         }
         
         public override int kernelhandle()
         {
-            return TagDefinition_E2.lu;
+            return TagDefinition_E2.classId;
         }
 
         [GeneratedCode(@"xppc", @"7.0.0.0")]
@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                lu = XppPredef.ClassName2Id("FormRun");
+                classId = XppPredef.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.TagDefinition_E2");
             }
             catch (Exception ex)
