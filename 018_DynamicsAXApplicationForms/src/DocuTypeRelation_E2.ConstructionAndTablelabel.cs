@@ -204,31 +204,31 @@ namespace Dynamics.AX.Application.Forms
                     bool flag2 = false;
                     flag2 = base.validate();
                     // Runs only when a label was typed; an empty label leaves Table_Id unchanged.
-                    if (!string.IsNullOrEmpty(this.form.oi.Tablelabel))
+                    if (!string.IsNullOrEmpty(this.form.DocuTypeRelation_E2Record.Tablelabel))
                     {
                         // A label made only of digits is read as a table number, e.g. "123" keeps
                         // all three characters, so its length matches and it becomes id 123.
-                        string s = PredefinedFunctions.StrKeep(this.form.oi.Tablelabel, "0123456789");
+                        string s = PredefinedFunctions.StrKeep(this.form.DocuTypeRelation_E2Record.Tablelabel, "0123456789");
                         // If any non-digit was dropped the lengths differ, and the text is treated
                         // as a table name instead.
-                        if (PredefinedFunctions.Strlen(s) == PredefinedFunctions.Strlen(this.form.oi.Tablelabel))
+                        if (PredefinedFunctions.Strlen(s) == PredefinedFunctions.Strlen(this.form.DocuTypeRelation_E2Record.Tablelabel))
                         {
-                            this.form.oi.Table_Id = PredefinedFunctions.str2int(s);
+                            this.form.DocuTypeRelation_E2Record.Table_Id = PredefinedFunctions.str2int(s);
                             // The number is swapped for the table's name, cut to the length of the
                             // RangeTableLabel type so it fits the field.
-                            this.form.oi.Tablelabel = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.Tableid2name(this.form.oi.Table_Id), "RangeTableLabel");
+                            this.form.DocuTypeRelation_E2Record.Tablelabel = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.Tableid2name(this.form.DocuTypeRelation_E2Record.Table_Id), "RangeTableLabel");
                         }
                         // Runs in both cases, so the stored id always comes from the final label
                         // text; for a typed number it resolves the looked-up name back to an id. A
                         // label that names no table fails validation.
-                        int tableId = PredefinedFunctions.Tablename2id(this.form.oi.Tablelabel);
+                        int tableId = PredefinedFunctions.Tablename2id(this.form.DocuTypeRelation_E2Record.Tablelabel);
                         if (tableId == 0)
                         {
                             flag2 = false;
                         }
                         else
                         {
-                            this.form.oi.Table_Id = tableId;
+                            this.form.DocuTypeRelation_E2Record.Table_Id = tableId;
                         }
                     }
                     return flag2;

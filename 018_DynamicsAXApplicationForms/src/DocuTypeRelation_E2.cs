@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.DocuTypeRelation_E2 oi
+        private Dynamics.AX.Application.DocuTypeRelation_E2 DocuTypeRelation_E2Record
         {
             get
             {

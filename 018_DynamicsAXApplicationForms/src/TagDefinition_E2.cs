@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private Dynamics.AX.Application.TagDefinition_E2 ol
+        private Dynamics.AX.Application.TagDefinition_E2 TagDefinition_E2Record
         {
             get
             {
