@@ -69,11 +69,11 @@ namespace Dynamics.AX.Application.Forms
         {
         }
 
-        private void __SetupArgs(xArgs A_0)
+        private void __SetupArgs(xArgs _args)
         {
             // Keeps the caller's arguments; a form name is set only when no caller object was
             // passed.
-            this.xArgs = A_0;
+            this.xArgs = _args;
             if (this.xArgs.@object() == null)
             {
                 this.xArgs.name("DocuTypeRelation_E2");
@@ -100,10 +100,10 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// Caller-supplied arguments are used; if they carry no object, the form name is filled in.
         /// </summary>
-        public DocuTypeRelation_E2(xArgs A_0)
+        public DocuTypeRelation_E2(xArgs _args)
         {
             this.__InitFields();
-            this.__SetupArgs(A_0);
+            this.__SetupArgs(_args);
         }
 
         public Form form;
@@ -160,9 +160,9 @@ namespace Dynamics.AX.Application.Forms
             /// <summary>
             /// The second argument must be this form; it serves both as form and as element.
             /// </summary>
-            public Tablelabel(IntPtr A_0, object A_1) : base(A_0)
+            public Tablelabel(IntPtr handle, object formRun) : base(handle)
             {
-                this.form = (DocuTypeRelation_E2)A_1;
+                this.form = (DocuTypeRelation_E2)formRun;
                 this.element = this.form;
             }
 
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            public Tablelabel(IntPtr A_0) : base(A_0)
+            public Tablelabel(IntPtr handle) : base(handle)
             {
             }
 

@@ -136,25 +136,25 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Stack<int> getCallStack(string A_0)
+        private Stack<int> getCallStack(string methodName)
         {
             Stack<int> stack;
             if (this.callStacks == null)
             {
                 this.callStacks = new Dictionary<string, Stack<int>>();
             }
-            if (this.callStacks.TryGetValue(A_0, out stack))
+            if (this.callStacks.TryGetValue(methodName, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            this.callStacks.Add(A_0, stack);
+            this.callStacks.Add(methodName, stack);
             return stack;
         }
 
-        private void removeCallStack(string A_0)
+        private void removeCallStack(string methodName)
         {
-            this.callStacks.Remove(A_0);
+            this.callStacks.Remove(methodName);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
