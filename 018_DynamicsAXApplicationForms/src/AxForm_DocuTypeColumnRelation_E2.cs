@@ -277,18 +277,18 @@ public DocuTypeColumnRelation_E2(xArgs _args)
 private class FieldLabel : FormDataObject
 {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private DocuTypeColumnRelation_E2 Dynamics_AX_Application_Forms_DocuTypeColumnRelation_E2_FormDataField_DocuTypeColumnRelation_E2_FieldLabel__form;
+    private DocuTypeColumnRelation_E2 _form;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private DocuTypeColumnRelation_E2 Dynamics_AX_Application_Forms_DocuTypeColumnRelation_E2_FormDataField_DocuTypeColumnRelation_E2_FieldLabel__element;
+    private DocuTypeColumnRelation_E2 _element;
     private DocuTypeColumnRelation_E2 form
     {
-        set => Dynamics_AX_Application_Forms_DocuTypeColumnRelation_E2_FormDataField_DocuTypeColumnRelation_E2_FieldLabel__form = value;
-        get => Dynamics_AX_Application_Forms_DocuTypeColumnRelation_E2_FormDataField_DocuTypeColumnRelation_E2_FieldLabel__form;
+        set => _form = value;
+        get => _form;
     }
     private DocuTypeColumnRelation_E2 element
     {
-        set => Dynamics_AX_Application_Forms_DocuTypeColumnRelation_E2_FormDataField_DocuTypeColumnRelation_E2_FieldLabel__element = value;
-        get => Dynamics_AX_Application_Forms_DocuTypeColumnRelation_E2_FormDataField_DocuTypeColumnRelation_E2_FieldLabel__element;
+        set => _element = value;
+        get => _element;
     }
     public FieldLabel(System.IntPtr nativeHandle, object ownerForm) : base(nativeHandle)
     {
@@ -336,18 +336,18 @@ public override void lookup(FormControl _formControl, string _filterStr)
 private class Tablelabel : FormDataObject
 {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private DocuTypeColumnRelation_E2 Dynamics_AX_Application_Forms_DocuTypeColumnRelation_E2_FormDataField_DocuTypeColumnRelation_E2_Tablelabel__form;
+    private DocuTypeColumnRelation_E2 _form;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private DocuTypeColumnRelation_E2 Dynamics_AX_Application_Forms_DocuTypeColumnRelation_E2_FormDataField_DocuTypeColumnRelation_E2_Tablelabel__element;
+    private DocuTypeColumnRelation_E2 _element;
     private DocuTypeColumnRelation_E2 form
     {
-        set => Dynamics_AX_Application_Forms_DocuTypeColumnRelation_E2_FormDataField_DocuTypeColumnRelation_E2_Tablelabel__form = value;
-        get => Dynamics_AX_Application_Forms_DocuTypeColumnRelation_E2_FormDataField_DocuTypeColumnRelation_E2_Tablelabel__form;
+        set => _form = value;
+        get => _form;
     }
     private DocuTypeColumnRelation_E2 element
     {
-        set => Dynamics_AX_Application_Forms_DocuTypeColumnRelation_E2_FormDataField_DocuTypeColumnRelation_E2_Tablelabel__element = value;
-        get => Dynamics_AX_Application_Forms_DocuTypeColumnRelation_E2_FormDataField_DocuTypeColumnRelation_E2_Tablelabel__element;
+        set => _element = value;
+        get => _element;
     }
     public Tablelabel(System.IntPtr nativeHandle, object ownerForm) : base(nativeHandle)
     {
