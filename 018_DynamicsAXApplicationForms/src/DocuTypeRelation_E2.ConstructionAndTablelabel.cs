@@ -56,12 +56,12 @@ namespace Dynamics.AX.Application.Forms
         {
             // Both handles return the class id of FormRun taken in the static constructor, so this
             // form answers as a plain FormRun.
-            return cz;
+            return classId;
         }
 
         public override int kernelhandle()
         {
-            return cz;
+            return classId;
         }
 
 
@@ -69,11 +69,11 @@ namespace Dynamics.AX.Application.Forms
         {
         }
 
-        private void __SetupArgs(xArgs A_0)
+        private void __SetupArgs(xArgs _args)
         {
             // Keeps the caller's arguments; a form name is set only when no caller object was
             // passed.
-            this.xArgs = A_0;
+            this.xArgs = _args;
             if (this.xArgs.@object() == null)
             {
                 this.xArgs.name("DocuTypeRelation_E2");
@@ -100,10 +100,10 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// Caller-supplied arguments are used; if they carry no object, the form name is filled in.
         /// </summary>
-        public DocuTypeRelation_E2(xArgs A_0)
+        public DocuTypeRelation_E2(xArgs _args)
         {
             this.__InitFields();
-            this.__SetupArgs(A_0);
+            this.__SetupArgs(_args);
         }
 
         public Form form;
@@ -111,14 +111,14 @@ namespace Dynamics.AX.Application.Forms
         private xArgs xArgs;
         private static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> dc;
+        private Dictionary<string, Stack<int>> callStacks;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.DocuTypeRelation_E2 _DocuTypeRelation_E2;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _DocuTypeRelation_E2_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _DocuTypeRelation_E2_qr;
-        public static XppPrePostDelegate db;
+        public static XppPrePostDelegate initPostHandler;
         public FormDataSource DocuTypeRelation_E2_ds;
         public FormFunctionButtonControl DocuTypeColumnRelation_E2;
 
@@ -160,9 +160,9 @@ namespace Dynamics.AX.Application.Forms
             /// <summary>
             /// The second argument must be this form; it serves both as form and as element.
             /// </summary>
-            public Tablelabel(IntPtr A_0, object A_1) : base(A_0)
+            public Tablelabel(IntPtr handle, object formRun) : base(handle)
             {
-                this.form = (DocuTypeRelation_E2)A_1;
+                this.form = (DocuTypeRelation_E2)formRun;
                 this.element = this.form;
             }
 
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            public Tablelabel(IntPtr A_0) : base(A_0)
+            public Tablelabel(IntPtr handle) : base(handle)
             {
             }
 
@@ -204,31 +204,31 @@ namespace Dynamics.AX.Application.Forms
                     bool flag2 = false;
                     flag2 = base.validate();
                     // Runs only when a label was typed; an empty label leaves Table_Id unchanged.
-                    if (!string.IsNullOrEmpty(this.form.oi.Tablelabel))
+                    if (!string.IsNullOrEmpty(this.form.DocuTypeRelation_E2Record.Tablelabel))
                     {
                         // A label made only of digits is read as a table number, e.g. "123" keeps
                         // all three characters, so its length matches and it becomes id 123.
-                        string s = PredefinedFunctions.StrKeep(this.form.oi.Tablelabel, "0123456789");
+                        string s = PredefinedFunctions.StrKeep(this.form.DocuTypeRelation_E2Record.Tablelabel, "0123456789");
                         // If any non-digit was dropped the lengths differ, and the text is treated
                         // as a table name instead.
-                        if (PredefinedFunctions.Strlen(s) == PredefinedFunctions.Strlen(this.form.oi.Tablelabel))
+                        if (PredefinedFunctions.Strlen(s) == PredefinedFunctions.Strlen(this.form.DocuTypeRelation_E2Record.Tablelabel))
                         {
-                            this.form.oi.Table_Id = PredefinedFunctions.str2int(s);
+                            this.form.DocuTypeRelation_E2Record.Table_Id = PredefinedFunctions.str2int(s);
                             // The number is swapped for the table's name, cut to the length of the
                             // RangeTableLabel type so it fits the field.
-                            this.form.oi.Tablelabel = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.Tableid2name(this.form.oi.Table_Id), "RangeTableLabel");
+                            this.form.DocuTypeRelation_E2Record.Tablelabel = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.Tableid2name(this.form.DocuTypeRelation_E2Record.Table_Id), "RangeTableLabel");
                         }
                         // Runs in both cases, so the stored id always comes from the final label
                         // text; for a typed number it resolves the looked-up name back to an id. A
                         // label that names no table fails validation.
-                        int tableId = PredefinedFunctions.Tablename2id(this.form.oi.Tablelabel);
+                        int tableId = PredefinedFunctions.Tablename2id(this.form.DocuTypeRelation_E2Record.Tablelabel);
                         if (tableId == 0)
                         {
                             flag2 = false;
                         }
                         else
                         {
-                            this.form.oi.Table_Id = tableId;
+                            this.form.DocuTypeRelation_E2Record.Table_Id = tableId;
                         }
                     }
                     return flag2;
