@@ -163,12 +163,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::shouldExpandFactPane", 1532u);
                 // BEGIN PUBLISHER
                 cl = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.shouldExpandFactPane", 2, "Fenvaza");
-                if (((object)tk != null) || ((object)tl != null))
+                if (((object)shouldExpandFactPanePreHandler != null) || ((object)shouldExpandFactPanePostHandler != null))
                 {
                     sm = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if ((object)tk != null)
+                    if ((object)shouldExpandFactPanePreHandler != null)
                     {
-                        tk(sm);
+                        shouldExpandFactPanePreHandler(sm);
                     }
                 }
                 // END PUBLISHER
@@ -204,13 +204,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                // When tl is set, it sees the computed value as the return value, and whatever it
-                // leaves there becomes the result.
-                if ((object)tl != null)
+                // When shouldExpandFactPanePostHandler is set, it sees the computed value as the
+                // return value, and whatever it leaves there becomes the result.
+                if ((object)shouldExpandFactPanePostHandler != null)
                 {
                     sm.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     sm.setReturnValue(thiss);
-                    tl(sm);
+                    shouldExpandFactPanePostHandler(sm);
                     thiss = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(sm.getReturnValue());
                 }
             }

@@ -140,16 +140,16 @@ public static FormBuildControl getControlFromNameCore(
 			 @"class:DragDropHelper_E2.getControlFromName", 2, @"Fenvaza");
 		// The args object is created when either handler exists, because the post handler below
 		// reuses it.
-		if (tm != null ||
-			tn != null)
+		if (getControlFromNamePreHandler != null ||
+			getControlFromNamePostHandler != null)
 		{
 			xppCocPrePostArgs01040 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-			if (tm != null)
+			if (getControlFromNamePreHandler != null)
 			{
 				xppCocPrePostArgs01040.addArg("_form", _form);
 				xppCocPrePostArgs01040.addArg("_name", _name);
 				// The pre handler may replace both the form and the name before the search runs.
-				tm(xppCocPrePostArgs01040);
+				getControlFromNamePreHandler(xppCocPrePostArgs01040);
 				_form = (Form)xppCocPrePostArgs01040.getArg("_form");
 				_name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((xppCocPrePostArgs01040.getArg("_name")));
 			}
@@ -183,14 +183,14 @@ public static FormBuildControl getControlFromNameCore(
 				}
 			}
 		}
-		if (tn != null)
+		if (getControlFromNamePostHandler != null)
 		{
 			xppCocPrePostArgs01040.setArg("_form", _form);
 			xppCocPrePostArgs01040.setArg("_name", _name);
 			xppCocPrePostArgs01040.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 			xppCocPrePostArgs01040.setReturnValue(retval);
 			// The post handler can override the found control.
-			tn(xppCocPrePostArgs01040);
+			getControlFromNamePostHandler(xppCocPrePostArgs01040);
 			retval = (FormBuildControl)xppCocPrePostArgs01040.getReturnValue();
 		}
 	}
@@ -253,15 +253,15 @@ public static FormBuildControl getControlFromNameParentCore(
 		Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_DragDropHelper_E2.xpp", @"Dynamics.AX.Application.DragDropHelper_E2::getControlFromNameParent", 1833u);
 		isSessionEnteredScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(
 			 @"class:DragDropHelper_E2.getControlFromNameParent", 2, @"Fenvaza");
-		if (to != null ||
-			tp != null)
+		if (getControlFromNameParentPreHandler != null ||
+			getControlFromNameParentPostHandler != null)
 		{
 			xppCocPrePostArgs01040 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-			if (to != null)
+			if (getControlFromNameParentPreHandler != null)
 			{
 				xppCocPrePostArgs01040.addArg("_control", _control);
 				xppCocPrePostArgs01040.addArg("_name", _name);
-				to(xppCocPrePostArgs01040);
+				getControlFromNameParentPreHandler(xppCocPrePostArgs01040);
 				_control = (FormBuildControl)xppCocPrePostArgs01040.getArg("_control");
 				_name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((xppCocPrePostArgs01040.getArg("_name")));
 			}
@@ -285,13 +285,13 @@ public static FormBuildControl getControlFromNameParentCore(
 				}
 			}
 		}
-		if (tp != null)
+		if (getControlFromNameParentPostHandler != null)
 		{
 			xppCocPrePostArgs01040.setArg("_control", _control);
 			xppCocPrePostArgs01040.setArg("_name", _name);
 			xppCocPrePostArgs01040.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 			xppCocPrePostArgs01040.setReturnValue(retval);
-			tp(xppCocPrePostArgs01040);
+			getControlFromNameParentPostHandler(xppCocPrePostArgs01040);
 			retval = (FormBuildControl)xppCocPrePostArgs01040.getReturnValue();
 		}
 	}
@@ -425,15 +425,15 @@ public static void docu_reSearchSubscriberCore(
 		Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_DragDropHelper_E2.xpp", @"Dynamics.AX.Application.DragDropHelper_E2::docu_reSearchSubscriber", 1901u);
 		isSessionEnteredScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(
 			 @"class:DragDropHelper_E2.docu_reSearchSubscriber", 2, @"Fenvaza");
-		if (tq != null ||
-			tr != null)
+		if (docu_reSearchSubscriberPreHandler != null ||
+			docu_reSearchSubscriberPostHandler != null)
 		{
 			xppCocPrePostArgs01040 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-			if (tq != null)
+			if (docu_reSearchSubscriberPreHandler != null)
 			{
 				xppCocPrePostArgs01040.addArg("formRun", formRun);
 				// The pre handler may replace formRun.
-				tq(xppCocPrePostArgs01040);
+				docu_reSearchSubscriberPreHandler(xppCocPrePostArgs01040);
 				formRun = (FormRun)xppCocPrePostArgs01040.getArg("formRun");
 			}
 		}
@@ -448,11 +448,11 @@ public static void docu_reSearchSubscriberCore(
 			}
 			FormRun_E2_Extension.DocuSelect_E2(_formRun);
 		}
-		if (tr != null)
+		if (docu_reSearchSubscriberPostHandler != null)
 		{
 			xppCocPrePostArgs01040.setArg("formRun", formRun);
 			xppCocPrePostArgs01040.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-			tr(xppCocPrePostArgs01040);
+			docu_reSearchSubscriberPostHandler(xppCocPrePostArgs01040);
 		}
 	}
 	finally
@@ -676,14 +676,14 @@ public static bool isDocuFormMDCore(
 		Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_DragDropHelper_E2.xpp", @"Dynamics.AX.Application.DragDropHelper_E2::isDocuFormMD", 2003u);
 		isSessionEnteredScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(
 			 @"class:DragDropHelper_E2.isDocuFormMD", 2, @"Fenvaza");
-		if (ts != null ||
-			tt != null)
+		if (isDocuFormMDPreHandler != null ||
+			isDocuFormMDPostHandler != null)
 		{
 			xppCocPrePostArgs01040 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-			if (ts != null)
+			if (isDocuFormMDPreHandler != null)
 			{
 				xppCocPrePostArgs01040.addArg("_form", _form);
-				ts(xppCocPrePostArgs01040);
+				isDocuFormMDPreHandler(xppCocPrePostArgs01040);
 				_form = (Microsoft.Dynamics.AX.Metadata.MetaModel.AxForm)xppCocPrePostArgs01040.getArg("_form");
 			}
 		}
@@ -715,13 +715,13 @@ public static bool isDocuFormMDCore(
 				}
 			}
 		}
-		if (tt != null)
+		if (isDocuFormMDPostHandler != null)
 		{
 			xppCocPrePostArgs01040.setArg("_form", _form);
 			xppCocPrePostArgs01040.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 			xppCocPrePostArgs01040.setReturnValue(retval);
 			// The post handler can override the result.
-			tt(xppCocPrePostArgs01040);
+			isDocuFormMDPostHandler(xppCocPrePostArgs01040);
 			retval = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((xppCocPrePostArgs01040.getReturnValue()));
 		}
 	}

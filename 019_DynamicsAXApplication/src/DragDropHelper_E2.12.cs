@@ -34,18 +34,18 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::isDocuForm", 2029u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.isDocuForm", 2, "Fenvaza");
 
-                // prePostArgs is created only when tu or tv is set; the later use under tv relies
-                // on that.
-                if ((tu != null) || (tv != null))
+                // prePostArgs is created only when isDocuFormPreHandler or isDocuFormPostHandler is
+                // set; the later use under isDocuFormPostHandler relies on that.
+                if ((isDocuFormPreHandler != null) || (isDocuFormPostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(null);
 
-                    if (tu != null)
+                    if (isDocuFormPreHandler != null)
                     {
                         prePostArgs.addArg("_form", _form);
-                        tu(prePostArgs);
-                        // _form is read back after tu runs, so the rest of the method uses
-                        // whatever value was left in prePostArgs.
+                        isDocuFormPreHandler(prePostArgs);
+                        // _form is read back after isDocuFormPreHandler runs, so the rest of the
+                        // method uses whatever value was left in prePostArgs.
                         _form = (Form) prePostArgs.getArg("_form");
                     }
                 }
@@ -76,13 +76,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (tv != null)
+                if (isDocuFormPostHandler != null)
                 {
                     prePostArgs.setArg("_form", _form);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(ret);
-                    tv(prePostArgs);
-                    // The return value is replaced by whatever tv left in prePostArgs.
+                    isDocuFormPostHandler(prePostArgs);
+                    // The return value is replaced by whatever isDocuFormPostHandler left in
+                    // prePostArgs.
                     ret = CastHelper.ToBoolean(prePostArgs.getReturnValue());
                 }
             }
@@ -295,23 +296,23 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::addControl", 2196u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.addControl", 2, "Fenvaza");
 
-                if ((ty != null) || (tz != null))
+                if ((addControlPreHandler != null) || (addControlPostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(null);
 
-                    if (ty != null)
+                    if (addControlPreHandler != null)
                     {
                         prePostArgs.addArg("_formRun", _formRun);
-                        ty(prePostArgs);
+                        addControlPreHandler(prePostArgs);
                         _formRun = (FormRun) prePostArgs.getArg("_formRun");
                     }
                 }
 
-                if (tz != null)
+                if (addControlPostHandler != null)
                 {
                     prePostArgs.setArg("_formRun", _formRun);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    tz(prePostArgs);
+                    addControlPostHandler(prePostArgs);
                 }
             }
             finally
@@ -341,14 +342,14 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::ApplyFormPart", 2326u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.ApplyFormPart", 2, "Fenvaza");
 
-                if ((ua != null) || (ub != null))
+                if ((ApplyFormPartPreHandler != null) || (ApplyFormPartPostHandler != null))
                 {
                     prePostArgs = new XppPrePostArgs(null);
 
-                    if (ua != null)
+                    if (ApplyFormPartPreHandler != null)
                     {
                         prePostArgs.addArg("args", args);
-                        ua(prePostArgs);
+                        ApplyFormPartPreHandler(prePostArgs);
                         args = (XppPrePostArgs) prePostArgs.getArg("args");
                     }
                 }
@@ -478,11 +479,11 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (ub != null)
+                if (ApplyFormPartPostHandler != null)
                 {
                     prePostArgs.setArg("args", args);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ub(prePostArgs);
+                    ApplyFormPartPostHandler(prePostArgs);
                 }
             }
             finally

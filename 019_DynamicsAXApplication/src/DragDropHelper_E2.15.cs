@@ -453,25 +453,25 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::excludeTableFromLookup", 3280u);
 				publisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.excludeTableFromLookup", 2, "Fenvaza");
-				if ((uc != null) || (ud != null))
+				if ((excludeTableFromLookupPreHandler != null) || (excludeTableFromLookupPostHandler != null))
 				{
 					// The args object is created whenever either handler exists, so the post
 					// handler below always has one to use.
 					xppPrePostArgs = new XppPrePostArgs(null);
-					if (uc != null)
+					if (excludeTableFromLookupPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_tableId", _tableId);
-						uc(xppPrePostArgs);
+						excludeTableFromLookupPreHandler(xppPrePostArgs);
 						_tableId = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_tableId"));
 					}
 				}
 				result = false;
-				if (ud != null)
+				if (excludeTableFromLookupPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_tableId", _tableId);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					ud(xppPrePostArgs);
+					excludeTableFromLookupPostHandler(xppPrePostArgs);
 					result = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
 				}
 			}

@@ -196,13 +196,13 @@ namespace Dynamics.AX.Application
 
                 #region Begin Pre-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::getMimeTypeFromExt
 
-                if ((null != DragDropHelper_E2.rt) || (null != DragDropHelper_E2.ru))
+                if ((null != DragDropHelper_E2.getMimeTypeFromExtPreHandler) || (null != DragDropHelper_E2.getMimeTypeFromExtPostHandler))
                 {
                     __mcrPrePostEventArgs       = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (null != DragDropHelper_E2.rt)
+                    if (null != DragDropHelper_E2.getMimeTypeFromExtPreHandler)
                     {
                         __mcrPrePostEventArgs.addArg(@"_ext", _ext);
-                        DragDropHelper_E2.rt(__mcrPrePostEventArgs);
+                        DragDropHelper_E2.getMimeTypeFromExtPreHandler(__mcrPrePostEventArgs);
                         // A pre handler may rewrite the extension. Normalisation below runs on the
                         // rewritten value.
                         _ext = CastHelper.ObjectToString(__mcrPrePostEventArgs.getArg(@"_ext"));
@@ -252,13 +252,13 @@ namespace Dynamics.AX.Application
 
                 #region Begin Post-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::getMimeTypeFromExt
 
-                if (null != DragDropHelper_E2.ru)
+                if (null != DragDropHelper_E2.getMimeTypeFromExtPostHandler)
                 {
                     // The post handler sees the normalised, dotted extension, not the caller's raw
                     // input.
                     __mcrPrePostEventArgs.setArg(@"_ext", _ext);
                     __mcrPrePostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.ru(__mcrPrePostEventArgs);
+                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.getMimeTypeFromExtPostHandler(__mcrPrePostEventArgs);
                     result = CastHelper.ObjectToString(__mcrPrePostEventArgs.getReturnValue());
                 }
 
@@ -319,12 +319,12 @@ namespace Dynamics.AX.Application
 
                 #region Begin Pre-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::getfdsSelector
 
-                if ((null != DragDropHelper_E2.rv) || (null != DragDropHelper_E2.rw))
+                if ((null != DragDropHelper_E2.getfdsSelectorPreHandler) || (null != DragDropHelper_E2.getfdsSelectorPostHandler))
                 {
                     __mcrPrePostEventArgs       = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (null != DragDropHelper_E2.rv)
+                    if (null != DragDropHelper_E2.getfdsSelectorPreHandler)
                     {
-                        DragDropHelper_E2.rv(__mcrPrePostEventArgs);
+                        DragDropHelper_E2.getfdsSelectorPreHandler(__mcrPrePostEventArgs);
                     }
                 }
 
@@ -336,10 +336,10 @@ namespace Dynamics.AX.Application
 
                 #region Begin Post-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::getfdsSelector
 
-                if (null != DragDropHelper_E2.rw)
+                if (null != DragDropHelper_E2.getfdsSelectorPostHandler)
                 {
                     __mcrPrePostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.rw(__mcrPrePostEventArgs);
+                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.getfdsSelectorPostHandler(__mcrPrePostEventArgs);
                     object                                  returnValue     = CastHelper.ObjectToCommon(__mcrPrePostEventArgs.getReturnValue());
                     Microsoft.Dynamics.Ax.Xpp.Common        returnRecord    = returnValue as Microsoft.Dynamics.Ax.Xpp.Common;
                     FormDataSourceSelector_E2               selector;
@@ -411,12 +411,12 @@ namespace Dynamics.AX.Application
 
                 #region Begin Pre-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::getfdsMap
 
-                if ((null != DragDropHelper_E2.rx) || (null != DragDropHelper_E2.ry))
+                if ((null != DragDropHelper_E2.getfdsMapPreHandler) || (null != DragDropHelper_E2.getfdsMapPostHandler))
                 {
                     __mcrPrePostEventArgs       = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (null != DragDropHelper_E2.rx)
+                    if (null != DragDropHelper_E2.getfdsMapPreHandler)
                     {
-                        DragDropHelper_E2.rx(__mcrPrePostEventArgs);
+                        DragDropHelper_E2.getfdsMapPreHandler(__mcrPrePostEventArgs);
                     }
                 }
 
@@ -428,10 +428,10 @@ namespace Dynamics.AX.Application
 
                 #region Begin Post-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::getfdsMap
 
-                if (null != DragDropHelper_E2.ry)
+                if (null != DragDropHelper_E2.getfdsMapPostHandler)
                 {
                     __mcrPrePostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.ry(__mcrPrePostEventArgs);
+                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.getfdsMapPostHandler(__mcrPrePostEventArgs);
                     // This cast throws if a post handler returns an object that is not a Map.
                     result = (global::Microsoft.Dynamics.Ax.Xpp.Map)__mcrPrePostEventArgs.getReturnValue();
                 }
@@ -489,12 +489,12 @@ namespace Dynamics.AX.Application
 
                 #region Begin Pre-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::getfieldMap
 
-                if ((null != DragDropHelper_E2.rz) || (null != DragDropHelper_E2.sa))
+                if ((null != DragDropHelper_E2.getfieldMapPreHandler) || (null != DragDropHelper_E2.getfieldMapPostHandler))
                 {
                     __mcrPrePostEventArgs       = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (null != DragDropHelper_E2.rz)
+                    if (null != DragDropHelper_E2.getfieldMapPreHandler)
                     {
-                        DragDropHelper_E2.rz(__mcrPrePostEventArgs);
+                        DragDropHelper_E2.getfieldMapPreHandler(__mcrPrePostEventArgs);
                     }
                 }
 
@@ -506,10 +506,10 @@ namespace Dynamics.AX.Application
 
                 #region Begin Post-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::getfieldMap
 
-                if (null != DragDropHelper_E2.sa)
+                if (null != DragDropHelper_E2.getfieldMapPostHandler)
                 {
                     __mcrPrePostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.sa(__mcrPrePostEventArgs);
+                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.getfieldMapPostHandler(__mcrPrePostEventArgs);
                     result = (global::Microsoft.Dynamics.Ax.Xpp.Map)__mcrPrePostEventArgs.getReturnValue();
                 }
 
@@ -602,13 +602,13 @@ namespace Dynamics.AX.Application
 
                 #region Begin Pre-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::parmRecord
 
-                if ((null != DragDropHelper_E2.sb) || (null != DragDropHelper_E2.sc))
+                if ((null != DragDropHelper_E2.parmRecordPreHandler) || (null != DragDropHelper_E2.parmRecordPostHandler))
                 {
                     __mcrPrePostEventArgs       = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (null != DragDropHelper_E2.sb)
+                    if (null != DragDropHelper_E2.parmRecordPreHandler)
                     {
                         __mcrPrePostEventArgs.addArg(@"_record", _record);
-                        DragDropHelper_E2.sb(__mcrPrePostEventArgs);
+                        DragDropHelper_E2.parmRecordPreHandler(__mcrPrePostEventArgs);
                         // A pre handler may swap the record. If it returns null, the null becomes
                         // an empty record with a null cursor, so this.record is never set to null
                         // by a handler.
@@ -637,13 +637,13 @@ namespace Dynamics.AX.Application
 
                 #region Begin Post-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::parmRecord
 
-                if (null != DragDropHelper_E2.sc)
+                if (null != DragDropHelper_E2.parmRecordPostHandler)
                 {
                     // The post handler is given the record that was actually stored, after any
                     // pre-handler substitution.
                     __mcrPrePostEventArgs.setArg(@"_record", _record);
                     __mcrPrePostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.sc(__mcrPrePostEventArgs);
+                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.parmRecordPostHandler(__mcrPrePostEventArgs);
                     object                              returnValue     = CastHelper.ObjectToCommon(__mcrPrePostEventArgs.getReturnValue());
                     Microsoft.Dynamics.Ax.Xpp.Common    returnRecord;
                     // A null result from the post handler becomes an empty record with a null
@@ -713,12 +713,12 @@ namespace Dynamics.AX.Application
 
                 #region Begin Pre-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::getcallerForm
 
-                if ((null != DragDropHelper_E2.sd) || (null != DragDropHelper_E2.se))
+                if ((null != DragDropHelper_E2.getcallerFormPreHandler) || (null != DragDropHelper_E2.getcallerFormPostHandler))
                 {
                     __mcrPrePostEventArgs       = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (null != DragDropHelper_E2.sd)
+                    if (null != DragDropHelper_E2.getcallerFormPreHandler)
                     {
-                        DragDropHelper_E2.sd(__mcrPrePostEventArgs);
+                        DragDropHelper_E2.getcallerFormPreHandler(__mcrPrePostEventArgs);
                     }
                 }
 
@@ -730,10 +730,10 @@ namespace Dynamics.AX.Application
 
                 #region Begin Post-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::getcallerForm
 
-                if (null != DragDropHelper_E2.se)
+                if (null != DragDropHelper_E2.getcallerFormPostHandler)
                 {
                     __mcrPrePostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.se(__mcrPrePostEventArgs);
+                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.getcallerFormPostHandler(__mcrPrePostEventArgs);
                     // This cast throws if a post handler returns an object that is not a FormRun.
                     result = (FormRun)__mcrPrePostEventArgs.getReturnValue();
                 }
@@ -792,12 +792,12 @@ namespace Dynamics.AX.Application
 
                 #region Begin Pre-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::tnCallBack
 
-                if ((null != DragDropHelper_E2.sf) || (null != DragDropHelper_E2.sg))
+                if ((null != DragDropHelper_E2.tnCallBackPreHandler) || (null != DragDropHelper_E2.tnCallBackPostHandler))
                 {
                     __mcrPrePostEventArgs       = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (null != DragDropHelper_E2.sf)
+                    if (null != DragDropHelper_E2.tnCallBackPreHandler)
                     {
-                        DragDropHelper_E2.sf(__mcrPrePostEventArgs);
+                        DragDropHelper_E2.tnCallBackPreHandler(__mcrPrePostEventArgs);
                     }
                 }
 
@@ -809,10 +809,10 @@ namespace Dynamics.AX.Application
 
                 #region Begin Post-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::tnCallBack
 
-                if (null != DragDropHelper_E2.sg)
+                if (null != DragDropHelper_E2.tnCallBackPostHandler)
                 {
                     __mcrPrePostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.sg(__mcrPrePostEventArgs);
+                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.tnCallBackPostHandler(__mcrPrePostEventArgs);
                     // CastHelper turns the handler's returned object back into a bool. Only a post
                     // handler can make this method return true.
                     result = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(__mcrPrePostEventArgs.getReturnValue());
@@ -871,12 +871,12 @@ namespace Dynamics.AX.Application
 
                 #region Begin Pre-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::ThumbnailCallback
 
-                if ((null != DragDropHelper_E2.sh) || (null != DragDropHelper_E2.si))
+                if ((null != DragDropHelper_E2.ThumbnailCallbackPreHandler) || (null != DragDropHelper_E2.ThumbnailCallbackPostHandler))
                 {
                     __mcrPrePostEventArgs       = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (null != DragDropHelper_E2.sh)
+                    if (null != DragDropHelper_E2.ThumbnailCallbackPreHandler)
                     {
-                        DragDropHelper_E2.sh(__mcrPrePostEventArgs);
+                        DragDropHelper_E2.ThumbnailCallbackPreHandler(__mcrPrePostEventArgs);
                     }
                 }
 
@@ -888,10 +888,10 @@ namespace Dynamics.AX.Application
 
                 #region Begin Post-Event Handling on: Dynamics.AX.Application.DragDropHelper_E2::ThumbnailCallback
 
-                if (null != DragDropHelper_E2.si)
+                if (null != DragDropHelper_E2.ThumbnailCallbackPostHandler)
                 {
                     __mcrPrePostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.si(__mcrPrePostEventArgs);
+                    __mcrPrePostEventArgs.setReturnValue(result); DragDropHelper_E2.ThumbnailCallbackPostHandler(__mcrPrePostEventArgs);
                     result = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(__mcrPrePostEventArgs.getReturnValue());
                 }
 

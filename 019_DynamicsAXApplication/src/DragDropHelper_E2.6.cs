@@ -161,8 +161,9 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Runs sx before and sy after the body. The body fills locals from each row of the form's
-        /// query and calls insertCursorRecord once per row.
+        /// Runs populateTempStoreFromDSWSPreHandler before and populateTempStoreFromDSWSPostHandler
+        /// after the body. The body fills locals from each row of the form's query and calls
+        /// insertCursorRecord once per row.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -185,7 +186,8 @@ namespace Dynamics.AX.Application
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs    prePostArgs         = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool                                        inPublisherScope    = false;
 
-            // Static fields must be initialised before sx or sy are read.
+            // Static fields must be initialised before populateTempStoreFromDSWSPreHandler or
+            // populateTempStoreFromDSWSPostHandler are read.
             __InitStaticFields();
             try
             {
@@ -205,21 +207,23 @@ namespace Dynamics.AX.Application
                 locals.useDefaultIsGrid     = useDefaultIsGrid;
                 locals.useDefaultFieldMap   = useDefaultFieldMap;
 
-                // The arguments object is built when either sx or sy is set. sy reads it after the
-                // loop, so this condition must keep both.
-                if (((object)sx != null) || ((object)sy != null))
+                // The arguments object is built when either populateTempStoreFromDSWSPreHandler or
+                // populateTempStoreFromDSWSPostHandler is set. populateTempStoreFromDSWSPostHandler
+                // reads it after the loop, so this condition must keep both.
+                if (((object)populateTempStoreFromDSWSPreHandler != null) || ((object)populateTempStoreFromDSWSPostHandler != null))
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)null);
 
-                    if ((object)sx != null)
+                    if ((object)populateTempStoreFromDSWSPreHandler != null)
                     {
                         prePostArgs.addArg("fds", fds);
                         prePostArgs.addArg("tempTable", tempTable);
                         prePostArgs.addArg("_isGrid", _isGrid);
                         prePostArgs.addArg("_fieldMap", _fieldMap);
-                        sx(prePostArgs);
+                        populateTempStoreFromDSWSPreHandler(prePostArgs);
                         // Values read back from the arguments replace the parameters, so a change
-                        // made inside sx reaches the later sy call.
+                        // made inside populateTempStoreFromDSWSPreHandler reaches the later
+                        // populateTempStoreFromDSWSPostHandler call.
                         fds =
                             (FormDataSource)(prePostArgs.getArg("fds"));
                         Microsoft.Dynamics.Ax.Xpp.Common tempTableArg =
@@ -381,15 +385,16 @@ namespace Dynamics.AX.Application
                     locals.insertCursorRecord();
                 }
 
-                // sy receives the values as they stand after sx, marked as the post call.
-                if ((object)sy != null)
+                // populateTempStoreFromDSWSPostHandler receives the values as they stand after
+                // populateTempStoreFromDSWSPreHandler, marked as the post call.
+                if ((object)populateTempStoreFromDSWSPostHandler != null)
                 {
                     prePostArgs.setArg("fds", fds);
                     prePostArgs.setArg("tempTable", tempTable);
                     prePostArgs.setArg("_isGrid", _isGrid);
                     prePostArgs.setArg("_fieldMap", _fieldMap);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    sy(prePostArgs);
+                    populateTempStoreFromDSWSPostHandler(prePostArgs);
                 }
             }
             finally
@@ -559,7 +564,8 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Clears the store, then fills it through the query path or by walking the data source's
-        /// records. sz runs before and ta after.
+        /// records. populateTempStoreFromDSPreHandler runs before and
+        /// populateTempStoreFromDSPostHandler after.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -589,19 +595,20 @@ namespace Dynamics.AX.Application
                 inPublisherScope =
                     ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.populateTempStoreFromDS", 2, "Fenvaza");
 
-                // The arguments object is built when either sz or ta is set, because ta reads it
-                // at the end.
-                if (((object)sz != null) || ((object)ta != null))
+                // The arguments object is built when either populateTempStoreFromDSPreHandler or
+                // populateTempStoreFromDSPostHandler is set, because
+                // populateTempStoreFromDSPostHandler reads it at the end.
+                if (((object)populateTempStoreFromDSPreHandler != null) || ((object)populateTempStoreFromDSPostHandler != null))
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)null);
 
-                    if ((object)sz != null)
+                    if ((object)populateTempStoreFromDSPreHandler != null)
                     {
                         prePostArgs.addArg("fds", fds);
                         prePostArgs.addArg("tempTable", tempTable);
                         prePostArgs.addArg("_isGrid", _isGrid);
                         prePostArgs.addArg("_fieldMap", _fieldMap);
-                        sz(prePostArgs);
+                        populateTempStoreFromDSPreHandler(prePostArgs);
                         fds =
                             (FormDataSource)(prePostArgs.getArg("fds"));
                         Microsoft.Dynamics.Ax.Xpp.Common tempTableArg =
@@ -701,15 +708,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                // ta receives the values after any change made by sz, marked as the post call.
-                if ((object)ta != null)
+                // populateTempStoreFromDSPostHandler receives the values after any change made by
+                // populateTempStoreFromDSPreHandler, marked as the post call.
+                if ((object)populateTempStoreFromDSPostHandler != null)
                 {
                     prePostArgs.setArg("fds", fds);
                     prePostArgs.setArg("tempTable", tempTable);
                     prePostArgs.setArg("_isGrid", _isGrid);
                     prePostArgs.setArg("_fieldMap", _fieldMap);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    ta(prePostArgs);
+                    populateTempStoreFromDSPostHandler(prePostArgs);
                 }
             }
             finally

@@ -42,19 +42,21 @@ namespace Dynamics.AX.Application
                 // also covers an exception thrown before entry.
                 wasScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DragDropHelper_E2.getRecordFromForm", 2, "Fenvaza");
                 
-                // xppListenerPublisherArguments is created whenever tb or tc is set. The later use
-                // under tc therefore never sees null, even when tb is null.
-                if (DragDropHelper_E2.tb != null || DragDropHelper_E2.tc != null)
+                // xppListenerPublisherArguments is created whenever getRecordFromFormPreHandler or
+                // getRecordFromFormPostHandler is set. The later use under
+                // getRecordFromFormPostHandler therefore never sees null, even when
+                // getRecordFromFormPreHandler is null.
+                if (DragDropHelper_E2.getRecordFromFormPreHandler != null || DragDropHelper_E2.getRecordFromFormPostHandler != null)
                     {
                         xppListenerPublisherArguments = new XppPrePostArgs(null);
                         
-                        if (DragDropHelper_E2.tb != null)
+                        if (DragDropHelper_E2.getRecordFromFormPreHandler != null)
                             {
                                 xppListenerPublisherArguments.addArg("_formRun", _formRun);
                                 xppListenerPublisherArguments.addArg("_fds", _fds);
                                 xppListenerPublisherArguments.addArg("_grid", _grid);
                                 xppListenerPublisherArguments.addArg("_fieldMap", _fieldMap);
-                                DragDropHelper_E2.tb(xppListenerPublisherArguments);
+                                DragDropHelper_E2.getRecordFromFormPreHandler(xppListenerPublisherArguments);
                                 // The arguments are read back after the call, so any value
                                 // replaced in xppListenerPublisherArguments is the one used from
                                 // here on.
@@ -199,7 +201,7 @@ namespace Dynamics.AX.Application
                             }
                     }
                 
-                if (DragDropHelper_E2.tc != null)
+                if (DragDropHelper_E2.getRecordFromFormPostHandler != null)
                     {
                         xppListenerPublisherArguments.setArg("_formRun", _formRun);
                         xppListenerPublisherArguments.setArg("_fds", _fds);
@@ -207,7 +209,7 @@ namespace Dynamics.AX.Application
                         xppListenerPublisherArguments.setArg("_fieldMap", _fieldMap);
                         xppListenerPublisherArguments.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                         xppListenerPublisherArguments.setReturnValue(common);
-                        DragDropHelper_E2.tc(xppListenerPublisherArguments);
+                        DragDropHelper_E2.getRecordFromFormPostHandler(xppListenerPublisherArguments);
                         object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppListenerPublisherArguments.getReturnValue());
                         
                         // A null return value becomes an empty buffer with a null cursor, so
