@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
 			return value;
 		}
 
-		private void vi([In] string _key)
+		private void RemoveInstanceCocStack([In] string _key)
 		{
 			__SecuredFields__.Remove(_key);
 		}

@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                     {
                         // The named stack is released only at the outermost unwind. This matches
                         // the static methods.
-                        vi("getfdsSelector");
+                        RemoveInstanceCocStack("getfdsSelector");
                     }
                 }
             }
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
                     _stackContext.Pop();
                     if (_stackContext.Count <= 0)
                     {
-                        vi("getfdsMap");
+                        RemoveInstanceCocStack("getfdsMap");
                     }
                 }
             }
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
                     _stackContext.Pop();
                     if (_stackContext.Count <= 0)
                     {
-                        vi("getfieldMap");
+                        RemoveInstanceCocStack("getfieldMap");
                     }
                 }
             }
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
                     _stackContext.Pop();
                     if (_stackContext.Count <= 0)
                     {
-                        vi("parmRecord");
+                        RemoveInstanceCocStack("parmRecord");
                     }
                 }
             }
@@ -692,7 +692,7 @@ namespace Dynamics.AX.Application
                     _stackContext.Pop();
                     if (_stackContext.Count <= 0)
                     {
-                        vi("getcallerForm");
+                        RemoveInstanceCocStack("getcallerForm");
                     }
                 }
             }
@@ -850,7 +850,7 @@ namespace Dynamics.AX.Application
                     _stackContext.Pop();
                     if (_stackContext.Count <= 0)
                     {
-                        vi("ThumbnailCallback");
+                        RemoveInstanceCocStack("ThumbnailCallback");
                     }
                 }
             }
