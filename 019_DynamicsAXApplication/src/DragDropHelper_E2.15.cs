@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::checkTableSetup", 3256u);
 				publisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.checkTableSetup", 2, "Fenvaza");
-				pm state = new pm();
+				TableSetupCacheContext state = new TableSetupCacheContext();
 				// The default flags override the passed values. The overloads pass true for any
 				// argument they leave out, so checkTableSetup("CustTable") runs with prefix "" and
 				// company false.
@@ -272,8 +272,8 @@ namespace Dynamics.AX.Application
 				state._table = _table;
 				state._prefix = _prefix;
 				state._company = _company;
-				state.cxu = _prefixDefault;
-				state.cxv = _companyDefault;
+				state.prefixDefault = _prefixDefault;
+				state.companyDefault = _companyDefault;
 				state.sgoc = null;
 				state.cacheResult = ContainerHelper.connull;
 				state.sCacheGroup = "_ddTable";
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
 					state.enabled = CastHelper.ToBoolean(PredefinedFunctions.qpeek(state.cacheResult, 1));
 					return state.enabled;
 				}
-				// These early exits return false without calling state.cxw, unlike the exits
+				// These early exits return false without calling state.updateCache, unlike the exits
 				// further down.
 				if (isdisabled())
 				{
@@ -316,24 +316,24 @@ namespace Dynamics.AX.Application
 					// "", reads UseTags.
 					if (EqualHelper.Equal(prefix, "t"))
 					{
-						state.cxw(CastHelper.ToBoolean((int)state.featureTable.CopyTo));
+						state.updateCache(CastHelper.ToBoolean((int)state.featureTable.CopyTo));
 						return CastHelper.ToBoolean((int)state.featureTable.CopyTo);
 					}
 					if (EqualHelper.Equal(prefix, "f"))
 					{
-						state.cxw(CastHelper.ToBoolean((int)state.featureTable.CopyFrom));
+						state.updateCache(CastHelper.ToBoolean((int)state.featureTable.CopyFrom));
 						return CastHelper.ToBoolean((int)state.featureTable.CopyFrom);
 					}
-					state.cxw(CastHelper.ToBoolean((int)state.featureTable.UseTags));
+					state.updateCache(CastHelper.ToBoolean((int)state.featureTable.UseTags));
 					return CastHelper.ToBoolean((int)state.featureTable.UseTags);
 				}
 				// A table with no setup row is allowed unless TagSetupDisable is set.
 				if (DragDropParameters_E2.find().TagSetupDisable != NoYes.No)
 				{
-					state.cxw(false);
+					state.updateCache(false);
 					return false;
 				}
-				state.cxw(true);
+				state.updateCache(true);
 				return true;
 			}
 			finally

@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
         /// Per-call state for the feature-enabled lookup: the cache handle, the cached container
         /// and the flag for one table key.
         /// </summary>
-        private sealed class pm
+        private sealed class TableSetupCacheContext
         {
             public string _table;
             public string _prefix;
@@ -83,10 +83,10 @@ namespace Dynamics.AX.Application
             public string tablekey;
             public bool enabled;
             public DragDropTagSetupTable_E2 featureTable;
-            public bool cxu;
-            public bool cxv;
+            public bool prefixDefault;
+            public bool companyDefault;
 
-            public pm()
+            public TableSetupCacheContext()
             {
             }
 
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
             /// Records the given flag in the shared "ddTable" cache for this table key, so later
             /// lookups from any session can skip reading the setup table.
             /// </summary>
-            public void cxw([In] bool _value)
+            public void updateCache([In] bool _value)
             {
                 // When a cached entry was already found, it is removed first so the insert below
                 // replaces it instead of leaving the earlier flag in place.
