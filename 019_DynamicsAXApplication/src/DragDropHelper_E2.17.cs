@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
 			public FormDataRecordSelectorStore_E2 tempTable;
 			public bool _isGrid;
 			public Map _fieldMap;
-			public QueryRun qr;
+			public QueryRun queryRun;
 			public MapEnumerator enumerator;
 			public object[] tableIds;
 			public object[] fieldids;

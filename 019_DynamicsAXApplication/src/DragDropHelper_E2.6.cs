@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
 
                 // A new QueryRun over the data source's query walks every row the query returns,
                 // separately from the form's own record walk.
-                locals.qr           =
+                locals.queryRun           =
                     (QueryRun)(object)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Args((object)null, locals.fds.query()));
                 // Without a field map (the overloads that omit it pass null) no table or field ids
                 // are collected.
@@ -317,15 +317,15 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(locals.fieldids, 2));
                 locals.fieldId3     =
                     Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(locals.fieldids, 3));
-                while (locals.qr.next())
+                while (locals.queryRun.next())
                 {
                     // A slot is read only when its table id is non-zero and that table's data
                     // source is enabled in the query. Otherwise table1 keeps the buffer from the
                     // previous row, or the empty one set before the loop.
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(locals.tableId1) ? locals.qr.query().dataSourceTable(locals.tableId1).enabled() : false)
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(locals.tableId1) ? locals.queryRun.query().dataSourceTable(locals.tableId1).enabled() : false)
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common record1 =
-                            locals.qr.get(locals.tableId1);
+                            locals.queryRun.get(locals.tableId1);
                         // If the row has nothing for this table, a buffer with a null cursor
                         // stands in, so insertCursorRecord always receives a non-null buffer.
                         if (record1 == null)
@@ -339,10 +339,10 @@ namespace Dynamics.AX.Application
                             record1;
                     }
 
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(locals.tableId2) ? locals.qr.query().dataSourceTable(locals.tableId2).enabled() : false)
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(locals.tableId2) ? locals.queryRun.query().dataSourceTable(locals.tableId2).enabled() : false)
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common record2 =
-                            locals.qr.get(locals.tableId2);
+                            locals.queryRun.get(locals.tableId2);
                         if (record2 == null)
                         {
                             record2 =
@@ -354,10 +354,10 @@ namespace Dynamics.AX.Application
                             record2;
                     }
 
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(locals.tableID3) ? locals.qr.query().dataSourceTable(locals.tableID3).enabled() : false)
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(locals.tableID3) ? locals.queryRun.query().dataSourceTable(locals.tableID3).enabled() : false)
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common record3 =
-                            locals.qr.get(locals.tableID3);
+                            locals.queryRun.get(locals.tableID3);
                         if (record3 == null)
                         {
                             record3 =
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                     // The row's record for the data source's own table becomes the cursor handed
                     // to insertCursorRecord.
                     Microsoft.Dynamics.Ax.Xpp.Common cursorRecord =
-                        locals.qr.get(locals.fds.table());
+                        locals.queryRun.get(locals.fds.table());
                     if (cursorRecord == null)
                     {
                         cursorRecord =
