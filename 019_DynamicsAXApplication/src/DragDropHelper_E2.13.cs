@@ -14,11 +14,11 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [Wrappable(false), Hookable(false)]
-        public static bool checkDocuRefSecurity([In] bool _refreshCache, [In, DefaultParameterValue(true)] bool e)
+        public static bool checkDocuRefSecurity([In] bool _refreshCache, [In, DefaultParameterValue(true)] bool _useDefaultRefreshCache)
         {
-            // When e is true, as in the overload without arguments, a refresh is suppressed even
-            // if _refreshCache was passed as true.
-            if (e)
+            // When _useDefaultRefreshCache is true, as in the overload without arguments, a refresh
+            // is suppressed even if _refreshCache was passed as true.
+            if (_useDefaultRefreshCache)
             {
                 _refreshCache = false;
             }
@@ -26,16 +26,16 @@ namespace Dynamics.AX.Application
         }
         [DebuggerHidden]
         [Wrappable(false), Hookable(false)]
-        public static bool checkDocuRefSecurity() { bool e = default; return checkDocuRefSecurity(e, true); }
+        public static bool checkDocuRefSecurity() { bool refreshCache = default; return checkDocuRefSecurity(refreshCache, true); }
         [DebuggerHidden]
         [Wrappable(false), Hookable(false)]
         public static bool checkDocuRefSecurity([In] bool _refreshCache) { return checkDocuRefSecurity(_refreshCache, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [Wrappable(false), Hookable(false)]
-        public static bool checkDocuLink([In] bool _refreshCache, [In, DefaultParameterValue(true)] bool e)
+        public static bool checkDocuLink([In] bool _refreshCache, [In, DefaultParameterValue(true)] bool _useDefaultRefreshCache)
         {
-            if (e)
+            if (_useDefaultRefreshCache)
             {
                 _refreshCache = false;
             }
@@ -43,16 +43,16 @@ namespace Dynamics.AX.Application
         }
         [DebuggerHidden]
         [Wrappable(false), Hookable(false)]
-        public static bool checkDocuLink() { bool e = default; return checkDocuLink(e, true); }
+        public static bool checkDocuLink() { bool refreshCache = default; return checkDocuLink(refreshCache, true); }
         [DebuggerHidden]
         [Wrappable(false), Hookable(false)]
         public static bool checkDocuLink([In] bool _refreshCache) { return checkDocuLink(_refreshCache, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [Wrappable(false), Hookable(false)]
-        public static bool checkpurchReq([In] bool _refreshCache, [In, DefaultParameterValue(true)] bool e)
+        public static bool checkpurchReq([In] bool _refreshCache, [In, DefaultParameterValue(true)] bool _useDefaultRefreshCache)
         {
-            if (e)
+            if (_useDefaultRefreshCache)
             {
                 _refreshCache = false;
             }
@@ -60,16 +60,16 @@ namespace Dynamics.AX.Application
         }
         [DebuggerHidden]
         [Wrappable(false), Hookable(false)]
-        public static bool checkpurchReq() { bool e = default; return checkpurchReq(e, true); }
+        public static bool checkpurchReq() { bool refreshCache = default; return checkpurchReq(refreshCache, true); }
         [DebuggerHidden]
         [Wrappable(false), Hookable(false)]
         public static bool checkpurchReq([In] bool _refreshCache) { return checkpurchReq(_refreshCache, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [Wrappable(false), Hookable(false)]
-        public static bool checkSalesQuote([In] bool _refreshCache, [In, DefaultParameterValue(true)] bool e)
+        public static bool checkSalesQuote([In] bool _refreshCache, [In, DefaultParameterValue(true)] bool _useDefaultRefreshCache)
         {
-            if (e)
+            if (_useDefaultRefreshCache)
             {
                 _refreshCache = false;
             }
@@ -77,16 +77,16 @@ namespace Dynamics.AX.Application
         }
         [DebuggerHidden]
         [Wrappable(false), Hookable(false)]
-        public static bool checkSalesQuote() { bool e = default; return checkSalesQuote(e, true); }
+        public static bool checkSalesQuote() { bool refreshCache = default; return checkSalesQuote(refreshCache, true); }
         [DebuggerHidden]
         [Wrappable(false), Hookable(false)]
         public static bool checkSalesQuote([In] bool _refreshCache) { return checkSalesQuote(_refreshCache, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [Wrappable(false), Hookable(false)]
-        public static bool checkDynamicTag([In] bool _refreshCache, [In, DefaultParameterValue(true)] bool e)
+        public static bool checkDynamicTag([In] bool _refreshCache, [In, DefaultParameterValue(true)] bool _useDefaultRefreshCache)
         {
-            if (e)
+            if (_useDefaultRefreshCache)
             {
                 _refreshCache = false;
             }
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
         }
         [DebuggerHidden]
         [Wrappable(false), Hookable(false)]
-        public static bool checkDynamicTag() { bool e = default; return checkDynamicTag(e, true); }
+        public static bool checkDynamicTag() { bool refreshCache = default; return checkDynamicTag(refreshCache, true); }
         [DebuggerHidden]
         [Wrappable(false), Hookable(false)]
         public static bool checkDynamicTag([In] bool _refreshCache) { return checkDynamicTag(_refreshCache, false); }

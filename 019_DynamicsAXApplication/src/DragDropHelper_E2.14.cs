@@ -94,9 +94,10 @@ public sealed partial class DragDropHelper_E2 : Microsoft.Dynamics.Ax.Xpp.XppObj
     [Dynamics.AX.Application.Attributes.Hookable(false)]
     public static bool checkUseQueue()
     {
-        bool p0 = default(bool);
-        // Passes true for _useDefault, which forces _refreshCache to false whatever p0 holds.
-        return checkUseQueue(p0, true);
+        bool refreshCache = default(bool);
+        // Passes true for _useDefault, which forces _refreshCache to false whatever refreshCache
+        // holds.
+        return checkUseQueue(refreshCache, true);
     }
 
 
@@ -180,8 +181,8 @@ public sealed partial class DragDropHelper_E2 : Microsoft.Dynamics.Ax.Xpp.XppObj
     [Dynamics.AX.Application.Attributes.Hookable(false)]
     public static bool checkThumbnail()
     {
-        bool p0 = default(bool);
-        return checkThumbnail(p0, true);
+        bool refreshCache = default(bool);
+        return checkThumbnail(refreshCache, true);
     }
 
 
@@ -266,8 +267,8 @@ public sealed partial class DragDropHelper_E2 : Microsoft.Dynamics.Ax.Xpp.XppObj
     [Dynamics.AX.Application.Attributes.Hookable(false)]
     public static bool checkHideHelp()
     {
-        bool p0 = default(bool);
-        return checkHideHelp(p0, true);
+        bool refreshCache = default(bool);
+        return checkHideHelp(refreshCache, true);
     }
 
 
@@ -369,9 +370,9 @@ public sealed partial class DragDropHelper_E2 : Microsoft.Dynamics.Ax.Xpp.XppObj
     [Dynamics.AX.Application.Attributes.Hookable(false)]
     public static bool checkFeatureStr(string _feature)
     {
-        bool p0 = default(bool);
+        bool company = default(bool);
         // Passes true for _useDefault, so _company ends up false.
-        return checkFeatureStr(_feature, p0, true);
+        return checkFeatureStr(_feature, company, true);
     }
 
 

@@ -26,9 +26,9 @@ namespace Dynamics.AX.Application
                 [System.Runtime.InteropServices.InAttribute()] FormDataSource _fds, 
                 [System.Runtime.InteropServices.InAttribute()] bool _grid, 
                 [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.Map _fieldMap, 
-                [System.Runtime.InteropServices.InAttribute()] bool p5 = true, 
-                [System.Runtime.InteropServices.InAttribute()] bool p6 = true, 
-                [System.Runtime.InteropServices.InAttribute()] bool p7 = true)
+                [System.Runtime.InteropServices.InAttribute()] bool useDefaultFds = true, 
+                [System.Runtime.InteropServices.InAttribute()] bool useDefaultGrid = true, 
+                [System.Runtime.InteropServices.InAttribute()] bool useDefaultFieldMap = true)
         {
             XppPrePostArgs xppListenerPublisherArguments = null;
             bool wasScopeEntered = false;
