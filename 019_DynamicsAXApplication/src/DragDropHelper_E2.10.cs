@@ -154,32 +154,32 @@ namespace Dynamics.AX.Application
         /// </summary>
         public static bool shouldExpandFactPaneBase()
         {
-            bool thiss = false;
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs sm = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool cl = false;
+            bool result = false;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            bool publisherScope = false;
             __InitStaticFields();
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::shouldExpandFactPane", 1532u);
                 // BEGIN PUBLISHER
-                cl = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.shouldExpandFactPane", 2, "Fenvaza");
+                publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.shouldExpandFactPane", 2, "Fenvaza");
                 if (((object)shouldExpandFactPanePreHandler != null) || ((object)shouldExpandFactPanePostHandler != null))
                 {
-                    sm = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                     if ((object)shouldExpandFactPanePreHandler != null)
                     {
-                        shouldExpandFactPanePreHandler(sm);
+                        shouldExpandFactPanePreHandler(prePostArgs);
                     }
                 }
                 // END PUBLISHER
 
                 if (SysTaskRecorder.isRecording())
                 {
-                    thiss = false;
+                    result = false;
                 }
                 else if (SysAppMobile.isMobileMode())
                 {
-                    thiss = false;
+                    result = false;
                 }
                 else
                 {
@@ -196,11 +196,11 @@ namespace Dynamics.AX.Application
                     // still left after the parameter lookup, expands the pane.
                     if (userDragDropExpanded == Dynamics.AX.Application.ExtensibleEnumValues.DragDropExpanded_E2_Values.No)
                     {
-                        thiss = false;
+                        result = false;
                     }
                     else
                     {
-                        thiss = true;
+                        result = true;
                     }
                 }
 
@@ -208,32 +208,32 @@ namespace Dynamics.AX.Application
                 // return value, and whatever it leaves there becomes the result.
                 if ((object)shouldExpandFactPanePostHandler != null)
                 {
-                    sm.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    sm.setReturnValue(thiss);
-                    shouldExpandFactPanePostHandler(sm);
-                    thiss = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(sm.getReturnValue());
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    shouldExpandFactPanePostHandler(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::shouldExpandFactPane", 1532u);
-                if (cl)
+                if (publisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DragDropHelper_E2.shouldExpandFactPane", 2, "Fenvaza");
                 }
             }
-            return thiss;
+            return result;
         }
 
         public static Microsoft.Dynamics.AX.Metadata.MetaModel.ModelInfo getArtifactModelInformation(System.String _artifactName, System.Type _artifactType)
         {
-            bool cn = false;
+            bool publisherScope = false;
             __InitStaticFields();
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::getArtifactModelInformation", 1542u);
                 // BEGIN PUBLISHER
-                cn = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.getArtifactModelInformation", 2, "Fenvaza");
+                publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.getArtifactModelInformation", 2, "Fenvaza");
                 // END PUBLISHER
 
                 System.Collections.Generic.IList<Microsoft.Dynamics.AX.Metadata.MetaModel.ModelInfo> modelInformationObjects = Microsoft.Dynamics.Ax.Xpp.MetadataSupport.GetModelsOfMetadataArtifact(_artifactName, _artifactType);
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::getArtifactModelInformation", 1542u);
-                if (cn)
+                if (publisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DragDropHelper_E2.getArtifactModelInformation", 2, "Fenvaza");
                 }
@@ -296,13 +296,13 @@ namespace Dynamics.AX.Application
             System.String _formExtensionName,
             Microsoft.Dynamics.AX.Metadata.MetaModel.ModelInfo _modelInformation)
         {
-            bool cp = false;
+            bool publisherScope = false;
             __InitStaticFields();
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::RecordFormExtensionModelInformation", 1559u);
                 // BEGIN PUBLISHER
-                cp = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.RecordFormExtensionModelInformation", 2, "Fenvaza");
+                publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.RecordFormExtensionModelInformation", 2, "Fenvaza");
                 // END PUBLISHER
 
                 if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_modelInformation))
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::RecordFormExtensionModelInformation", 1559u);
-                if (cp)
+                if (publisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DragDropHelper_E2.RecordFormExtensionModelInformation", 2, "Fenvaza");
                 }
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::ApplyFormExtensionAdditionalControls", 1719u);
-                FormBuildDesign desrt = null;
+                FormBuildDesign design = null;
                 Microsoft.Dynamics.AX.Metadata.MetaModel.AxFormExtensionControl ctr = null;
                 Microsoft.Dynamics.AX.Metadata.Core.Collections.IKeyedObjectCollection controls = null;
                 Microsoft.Dynamics.Ax.Xpp.List controlList = null;
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
                     controlList.addEnd(controls.getObject(i));
                 }
                 controlCol = controlList.getEnumerator();
-                desrt = form.design();
+                design = form.design();
                 while (controlCol.Movenext())
                 {
                     ctr = (Microsoft.Dynamics.AX.Metadata.MetaModel.AxFormExtensionControl)controlCol.Current();
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
                         // away during the scan. They therefore go in before every Begin and
                         // AfterItem control.
                         default:
-                            ApplyFormExtensionAdditionalControl(ctr, form, desrt, extension, formControlMap);
+                            ApplyFormExtensionAdditionalControl(ctr, form, design, extension, formControlMap);
                             break;
                     }
                 }
@@ -507,13 +507,13 @@ namespace Dynamics.AX.Application
                 while (controlCol.Movenext())
                 {
                     ctr = (Microsoft.Dynamics.AX.Metadata.MetaModel.AxFormExtensionControl)controlCol.Current();
-                    ApplyFormExtensionAdditionalControl(ctr, form, desrt, extension, formControlMap);
+                    ApplyFormExtensionAdditionalControl(ctr, form, design, extension, formControlMap);
                 }
                 controlCol = startOrder.getEnumerator();
                 while (controlCol.Movenext())
                 {
                     ctr = (Microsoft.Dynamics.AX.Metadata.MetaModel.AxFormExtensionControl)controlCol.Current();
-                    ApplyFormExtensionAdditionalControl(ctr, form, desrt, extension, formControlMap);
+                    ApplyFormExtensionAdditionalControl(ctr, form, design, extension, formControlMap);
                 }
             }
             finally
