@@ -163,10 +163,10 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::shouldExpandFactPane", 1532u);
                 // BEGIN PUBLISHER
                 publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.shouldExpandFactPane", 2, "Fenvaza");
-                if (((object)shouldExpandFactPanePreHandler != null) || ((object)shouldExpandFactPanePostHandler != null))
+                if ((shouldExpandFactPanePreHandler != null) || (shouldExpandFactPanePostHandler != null))
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if ((object)shouldExpandFactPanePreHandler != null)
+                    if (shouldExpandFactPanePreHandler != null)
                     {
                         shouldExpandFactPanePreHandler(prePostArgs);
                     }
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
 
                 // When shouldExpandFactPanePostHandler is set, it sees the computed value as the
                 // return value, and whatever it leaves there becomes the result.
-                if ((object)shouldExpandFactPanePostHandler != null)
+                if (shouldExpandFactPanePostHandler != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);

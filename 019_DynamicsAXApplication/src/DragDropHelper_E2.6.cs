@@ -210,11 +210,11 @@ namespace Dynamics.AX.Application
                 // The arguments object is built when either populateTempStoreFromDSWSPreHandler or
                 // populateTempStoreFromDSWSPostHandler is set. populateTempStoreFromDSWSPostHandler
                 // reads it after the loop, so this condition must keep both.
-                if (((object)populateTempStoreFromDSWSPreHandler != null) || ((object)populateTempStoreFromDSWSPostHandler != null))
+                if ((populateTempStoreFromDSWSPreHandler != null) || (populateTempStoreFromDSWSPostHandler != null))
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)null);
 
-                    if ((object)populateTempStoreFromDSWSPreHandler != null)
+                    if (populateTempStoreFromDSWSPreHandler != null)
                     {
                         prePostArgs.addArg("fds", fds);
                         prePostArgs.addArg("tempTable", tempTable);
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
 
                 // populateTempStoreFromDSWSPostHandler receives the values as they stand after
                 // populateTempStoreFromDSWSPreHandler, marked as the post call.
-                if ((object)populateTempStoreFromDSWSPostHandler != null)
+                if (populateTempStoreFromDSWSPostHandler != null)
                 {
                     prePostArgs.setArg("fds", fds);
                     prePostArgs.setArg("tempTable", tempTable);
@@ -598,11 +598,11 @@ namespace Dynamics.AX.Application
                 // The arguments object is built when either populateTempStoreFromDSPreHandler or
                 // populateTempStoreFromDSPostHandler is set, because
                 // populateTempStoreFromDSPostHandler reads it at the end.
-                if (((object)populateTempStoreFromDSPreHandler != null) || ((object)populateTempStoreFromDSPostHandler != null))
+                if ((populateTempStoreFromDSPreHandler != null) || (populateTempStoreFromDSPostHandler != null))
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)null);
 
-                    if ((object)populateTempStoreFromDSPreHandler != null)
+                    if (populateTempStoreFromDSPreHandler != null)
                     {
                         prePostArgs.addArg("fds", fds);
                         prePostArgs.addArg("tempTable", tempTable);
@@ -710,7 +710,7 @@ namespace Dynamics.AX.Application
 
                 // populateTempStoreFromDSPostHandler receives the values after any change made by
                 // populateTempStoreFromDSPreHandler, marked as the post call.
-                if ((object)populateTempStoreFromDSPostHandler != null)
+                if (populateTempStoreFromDSPostHandler != null)
                 {
                     prePostArgs.setArg("fds", fds);
                     prePostArgs.setArg("tempTable", tempTable);
