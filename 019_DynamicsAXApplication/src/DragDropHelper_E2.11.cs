@@ -129,7 +129,7 @@ public static FormBuildControl getControlFromNameCore(
 	[System.Runtime.InteropServices.In()] 
 	string _name)
 {
-	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppCocPrePostArgs01040 = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 	System.Boolean isSessionEnteredScope = default;
 	__InitStaticFields();
 	FormBuildControl retval = null;
@@ -143,15 +143,15 @@ public static FormBuildControl getControlFromNameCore(
 		if (getControlFromNamePreHandler != null ||
 			getControlFromNamePostHandler != null)
 		{
-			xppCocPrePostArgs01040 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+			prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
 			if (getControlFromNamePreHandler != null)
 			{
-				xppCocPrePostArgs01040.addArg("_form", _form);
-				xppCocPrePostArgs01040.addArg("_name", _name);
+				prePostArgs.addArg("_form", _form);
+				prePostArgs.addArg("_name", _name);
 				// The pre handler may replace both the form and the name before the search runs.
-				getControlFromNamePreHandler(xppCocPrePostArgs01040);
-				_form = (Form)xppCocPrePostArgs01040.getArg("_form");
-				_name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((xppCocPrePostArgs01040.getArg("_name")));
+				getControlFromNamePreHandler(prePostArgs);
+				_form = (Form)prePostArgs.getArg("_form");
+				_name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((prePostArgs.getArg("_name")));
 			}
 		}
 		// An empty name or a null form skips the search. The result is then null, but the post
@@ -185,13 +185,13 @@ public static FormBuildControl getControlFromNameCore(
 		}
 		if (getControlFromNamePostHandler != null)
 		{
-			xppCocPrePostArgs01040.setArg("_form", _form);
-			xppCocPrePostArgs01040.setArg("_name", _name);
-			xppCocPrePostArgs01040.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-			xppCocPrePostArgs01040.setReturnValue(retval);
+			prePostArgs.setArg("_form", _form);
+			prePostArgs.setArg("_name", _name);
+			prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+			prePostArgs.setReturnValue(retval);
 			// The post handler can override the found control.
-			getControlFromNamePostHandler(xppCocPrePostArgs01040);
-			retval = (FormBuildControl)xppCocPrePostArgs01040.getReturnValue();
+			getControlFromNamePostHandler(prePostArgs);
+			retval = (FormBuildControl)prePostArgs.getReturnValue();
 		}
 	}
 	finally
@@ -244,7 +244,7 @@ public static FormBuildControl getControlFromNameParentCore(
 	[System.Runtime.InteropServices.In()] 
 	string _name)
 {
-	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppCocPrePostArgs01040 = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 	System.Boolean isSessionEnteredScope = default;
 	__InitStaticFields();
 	FormBuildControl retval = null;
@@ -256,14 +256,14 @@ public static FormBuildControl getControlFromNameParentCore(
 		if (getControlFromNameParentPreHandler != null ||
 			getControlFromNameParentPostHandler != null)
 		{
-			xppCocPrePostArgs01040 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+			prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
 			if (getControlFromNameParentPreHandler != null)
 			{
-				xppCocPrePostArgs01040.addArg("_control", _control);
-				xppCocPrePostArgs01040.addArg("_name", _name);
-				getControlFromNameParentPreHandler(xppCocPrePostArgs01040);
-				_control = (FormBuildControl)xppCocPrePostArgs01040.getArg("_control");
-				_name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((xppCocPrePostArgs01040.getArg("_name")));
+				prePostArgs.addArg("_control", _control);
+				prePostArgs.addArg("_name", _name);
+				getControlFromNameParentPreHandler(prePostArgs);
+				_control = (FormBuildControl)prePostArgs.getArg("_control");
+				_name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((prePostArgs.getArg("_name")));
 			}
 		}
 		for (int i = 1;
@@ -287,12 +287,12 @@ public static FormBuildControl getControlFromNameParentCore(
 		}
 		if (getControlFromNameParentPostHandler != null)
 		{
-			xppCocPrePostArgs01040.setArg("_control", _control);
-			xppCocPrePostArgs01040.setArg("_name", _name);
-			xppCocPrePostArgs01040.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-			xppCocPrePostArgs01040.setReturnValue(retval);
-			getControlFromNameParentPostHandler(xppCocPrePostArgs01040);
-			retval = (FormBuildControl)xppCocPrePostArgs01040.getReturnValue();
+			prePostArgs.setArg("_control", _control);
+			prePostArgs.setArg("_name", _name);
+			prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+			prePostArgs.setReturnValue(retval);
+			getControlFromNameParentPostHandler(prePostArgs);
+			retval = (FormBuildControl)prePostArgs.getReturnValue();
 		}
 	}
 	finally
@@ -417,7 +417,7 @@ public static void docu_reSearchSubscriberCore(
 	[System.Runtime.InteropServices.In()] 
 	FormRun formRun)
 {
-	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppCocPrePostArgs01040 = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 	System.Boolean isSessionEnteredScope = default;
 	__InitStaticFields();
 	try
@@ -428,13 +428,13 @@ public static void docu_reSearchSubscriberCore(
 		if (docu_reSearchSubscriberPreHandler != null ||
 			docu_reSearchSubscriberPostHandler != null)
 		{
-			xppCocPrePostArgs01040 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+			prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
 			if (docu_reSearchSubscriberPreHandler != null)
 			{
-				xppCocPrePostArgs01040.addArg("formRun", formRun);
+				prePostArgs.addArg("formRun", formRun);
 				// The pre handler may replace formRun.
-				docu_reSearchSubscriberPreHandler(xppCocPrePostArgs01040);
-				formRun = (FormRun)xppCocPrePostArgs01040.getArg("formRun");
+				docu_reSearchSubscriberPreHandler(prePostArgs);
+				formRun = (FormRun)prePostArgs.getArg("formRun");
 			}
 		}
 		// A blocked licence skips document handling entirely. The post handler still runs.
@@ -450,9 +450,9 @@ public static void docu_reSearchSubscriberCore(
 		}
 		if (docu_reSearchSubscriberPostHandler != null)
 		{
-			xppCocPrePostArgs01040.setArg("formRun", formRun);
-			xppCocPrePostArgs01040.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-			docu_reSearchSubscriberPostHandler(xppCocPrePostArgs01040);
+			prePostArgs.setArg("formRun", formRun);
+			prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+			docu_reSearchSubscriberPostHandler(prePostArgs);
 		}
 	}
 	finally
@@ -667,7 +667,7 @@ public static bool isDocuFormMDCore(
 	[System.Runtime.InteropServices.In()] 
 	Microsoft.Dynamics.AX.Metadata.MetaModel.AxForm _form)
 {
-	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppCocPrePostArgs01040 = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 	System.Boolean isSessionEnteredScope = default;
 	__InitStaticFields();
 	bool retval = false;
@@ -679,12 +679,12 @@ public static bool isDocuFormMDCore(
 		if (isDocuFormMDPreHandler != null ||
 			isDocuFormMDPostHandler != null)
 		{
-			xppCocPrePostArgs01040 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+			prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
 			if (isDocuFormMDPreHandler != null)
 			{
-				xppCocPrePostArgs01040.addArg("_form", _form);
-				isDocuFormMDPreHandler(xppCocPrePostArgs01040);
-				_form = (Microsoft.Dynamics.AX.Metadata.MetaModel.AxForm)xppCocPrePostArgs01040.getArg("_form");
+				prePostArgs.addArg("_form", _form);
+				isDocuFormMDPreHandler(prePostArgs);
+				_form = (Microsoft.Dynamics.AX.Metadata.MetaModel.AxForm)prePostArgs.getArg("_form");
 			}
 		}
 		{
@@ -717,12 +717,12 @@ public static bool isDocuFormMDCore(
 		}
 		if (isDocuFormMDPostHandler != null)
 		{
-			xppCocPrePostArgs01040.setArg("_form", _form);
-			xppCocPrePostArgs01040.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-			xppCocPrePostArgs01040.setReturnValue(retval);
+			prePostArgs.setArg("_form", _form);
+			prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+			prePostArgs.setReturnValue(retval);
 			// The post handler can override the result.
-			isDocuFormMDPostHandler(xppCocPrePostArgs01040);
-			retval = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((xppCocPrePostArgs01040.getReturnValue()));
+			isDocuFormMDPostHandler(prePostArgs);
+			retval = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((prePostArgs.getReturnValue()));
 		}
 	}
 	finally
