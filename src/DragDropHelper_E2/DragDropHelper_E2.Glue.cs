@@ -10,8 +10,9 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The members of DragDropHelper_E2 that no copy of the class holds: the licence call
     /// (funcTest) and the reading of its answer, the per-call state of checkFeature, and the
-    /// steps of processResult's state (019/.17's LicenseCheckClosure) that start it empty and
-    /// block or unblock the licence.
+    /// steps of processResult's state (LicenseCheckClosure, in 019's
+    /// DragDropHelper_E2.CocHelperAndClosures.cs) that start it empty and block or unblock the
+    /// licence.
     /// </summary>
     public sealed partial class DragDropHelper_E2 : XppObjectBase
     {
