@@ -161,8 +161,9 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Runs sx before and sy after the body. The body fills locals from each row of the form's
-        /// query and calls insertCursorRecord once per row.
+        /// Runs populateTempStoreFromDSWSPreHandler before and populateTempStoreFromDSWSPostHandler
+        /// after the body. The body fills locals from each row of the form's query and calls
+        /// insertCursorRecord once per row.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -185,7 +186,8 @@ namespace Dynamics.AX.Application
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs    prePostArgs         = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool                                        inPublisherScope    = false;
 
-            // Static fields must be initialised before sx or sy are read.
+            // Static fields must be initialised before populateTempStoreFromDSWSPreHandler or
+            // populateTempStoreFromDSWSPostHandler are read.
             __InitStaticFields();
             try
             {
@@ -205,21 +207,23 @@ namespace Dynamics.AX.Application
                 locals.useDefaultIsGrid     = useDefaultIsGrid;
                 locals.useDefaultFieldMap   = useDefaultFieldMap;
 
-                // The arguments object is built when either sx or sy is set. sy reads it after the
-                // loop, so this condition must keep both.
-                if (((object)sx != null) || ((object)sy != null))
+                // The arguments object is built when either populateTempStoreFromDSWSPreHandler or
+                // populateTempStoreFromDSWSPostHandler is set. populateTempStoreFromDSWSPostHandler
+                // reads it after the loop, so this condition must keep both.
+                if ((populateTempStoreFromDSWSPreHandler != null) || (populateTempStoreFromDSWSPostHandler != null))
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)null);
 
-                    if ((object)sx != null)
+                    if (populateTempStoreFromDSWSPreHandler != null)
                     {
                         prePostArgs.addArg("fds", fds);
                         prePostArgs.addArg("tempTable", tempTable);
                         prePostArgs.addArg("_isGrid", _isGrid);
                         prePostArgs.addArg("_fieldMap", _fieldMap);
-                        sx(prePostArgs);
+                        populateTempStoreFromDSWSPreHandler(prePostArgs);
                         // Values read back from the arguments replace the parameters, so a change
-                        // made inside sx reaches the later sy call.
+                        // made inside populateTempStoreFromDSWSPreHandler reaches the later
+                        // populateTempStoreFromDSWSPostHandler call.
                         fds =
                             (FormDataSource)(prePostArgs.getArg("fds"));
                         Microsoft.Dynamics.Ax.Xpp.Common tempTableArg =
@@ -246,7 +250,7 @@ namespace Dynamics.AX.Application
 
                 // A new QueryRun over the data source's query walks every row the query returns,
                 // separately from the form's own record walk.
-                locals.qr           =
+                locals.queryRun           =
                     (QueryRun)(object)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Args((object)null, locals.fds.query()));
                 // Without a field map (the overloads that omit it pass null) no table or field ids
                 // are collected.
@@ -313,15 +317,15 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(locals.fieldids, 2));
                 locals.fieldId3     =
                     Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(locals.fieldids, 3));
-                while (locals.qr.next())
+                while (locals.queryRun.next())
                 {
                     // A slot is read only when its table id is non-zero and that table's data
                     // source is enabled in the query. Otherwise table1 keeps the buffer from the
                     // previous row, or the empty one set before the loop.
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(locals.tableId1) ? locals.qr.query().dataSourceTable(locals.tableId1).enabled() : false)
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(locals.tableId1) ? locals.queryRun.query().dataSourceTable(locals.tableId1).enabled() : false)
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common record1 =
-                            locals.qr.get(locals.tableId1);
+                            locals.queryRun.get(locals.tableId1);
                         // If the row has nothing for this table, a buffer with a null cursor
                         // stands in, so insertCursorRecord always receives a non-null buffer.
                         if (record1 == null)
@@ -335,10 +339,10 @@ namespace Dynamics.AX.Application
                             record1;
                     }
 
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(locals.tableId2) ? locals.qr.query().dataSourceTable(locals.tableId2).enabled() : false)
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(locals.tableId2) ? locals.queryRun.query().dataSourceTable(locals.tableId2).enabled() : false)
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common record2 =
-                            locals.qr.get(locals.tableId2);
+                            locals.queryRun.get(locals.tableId2);
                         if (record2 == null)
                         {
                             record2 =
@@ -350,10 +354,10 @@ namespace Dynamics.AX.Application
                             record2;
                     }
 
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(locals.tableID3) ? locals.qr.query().dataSourceTable(locals.tableID3).enabled() : false)
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(locals.tableID3) ? locals.queryRun.query().dataSourceTable(locals.tableID3).enabled() : false)
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common record3 =
-                            locals.qr.get(locals.tableID3);
+                            locals.queryRun.get(locals.tableID3);
                         if (record3 == null)
                         {
                             record3 =
@@ -368,7 +372,7 @@ namespace Dynamics.AX.Application
                     // The row's record for the data source's own table becomes the cursor handed
                     // to insertCursorRecord.
                     Microsoft.Dynamics.Ax.Xpp.Common cursorRecord =
-                        locals.qr.get(locals.fds.table());
+                        locals.queryRun.get(locals.fds.table());
                     if (cursorRecord == null)
                     {
                         cursorRecord =
@@ -381,15 +385,16 @@ namespace Dynamics.AX.Application
                     locals.insertCursorRecord();
                 }
 
-                // sy receives the values as they stand after sx, marked as the post call.
-                if ((object)sy != null)
+                // populateTempStoreFromDSWSPostHandler receives the values as they stand after
+                // populateTempStoreFromDSWSPreHandler, marked as the post call.
+                if (populateTempStoreFromDSWSPostHandler != null)
                 {
                     prePostArgs.setArg("fds", fds);
                     prePostArgs.setArg("tempTable", tempTable);
                     prePostArgs.setArg("_isGrid", _isGrid);
                     prePostArgs.setArg("_fieldMap", _fieldMap);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    sy(prePostArgs);
+                    populateTempStoreFromDSWSPostHandler(prePostArgs);
                 }
             }
             finally
@@ -559,7 +564,8 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Clears the store, then fills it through the query path or by walking the data source's
-        /// records. sz runs before and ta after.
+        /// records. populateTempStoreFromDSPreHandler runs before and
+        /// populateTempStoreFromDSPostHandler after.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -589,19 +595,20 @@ namespace Dynamics.AX.Application
                 inPublisherScope =
                     ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.populateTempStoreFromDS", 2, "Fenvaza");
 
-                // The arguments object is built when either sz or ta is set, because ta reads it
-                // at the end.
-                if (((object)sz != null) || ((object)ta != null))
+                // The arguments object is built when either populateTempStoreFromDSPreHandler or
+                // populateTempStoreFromDSPostHandler is set, because
+                // populateTempStoreFromDSPostHandler reads it at the end.
+                if ((populateTempStoreFromDSPreHandler != null) || (populateTempStoreFromDSPostHandler != null))
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)null);
 
-                    if ((object)sz != null)
+                    if (populateTempStoreFromDSPreHandler != null)
                     {
                         prePostArgs.addArg("fds", fds);
                         prePostArgs.addArg("tempTable", tempTable);
                         prePostArgs.addArg("_isGrid", _isGrid);
                         prePostArgs.addArg("_fieldMap", _fieldMap);
-                        sz(prePostArgs);
+                        populateTempStoreFromDSPreHandler(prePostArgs);
                         fds =
                             (FormDataSource)(prePostArgs.getArg("fds"));
                         Microsoft.Dynamics.Ax.Xpp.Common tempTableArg =
@@ -701,15 +708,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                // ta receives the values after any change made by sz, marked as the post call.
-                if ((object)ta != null)
+                // populateTempStoreFromDSPostHandler receives the values after any change made by
+                // populateTempStoreFromDSPreHandler, marked as the post call.
+                if (populateTempStoreFromDSPostHandler != null)
                 {
                     prePostArgs.setArg("fds", fds);
                     prePostArgs.setArg("tempTable", tempTable);
                     prePostArgs.setArg("_isGrid", _isGrid);
                     prePostArgs.setArg("_fieldMap", _fieldMap);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    ta(prePostArgs);
+                    populateTempStoreFromDSPostHandler(prePostArgs);
                 }
             }
             finally

@@ -129,7 +129,7 @@ public static FormBuildControl getControlFromNameCore(
 	[System.Runtime.InteropServices.In()] 
 	string _name)
 {
-	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppCocPrePostArgs01040 = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 	System.Boolean isSessionEnteredScope = default;
 	__InitStaticFields();
 	FormBuildControl retval = null;
@@ -140,18 +140,18 @@ public static FormBuildControl getControlFromNameCore(
 			 @"class:DragDropHelper_E2.getControlFromName", 2, @"Fenvaza");
 		// The args object is created when either handler exists, because the post handler below
 		// reuses it.
-		if (tm != null ||
-			tn != null)
+		if (getControlFromNamePreHandler != null ||
+			getControlFromNamePostHandler != null)
 		{
-			xppCocPrePostArgs01040 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-			if (tm != null)
+			prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+			if (getControlFromNamePreHandler != null)
 			{
-				xppCocPrePostArgs01040.addArg("_form", _form);
-				xppCocPrePostArgs01040.addArg("_name", _name);
+				prePostArgs.addArg("_form", _form);
+				prePostArgs.addArg("_name", _name);
 				// The pre handler may replace both the form and the name before the search runs.
-				tm(xppCocPrePostArgs01040);
-				_form = (Form)xppCocPrePostArgs01040.getArg("_form");
-				_name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((xppCocPrePostArgs01040.getArg("_name")));
+				getControlFromNamePreHandler(prePostArgs);
+				_form = (Form)prePostArgs.getArg("_form");
+				_name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((prePostArgs.getArg("_name")));
 			}
 		}
 		// An empty name or a null form skips the search. The result is then null, but the post
@@ -183,15 +183,15 @@ public static FormBuildControl getControlFromNameCore(
 				}
 			}
 		}
-		if (tn != null)
+		if (getControlFromNamePostHandler != null)
 		{
-			xppCocPrePostArgs01040.setArg("_form", _form);
-			xppCocPrePostArgs01040.setArg("_name", _name);
-			xppCocPrePostArgs01040.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-			xppCocPrePostArgs01040.setReturnValue(retval);
+			prePostArgs.setArg("_form", _form);
+			prePostArgs.setArg("_name", _name);
+			prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+			prePostArgs.setReturnValue(retval);
 			// The post handler can override the found control.
-			tn(xppCocPrePostArgs01040);
-			retval = (FormBuildControl)xppCocPrePostArgs01040.getReturnValue();
+			getControlFromNamePostHandler(prePostArgs);
+			retval = (FormBuildControl)prePostArgs.getReturnValue();
 		}
 	}
 	finally
@@ -244,7 +244,7 @@ public static FormBuildControl getControlFromNameParentCore(
 	[System.Runtime.InteropServices.In()] 
 	string _name)
 {
-	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppCocPrePostArgs01040 = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 	System.Boolean isSessionEnteredScope = default;
 	__InitStaticFields();
 	FormBuildControl retval = null;
@@ -253,17 +253,17 @@ public static FormBuildControl getControlFromNameParentCore(
 		Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_DragDropHelper_E2.xpp", @"Dynamics.AX.Application.DragDropHelper_E2::getControlFromNameParent", 1833u);
 		isSessionEnteredScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(
 			 @"class:DragDropHelper_E2.getControlFromNameParent", 2, @"Fenvaza");
-		if (to != null ||
-			tp != null)
+		if (getControlFromNameParentPreHandler != null ||
+			getControlFromNameParentPostHandler != null)
 		{
-			xppCocPrePostArgs01040 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-			if (to != null)
+			prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+			if (getControlFromNameParentPreHandler != null)
 			{
-				xppCocPrePostArgs01040.addArg("_control", _control);
-				xppCocPrePostArgs01040.addArg("_name", _name);
-				to(xppCocPrePostArgs01040);
-				_control = (FormBuildControl)xppCocPrePostArgs01040.getArg("_control");
-				_name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((xppCocPrePostArgs01040.getArg("_name")));
+				prePostArgs.addArg("_control", _control);
+				prePostArgs.addArg("_name", _name);
+				getControlFromNameParentPreHandler(prePostArgs);
+				_control = (FormBuildControl)prePostArgs.getArg("_control");
+				_name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((prePostArgs.getArg("_name")));
 			}
 		}
 		for (int i = 1;
@@ -285,14 +285,14 @@ public static FormBuildControl getControlFromNameParentCore(
 				}
 			}
 		}
-		if (tp != null)
+		if (getControlFromNameParentPostHandler != null)
 		{
-			xppCocPrePostArgs01040.setArg("_control", _control);
-			xppCocPrePostArgs01040.setArg("_name", _name);
-			xppCocPrePostArgs01040.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-			xppCocPrePostArgs01040.setReturnValue(retval);
-			tp(xppCocPrePostArgs01040);
-			retval = (FormBuildControl)xppCocPrePostArgs01040.getReturnValue();
+			prePostArgs.setArg("_control", _control);
+			prePostArgs.setArg("_name", _name);
+			prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+			prePostArgs.setReturnValue(retval);
+			getControlFromNameParentPostHandler(prePostArgs);
+			retval = (FormBuildControl)prePostArgs.getReturnValue();
 		}
 	}
 	finally
@@ -417,7 +417,7 @@ public static void docu_reSearchSubscriberCore(
 	[System.Runtime.InteropServices.In()] 
 	FormRun formRun)
 {
-	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppCocPrePostArgs01040 = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 	System.Boolean isSessionEnteredScope = default;
 	__InitStaticFields();
 	try
@@ -425,16 +425,16 @@ public static void docu_reSearchSubscriberCore(
 		Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_DragDropHelper_E2.xpp", @"Dynamics.AX.Application.DragDropHelper_E2::docu_reSearchSubscriber", 1901u);
 		isSessionEnteredScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(
 			 @"class:DragDropHelper_E2.docu_reSearchSubscriber", 2, @"Fenvaza");
-		if (tq != null ||
-			tr != null)
+		if (docu_reSearchSubscriberPreHandler != null ||
+			docu_reSearchSubscriberPostHandler != null)
 		{
-			xppCocPrePostArgs01040 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-			if (tq != null)
+			prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+			if (docu_reSearchSubscriberPreHandler != null)
 			{
-				xppCocPrePostArgs01040.addArg("formRun", formRun);
+				prePostArgs.addArg("formRun", formRun);
 				// The pre handler may replace formRun.
-				tq(xppCocPrePostArgs01040);
-				formRun = (FormRun)xppCocPrePostArgs01040.getArg("formRun");
+				docu_reSearchSubscriberPreHandler(prePostArgs);
+				formRun = (FormRun)prePostArgs.getArg("formRun");
 			}
 		}
 		// A blocked licence skips document handling entirely. The post handler still runs.
@@ -448,11 +448,11 @@ public static void docu_reSearchSubscriberCore(
 			}
 			FormRun_E2_Extension.DocuSelect_E2(_formRun);
 		}
-		if (tr != null)
+		if (docu_reSearchSubscriberPostHandler != null)
 		{
-			xppCocPrePostArgs01040.setArg("formRun", formRun);
-			xppCocPrePostArgs01040.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-			tr(xppCocPrePostArgs01040);
+			prePostArgs.setArg("formRun", formRun);
+			prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+			docu_reSearchSubscriberPostHandler(prePostArgs);
 		}
 	}
 	finally
@@ -667,7 +667,7 @@ public static bool isDocuFormMDCore(
 	[System.Runtime.InteropServices.In()] 
 	Microsoft.Dynamics.AX.Metadata.MetaModel.AxForm _form)
 {
-	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppCocPrePostArgs01040 = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+	Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 	System.Boolean isSessionEnteredScope = default;
 	__InitStaticFields();
 	bool retval = false;
@@ -676,15 +676,15 @@ public static bool isDocuFormMDCore(
 		Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_DragDropHelper_E2.xpp", @"Dynamics.AX.Application.DragDropHelper_E2::isDocuFormMD", 2003u);
 		isSessionEnteredScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(
 			 @"class:DragDropHelper_E2.isDocuFormMD", 2, @"Fenvaza");
-		if (ts != null ||
-			tt != null)
+		if (isDocuFormMDPreHandler != null ||
+			isDocuFormMDPostHandler != null)
 		{
-			xppCocPrePostArgs01040 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-			if (ts != null)
+			prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+			if (isDocuFormMDPreHandler != null)
 			{
-				xppCocPrePostArgs01040.addArg("_form", _form);
-				ts(xppCocPrePostArgs01040);
-				_form = (Microsoft.Dynamics.AX.Metadata.MetaModel.AxForm)xppCocPrePostArgs01040.getArg("_form");
+				prePostArgs.addArg("_form", _form);
+				isDocuFormMDPreHandler(prePostArgs);
+				_form = (Microsoft.Dynamics.AX.Metadata.MetaModel.AxForm)prePostArgs.getArg("_form");
 			}
 		}
 		{
@@ -715,14 +715,14 @@ public static bool isDocuFormMDCore(
 				}
 			}
 		}
-		if (tt != null)
+		if (isDocuFormMDPostHandler != null)
 		{
-			xppCocPrePostArgs01040.setArg("_form", _form);
-			xppCocPrePostArgs01040.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-			xppCocPrePostArgs01040.setReturnValue(retval);
+			prePostArgs.setArg("_form", _form);
+			prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+			prePostArgs.setReturnValue(retval);
 			// The post handler can override the result.
-			tt(xppCocPrePostArgs01040);
-			retval = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((xppCocPrePostArgs01040.getReturnValue()));
+			isDocuFormMDPostHandler(prePostArgs);
+			retval = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((prePostArgs.getReturnValue()));
 		}
 	}
 	finally
