@@ -1,4 +1,4 @@
-// The two constants of the base-tag population that TagGenerator_E2 (019 .8, .9) reads and no part holds.
+// The two constants of the base-tag population that TagGenerator_E2 (its RemoveCopiedDuplicates and BaseTablesAndFeatures pieces) reads and no part holds.
 // Their values appear in no part: they follow the pattern of TagDocPopulationGlobalCacheScope/TagDocPopulationKey.
 namespace Dynamics.AX.Application
 {
