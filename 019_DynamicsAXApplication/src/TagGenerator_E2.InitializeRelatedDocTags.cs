@@ -132,59 +132,58 @@ namespace Dynamics.AX.Application
                     cache.insert(TagConstants_E2.TagDocPopulationGlobalCacheScope, packCacheKey(TagConstants_E2.TagDocPopulationKey), packCacheFlag(true));
                     try
                     {
+                        tagDef = new TagDefinition_E2();
 
-                    tagDef = new TagDefinition_E2();
+                        // With duplicates set, definitions joined to manual tag references through the
+                        // BaseDocTag filter are removed. After that, every non-manual tag reference is
+                        // deleted, so regeneration starts from an empty set of automatic tags. Manual
+                        // references are never deleted by the second step, and the not-exists join below
+                        // looks at automatic references only, so a document with a manual tag is regenerated too.
+                        if (duplicates)
+                        {
+                            tagDef.Find(tagDef.__tablehandle());
+                            PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(tagDef, TagDefinition_E2.__k_BaseDocTag_ID), tagDef);
 
-                    // With duplicates set, definitions joined to manual tag references through the
-                    // BaseDocTag filter are removed. After that, every non-manual tag reference is
-                    // deleted, so regeneration starts from an empty set of automatic tags. Manual
-                    // references are never deleted by the second step, and the not-exists join below
-                    // looks at automatic references only, so a document with a manual tag is regenerated too.
-                    if (duplicates)
-                    {
-                        tagDef.Find(tagDef.__tablehandle());
-                        PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(tagDef, TagDefinition_E2.__k_BaseDocTag_ID), tagDef);
+                            tagReference.Join(3, tagDef, tagReference.__tablehandle());
+                            PredefinedFunctions.Where(
+                                PredefinedFunctions.newBinNode(
+                                    PredefinedFunctions.newBinNode(
+                                        PredefinedFunctions.newFieldExpr(tagReference, TagRef_E2.__k_TagRefId_ID),
+                                        PredefinedFunctions.newFieldExpr(tagDef, PredefinedFunctions.Fieldname2id(tagDef.__tablehandle(), "RecId")),
+                                        equalOperator),
+                                    PredefinedFunctions.newFieldExpr(tagReference, TagRef_E2.__k_isManual_ID),
+                                    andOperator),
+                                tagReference);
+                            tagDef.DeleteAll();
 
-                        tagReference.Join(3, tagDef, tagReference.__tablehandle());
+                            tagReference.Find(tagReference.__tablehandle());
+                            PredefinedFunctions.Where(PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(tagReference, TagRef_E2.__k_isManual_ID)), tagReference);
+                            tagReference.DeleteAll();
+                        }
+
+                        documentReference.Search(documentReference.__tablehandle());
+                        PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(documentReference, DocuRef.__k_ValueRecId_ID), documentReference);
+
+                        tagReference.Join(3, documentReference, tagReference.__tablehandle());
                         PredefinedFunctions.Where(
                             PredefinedFunctions.newBinNode(
+                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagReference, TagRef_E2.__k_RefTableId_ID), new valueNode(DocuRef.__k_DocuRefId), equalOperator),
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newFieldExpr(tagReference, TagRef_E2.__k_TagRefId_ID),
-                                    PredefinedFunctions.newFieldExpr(tagDef, PredefinedFunctions.Fieldname2id(tagDef.__tablehandle(), "RecId")),
+                                    PredefinedFunctions.newFieldExpr(tagReference, TagRef_E2.__k_RefRecId_ID),
+                                    PredefinedFunctions.newFieldExpr(documentReference, PredefinedFunctions.Fieldname2id(documentReference.__tablehandle(), "RecId")),
                                     equalOperator),
-                                PredefinedFunctions.newFieldExpr(tagReference, TagRef_E2.__k_isManual_ID),
                                 andOperator),
                             tagReference);
-                        tagDef.DeleteAll();
-
-                        tagReference.Find(tagReference.__tablehandle());
                         PredefinedFunctions.Where(PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(tagReference, TagRef_E2.__k_isManual_ID)), tagReference);
-                        tagReference.DeleteAll();
-                    }
 
-                    documentReference.Search(documentReference.__tablehandle());
-                    PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(documentReference, DocuRef.__k_ValueRecId_ID), documentReference);
+                        while (documentReference.NextRec())
+                        {
+                            GenerateTags(documentReference);
+                        }
 
-                    tagReference.Join(3, documentReference, tagReference.__tablehandle());
-                    PredefinedFunctions.Where(
-                        PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagReference, TagRef_E2.__k_RefTableId_ID), new valueNode(DocuRef.__k_DocuRefId), equalOperator),
-                            PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(tagReference, TagRef_E2.__k_RefRecId_ID),
-                                PredefinedFunctions.newFieldExpr(documentReference, PredefinedFunctions.Fieldname2id(documentReference.__tablehandle(), "RecId")),
-                                equalOperator),
-                            andOperator),
-                        tagReference);
-                    PredefinedFunctions.Where(PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(tagReference, TagRef_E2.__k_isManual_ID)), tagReference);
-
-                    while (documentReference.NextRec())
-                    {
-                        GenerateTags(documentReference);
-                    }
-
-                    // Only the call that set the flag marks it for clearing. A call that found the
-                    // flag already set leaves it alone, so another run's guard is not removed.
-                    cacheHasInitialized = true;
+                        // Only the call that set the flag marks it for clearing. A call that found the
+                        // flag already set leaves it alone, so another run's guard is not removed.
+                        cacheHasInitialized = true;
                     }
                     catch
                     {
