@@ -361,9 +361,10 @@ namespace Dynamics.AX.Application
 					// The body made earlier for this e-mail is the document attached to it under the
 					// name that the body is given below (order.msg: order.rtf).
 					DocuRef attachedDocuRef = new DocuRef();
-					if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_msgDocuRef.docuValue().FileType, "msg"))
+					DocuValue msgDocuValue = _msgDocuRef.docuValue();
+					if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(msgDocuValue.FileType, "msg"))
 					{
-						System.String bodyName = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(Dynamics.AX.Application.Global.fileNameSplit(_msgDocuRef.docuValue().fileName()), 2)), ".rtf");
+						System.String bodyName = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(Dynamics.AX.Application.Global.fileNameSplit(msgDocuValue.fileName()), 2)), ".rtf");
 						attachedDocuRef.Find(attachedDocuRef.__tablehandle());
 						Microsoft.Dynamics.Ax.Xpp.binNode attachedTableNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(attachedDocuRef, Dynamics.AX.Application.DocuRef.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(Dynamics.AX.Application.DocuRef.__k_DocuRefId), BinaryOperatorEqual);
 						Microsoft.Dynamics.Ax.Xpp.binNode attachedRecordNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(attachedTableNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(attachedDocuRef, Dynamics.AX.Application.DocuRef.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_msgDocuRef.RecId), BinaryOperatorEqual), BinaryOperatorAnd);
