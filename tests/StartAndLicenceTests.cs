@@ -92,6 +92,12 @@ namespace Tests
             Assert.False(OfficeSharePoint.SignIns.Last().Interactive);
             Assert.False(Global.isRunningSyncEngine());
 
+            // While that sign-in is flagged for this user, code outside the add-on still gets the host's answer.
+            object[] user = { PredefinedFunctions.curusrid() };
+            new SysGlobalObjectCache().insert("bginteraction", user, new object[] { true });
+            Assert.False(Global.isRunningSyncEngine());
+            SysGlobalObjectCache.ClearAll();
+
             host.Run("insert DragDropFeatureTable_E2 Feature=SPNonInteractive DragDropFunctionality=Disabled");
             SysGlobalObjectCache.ClearAll();
             Assert.True(DragDropHelper_E2.getSPToken("contoso.sharepoint.com"));

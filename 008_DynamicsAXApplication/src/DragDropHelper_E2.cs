@@ -162,8 +162,9 @@ namespace Dynamics.AX.Application
                         // The flag applies only when the X++ call stack passes through
                         // DragDropControl_E2 or a class whose name contains Helper_E2, so
                         // unrelated code running at the same time for the same user still gets
-                        // false.
-                        if ((PredefinedFunctions.StrScan(commaSeparatedCallStack, "DragDropControl_E2", 1, PredefinedFunctions.Strlen(commaSeparatedCallStack)) == 0) && (PredefinedFunctions.StrScan(commaSeparatedCallStack, "Helper_E2", 1, PredefinedFunctions.Strlen(commaSeparatedCallStack)) == 0))
+                        // false. The first entry is this handler itself, so the scan starts after it.
+                        int callersStart = PredefinedFunctions.Strlen(CastHelper.ObjectToString(PredefinedFunctions.qpeek(callStackArray, 1))) + 2;
+                        if ((PredefinedFunctions.StrScan(commaSeparatedCallStack, "DragDropControl_E2", callersStart, PredefinedFunctions.Strlen(commaSeparatedCallStack)) == 0) && (PredefinedFunctions.StrScan(commaSeparatedCallStack, "Helper_E2", callersStart, PredefinedFunctions.Strlen(commaSeparatedCallStack)) == 0))
                         {
                             flag3 = false;
                         }

@@ -73,9 +73,11 @@ namespace Dynamics.AX.Application
                         object[] callStack = xSession.xppCallStack();
                         string strStack = Global.con2Str(callStack, ",");
                         // Code is reported as running unattended only if one of these names
-                        // appears in the current call stack.
-                        if (PredefinedFunctions.StrScan(strStack, "DragDropControl_E2", 1, PredefinedFunctions.Strlen(strStack)) == 0
-                            && PredefinedFunctions.StrScan(strStack, "Helper_E2", 1, PredefinedFunctions.Strlen(strStack)) == 0)
+                        // appears among its callers. The first entry is this handler itself,
+                        // whose class name holds Helper_E2, so the scan starts after it.
+                        int callersStart = PredefinedFunctions.Strlen(CastHelper.ObjectToString(PredefinedFunctions.qpeek(callStack, 1))) + 2;
+                        if (PredefinedFunctions.StrScan(strStack, "DragDropControl_E2", callersStart, PredefinedFunctions.Strlen(strStack)) == 0
+                            && PredefinedFunctions.StrScan(strStack, "Helper_E2", callersStart, PredefinedFunctions.Strlen(strStack)) == 0)
                         {
                             isRunningBatch = false;
                         }
