@@ -256,12 +256,17 @@ namespace Tests
             host.Run("form PurchTable");
             host.Run("select PurchTable PurchTable po2");
             List<string> dialogs = new List<string>();
+            List<FormDataRecordSelectorStore_E2> stored = null;
             Common chosen;
             try
             {
                 // The data source choice (DragDropControl_SelectDS_E2) opens; with one data source and, in it, one
                 // recommended record (the one selected), it takes that record and closes before the user acts.
-                HostForms.ModalHandler = dialog => dialogs.Add(dialog.name() + (dialog.closedOk() ? " closed ok" : " open"));
+                HostForms.ModalHandler = dialog =>
+                {
+                    dialogs.Add(dialog.name() + (dialog.closedOk() ? " closed ok" : " open"));
+                    stored = ((FormDataSource)dialog.dataSource("FormDataRecordSelectorStore_E2")).Records.Cast<FormDataRecordSelectorStore_E2>().ToList();
+                };
                 chosen = DragDropHelper_E2.getRecordFromForm(HostForms.Find("PurchTable"));
             }
             finally
@@ -271,6 +276,8 @@ namespace Tests
             Assert.Equal(new[] { "DragDropControl_SelectDS_E2 closed ok" }, dialogs);
             Assert.Equal(host.Record("po2").RecId, chosen.RecId);
             Assert.Equal(PurchTable.__k_PurchTableId, chosen.TableId);
+            // The dialog's store identifies each record it offers by the record's whole RecId.
+            Assert.Contains(stored, row => row.RecordIdentifier == host.Record("po2").RecId);
         }
 
         [Fact]

@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                         // rebuilt later from the store row.
                         tempTable.PackedRecord = Global.buf2Con(current);
                         tempTable.RefTableId = current.TableId;
-                        tempTable.RecordIdentifier = (int)current.RecId;
+                        tempTable.RecordIdentifier = current.RecId;
                         // The identifiers come from the field map when one is given, so rows can
                         // be matched by field values rather than only by RecId.
                         DragDropRecordID_E2 ddID = DragDropRecordID_E2.construct(current, _fieldMap);

@@ -542,8 +542,7 @@ namespace Dynamics.AX.Application
 				// a buffer of RefTableId.
 				tempTable.PackedRecord = Global.buf2Con(cursor);
 				tempTable.RefTableId = cursor.TableId;
-				// RecId is a 64-bit value, and this cast keeps only what fits in an int.
-				tempTable.RecordIdentifier = (int) cursor.RecId;
+				tempTable.RecordIdentifier = cursor.RecId;
 				// Two identifiers are built. mappedRecordId applies the caller's field map and
 				// recordId does not. They serve as fallbacks for different columns below.
 				DragDropRecordID_E2 mappedRecordId = DragDropRecordID_E2.construct(cursor, _fieldMap);

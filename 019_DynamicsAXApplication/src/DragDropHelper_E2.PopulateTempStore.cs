@@ -690,7 +690,7 @@ namespace Dynamics.AX.Application
                         tempTable.RefTableId =
                             record.TableId;
                         tempTable.RecordIdentifier =
-                            (int)record.RecId;
+                            record.RecId;
                         // _fieldMap is never set here, because a set map takes the branch above.
                         DragDropRecordID_E2 recordId =
                             DragDropRecordID_E2.construct(record, _fieldMap);

@@ -83,9 +83,7 @@ public sealed partial class DragDropHelper_E2 : XppObjectBase {
 					// RecId, so the source record can be rebuilt and traced later.
 					tempTable.PackedRecord = Global.buf2Con(common2);
 					tempTable.RefTableId = common2.TableId;
-					// RecId is 64-bit and is narrowed to int here. Values above int.MaxValue do
-					// not keep their value in RecordIdentifier.
-					tempTable.RecordIdentifier = (int)common2.RecId;
+					tempTable.RecordIdentifier = common2.RecId;
 					DragDropRecordID_E2 dragDropRecordID_E = DragDropRecordID_E2.construct(common2, _fieldMap);
 					tempTable.Identifier = dragDropRecordID_E.getFieldIdentifier1();
 					tempTable.Identifier2 = dragDropRecordID_E.getFieldIdentifier2();

@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application
 				// together with RefTableId.
 				tempTable.PackedRecord = Global.buf2Con(cursor);
 				tempTable.RefTableId = cursor.TableId;
-				tempTable.RecordIdentifier = (int)cursor.RecId;
+				tempTable.RecordIdentifier = cursor.RecId;
 				DragDropRecordID_E2 recordId = DragDropRecordID_E2.construct(cursor, _fieldMap);
 				FormDataRecordSelectorStore_E2 store = tempTable;
 				// strfmt with "%1" turns a field of any type into text, so each identifier column

@@ -76,11 +76,11 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// The record id of the packed record.
         /// </summary>
-        public int RecordIdentifier
+        public long RecordIdentifier
         {
             get
             {
-                return (int)this.Field(__k_RecordIdentifier_ID);
+                return (long)this.Field(__k_RecordIdentifier_ID);
             }
             set
             {
