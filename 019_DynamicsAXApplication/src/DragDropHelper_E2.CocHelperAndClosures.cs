@@ -77,9 +77,7 @@ namespace Dynamics.AX.Application
 						{
 							ParmRecordDelegate next = parmRecordList[index];
 							positions.Push(index + 1);
-							// Only _uncommon is handed to the delegate. _asLookupData reaches only
-							// the base method.
-							return next(instance, _uncommon);
+							return next(instance, _uncommon, _asLookupData);
 						}
 						positions.Push(index);
 					}

@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
 
         public delegate bool IsImageDelegate(string p0);
 
-        public delegate Common ParmRecordDelegate(DragDropHelper_E2 p0, Common p1);
+        public delegate Common ParmRecordDelegate(DragDropHelper_E2 p0, Common p1, bool p2);
 
         public delegate void PopulateTempStoreFromDSDelegate(FormDataSource p0, FormDataRecordSelectorStore_E2 p1, bool p2, Map p3);
 

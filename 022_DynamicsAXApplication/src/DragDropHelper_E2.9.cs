@@ -233,9 +233,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static Common POST_parmRecord(DragDropHelper_E2 instance, Common _record, bool clientSideCaching)
 			{
-				// Same walk as getfdsSelector, keyed by "parmRecord". The wrapper delegate takes
-				// only the record, while the override and the base method also receive
-				// clientSideCaching.
+				// Same walk as getfdsSelector, keyed by "parmRecord".
 				Stack<int> s = instance.getCoCStack("parmRecord");
 				if (s != null && parmRecordList != null && s.Count != 0)
 				{
@@ -249,7 +247,7 @@ namespace Dynamics.AX.Application
 							DragDropHelper_E2.parmRecordDelegate invoke = parmRecordList[num];
 							s.Pop();
 							s.Push(num + 1);
-							return invoke(instance, _record);
+							return invoke(instance, _record, clientSideCaching);
 						}
 						s.Pop();
 						s.Push(num);
