@@ -96,7 +96,6 @@ namespace Tests
             object[] user = { PredefinedFunctions.curusrid() };
             new SysGlobalObjectCache().insert("bginteraction", user, new object[] { true });
             Assert.False(Global.isRunningSyncEngine());
-            SysGlobalObjectCache.ClearAll();
 
             host.Run("insert DragDropFeatureTable_E2 Feature=SPNonInteractive DragDropFunctionality=Disabled");
             SysGlobalObjectCache.ClearAll();
